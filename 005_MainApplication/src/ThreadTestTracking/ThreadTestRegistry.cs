@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using System.Threading;
+
+using Galmevan.ZigBee.ScriptServer.General;
+using Galmevan.ZigBee.ScriptServer.General.Help;
+using testtool;
+
+namespace ThreadTestTracking
+{
+    /// <summary>
+    /// Maps managed thread ids to the TestExecution running on that thread, so that shared
+    /// callbacks can find their own run.
+    /// </summary>
+    internal static class ThreadTestRegistry
+    {
+        public static Dictionary<int, TestExecution> sessionsByThread;
+
+        #region"getter"
+        public static Dictionary<int, TestExecution> GetSessions()
+        {
+            return ThreadTestRegistry.sessionsByThread;
+        }
+
+        public static void SetSessions(Dictionary<int, TestExecution> value)
+        {
+            ThreadTestRegistry.sessionsByThread = value;
+        }
+        #endregion
+
+        static ThreadTestRegistry()
+        {
+            ThreadTestRegistry.sessionsByThread = new Dictionary<int, TestExecution>();
+       
+        }
+
+        /// <summary>
+        /// A thread with no registered run is aborted here instead of returning, so callers never
+        /// continue without a session.
+        /// </summary>
+        public static void ExecuteForCurrentThread (api testtool_api)
+        {
+            // This lookup does not take the lock used by Register and Unregister.
+            if (GetSessions().ContainsKey(Thread.CurrentThread.ManagedThreadId))
+            {
+                testtool_api.UM5ax7ZXX(GetSessions()[Thread.CurrentThread.ManagedThreadId]);
+                return;
+            }
+
+            Thread.CurrentThread.Abort();
+          
+        }
+
+        /// <summary>
+        /// Dictionary.Add throws if the same thread id is already registered, so each thread must
+        /// be unregistered before it is registered again.
+        /// </summary>
+        public static void Register(int threadId, TestExecution interp)
+        {
+            lock (ThreadTestRegistry.sessionsByThread)
+            {
+                GetSessions().Add(threadId, interp);
+            }
+            
+        }
+
+        /// <summary>
+        /// Removing an id that is not present does nothing, so calling this twice is harmless.
+        /// </summary>
+        public static void Unregister(int threadId)
+        {
+            lock (ThreadTestRegistry.sessionsByThread)
+            {
+                if (GetSessions().ContainsKey(threadId))
+                {
+                    GetSessions().Remove(threadId);
+                }
+            }
+        }
+
+    }
+}

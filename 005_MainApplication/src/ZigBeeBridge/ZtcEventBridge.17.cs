@@ -1,0 +1,423 @@
+namespace ZigBeeBridge {
+
+using System;
+using System.Collections.Generic;
+using Galmevan.ZigBee;
+using ElteTec.Ztc;
+using FrameSpecs;
+
+internal partial class ZtcEventBridge {
+
+    internal void SendDataRequest(DataRequestArgs args)
+    {
+        // Each Send method fills the packet by parameter name, so every name string must match the
+        // frame definition exactly or that field is not written; the order of the Set calls does
+        // not fix the byte layout.
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().ew9DX8bqVw.GetNewZtcPacket();
+        packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
+        packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
+        packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
+        packet.SetParamValueAsUInt16("ClusterId", args.SpEi2U9Cn);
+        packet.SetParamValueAsByte("SrcEndPoint", args.SSoJLL7OB);
+        packet.SetParamValueAsByte("TxOptions", args.YoIM1XEcq);
+        packet.SetParamValueAsByte("Radius", args.CbJ8Q13yn);
+        // APDULen is taken from the caller as given and is not worked out from the APDU array, so
+        // the caller must keep the two in step.
+        packet.SetParamValueAsUInt16("APDULen", args.OZ5yeDDjO);
+        // The APDU bytes go in after their length, so a frame with APDULen 3 is expected to carry
+        // exactly 3 APDU bytes.
+        packet.SetParamValueAsByteArray("APDU", args.bAJG464ps);
+        // The first argument picks the opcode group and the second the opcode; 112 with 180 here,
+        // and 181 to 184 for the other commands in this group, so each command needs its own pair.
+        Framer.Send(112, 180, packet.GetBytes());
+    }
+
+    /// <summary>
+    /// Handlers are kept in eventSet under one key per event, so adding and removing a handler must
+    /// both use DataRequestedKey.
+    /// </summary>
+    public event EventHandler<Shipping3.ShippingEventArgs> DataRequested {
+        add { this.eventSet.Add(DataRequestedKey, value); }
+        remove { this.eventSet.Remove(DataRequestedKey, value); }
+    }
+
+    /// <summary>
+    /// Subclasses can override this to act before or instead of raising; calling the base version
+    /// is what reaches the subscribers.
+    /// </summary>
+    protected virtual void OnDataRequested(Shipping3.ShippingEventArgs args)
+    {
+        this.eventSet.Raise(DataRequestedKey, this, args);
+    }
+
+    /// <summary>
+    /// Each Parse method builds a new args object from one received packet and raises its event
+    /// once; the parameter names read here must match the ones the matching Send method writes.
+    /// </summary>
+    protected void ParseDataRequest(ZtcDataPacket packet)
+    {
+        DataRequestArgs request = new DataRequestArgs();
+        request.Id8a2YOqi = packet.GetParamValueAsByte("DestAddressMode");
+        request.aV9lTLmGO = packet.GetParamValueAsUInt64("DestAddress");
+        request.nspSnpaWe = packet.GetParamValueAsByte("DestEndPoint");
+        request.SpEi2U9Cn = packet.GetParamValueAsUInt16("ClusterId");
+        request.SSoJLL7OB = packet.GetParamValueAsByte("SrcEndPoint");
+        request.YoIM1XEcq = packet.GetParamValueAsByte("TxOptions");
+        request.CbJ8Q13yn = packet.GetParamValueAsByte("Radius");
+        request.OZ5yeDDjO = packet.GetParamValueAsUInt16("APDULen");
+        request.bAJG464ps = packet.GetParamValueAsByteArray("APDU");
+        // The event fires only after every field is read, so subscribers never see a partly filled
+        // request.
+        OnDataRequested(new Shipping3.ShippingEventArgs(request));
+    }
+
+    internal void SendStatusNotification(StatusNotificationArgs args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().pZeD2OuLZW.GetNewZtcPacket();
+        packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
+        packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
+        packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
+        packet.SetParamValueAsUInt16("ClusterId", args.SpEi2U9Cn);
+        packet.SetParamValueAsByte("SrcEndPoint", args.SSoJLL7OB);
+        packet.SetParamValueAsByte("TxOptions", args.YoIM1XEcq);
+        packet.SetParamValueAsByte("Radius", args.CbJ8Q13yn);
+        // The status enum is narrowed to a single byte, so only values from 0 to 255 keep their
+        // meaning; ParseStatusNotification casts the byte back to the same enum.
+        packet.SetParamValueAsByte("StatusNotification", (byte)(int)args.OZ5yeDDjO);
+        Framer.Send(112, 183, packet.GetBytes());
+    }
+
+    public event EventHandler<Storage.StorageEventArgs> StatusNotified {
+        add { this.eventSet.Add(StatusNotifiedKey, value); }
+        remove { this.eventSet.Remove(StatusNotifiedKey, value); }
+    }
+
+    protected virtual void OnStatusNotified(Storage.StorageEventArgs args)
+    {
+        this.eventSet.Raise(StatusNotifiedKey, this, args);
+    }
+
+    protected void ParseStatusNotification(ZtcDataPacket packet)
+    {
+        StatusNotificationArgs notification = new StatusNotificationArgs();
+        notification.Id8a2YOqi = packet.GetParamValueAsByte("DestAddressMode");
+        notification.aV9lTLmGO = packet.GetParamValueAsUInt64("DestAddress");
+        notification.nspSnpaWe = packet.GetParamValueAsByte("DestEndPoint");
+        notification.SpEi2U9Cn = packet.GetParamValueAsUInt16("ClusterId");
+        notification.SSoJLL7OB = packet.GetParamValueAsByte("SrcEndPoint");
+        notification.YoIM1XEcq = packet.GetParamValueAsByte("TxOptions");
+        notification.CbJ8Q13yn = packet.GetParamValueAsByte("Radius");
+        // The byte is cast to StatusNotificationType without a range check, so a value with no
+        // named member still reaches subscribers.
+        notification.OZ5yeDDjO = (StatusNotificationType)packet.GetParamValueAsByte("StatusNotification");
+        OnStatusNotified(new Storage.StorageEventArgs(notification));
+    }
+
+    internal void SendConnectControlUpdate(ConnectControlUpdateArgs args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().PaZDR7GWb8.GetNewZtcPacket();
+        packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
+        packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
+        packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
+        packet.SetParamValueAsUInt16("ClusterId", args.SpEi2U9Cn);
+        packet.SetParamValueAsByte("SrcEndPoint", args.SSoJLL7OB);
+        packet.SetParamValueAsByte("TxOptions", args.YoIM1XEcq);
+        packet.SetParamValueAsByte("Radius", args.CbJ8Q13yn);
+        // The parameter name is spelled "ConnectControlPreemtible", and ParseConnectControlUpdate
+        // reads the same spelling, so both must be changed together.
+        packet.SetParamValueAsByte("ConnectControlPreemtible", args.OZ5yeDDjO);
+        // IdleTimeout is a 16-bit field, so values run from 0 to 65535.
+        packet.SetParamValueAsUInt16("IdleTimeout", args.bAJG464ps);
+        packet.SetParamValueAsUInt64("ManagerTargetAddress", args.jO9HNgwoO);
+        packet.SetParamValueAsByte("ManagerEndpoint", args.itv0ybyVA);
+        Framer.Send(112, 181, packet.GetBytes());
+    }
+
+    public event EventHandler<Tickets4.TicketEventArgs> ConnectControlUpdated {
+        add { this.eventSet.Add(ConnectControlUpdatedKey, value); }
+        remove { this.eventSet.Remove(ConnectControlUpdatedKey, value); }
+    }
+
+    protected virtual void OnConnectControlUpdated(Tickets4.TicketEventArgs args)
+    {
+        this.eventSet.Raise(ConnectControlUpdatedKey, this, args);
+    }
+
+    protected void ParseConnectControlUpdate(ZtcDataPacket packet)
+    {
+        ConnectControlUpdateArgs update = new ConnectControlUpdateArgs();
+        update.Id8a2YOqi = packet.GetParamValueAsByte("DestAddressMode");
+        update.aV9lTLmGO = packet.GetParamValueAsUInt64("DestAddress");
+        update.nspSnpaWe = packet.GetParamValueAsByte("DestEndPoint");
+        update.SpEi2U9Cn = packet.GetParamValueAsUInt16("ClusterId");
+        update.SSoJLL7OB = packet.GetParamValueAsByte("SrcEndPoint");
+        update.YoIM1XEcq = packet.GetParamValueAsByte("TxOptions");
+        update.CbJ8Q13yn = packet.GetParamValueAsByte("Radius");
+        update.OZ5yeDDjO = packet.GetParamValueAsByte("ConnectControlPreemtible");
+        update.bAJG464ps = packet.GetParamValueAsUInt16("IdleTimeout");
+        update.jO9HNgwoO = packet.GetParamValueAsUInt64("ManagerTargetAddress");
+        update.itv0ybyVA = packet.GetParamValueAsByte("ManagerEndpoint");
+        OnConnectControlUpdated(new Tickets4.TicketEventArgs(update));
+    }
+
+    internal void SendManagerAddress(ManagerAddressArgs args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().QpjDuAD5Pj.GetNewZtcPacket();
+        packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
+        packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
+        packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
+        packet.SetParamValueAsUInt16("ClusterId", args.SpEi2U9Cn);
+        packet.SetParamValueAsByte("SrcEndPoint", args.SSoJLL7OB);
+        packet.SetParamValueAsByte("TxOptions", args.YoIM1XEcq);
+        packet.SetParamValueAsByte("Radius", args.CbJ8Q13yn);
+        // The manager address goes in a full 64-bit field, unlike the 8-bit and 16-bit header
+        // fields before it.
+        packet.SetParamValueAsUInt64("ManagerAddress", args.OZ5yeDDjO);
+        Framer.Send(112, 182, packet.GetBytes());
+    }
+
+    public event EventHandler<Tracking.TrackingEventArgs> ManagerAddressChanged {
+        add { this.eventSet.Add(ManagerAddressChangedKey, value); }
+        remove { this.eventSet.Remove(ManagerAddressChangedKey, value); }
+    }
+
+    protected virtual void OnManagerAddressChanged(Tracking.TrackingEventArgs args)
+    {
+        this.eventSet.Raise(ManagerAddressChangedKey, this, args);
+    }
+
+    protected void ParseManagerAddress(ZtcDataPacket packet)
+    {
+        ManagerAddressArgs address = new ManagerAddressArgs();
+        address.Id8a2YOqi = packet.GetParamValueAsByte("DestAddressMode");
+        address.aV9lTLmGO = packet.GetParamValueAsUInt64("DestAddress");
+        address.nspSnpaWe = packet.GetParamValueAsByte("DestEndPoint");
+        address.SpEi2U9Cn = packet.GetParamValueAsUInt16("ClusterId");
+        address.SSoJLL7OB = packet.GetParamValueAsByte("SrcEndPoint");
+        address.YoIM1XEcq = packet.GetParamValueAsByte("TxOptions");
+        address.CbJ8Q13yn = packet.GetParamValueAsByte("Radius");
+        address.OZ5yeDDjO = packet.GetParamValueAsUInt64("ManagerAddress");
+        OnManagerAddressChanged(new Tracking.TrackingEventArgs(address));
+    }
+
+    /// <summary>
+    /// This frame carries only the threshold byte and none of the addressing fields that the data,
+    /// status, connection and manager frames start with.
+    /// </summary>
+    internal void SendPartitionThreshold(PartitionThresholdArgs args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().ZCZDC2bdl7.GetNewZtcPacket();
+        packet.SetParamValueAsByte("PartitionThreshold", args.Id8a2YOqi);
+        Framer.Send(112, 184, packet.GetBytes());
+    }
+
+    /// <summary>
+    /// The add and remove accessors must use the same key that OnPartitionThresholdChanged raises
+    /// with, or handlers will never be called.
+    /// </summary>
+    public event EventHandler<Uploads3.UploadEventArgs2> PartitionThresholdChanged {
+        add { this.eventSet.Add(PartitionThresholdChangedKey, value); }
+        remove { this.eventSet.Remove(PartitionThresholdChangedKey, value); }
+    }
+
+    protected virtual void OnPartitionThresholdChanged(Uploads3.UploadEventArgs2 args)
+    {
+        this.eventSet.Raise(PartitionThresholdChangedKey, this, args);
+    }
+
+    protected void ParsePartitionThreshold(ZtcDataPacket packet)
+    {
+        PartitionThresholdArgs threshold = new PartitionThresholdArgs();
+        threshold.Id8a2YOqi = packet.GetParamValueAsByte("PartitionThreshold");
+        OnPartitionThresholdChanged(new Uploads3.UploadEventArgs2(threshold));
+    }
+
+    internal void SendFragmentPresence(FragmentPresenceArgs args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().F2ADecV5oy.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
+        // DstEndPoint is written as one byte here, while DestEndPoint in the group 112 frames is a
+        // different parameter name.
+        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
+        // The fragment, handle and attribute frames use group 182 with opcodes 128 to 133, not
+        // group 112.
+        Framer.Send(182, 128, packet.GetBytes());
+    }
+
+    public event EventHandler<Vault.VaultEventArgs> FragmentPresenceChanged {
+        add { this.eventSet.Add(FragmentPresenceChangedKey, value); }
+        remove { this.eventSet.Remove(FragmentPresenceChangedKey, value); }
+    }
+
+    protected virtual void OnFragmentPresenceChanged(Vault.VaultEventArgs args)
+    {
+        this.eventSet.Raise(FragmentPresenceChangedKey, this, args);
+    }
+
+    protected void ParseFragmentPresence(ZtcDataPacket packet)
+    {
+        FragmentPresenceArgs presence = new FragmentPresenceArgs();
+        presence.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
+        presence.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
+        OnFragmentPresenceChanged(new Vault.VaultEventArgs(presence));
+    }
+
+    internal void SendHandleChange(Balance args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().bwSD3C0JHO.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
+        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
+        // OldHandle and NewHandle are both 16-bit and are set in that order, matching the order
+        // ParseHandleChange reads them.
+        packet.SetParamValueAsUInt16("OldHandle", args.nspSnpaWe);
+        packet.SetParamValueAsUInt16("NewHandle", args.SpEi2U9Cn);
+        Framer.Send(182, 129, packet.GetBytes());
+    }
+
+    public event EventHandler<Wallet.WalletEventArgs> HandleChanged {
+        add { this.eventSet.Add(HandleChangedKey, value); }
+        remove { this.eventSet.Remove(HandleChangedKey, value); }
+    }
+
+    protected virtual void OnHandleChanged(Wallet.WalletEventArgs args)
+    {
+        this.eventSet.Raise(HandleChangedKey, this, args);
+    }
+
+    protected void ParseHandleChange(ZtcDataPacket packet)
+    {
+        Balance change = new Balance();
+        change.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
+        change.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
+        change.nspSnpaWe = packet.GetParamValueAsUInt16("OldHandle");
+        change.SpEi2U9Cn = packet.GetParamValueAsUInt16("NewHandle");
+        OnHandleChanged(new Wallet.WalletEventArgs(change));
+    }
+
+    internal void SendObjectHandle(ObjectHandleArgs args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().bKbr7xHyIE.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
+        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
+        packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
+        Framer.Send(182, 130, packet.GetBytes());
+    }
+
+    public event EventHandler<Warehouse2.WarehouseEventArgs> ObjectHandleChanged {
+        add { this.eventSet.Add(ObjectHandleChangedKey, value); }
+        remove { this.eventSet.Remove(ObjectHandleChangedKey, value); }
+    }
+
+    protected virtual void OnObjectHandleChanged(Warehouse2.WarehouseEventArgs args)
+    {
+        this.eventSet.Raise(ObjectHandleChangedKey, this, args);
+    }
+
+    protected void ParseObjectHandle(ZtcDataPacket packet)
+    {
+        ObjectHandleArgs handle = new ObjectHandleArgs();
+        handle.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
+        handle.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
+        handle.nspSnpaWe = packet.GetParamValueAsUInt16("ObjHandle");
+        OnObjectHandleChanged(new Warehouse2.WarehouseEventArgs(handle));
+    }
+
+    internal void SendAttributeRequest(AttributeRequestArgs args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().N9frSxgMWG.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
+        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
+        packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
+        packet.SetParamValueAsUInt16("AttrType", args.SpEi2U9Cn);
+        Framer.Send(182, 131, packet.GetBytes());
+    }
+
+    public event EventHandler<Audit.AuditEventArgs> AttributeRequested {
+        add { this.eventSet.Add(AttributeRequestedKey, value); }
+        remove { this.eventSet.Remove(AttributeRequestedKey, value); }
+    }
+
+    protected virtual void OnAttributeRequested(Audit.AuditEventArgs args)
+    {
+        this.eventSet.Raise(AttributeRequestedKey, this, args);
+    }
+
+    protected void ParseAttributeRequest(ZtcDataPacket packet)
+    {
+        AttributeRequestArgs request = new AttributeRequestArgs();
+        request.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
+        request.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
+        request.nspSnpaWe = packet.GetParamValueAsUInt16("ObjHandle");
+        request.SpEi2U9Cn = packet.GetParamValueAsUInt16("AttrType");
+        OnAttributeRequested(new Audit.AuditEventArgs(request));
+    }
+
+    internal void SendAttributeValue(AttributeValueArgs args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().aryrE6q6sU.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
+        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
+        packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
+        packet.SetParamValueAsUInt16("AttrType", args.SpEi2U9Cn);
+        // ValueLen is a single byte, so one frame can state a value length of at most 255, and it
+        // is passed through without being checked against the Value array.
+        packet.SetParamValueAsByte("ValueLen", args.SSoJLL7OB);
+        packet.SetParamValueAsByteArray("Value", args.YoIM1XEcq);
+        Framer.Send(182, 132, packet.GetBytes());
+    }
+
+    public event EventHandler<Checkout.CheckoutEventArgs> AttributeValueReceived {
+        add { this.eventSet.Add(AttributeValueReceivedKey, value); }
+        remove { this.eventSet.Remove(AttributeValueReceivedKey, value); }
+    }
+
+    protected virtual void OnAttributeValueReceived(Checkout.CheckoutEventArgs args)
+    {
+        this.eventSet.Raise(AttributeValueReceivedKey, this, args);
+    }
+
+    /// <summary>
+    /// This reads the same parameters that SendAttributeValue writes and raises
+    /// AttributeValueReceived.
+    /// </summary>
+    protected void ParseAttributeValue2(ZtcDataPacket packet)
+    {
+        AttributeValueArgs attributeValue = new AttributeValueArgs();
+        attributeValue.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
+        attributeValue.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
+        attributeValue.nspSnpaWe = packet.GetParamValueAsUInt16("ObjHandle");
+        attributeValue.SpEi2U9Cn = packet.GetParamValueAsUInt16("AttrType");
+        attributeValue.SSoJLL7OB = packet.GetParamValueAsByte("ValueLen");
+        // The Value bytes are read as given, together with ValueLen, and the two are not checked
+        // against each other before the event is raised.
+        attributeValue.YoIM1XEcq = packet.GetParamValueAsByteArray("Value");
+        OnAttributeValueReceived(new Checkout.CheckoutEventArgs(attributeValue));
+    }
+
+    /// <summary>
+    /// IsEnabled is sent as a raw byte. There is no parse method for this frame next to the
+    /// EnabledChanged event here.
+    /// </summary>
+    internal void SendAttributeEnable(AttributeControlData args)
+    {
+        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().IMArFy1oKc.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
+        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
+        packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
+        packet.SetParamValueAsUInt16("AttrType", args.SpEi2U9Cn);
+        packet.SetParamValueAsByte("IsEnabled", args.SSoJLL7OB);
+        Framer.Send(182, 133, packet.GetBytes());
+    }
+
+    public event EventHandler<Dispatch.DispatchEventArgs> EnabledChanged {
+        add { this.eventSet.Add(EnabledChangedKey, value); }
+        remove { this.eventSet.Remove(EnabledChangedKey, value); }
+    }
+
+    protected virtual void OnEnabledChanged(Dispatch.DispatchEventArgs args)
+    {
+        this.eventSet.Raise(EnabledChangedKey, this, args);
+    }
+}
+
+}

@@ -1,0 +1,599 @@
+using System;
+using Carts3;
+using Coupons;
+using Customers2;
+using Discounts;
+using FrameSpecs;
+using Invoices;
+using Orders3;
+using Payments2;
+using Refunds3;
+using Returns2;
+using Reviews;
+using Shipments;
+using Vendors;
+using Warehouses;
+using be;
+using bbJCveMhxlrqybkktFi;
+using dOUbcjM9R6EZPLuxWN7;
+using ia;
+using ktuF5Z438ES3qi5fuMA;
+using qjiQCtMHxukkNbIBUhB;
+using t4GgOfM5OwYrUExoaww;
+using DYixEGM0HwgIB8YUrUl;
+using G5rj5VMknjbvSSC9wob;
+using GbXZEZJJKASUmTPgTFy;
+using GyNROsMuAjUW0l1NrNA;
+using LvYS6bMnR3O1snSM9wR;
+using Mf2SFSMAlSuyeBXIRkE;
+using MmFIsmMVDhQ50fS79dI;
+using NJ8iAi4zY6dePpbRUOo;
+using NTCnepJAPcaVi5iSJCe;
+using OOXO4ghyeX3OkvjwnHA;
+using R2WHVcM8Un5GjJp7N2F;
+using SIKxbTMdZhrKQRFaj2j;
+using XyuymIMJwT9hvMlh0KW;
+using YEuUGSJa26kkaJPNWYg;
+using ZnQQUsJ9bK1yyGRUW7Z;
+
+namespace ZigBeeBridge {
+    internal partial class ZtcEventBridge {
+        #region ApsSetStatus
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnApsSetStatus(OrderEventArgs e) {
+            // Handlers are stored in the shared eventSet under a key. A subscriber only receives
+            // this notification if it registered under the same key object.
+            eventSet.Raise(gVCanure8h5, this, e);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseApsSetStatus(ElteTec.Ztc.ZtcDataPacket packet) {
+            ApsSetStatusData eventArgs = new ApsSetStatusData();
+
+            // Casting the byte to the enum never fails. A value with no named member is kept as a
+            // plain number, so handlers must cope with undefined codes.
+            eventArgs.dhy = (ApsSetStatusCode)packet.GetParamValueAsByte("ApsSetStatus");
+
+            OnApsSetStatus(new OrderEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendApsSetStatus(ApsStatusData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().vGBG0ou6sd.GetNewZtcPacket();
+            packet.SetParamValueAsByte("ApsSetStatus", (byte)parameters.dhz);
+            // The two bytes passed first pick which frame the device sees. Together with the
+            // catalog entry above, they must stay paired for the reply to be recognised.
+            Framer.Send(0xA4, 0x3F, packet.GetBytes());
+        }
+        #endregion
+
+        #region ApsStatus
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnApsStatusChanged(InvoiceEventArgs e) {
+            eventSet.Raise(LvpanIOudCv, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when an APS status packet is received.
+        /// </summary>
+        public event System.EventHandler<InvoiceEventArgs> ApsStatusChanged {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(LvpanIOudCv, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(LvpanIOudCv, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseApsStatus(ElteTec.Ztc.ZtcDataPacket packet) {
+            ApsStatusData eventArgs = new ApsStatusData();
+
+            // The raw byte becomes an ApsStatusCode. Any value from 0 to 255 passes through
+            // unchecked, including ones the enum does not name.
+            eventArgs.dhz = (ApsStatusCode)packet.GetParamValueAsByte("ApsSetStatus");
+
+            OnApsStatusChanged(new InvoiceEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendActiveEndpoints(ActiveEndpointsData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().R6uG6MMuHv.GetNewZtcPacket();
+            packet.SetParamValueAsByte("status", (byte)parameters.K1ZaRUKI5);
+            packet.SetParamValueAsByte("ActiveEndPoints", parameters.isolxgG6Q);
+            Framer.Send(0xA4, 0x0C, packet.GetBytes());
+        }
+        #endregion
+
+        #region ActiveEndpoints
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnActiveEndpointsChanged(CustomerEventArgs e) {
+            eventSet.Raise(ActiveEndpointsChangedKey, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when an active endpoints packet is received.
+        /// </summary>
+        public event System.EventHandler<CustomerEventArgs> ActiveEndpointsChanged {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(ActiveEndpointsChangedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(ActiveEndpointsChangedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseActiveEndpoints(ElteTec.Ztc.ZtcDataPacket packet) {
+            ActiveEndpointsData eventArgs = new ActiveEndpointsData();
+
+            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("status");
+            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("ActiveEndPoints");
+
+            OnActiveEndpointsChanged(new CustomerEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendStatusAndWindowSize(WindowSizeData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().IIrGhFJbGy.GetNewZtcPacket();
+            packet.SetParamValueAsByte("status", (byte)parameters.K1ZaRUKI5);
+            packet.SetParamValueAsByte("WindowSize", parameters.isolxgG6Q);
+            Framer.Send(0xA4, 0x09, packet.GetBytes());
+        }
+        #endregion
+
+        #region WindowSize
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnWindowSizeChanged(ShipmentEventArgs e) {
+            eventSet.Raise(WindowSizeChangedKey, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when a window size packet is received.
+        /// </summary>
+        public event System.EventHandler<ShipmentEventArgs> WindowSizeChanged2 {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(WindowSizeChangedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(WindowSizeChangedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseWindowSize(ElteTec.Ztc.ZtcDataPacket packet) {
+            WindowSizeData eventArgs = new WindowSizeData();
+
+            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("status");
+            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("WindowSize");
+
+            OnWindowSizeChanged(new ShipmentEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendSimpleDescriptor(SimpleDescriptorData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().cdn.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            packet.SetParamValueAsByte("EndPoint", parameters.isolxgG6Q);
+            // Profile and device ids are 16-bit fields. Values above 65535 cannot be represented
+            // here.
+            packet.SetParamValueAsUInt16("ApplicationProfileId", parameters.Y9uSy0Ioq);
+            packet.SetParamValueAsUInt16("ApplicationDeviceId", parameters.pKpfxx7o7);
+            packet.SetParamValueAsByte("ApplicationDeviceandVersionFlags", parameters.dia);
+            packet.SetParamValueAsByte("ApplicationNumberInClusters", parameters.Z37HVrFfP);
+            // The in-cluster count goes out as its own byte just before the array. Nothing here
+            // checks that it matches the array length, so the caller must keep the two in
+            // agreement.
+            packet.SetParamValueAsUInt16Array("InClusters", parameters.dib);
+            packet.SetParamValueAsByte("ApplicationNumberOutClusters", parameters.ZZ2y3Mxsd);
+            // The same rule applies to the out-clusters: ApplicationNumberOutClusters and the
+            // length of this array are written independently.
+            packet.SetParamValueAsUInt16Array("OutClusters", parameters.rkqNDss0x);
+            Framer.Send(0xA4, 0x0D, packet.GetBytes());
+        }
+        #endregion
+
+        #region SimpleDescriptor
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnSimpleDescriptorReceived(PaymentEventArgs e) {
+            eventSet.Raise(SimpleDescriptorReceivedKey, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when a simple descriptor packet is received.
+        /// </summary>
+        public event System.EventHandler<PaymentEventArgs> SimpleDescriptorReceived2 {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(SimpleDescriptorReceivedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(SimpleDescriptorReceivedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseSimpleDescriptor2(ElteTec.Ztc.ZtcDataPacket packet) {
+            SimpleDescriptorData eventArgs = new SimpleDescriptorData();
+
+            eventArgs.K1ZaRUKI5 = (DescriptorStatus)packet.GetParamValueAsByte("Status");
+            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("EndPoint");
+            eventArgs.Y9uSy0Ioq = packet.GetParamValueAsUInt16("ApplicationProfileId");
+            eventArgs.pKpfxx7o7 = packet.GetParamValueAsUInt16("ApplicationDeviceId");
+            eventArgs.dia = packet.GetParamValueAsByte("ApplicationDeviceandVersionFlags");
+            // The count is read as a separate field. Code using the data should not assume it
+            // equals dib's length without comparing the two.
+            eventArgs.Z37HVrFfP = packet.GetParamValueAsByte("ApplicationNumberInClusters");
+            eventArgs.dib = packet.GetParamValueAsUInt16Array("InClusters");
+            eventArgs.ZZ2y3Mxsd = packet.GetParamValueAsByte("ApplicationNumberOutClusters");
+            eventArgs.rkqNDss0x = packet.GetParamValueAsUInt16Array("OutClusters");
+
+            OnSimpleDescriptorReceived(new PaymentEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendEndpointList(EndpointListData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().qQ5Gd4AM4X.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            // ListLength is sent as given and is not derived from the array, so a caller that
+            // trims or grows the list must update it too.
+            packet.SetParamValueAsByte("ListLength", parameters.isolxgG6Q);
+            packet.SetParamValueAsByteArray("EndPointList", parameters.Y9uSy0Ioq);
+            Framer.Send(0xA4, 0x0E, packet.GetBytes());
+        }
+        #endregion
+
+        #region EndpointList
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnEndpointListChanged(ProductEventArgs e) {
+            eventSet.Raise(EndpointListChangedKey, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when an endpoint list packet is received.
+        /// </summary>
+        public event System.EventHandler<ProductEventArgs> EndpointListChanged {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(EndpointListChangedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(EndpointListChangedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseEndpointList(ElteTec.Ztc.ZtcDataPacket packet) {
+            EndpointListData eventArgs = new EndpointListData();
+
+            eventArgs.K1ZaRUKI5 = (EndpointListStatus)packet.GetParamValueAsByte("Status");
+            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("ListLength");
+            // The list is read independently of ListLength. Compare the two before indexing by the
+            // count.
+            eventArgs.Y9uSy0Ioq = packet.GetParamValueAsByteArray("EndPointList");
+
+            OnEndpointListChanged(new ProductEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendStatusReport(DeviceStatusData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().gkqGVuOeGr.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            Framer.Send(0xA4, 0xE4, packet.GetBytes());
+        }
+        #endregion
+
+        #region DeviceStatus
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnDeviceStatusChanged(CartEventArgs e) {
+            eventSet.Raise(DeviceStatusChangedKey, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when a device status packet is received.
+        /// </summary>
+        public event System.EventHandler<CartEventArgs> DeviceStatusChanged {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(DeviceStatusChangedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(DeviceStatusChangedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseDeviceStatus2(ElteTec.Ztc.ZtcDataPacket packet) {
+            DeviceStatusData eventArgs = new DeviceStatusData();
+
+            eventArgs.K1ZaRUKI5 = (DeviceStatusCode)packet.GetParamValueAsByte("Status");
+
+            OnDeviceStatusChanged(new CartEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendSizeAndIdList(SizeAndIdData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().m0WGZeHDMI.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", parameters.K1ZaRUKI5);
+            packet.SetParamValueAsByte("Count", parameters.isolxgG6Q);
+            // Count and the nested array are written separately. Each inner array is one entry,
+            // and the count byte is not computed from them.
+            packet.SetParamValueAsByteArrayArray("SizeandID", parameters.Y9uSy0Ioq);
+            Framer.Send(0xA4, 0xE5, packet.GetBytes());
+        }
+        #endregion
+
+        #region SizeAndId
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnSizeAndIdChanged(ReviewEventArgs e) {
+            eventSet.Raise(AgkantnJ9We, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when a size and id list packet is received.
+        /// </summary>
+        public event System.EventHandler<ReviewEventArgs> SizeAndIdChanged {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(AgkantnJ9We, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(AgkantnJ9We, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseSizeAndId(ElteTec.Ztc.ZtcDataPacket packet) {
+            SizeAndIdData eventArgs = new SizeAndIdData();
+
+            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
+            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("Count");
+            // This is a jagged byte array, one inner array per entry. Count comes from the packet
+            // and is not checked against the number of entries.
+            eventArgs.Y9uSy0Ioq = packet.GetParamValueAsByteArrayArray("SizeandID");
+
+            OnSizeAndIdChanged(new ReviewEventArgs(eventArgs));
+        }
+        #endregion
+
+        #region Headers
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendHeaders(HeadersData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().cdo.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", parameters.K1ZaRUKI5);
+            packet.SetParamValueAsByte("NumberOfPages", parameters.isolxgG6Q);
+            // NumberOfPages is taken from the caller as is and is not derived from the number of
+            // header arrays.
+            packet.SetParamValueAsByteArrayArray("Headers", parameters.Y9uSy0Ioq);
+            Framer.Send(0xA4, 0xE6, packet.GetBytes());
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnHeadersReceived(ReturnEventArgs parameters) {
+            eventSet.Raise(HeadersReceivedKey, this, parameters);
+        }
+
+        /// <summary>
+        /// Occurs when a headers packet is received.
+        /// </summary>
+        public event System.EventHandler<ReturnEventArgs> HeadersReceived {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(HeadersReceivedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(HeadersReceivedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseHeaders(ElteTec.Ztc.ZtcDataPacket packet) {
+            HeadersData eventArgs = new HeadersData();
+
+            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
+            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("NumberOfPages");
+            // Headers are read as one byte array per page. NumberOfPages is a separate field and
+            // may not equal the outer array length.
+            eventArgs.Y9uSy0Ioq = packet.GetParamValueAsByteArrayArray("Headers");
+
+            OnHeadersReceived(new ReturnEventArgs(eventArgs));
+        }
+        #endregion
+
+        #region DeviceAddress
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnDeviceAddressChanged(RefundEventArgs e) {
+            eventSet.Raise(DeviceAddressChangedKey, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when a device address packet is received.
+        /// </summary>
+        public event System.EventHandler<RefundEventArgs> DeviceAddressChanged {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(DeviceAddressChangedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(DeviceAddressChangedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseDeviceAddress(ElteTec.Ztc.ZtcDataPacket packet) {
+            DeviceAddressData eventArgs = new DeviceAddressData();
+
+            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
+            // The address is read as a 64-bit unsigned value, so all eight bytes are kept without
+            // sign issues.
+            eventArgs.isolxgG6Q = packet.GetParamValueAsUInt64("DeviceAddr");
+
+            OnDeviceAddressChanged(new RefundEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendDeviceAddress(DeviceAddressData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().nBPGYQyDhd.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            // The cast to ulong keeps the full 64 bits of the address field.
+            packet.SetParamValueAsUInt64("DeviceAddr", (ulong)parameters.isolxgG6Q);
+            Framer.Send(0xA4, 0xD2, packet.GetBytes());
+        }
+        #endregion
+
+        #region ConfigAttribConfirm
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnConfigAttribConfirmed(DiscountEventArgs e) {
+            eventSet.Raise(ConfigAttribConfirmedKey, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when a configuration attribute confirmation packet is received.
+        /// </summary>
+        public event System.EventHandler<DiscountEventArgs> ConfigAttribConfirmed {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(ConfigAttribConfirmedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(ConfigAttribConfirmedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseConfigAttribConfirm(ElteTec.Ztc.ZtcDataPacket packet) {
+            ConfigAttribConfirmData eventArgs = new ConfigAttribConfirmData();
+
+            // The single confirmation byte doubles as the status. It is cast to ConfigAttribStatus
+            // without range checking.
+            eventArgs.K1ZaRUKI5 = (ConfigAttribStatus)packet.GetParamValueAsByte("ConfigAttribConfirm");
+
+            OnConfigAttribConfirmed(new DiscountEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendConfigAttribConfirm(ConfigAttribConfirmData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().h7RG12utSK.GetNewZtcPacket();
+            packet.SetParamValueAsByte("ConfigAttribConfirm", (byte)parameters.K1ZaRUKI5);
+            // This frame uses a different leading byte from the other sends in this class. Keep
+            // the pair as written, because the device distinguishes frames by both values.
+            Framer.Send(0xA3, 0xDA, packet.GetBytes());
+        }
+        #endregion
+
+        #region NodeStatus
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnNodeStatusChanged(CouponEventArgs e) {
+            eventSet.Raise(NodeStatusChangedKey, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when a node status packet is received.
+        /// </summary>
+        public event System.EventHandler<CouponEventArgs> NodeStatusChanged {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(NodeStatusChangedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(NodeStatusChangedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseNodeStatus2(ElteTec.Ztc.ZtcDataPacket packet) {
+            NodeStatusData eventArgs = new NodeStatusData();
+
+            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
+
+            OnNodeStatusChanged(new CouponEventArgs(eventArgs));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendNodeStatus(NodeStatusData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().CM4GX8I2Ad.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", parameters.K1ZaRUKI5);
+            Framer.Send(0xA4, 0xDB, packet.GetBytes());
+        }
+        #endregion
+
+        #region StatusResponse
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendRoutingStatus(RoutingStatusData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().iiOG2Wv9L6.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            Framer.Send(0xA4, 0xDC, packet.GetBytes());
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnStatusResponseReceived(VendorEventArgs e) {
+            eventSet.Raise(StatusResponseReceivedKey, this, e);
+        }
+
+        /// <summary>
+        /// Occurs when a routing status response packet is received.
+        /// </summary>
+        public event System.EventHandler<VendorEventArgs> StatusResponseReceived {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(StatusResponseReceivedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(StatusResponseReceivedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseStatusResponse2(ElteTec.Ztc.ZtcDataPacket packet) {
+            RoutingStatusData eventArgs = new RoutingStatusData();
+
+            eventArgs.K1ZaRUKI5 = (RoutingStatus)packet.GetParamValueAsByte("Status");
+
+            OnStatusResponseReceived(new VendorEventArgs(eventArgs));
+        }
+        #endregion
+
+        #region StatusUpdated
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendPermitJoinStatus(DeviceStateData parameters) {
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().G4NGR8sX63.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            Framer.Send(0xA4, 0xDF, packet.GetBytes());
+        }
+
+        /// <summary>
+        /// Occurs when a status update is raised.
+        /// </summary>
+        public event System.EventHandler<WarehouseEventArgs> StatusUpdated {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                eventSet.Add(StatusUpdatedKey, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                eventSet.Remove(StatusUpdatedKey, value);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnStatusUpdated(WarehouseEventArgs e) {
+            eventSet.Raise(StatusUpdatedKey, this, e);
+        }
+        #endregion
+    }
+}

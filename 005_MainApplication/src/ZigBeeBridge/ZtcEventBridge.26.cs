@@ -1,0 +1,478 @@
+using Galmevan.Windows.Common.Event;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace ZigBeeBridge {
+	internal partial class ZtcEventBridge {
+
+		/// <summary>
+		/// Handlers live in the shared eventSet under a per-event key rather than in a delegate
+		/// field, so add, remove and Raise must all use the same key.
+		/// </summary>
+		public event EventHandler<App.Frames2.FrameEventArgs> DataBlock {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(DataBlockKey, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(DataBlockKey, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendDataBlock(dv.DataBlockMessage a) {
+			// Field names passed to SetParamValueAs* must match the names in the catalog entry
+			// exactly, and the setter type must match the field width declared there.
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().uskqNHXooP.GetNewZtcPacket();
+			b.SetParamValueAsByte ("BlockNumber", a.UtEaiuqPI);
+			b.SetParamValueAsByte ("MoreBlocks", a.OLul4Lk1l);
+			b.SetParamValueAsByte ("iDataLen", a.ubySwluwC);
+			// The payload array goes in as given; iDataLen is set separately from the caller's
+			// value and is not derived from the array length, so the caller must keep the two
+			// consistent.
+			b.SetParamValueAsByteArray ("pData", a.djt);
+			// Every Send builds a fresh packet from its catalog entry, sets each field by name and
+			// sends it in one Framer.Send call. The first argument is the opcode group and the
+			// second the opcode within it. Here 157/2 is the data block command; the receiving
+			// side matches on this pair, so both numbers must stay paired with this catalog entry.
+			Framer.Send(157, 2, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseDataBlock(App.Frames2.FrameEventArgs a) {
+			eventSet.Raise (DataBlockKey, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseDataBlock(ElteTec.Ztc.ZtcDataPacket a) {
+			// Each Parse method mirrors its Send method field for field, reading the same names
+			// with the same widths, so a field added to one side must be added to the other.
+			dv.DataBlockMessage b = new dv.DataBlockMessage ();
+			b.UtEaiuqPI = a.GetParamValueAsByte ("BlockNumber");
+			b.OLul4Lk1l = a.GetParamValueAsByte ("MoreBlocks");
+			b.ubySwluwC = a.GetParamValueAsByte ("iDataLen");
+			b.djt = a.GetParamValueAsByteArray ("pData");
+			// The event fires synchronously on whatever thread called Parse; handlers that touch
+			// Windows Forms controls must marshal to the UI thread themselves.
+			RaiseDataBlock (new App.Frames2.FrameEventArgs(b));
+		}
+
+		public event EventHandler<App.Segments.SegmentEventArgs> AssignedConfirm {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(AssignedConfirmKey, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(AssignedConfirmKey, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendAssignedConfirm(py1RKiyPThHKwFrmZTu.AssignedConfirmMessage a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().RlMq5w3akn.GetNewZtcPacket();
+			b.SetParamValueAsByte ("AssignedConfirmID", a.UtEaiuqPI);
+			Framer.Send(157, 3, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseAssignedConfirm(App.Segments.SegmentEventArgs a) {
+			eventSet.Raise (AssignedConfirmKey, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseAssignedConfirm(ElteTec.Ztc.ZtcDataPacket a) {
+			py1RKiyPThHKwFrmZTu.AssignedConfirmMessage b = new py1RKiyPThHKwFrmZTu.AssignedConfirmMessage ();
+			b.UtEaiuqPI = a.GetParamValueAsByte ("AssignedConfirmID");
+			RaiseAssignedConfirm (new App.Segments.SegmentEventArgs(b));
+		}
+
+		public event EventHandler<App.Packets2.PacketEventArgs> DeviceStatus {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(mroas8HAF89, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(mroas8HAF89, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendDeviceStatus(Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().KGIqkB9XlZ.GetNewZtcPacket();
+			// The status enum is cast down to a byte on the wire; enum values above 255 would be
+			// truncated silently.
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			Framer.Send(157, 16, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseDeviceStatus(App.Packets2.PacketEventArgs a) {
+			eventSet.Raise (mroas8HAF89, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseDeviceStatus(ElteTec.Ztc.ZtcDataPacket a) {
+			Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage b = new Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage ();
+			// The raw byte is cast straight to the enum with no range check, so a byte the enum
+			// does not name still arrives as a numeric value.
+			b.UtEaiuqPI = (b3yjkU9c2h399RRRZyt.DeviceStatusCode)a.GetParamValueAsByte ("Status");
+			RaiseDeviceStatus (new App.Packets2.PacketEventArgs(b));
+		}
+
+		public event EventHandler<App.Snapshots.SnapshotEventArgs> Stage {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(nPEass0kZwm, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(nPEass0kZwm, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendStage(b2a7wwyEHVNYorcTuTZ.SnapshotState a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().otKq9LQSSw.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			// Stage, Level, Mode, Health and Profile share a one-byte Status layout and differ
+			// only in catalog entry and opcode (157/17 to 157/21), so a copied method must get
+			// both of those changed.
+			Framer.Send(157, 17, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseStage(App.Snapshots.SnapshotEventArgs a) {
+			eventSet.Raise (nPEass0kZwm, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseStage(ElteTec.Ztc.ZtcDataPacket a) {
+			b2a7wwyEHVNYorcTuTZ.SnapshotState b = new b2a7wwyEHVNYorcTuTZ.SnapshotState ();
+			b.UtEaiuqPI = (F1RRmD9IIqemoGG1jfS.StageCode)a.GetParamValueAsByte ("Status");
+			RaiseStage (new App.Snapshots.SnapshotEventArgs(b));
+		}
+
+		public event EventHandler<App.Sessions2.SessionEventArgs> Level {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(LevelKey, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(LevelKey, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendLevel(gd.LevelMessage a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().yeqqrIF3m6.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			Framer.Send(157, 18, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseLevel(App.Sessions2.SessionEventArgs a) {
+			eventSet.Raise (LevelKey, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseLevel(ElteTec.Ztc.ZtcDataPacket a) {
+			gd.LevelMessage b = new gd.LevelMessage ();
+			b.UtEaiuqPI = (ckU7lM9vjbI47EBMqpG.LevelCode)a.GetParamValueAsByte ("Status");
+			RaiseLevel (new App.Sessions2.SessionEventArgs(b));
+		}
+
+		public event EventHandler<App.Messages.MessageEventArgs> Mode {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(AGIasrIr0PR, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(AGIasrIr0PR, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendMode(T8YdaIyI1GVuorSP3w5.MessageBody a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().Jbsq4y8YmR.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			Framer.Send(157, 19, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseMode(App.Messages.MessageEventArgs a) {
+			eventSet.Raise (AGIasrIr0PR, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseMode(ElteTec.Ztc.ZtcDataPacket a) {
+			T8YdaIyI1GVuorSP3w5.MessageBody b = new T8YdaIyI1GVuorSP3w5.MessageBody ();
+			b.UtEaiuqPI = (sAeORE9b6pXjhvpOJQ1.ModeCode)a.GetParamValueAsByte ("Status");
+			RaiseMode (new App.Messages.MessageEventArgs(b));
+		}
+
+		public event EventHandler<App.Requests.RequestEventArgs> Health {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(HealthKey, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(HealthKey, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendHealth(VtyOQ2yvbnHQafMR5Em.HealthMessage a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().simqTH9phi.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			Framer.Send(157, 20, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseHealth(App.Requests.RequestEventArgs a) {
+			eventSet.Raise (HealthKey, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseHealth(ElteTec.Ztc.ZtcDataPacket a) {
+			VtyOQ2yvbnHQafMR5Em.HealthMessage b = new VtyOQ2yvbnHQafMR5Em.HealthMessage ();
+			b.UtEaiuqPI = (nY4Jdh9yP6rsUUYt2G4.HealthCode)a.GetParamValueAsByte ("Status");
+			RaiseHealth (new App.Requests.RequestEventArgs(b));
+		}
+
+		public event EventHandler<App.Responses2.ResponseEventArgs> Profile {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(ProfileKey, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(ProfileKey, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendProfile(uUtiSaybO5sLsI2Enrb.ProfileMessage a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().cfn.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			Framer.Send(157, 21, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseProfile(App.Responses2.ResponseEventArgs a) {
+			eventSet.Raise (ProfileKey, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseProfile(ElteTec.Ztc.ZtcDataPacket a) {
+			uUtiSaybO5sLsI2Enrb.ProfileMessage b = new uUtiSaybO5sLsI2Enrb.ProfileMessage ();
+			b.UtEaiuqPI = (qMeglO9FJ04eGqFw3Ta.ProfileCode)a.GetParamValueAsByte ("Status");
+			RaiseProfile (new App.Responses2.ResponseEventArgs(b));
+		}
+
+		public event EventHandler<App.Targets.TargetEventArgs> BindRequest {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(BindRequestKey, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(BindRequestKey, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendBindRequest(aj.BindRequestMessage a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().RdSqMem3yu.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			// SrcAddr and DstAddr are written as 64-bit values whatever DstAddrMode says; the mode
+			// byte tells the receiver how much of DstAddr to read.
+			b.SetParamValueAsUInt64 ("SrcAddr", a.OLul4Lk1l);
+			b.SetParamValueAsByte ("SrcEndpoint", a.ubySwluwC);
+			b.SetParamValueAsUInt16 ("ClusterId", a.dju);
+			b.SetParamValueAsByte ("DstAddrMode", a.FreJdVlIG);
+			b.SetParamValueAsUInt64 ("DstAddr", a.MGl2q1u5U);
+			b.SetParamValueAsByte ("DstEndpoint", a.Zir8AlekD);
+			// Bind request uses opcode group 152, not 157, so it goes to a different layer of the
+			// stack than the status messages above.
+			Framer.Send(152, 7, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseBindRequest(App.Targets.TargetEventArgs a) {
+			eventSet.Raise (BindRequestKey, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseBindRequest(ElteTec.Ztc.ZtcDataPacket a) {
+			aj.BindRequestMessage b = new aj.BindRequestMessage ();
+			// Field order here matches SendBindRequest; the named getters do not depend on order,
+			// but keeping it aligned makes mismatches easy to spot.
+			b.UtEaiuqPI = (jo.BindRequestCode)a.GetParamValueAsByte ("Status");
+			b.OLul4Lk1l = a.GetParamValueAsUInt64 ("SrcAddr");
+			b.ubySwluwC = a.GetParamValueAsByte ("SrcEndpoint");
+			b.dju = a.GetParamValueAsUInt16 ("ClusterId");
+			b.FreJdVlIG = a.GetParamValueAsByte ("DstAddrMode");
+			b.MGl2q1u5U = a.GetParamValueAsUInt64 ("DstAddr");
+			b.Zir8AlekD = a.GetParamValueAsByte ("DstEndpoint");
+			RaiseBindRequest (new App.Targets.TargetEventArgs(b));
+		}
+
+		public event EventHandler<App.Profiles2.ProfileEventArgs> Route {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(Mogas50DZs4, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(Mogas50DZs4, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendRoute(SbTxjNyFnNgXYNOvqSu.ProfileSettings a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().VNgqAeMfGC.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			// Route shares the one-byte Status layout but sits in group 152 at opcode 204.
+			Framer.Send(152, 204, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseRoute(App.Profiles2.ProfileEventArgs a) {
+			eventSet.Raise (Mogas50DZs4, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseRoute(ElteTec.Ztc.ZtcDataPacket a) {
+			SbTxjNyFnNgXYNOvqSu.ProfileSettings b = new SbTxjNyFnNgXYNOvqSu.ProfileSettings ();
+			b.UtEaiuqPI = (r1Jjvh9LsbCbV0AwkYe.RouteCode)a.GetParamValueAsByte ("Status");
+			RaiseRoute (new App.Profiles2.ProfileEventArgs(b));
+		}
+
+		public event EventHandler<App.Metrics2.MetricEventArgs> GroupAdd {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(MdhasMmme3A, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(MdhasMmme3A, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendGroupAdd(kKyVtFyQg04e2CVdiAM.GroupAddMessage a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().sdYqHVStoh.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			// GroupId is 16 bits wide; Endpoint is a single byte.
+			b.SetParamValueAsUInt16 ("GroupId", a.OLul4Lk1l);
+			b.SetParamValueAsByte ("Endpoint", a.ubySwluwC);
+			Framer.Send(152, 232, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseGroupAdd(App.Metrics2.MetricEventArgs a) {
+			eventSet.Raise (MdhasMmme3A, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseGroupAdd(ElteTec.Ztc.ZtcDataPacket a) {
+			kKyVtFyQg04e2CVdiAM.GroupAddMessage b = new kKyVtFyQg04e2CVdiAM.GroupAddMessage ();
+			b.UtEaiuqPI = (sk4usj9Kn3AEFPR3QQX.GroupAddCode)a.GetParamValueAsByte ("Status");
+			b.OLul4Lk1l = a.GetParamValueAsUInt16 ("GroupId");
+			b.ubySwluwC = a.GetParamValueAsByte ("Endpoint");
+			RaiseGroupAdd (new App.Metrics2.MetricEventArgs(b));
+		}
+
+		public event EventHandler<App.Signals2.SignalEventArgs> GroupRemove {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(GroupRemoveKey, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(GroupRemoveKey, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendGroupRemove(ygFGL8yLobm4VrEw90i.GroupRemoveMessage a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().HNdqPId1sK.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			b.SetParamValueAsUInt16 ("GroupId", a.OLul4Lk1l);
+			b.SetParamValueAsByte ("Endpoint", a.ubySwluwC);
+			// Group remove has the same three fields as group add and differs only in catalog
+			// entry and opcode (233 versus 232).
+			Framer.Send(152, 233, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseGroupRemove(App.Signals2.SignalEventArgs a) {
+			eventSet.Raise (GroupRemoveKey, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseGroupRemove(ElteTec.Ztc.ZtcDataPacket a) {
+			ygFGL8yLobm4VrEw90i.GroupRemoveMessage b = new ygFGL8yLobm4VrEw90i.GroupRemoveMessage ();
+			b.UtEaiuqPI = (Cs7lMS91swjkA7nIk93.GroupRemoveCode)a.GetParamValueAsByte ("Status");
+			b.OLul4Lk1l = a.GetParamValueAsUInt16 ("GroupId");
+			b.ubySwluwC = a.GetParamValueAsByte ("Endpoint");
+			RaiseGroupRemove (new App.Signals2.SignalEventArgs(b));
+		}
+
+		public event EventHandler<App.Batches.BatchEventArgs> EndpointStatus {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add {
+				eventSet.Add(EndpointStatusKey, value);
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove {
+				eventSet.Remove(EndpointStatusKey, value);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendEndpointStatus(CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().cfo.GetNewZtcPacket();
+			// This message type stores its status and endpoint in fields named differently from
+			// the others, so those names cannot be copied from the neighbouring methods.
+			b.SetParamValueAsByte ("Status", (byte)a.vULaJLZuN);
+			b.SetParamValueAsByte ("Endpoint", a.WxFlrjAY6);
+			Framer.Send(152, 234, b.GetBytes());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void RaiseEndpointStatus(App.Batches.BatchEventArgs a) {
+			eventSet.Raise (EndpointStatusKey, this, a);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ParseEndpointStatus(ElteTec.Ztc.ZtcDataPacket a) {
+			CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage b = new CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage ();
+			b.vULaJLZuN = (DEakDn9r9g9kqGeU61e.EndpointStatusCode)a.GetParamValueAsByte ("Status");
+			b.WxFlrjAY6 = a.GetParamValueAsByte ("Endpoint");
+			RaiseEndpointStatus (new App.Batches.BatchEventArgs(b));
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void SendBindEntry(dz.ApsDataIndicationInfo a) {
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().o92qK9FliC.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.vULaJLZuN);
+			b.SetParamValueAsUInt64 ("SrcAddr", a.WxFlrjAY6);
+			b.SetParamValueAsByte ("SrcEndpoint", a.RG4STBtNs);
+			b.SetParamValueAsUInt16 ("ClusterId", a.X4TyU8cqq);
+			b.SetParamValueAsByte ("DstAddrMode", a.RM5JiShr1);
+			b.SetParamValueAsUInt64 ("DstAddr", a.Ao90TLSgp);
+			b.SetParamValueAsByte ("DstEndpoint", a.DAr82Ww1M);
+			// The fields are the same as the bind request, but the opcode is 152/8 instead of
+			// 152/7, so the stack treats it as a different command.
+			Framer.Send(152, 8, b.GetBytes());
+		}
+
+	}
+}

@@ -1,0 +1,497 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Text;
+using Galmevan.ZigBee;
+using ElteTec.Ztc;
+using Galmevan.ZigBee.Apl;
+using ALC85oAhQgK0ATN7Bpl;
+using ASVLkaFn5TxZKuTTWuT;
+using AoU6rsAPwkbw3uBZOAH;
+using bt;
+using App.Events.Customer;
+using App.Events.Invoice;
+using App.Events.Order;
+using Events.Group29;
+using Events.Group30;
+using Events.Group31;
+using Events.Group32;
+using Events.Group33;
+using Events.Group34;
+using Events.Group35;
+using FrameSpecs;
+using icF0Y1FIJH9mxVdXSIL;
+using ka56WDFuBGJnZIADPPv;
+using medFoPAdHCE4TCcXLcu;
+using minuR3FykyPjEuyH4pF;
+using MuWSknAV4px61RChge0;
+using nEvGL9FvmipLLF9YN3A;
+using NPv7UWFbr1Y0DSokvA6;
+using pqSLk5FNXpwpJUGM2PY;
+using qGOJSuAuQeCsIUvqhSh;
+using u3r8CVFPexV7xsJM3fP;
+using uh9yXFAnIKE4HiJepYM;
+using WpuPutnA040ibSKcwiY;
+using xpphRZFddlLsvo2Wqv1;
+using Zaqf5aFc5T9UfkxLv6P;
+
+namespace ZigBeeBridge
+{
+    internal partial class ZtcEventBridge
+    {
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected void ParseEstablishmentRequest(ZtcDataPacket cpacket)
+		{
+            EstablishmentRequest pargs = new EstablishmentRequest();
+
+            pargs.I1EaCpqIl = cpacket.GetParamValueAsUInt64("aInitiatorAddress");
+            // The method is read from a byte and cast without validation, so unknown values pass
+            // through as numbers.
+            pargs.Q4vlvjnOT = (EstablishmentMethod)cpacket.GetParamValueAsByte("KeyEStablishmentMethod");
+            // This request is raised through XFLaHDtWfGH rather than a dedicated On method like
+            // the other frames.
+            XFLaHDtWfGH(new Payload29EventArgs(pargs));
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		internal void SendEstablishmentStatus(EstablishmentStatus status)
+		{
+			// Each send takes a fresh packet from its own catalog entry, so parameters never leak
+			// between frames.
+			ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().CLZYBmwNjg.GetNewZtcPacket();
+
+			//set parameters
+			packet.SetParamValueAsUInt64("Address", status.I1EaCpqIl);
+			// The cast keeps only the low byte of the enum value, so any value above 255 would be
+			// truncated on the wire.
+			packet.SetParamValueAsByte("Status", (byte)status.Q4vlvjnOT);
+
+			// The two numbers given to Framer.Send differ per frame kind and must match what the
+			// receiving side expects for this packet layout.
+			Framer.Send(160, 213, packet.GetBytes());
+		}
+
+		public event EventHandler<Payload30EventArgs> EstablishmentStatusChanged
+		{
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			add { eventSet.Add(a95ajPADfud, value); }
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			remove { eventSet.Remove(a95ajPADfud, value); }
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected virtual void OnEstablishmentStatusChanged(Payload30EventArgs e)
+		{
+			// Protected virtual so a derived class can intercept or extend the raise before
+			// handlers run.
+			eventSet.Raise(a95ajPADfud, this, e);
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected void ParseEstablishmentStatus(ZtcDataPacket cpacket)
+		{
+            EstablishmentStatus pargs = new EstablishmentStatus();
+
+            pargs.I1EaCpqIl = cpacket.GetParamValueAsUInt64("Address");
+            // The byte is cast to the enum without a range check, so undefined codes reach
+            // handlers as raw numeric values.
+            pargs.Q4vlvjnOT = (EstablishmentStatusCode)cpacket.GetParamValueAsByte("Status");
+            OnEstablishmentStatusChanged(new Payload30EventArgs(pargs));
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		internal void SendDeviceJoined(DeviceJoinedInfo info)
+		{
+            // The packet template decides which parameter names are valid. The names set below
+            // must exist in it.
+            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().UjsYNW0Q0V.GetNewZtcPacket();
+
+			//set parameters
+			packet.SetParamValueAsUInt64("SrcAddress", info.I1EaCpqIl);
+			// "DeviceAddres" and "DeviceShortAddres" are the lookup keys for these parameters.
+			// ParseDeviceJoined uses the same strings, so spelling changes must be made in both
+			// places.
+			packet.SetParamValueAsUInt64("DeviceAddres", info.Q4vlvjnOT);
+			packet.SetParamValueAsUInt16("DeviceShortAddres", info.oyNSGY5uf);
+			packet.SetParamValueAsByte("Status", (byte)info.Z81uG74N8);
+
+			// Each Send method uses a distinct second number, paired with its own catalog entry.
+			Framer.Send(160, 215, packet.GetBytes());
+		}
+
+		public event EventHandler<Payload31EventArgs> DeviceJoined
+		{
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			add { eventSet.Add(DeviceJoinedKey, value); }
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			remove { eventSet.Remove(DeviceJoinedKey, value); }
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected virtual void OnDeviceJoined(Payload31EventArgs e)
+		{
+			eventSet.Raise(DeviceJoinedKey, this, e);
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected void ParseDeviceJoined(ZtcDataPacket cpacket)
+		{
+            DeviceJoinedInfo pargs = new DeviceJoinedInfo();
+
+            pargs.I1EaCpqIl = cpacket.GetParamValueAsUInt64("SrcAddress");
+            pargs.Q4vlvjnOT = cpacket.GetParamValueAsUInt64("DeviceAddres");
+            pargs.oyNSGY5uf = cpacket.GetParamValueAsUInt16("DeviceShortAddres");
+            // As with the other status reads, an undefined byte passes through the enum cast
+            // unchanged.
+            pargs.Z81uG74N8 = (DeviceJoinedStatus)cpacket.GetParamValueAsByte("Status");
+
+            OnDeviceJoined(new Payload31EventArgs(pargs));
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		internal void SendChildAddressAssigned(ChildAddressInfo info)
+		{
+            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().gciY5pmMxb.GetNewZtcPacket();
+
+			//set parameters
+			packet.SetParamValueAsUInt64("SrcAddress", info.I1EaCpqIl);
+			packet.SetParamValueAsUInt64("ChildAddress", info.Q4vlvjnOT);
+
+			Framer.Send(160, 216, packet.GetBytes());
+		}
+
+		public event EventHandler<Payload32EventArgs> ChildAddressAssigned
+		{
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			add { eventSet.Add(ChildAddressAssignedKey, value); }
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			remove { eventSet.Remove(ChildAddressAssignedKey, value); }
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected virtual void OnChildAddressAssigned(Payload32EventArgs e)
+		{
+			eventSet.Raise(ChildAddressAssignedKey, this, e);
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected void ParseChildAddressAssigned(ZtcDataPacket fcpacket)
+		{
+			// The parse mirrors SendChildAddressAssigned field for field; keep the two in step
+			// when the layout changes.
+			ChildAddressInfo dpargs = new ChildAddressInfo();
+
+			dpargs.I1EaCpqIl = fcpacket.GetParamValueAsUInt64("SrcAddress");
+            dpargs.Q4vlvjnOT = fcpacket.GetParamValueAsUInt64("ChildAddress");
+
+            OnChildAddressAssigned(new Payload32EventArgs(dpargs));
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		internal void SendPartnerKeyRequest(Model33 request)
+		{
+            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().SbFYkrFenR.GetNewZtcPacket();
+
+			//set parameters
+			packet.SetParamValueAsUInt64("SrcAddress", request.I1EaCpqIl);
+			// The key type is narrowed to one byte on the wire; ParsePartnerKeyRequest casts it
+			// back to PartnerKeyType without a range check.
+			packet.SetParamValueAsByte("KeyType", (byte)request.Q4vlvjnOT);
+			packet.SetParamValueAsUInt64("PartnerAddress", request.oyNSGY5uf);
+
+			Framer.Send(160, 217, packet.GetBytes());
+		}
+
+		public event EventHandler<Payload33EventArgs> PartnerKeyRequested
+		{
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			add { eventSet.Add(PartnerKeyRequestedKey, value); }
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			remove { eventSet.Remove(PartnerKeyRequestedKey, value); }
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected virtual void OnPartnerKeyRequested(Payload33EventArgs e)
+		{
+			eventSet.Raise(PartnerKeyRequestedKey, this, e);
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected void ParsePartnerKeyRequest(ZtcDataPacket hcpacket)
+		{
+			Model33 apargs = new Model33();
+
+			apargs.I1EaCpqIl = hcpacket.GetParamValueAsUInt64("SrcAddress");
+            apargs.Q4vlvjnOT = (PartnerKeyType)hcpacket.GetParamValueAsByte("KeyType");
+            apargs.oyNSGY5uf = hcpacket.GetParamValueAsUInt64("PartnerAddress");
+
+            OnPartnerKeyRequested(new Payload33EventArgs(apargs));
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		internal void SendKeySequenceNumber(KeySequenceInfo info)
+		{
+            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().hjDY9NwjwC.GetNewZtcPacket();
+
+			//set parameters
+			packet.SetParamValueAsUInt64("SrcAddress", info.I1EaCpqIl);
+			// The sequence number is a single byte, so values wrap within 0 to 255 on the caller's
+			// side.
+			packet.SetParamValueAsByte("KeySeqNumber", info.Q4vlvjnOT);
+
+			Framer.Send(160, 241, packet.GetBytes());
+		}
+
+		public event EventHandler<Payload34EventArgs> KeySequenceNumberReceived
+		{
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			add { eventSet.Add(KeySequenceNumberKey, value); }
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			remove { eventSet.Remove(KeySequenceNumberKey, value); }
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected virtual void OnKeySequenceNumberReceived(Payload34EventArgs e)
+		{
+			eventSet.Raise(KeySequenceNumberKey, this, e);
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected void ParseKeySequenceNumber(ZtcDataPacket kcpacket)
+		{
+			KeySequenceInfo kpargs = new KeySequenceInfo();
+
+			kpargs.I1EaCpqIl = kcpacket.GetParamValueAsUInt64("SrcAddress");
+			// The byte is stored as is; no ordering or freshness check is made against earlier
+			// numbers.
+			kpargs.Q4vlvjnOT = kcpacket.GetParamValueAsByte("KeySeqNumber");
+
+			OnKeySequenceNumberReceived(new Payload34EventArgs(kpargs));
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		internal void SendTransportKey(Model35 key)
+		{
+            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().QWZYrcPO5B.GetNewZtcPacket();
+
+			//set parameters
+			packet.SetParamValueAsUInt64("SrcAddress", key.I1EaCpqIl);
+			packet.SetParamValueAsByte("KeyType", (byte)key.Q4vlvjnOT);
+			// Every key variant is written whatever KeyType says. ParseTransportKey reads the same
+			// names back, so the two lists must stay in step.
+			packet.SetParamValueAsByte("TrustcentermasterkeytcMasterKey", key.oyNSGY5uf.RS3aAHoR7.A3TaDT6nS);
+			// Unlike the high-security key on line 261, this network key value is written as a
+			// single byte, so both ends carry only one byte for it.
+			packet.SetParamValueAsByte("NetworkKeykeySeqNum", key.oyNSGY5uf.SdZlbVmDr.A3TaDT6nS);
+			packet.SetParamValueAsByte("NetworkKeyaNetKey", key.oyNSGY5uf.SdZlbVmDr.c75lwcdFu);
+			packet.SetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr", key.oyNSGY5uf.aU4RC99Qc.A3TaDT6nS);
+			packet.SetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator", key.oyNSGY5uf.aU4RC99Qc.c75lwcdFu);
+			// The key bytes are passed as the array; its length is whatever the caller built, with
+			// no check here.
+			packet.SetParamValueAsByteArray("ApplicationMasterOrLinkKeyaKey", key.oyNSGY5uf.aU4RC99Qc.D1wRni7bW);
+			packet.SetParamValueAsByte("HighSecurityNetworkKeykeySeqNum", key.oyNSGY5uf.uYIb4AerE.A3TaDT6nS);
+			packet.SetParamValueAsByteArray("HighSecurityNetworkKeyaNetKey", key.oyNSGY5uf.uYIb4AerE.c75lwcdFu);
+			packet.SetParamValueAsByte("HighSecurityNetworkKeyuseParent", key.oyNSGY5uf.uYIb4AerE.D1wRni7bW);
+			packet.SetParamValueAsUInt64("HighSecurityNetworkKeyaParentAddr", key.oyNSGY5uf.uYIb4AerE.GsmekJco1);
+
+			Framer.Send(160, 242, packet.GetBytes());
+		}
+
+		public event EventHandler<Payload35EventArgs> TransportKeyReceived2
+		{
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			add { eventSet.Add(TransportKeyReceivedKey, value); }
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			remove { eventSet.Remove(TransportKeyReceivedKey, value); }
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected virtual void OnTransportKeyReceived(Payload35EventArgs e)
+		{
+			eventSet.Raise(TransportKeyReceivedKey, this, e);
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected void ParseTransportKey(ZtcDataPacket ncpacket)
+		{
+			Model35 fpargs = new Model35();
+
+			fpargs.I1EaCpqIl = ncpacket.GetParamValueAsUInt64("SrcAddress");
+			// The key type byte is not used to pick which fields to read.
+			fpargs.Q4vlvjnOT = (TransportKeyType)ncpacket.GetParamValueAsByte("KeyType");
+            // Every nested field is read regardless of KeyType, so the frame carries all key
+            // variants at once. The nested objects are written into directly, so Model35 must
+            // create them itself.
+            fpargs.oyNSGY5uf.RS3aAHoR7.A3TaDT6nS = ncpacket.GetParamValueAsByte("TrustcentermasterkeytcMasterKey");
+            fpargs.oyNSGY5uf.SdZlbVmDr.A3TaDT6nS = ncpacket.GetParamValueAsByte("NetworkKeykeySeqNum");
+            fpargs.oyNSGY5uf.SdZlbVmDr.c75lwcdFu = ncpacket.GetParamValueAsByte("NetworkKeyaNetKey");
+            fpargs.oyNSGY5uf.aU4RC99Qc.A3TaDT6nS = ncpacket.GetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr");
+            fpargs.oyNSGY5uf.aU4RC99Qc.c75lwcdFu = ncpacket.GetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator");
+            fpargs.oyNSGY5uf.aU4RC99Qc.D1wRni7bW = ncpacket.GetParamValueAsByteArray("ApplicationMasterOrLinkKeyaKey");
+            fpargs.oyNSGY5uf.uYIb4AerE.A3TaDT6nS = ncpacket.GetParamValueAsByte("HighSecurityNetworkKeykeySeqNum");
+            fpargs.oyNSGY5uf.uYIb4AerE.c75lwcdFu = ncpacket.GetParamValueAsByteArray("HighSecurityNetworkKeyaNetKey");
+            fpargs.oyNSGY5uf.uYIb4AerE.D1wRni7bW = ncpacket.GetParamValueAsByte("HighSecurityNetworkKeyuseParent");
+            fpargs.oyNSGY5uf.uYIb4AerE.GsmekJco1 = ncpacket.GetParamValueAsUInt64("HighSecurityNetworkKeyaParentAddr");
+
+            // The event fires only after every field has been read, so handlers never see a
+            // half-filled key.
+            OnTransportKeyReceived(new Payload35EventArgs(fpargs));
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		internal void SendChallenge(ChallengeInfo challenge)
+		{
+            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().cgl.GetNewZtcPacket();
+
+			//set parameters
+			packet.SetParamValueAsUInt64("InitiatorAddress", challenge.I1EaCpqIl);
+			// The challenge length comes from the caller's array and is not checked here.
+			packet.SetParamValueAsByteArray("RandomChallenge", challenge.Q4vlvjnOT);
+
+			Framer.Send(160, 246, packet.GetBytes());
+		}
+
+		public event EventHandler<InvoiceEventArgs> ChallengeReceived2
+		{
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			add { eventSet.Add(ChallengeReceivedKey, value); }
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			remove { eventSet.Remove(ChallengeReceivedKey, value); }
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected virtual void OnChallengeReceived(InvoiceEventArgs e)
+		{
+			eventSet.Raise(ChallengeReceivedKey, this, e);
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected void ParseChallenge(ZtcDataPacket ccpacket)
+		{
+            ChallengeInfo challenge = new ChallengeInfo();
+
+            challenge.I1EaCpqIl = ccpacket.GetParamValueAsUInt64("InitiatorAddress");
+            // The array length is taken from the frame, so the handler must not assume a fixed
+            // size.
+            challenge.Q4vlvjnOT = ccpacket.GetParamValueAsByteArray("RandomChallenge");
+
+            OnChallengeReceived(new InvoiceEventArgs(challenge));
+        }
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+        internal void SendDeviceStatus(DeviceStatusInfo info)
+		{
+            ZtcDataPacket dPkt = FrameCatalog.P0JBGEWSwH().cgn.GetNewZtcPacket();
+
+			//set parameters
+			dPkt.SetParamValueAsUInt64("Address", info.gMFayDxb6);
+			// The status is narrowed to one byte; ParseDeviceStatus restores it with an unchecked
+			// enum cast.
+			dPkt.SetParamValueAsByte("Status", (byte)info.FTdla5FSY);
+
+			Framer.Send(160, 247, dPkt.GetBytes());
+		}
+
+		public event EventHandler<ShipmentEventArgs> DeviceStatusChanged2
+		{
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			add { eventSet.Add(DeviceStatusKey, value); }
+			[MethodImplAttribute(MethodImplOptions.NoInlining)]
+			remove { eventSet.Remove(DeviceStatusKey, value); }
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected virtual void OnDeviceStatusChanged(ShipmentEventArgs e)
+		{
+			eventSet.Raise(DeviceStatusKey, this, e);
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		protected void ParseDeviceStatus(ZtcDataPacket bcpacket)
+		{
+            DeviceStatusInfo xpargs = new DeviceStatusInfo();
+
+            xpargs.gMFayDxb6 = bcpacket.GetParamValueAsUInt64("Address");
+            xpargs.FTdla5FSY = (DeviceStatusCode)bcpacket.GetParamValueAsByte("Status");
+
+            // Handlers run synchronously on the thread that called the parse method.
+            OnDeviceStatusChanged(new ShipmentEventArgs(xpargs));
+        }
+
+        #region ManagementPlaneCapabilities
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        internal void SendTransmitCounters(Customer2 ipargs)
+        {
+            ZtcDataPacket fpm_pkt = FrameCatalog.P0JBGEWSwH().OEkYmqeJpX.GetNewZtcPacket();
+
+            //set parameters
+            fpm_pkt.SetParamValueAsByte("TxAttempts", ipargs.gMFayDxb6);
+            fpm_pkt.SetParamValueAsByte("TxFailures", ipargs.FTdla5FSY);
+
+            Framer.Send(160, 88, fpm_pkt.GetBytes());
+        }
+
+        public event EventHandler<CustomerEventArgs> TransmitCountersUpdated
+        {
+            [MethodImplAttribute(MethodImplOptions.NoInlining)]
+            add { eventSet.Add(TransmitCountersKey, value); }
+            [MethodImplAttribute(MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(TransmitCountersKey, value); }
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        protected virtual void OnTransmitCountersUpdated(CustomerEventArgs e)
+        {
+            eventSet.Raise(TransmitCountersKey, this, e);
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        protected void ParseTransmitCounters(ZtcDataPacket jcpacket)
+        {
+            Customer2 lpargs = new Customer2();
+            // Attempts and failures are read independently; nothing here checks that failures stay
+            // at or below attempts.
+            lpargs.gMFayDxb6 = jcpacket.GetParamValueAsByte("TxAttempts");
+            lpargs.FTdla5FSY = jcpacket.GetParamValueAsByte("TxFailures");
+
+            OnTransmitCountersUpdated(new CustomerEventArgs(lpargs));
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        internal void SendNotificationRequest(NotificationInfo request)
+        {
+            // Only the packet template is sent; the frame carries no values taken from the
+            // request.
+            ZtcDataPacket tpm_pkt = FrameCatalog.P0JBGEWSwH().cgo.GetNewZtcPacket();
+
+            // This frame is sent with 163 as its first number, unlike the 160 used by the other
+            // frames in this class.
+            Framer.Send(163, 228, tpm_pkt.GetBytes());
+        }
+
+        public event EventHandler<OrderEventArgs> NotificationRequested
+        {
+            [MethodImplAttribute(MethodImplOptions.NoInlining)]
+            add { eventSet.Add(NotificationRequestedKey, value); }
+            [MethodImplAttribute(MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(NotificationRequestedKey, value); }
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        protected virtual void OnNotificationRequested(OrderEventArgs e)
+        {
+            eventSet.Raise(NotificationRequestedKey, this, e);
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        protected void ParseNotificationRequest(ZtcDataPacket fcpacket)
+        {
+            // The frame's contents are not read, so handlers always receive a freshly constructed
+            // NotificationInfo.
+            NotificationInfo dpargs = new NotificationInfo();
+
+            OnNotificationRequested(new OrderEventArgs(dpargs));
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,280 @@
+namespace ZigBeeBridge {
+    internal partial class ZtcEventBridge {
+        /// <summary>
+        /// Builds the status object from the "Status" byte only. ParseStatusReceived reads the same
+        /// parameter into a different type and raises a different event, so the handler chosen by
+        /// the caller decides which subscribers hear it.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseStatusPacket2(ElteTec.Ztc.ZtcDataPacket packet) { bi.StatusMessage o = new bi.StatusMessage(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("Status"); OnStatusReport175(new Events.Dataset.DatasetEventArgs(o));}
+        /// <summary>
+        /// Every sender follows one pattern. It takes a fresh packet from a catalog entry, fills
+        /// the parameters by name, then passes the bytes to Framer.Send with a pair of numbers. The
+        /// pair and the catalog entry belong together; changing only one of them sends a body laid
+        /// out for one frame under another frame's numbers.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendStatus(vifkO4eyZw3k3nykygI.StatusRequestData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().qf6AELmb5u.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Vd4aGW6Wk); Framer.Send(112, 176, zpkt.GetBytes()); }
+        /// <summary>
+        /// Handlers are stored in eventSet under a key rather than in a delegate field. Add, remove
+        /// and raise must all use the same key, or subscribers will never be called or never be
+        /// removed.
+        /// </summary>
+        public event System.EventHandler<Events.Template.TemplateEventArgs> StatusReceived4 {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(nGiarETJXnT, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(nGiarETJXnT, value); }
+        }
+        /// <summary>
+        /// Delivers to every handler stored under this event's key, with this bridge as the sender.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnStatusReceived(Events.Template.TemplateEventArgs e) { eventSet.Raise(nGiarETJXnT, this, e); }
+        /// <summary>
+        /// Mirror of SendStatus, with the same field and the same parameter name.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseStatusReceived(ElteTec.Ztc.ZtcDataPacket packet) { vifkO4eyZw3k3nykygI.StatusRequestData o = new vifkO4eyZw3k3nykygI.StatusRequestData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("Status"); OnStatusReceived(new Events.Template.TemplateEventArgs(o));}
+        /// <summary>
+        /// The enum is narrowed back to a byte for "Status". Only the low byte goes on the wire, so
+        /// this relies on the enum's values fitting in one byte.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendDataConfirmStatus(MNhYPNeFEp562JjeJGc.DataConfirmData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().iCrAFZH3wR.GetNewZtcPacket(); zpkt.SetParamValueAsByte("msduHandle", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("Status", (byte)par.r6Yls90Iw); Framer.Send(166, 1, zpkt.GetBytes()); }
+        /// <summary>
+        /// The key is shared with OnDataConfirmed. Renaming the key in one place but not the other
+        /// silently disconnects the event.
+        /// </summary>
+        public event System.EventHandler<Events.Budget.BudgetEventArgs> DataConfirmed {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(DataConfirmedKey, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(DataConfirmedKey, value); }
+        }
+        /// <summary>
+        /// Raised only from ParseDataConfirmed in this part.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnDataConfirmed(Events.Budget.BudgetEventArgs e) { eventSet.Raise(DataConfirmedKey, this, e); }
+        /// <summary>
+        /// The "Status" byte is cast to an enum without a range check. An unlisted code is still
+        /// raised through DataConfirmed as its numeric value.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseDataConfirmed(ElteTec.Ztc.ZtcDataPacket packet) { MNhYPNeFEp562JjeJGc.DataConfirmData o = new MNhYPNeFEp562JjeJGc.DataConfirmData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("msduHandle"); o.r6Yls90Iw = (VOEsG8GdxVYwnTXi0ab.yBoJMRGwUxmZ95E3b3a)packet.GetParamValueAsByte("Status"); OnDataConfirmed(new Events.Budget.BudgetEventArgs(o));}
+        /// <summary>
+        /// Outbound data indication. Each parameter name and setter width (byte, UInt16, UInt64)
+        /// must match the catalog's frame spec for that name, since values are stored by name. Both
+        /// addresses travel as UInt64 whatever the address mode says. "asduLength" is written from
+        /// its own field and is not derived from the array, so the caller must keep the two in
+        /// step.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendDataIndication(NDNsF0eQAkXQ3ljF4nB.DataIndicationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().LywAIcXJ0t.GetNewZtcPacket(); zpkt.SetParamValueAsByte("SrcAddrMode", (byte)par.Vd4aGW6Wk); zpkt.SetParamValueAsUInt16("SrcPanId", par.r6Yls90Iw); zpkt.SetParamValueAsUInt64("SrcAddress", par.dll); zpkt.SetParamValueAsByte("DstAddrMode", (byte)par.gf0Onx1OD); zpkt.SetParamValueAsUInt16("DstPanId", par.qZ6JSGpLi); zpkt.SetParamValueAsUInt64("DstAddress", par.ef1hcwyge); zpkt.SetParamValueAsUInt16("ProfileId", par.NHt8AY9HW); zpkt.SetParamValueAsUInt16("ClusterId", par.jdfxDWTj2); zpkt.SetParamValueAsByte("asduLength", par.tAgcZW32v); zpkt.SetParamValueAsByteArray("asdu", par.dlm); zpkt.SetParamValueAsByte("LinkQuality", par.Ex6YiMT4M); Framer.Send(166, 2, zpkt.GetBytes()); }
+        /// <summary>
+        /// Same keyed storage, and the key must match the one in OnDataIndicated.
+        /// </summary>
+        public event System.EventHandler<Events.Schedule.ScheduleEventArgs> DataIndicated2 {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(DataIndicatedKey, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(DataIndicatedKey, value); }
+        }
+        /// <summary>
+        /// Raised only from ParseDataIndication2 in this part.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnDataIndicated(Events.Schedule.ScheduleEventArgs e) { eventSet.Raise(DataIndicatedKey, this, e); }
+        /// <summary>
+        /// Inbound data indications are copied field by field. The enum casts on both address modes
+        /// accept any byte, so a mode the enum does not name reaches handlers as a bare number.
+        /// "asduLength" and "asdu" are read independently, and nothing here checks that the count
+        /// equals the array length.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseDataIndication2(ElteTec.Ztc.ZtcDataPacket packet) { NDNsF0eQAkXQ3ljF4nB.DataIndicationData o = new NDNsF0eQAkXQ3ljF4nB.DataIndicationData(); o.Vd4aGW6Wk = (FDWYPhGnlQnQJbdELpZ.tkp6laGf59yyu4A9y8g)packet.GetParamValueAsByte("SrcAddrMode"); o.r6Yls90Iw = packet.GetParamValueAsUInt16("SrcPanId"); o.dll = packet.GetParamValueAsUInt64("SrcAddress"); o.gf0Onx1OD = (msoVKEGuxJPoSoRHrEA.AeCbaWGse6un4tdGvWQ)packet.GetParamValueAsByte("DstAddrMode"); o.qZ6JSGpLi = packet.GetParamValueAsUInt16("DstPanId"); o.ef1hcwyge = packet.GetParamValueAsUInt64("DstAddress"); o.NHt8AY9HW = packet.GetParamValueAsUInt16("ProfileId"); o.jdfxDWTj2 = packet.GetParamValueAsUInt16("ClusterId"); o.tAgcZW32v = packet.GetParamValueAsByte("asduLength"); o.dlm = packet.GetParamValueAsByteArray("asdu"); o.Ex6YiMT4M = packet.GetParamValueAsByte("LinkQuality"); OnDataIndicated(new Events.Schedule.ScheduleEventArgs(o));}
+        /// <summary>
+        /// Same shape as SendStatus: a single "Status" byte from the same field. The catalog entry
+        /// and the number pair differ, so the two frames are kept apart on the wire.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendResponse(XoKenteLpKQS2xRKXbx.ResponseData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().ORtAwF0DhY.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Vd4aGW6Wk); Framer.Send(112, 184, zpkt.GetBytes()); }
+        /// <summary>
+        /// Keyed storage shared with OnResponseReceived.
+        /// </summary>
+        public event System.EventHandler<Events.Ledger.LedgerEventArgs> ResponseReceived2 {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(gBIarbWrZad, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(gBIarbWrZad, value); }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnResponseReceived(Events.Ledger.LedgerEventArgs e) { eventSet.Raise(gBIarbWrZad, this, e); }
+        /// <summary>
+        /// Mirror of SendResponse. One status byte is raised through ResponseReceived2.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseResponse(ElteTec.Ztc.ZtcDataPacket packet) { XoKenteLpKQS2xRKXbx.ResponseData o = new XoKenteLpKQS2xRKXbx.ResponseData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("Status"); OnResponseReceived(new Events.Ledger.LedgerEventArgs(o));}
+        /// <summary>
+        /// The three fields are all single bytes. "ObjectCount" is copied as given and is not
+        /// checked against anything sent after it.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendFragmentInfo(AEt1B4eKGhlghdZerDi.FragmentInfoData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().vwNAL0yGc4.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsByte("ObjectCount", par.dln); Framer.Send(181, 176, zpkt.GetBytes()); }
+        /// <summary>
+        /// Keyed storage shared with OnFragmentInfoReceived.
+        /// </summary>
+        public event System.EventHandler<Events.Invitation.InvitationEventArgs> FragmentInfoReceived {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(FragmentInfoReceivedKey, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(FragmentInfoReceivedKey, value); }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnFragmentInfoReceived(Events.Invitation.InvitationEventArgs e) { eventSet.Raise(FragmentInfoReceivedKey, this, e); }
+        /// <summary>
+        /// Mirror of SendFragmentInfo, reading the same three byte parameters.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseFragmentInfo(ElteTec.Ztc.ZtcDataPacket packet) { AEt1B4eKGhlghdZerDi.FragmentInfoData o = new AEt1B4eKGhlghdZerDi.FragmentInfoData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dln = packet.GetParamValueAsByte("ObjectCount"); OnFragmentInfoReceived(new Events.Invitation.InvitationEventArgs(o));}
+        /// <summary>
+        /// Same byte narrowing of the status enum as in the other fragment and attribute senders.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendFragmentStatus(CQb1Fae1tkgQY4j74RW.FragmentStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().He9AtXREXv.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsByte("Status", (byte)par.dlo); Framer.Send(181, 177, zpkt.GetBytes()); }
+        /// <summary>
+        /// Keyed storage shared with OnFragmentStatusReceived.
+        /// </summary>
+        public event System.EventHandler<YtPcEeYVG4eBth3fK8U.FragmentStatusReceivedEventArgs> FragmentStatusReceived {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(FragmentStatusReceivedKey, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(FragmentStatusReceivedKey, value); }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnFragmentStatusReceived(YtPcEeYVG4eBth3fK8U.FragmentStatusReceivedEventArgs e) { eventSet.Raise(FragmentStatusReceivedKey, this, e); }
+        /// <summary>
+        /// As with the other status casts, any byte is accepted into the enum, and handlers must
+        /// tolerate values it does not name.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseFragmentStatus(ElteTec.Ztc.ZtcDataPacket packet) { CQb1Fae1tkgQY4j74RW.FragmentStatusData o = new CQb1Fae1tkgQY4j74RW.FragmentStatusData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dlo = (fkKuMhGPRqKyWvdpRvT.h7kQBdGYFhj8veN3ZdS)packet.GetParamValueAsByte("Status"); OnFragmentStatusReceived(new YtPcEeYVG4eBth3fK8U.FragmentStatusReceivedEventArgs(o));}
+        /// <summary>
+        /// "AttrCount" is a byte, while "AttributeTypes" is a UInt16 array. The count is not
+        /// computed from the array here, so an array of 5 entries with a count of 3 is sent exactly
+        /// as given.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendAttributeTypes(TaUca2erUUxcyMUv3Ng.AttributeTypesData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().dQaAD7oH1O.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlp); zpkt.SetParamValueAsByte("AttrCount", par.gf0Onx1OD); zpkt.SetParamValueAsUInt16Array("AttributeTypes", par.qZ6JSGpLi); Framer.Send(181, 178, zpkt.GetBytes()); }
+        /// <summary>
+        /// Keyed storage shared with OnAttributeTypesReceived.
+        /// </summary>
+        public event System.EventHandler<lZZJWvYd8PqCjEEnsIw.AttributeTypesReceivedEventArgs> AttributeTypesReceived {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(AttributeTypesReceivedKey, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(AttributeTypesReceivedKey, value); }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnAttributeTypesReceived(lZZJWvYd8PqCjEEnsIw.AttributeTypesReceivedEventArgs e) { eventSet.Raise(AttributeTypesReceivedKey, this, e); }
+        /// <summary>
+        /// Mirror of SendAttributeTypes. The count and the array come from the packet as separate
+        /// values and are not cross-checked.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseAttributeTypes(ElteTec.Ztc.ZtcDataPacket packet) { TaUca2erUUxcyMUv3Ng.AttributeTypesData o = new TaUca2erUUxcyMUv3Ng.AttributeTypesData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dlp = packet.GetParamValueAsUInt16("ObjHandle"); o.gf0Onx1OD = packet.GetParamValueAsByte("AttrCount"); o.qZ6JSGpLi = packet.GetParamValueAsUInt16Array("AttributeTypes"); OnAttributeTypesReceived(new lZZJWvYd8PqCjEEnsIw.AttributeTypesReceivedEventArgs(o));}
+        /// <summary>
+        /// "ValueLen" and "Value" are set from separate fields, just as "asduLength" and "asdu"
+        /// are. Sending a three-byte Value with ValueLen 4 is passed through unchanged, so the
+        /// receiver sees the mismatch.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendAttributeValue(NvMWw9e3h2j5rNZUBlP.AttributeValueData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().cip.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlq); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("AttrEnabled", par.qZ6JSGpLi); zpkt.SetParamValueAsByte("ValueLen", par.ef1hcwyge); zpkt.SetParamValueAsByteArray("Value", par.NHt8AY9HW); Framer.Send(181, 179, zpkt.GetBytes()); }
+        /// <summary>
+        /// Keyed storage shared with OnAttributeValueReceived.
+        /// </summary>
+        public event System.EventHandler<pn1kYyYnUfC9agXCgV7.AttributeValueReceivedEventArgs> AttributeValueReceived2 {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(AttributeValueReceivedKey2, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(AttributeValueReceivedKey2, value); }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnAttributeValueReceived(pn1kYyYnUfC9agXCgV7.AttributeValueReceivedEventArgs e) { eventSet.Raise(AttributeValueReceivedKey2, this, e); }
+        /// <summary>
+        /// Mirror of SendAttributeValue. The length byte and the value array are kept as received.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseAttributeValue(ElteTec.Ztc.ZtcDataPacket packet) { NvMWw9e3h2j5rNZUBlP.AttributeValueData o = new NvMWw9e3h2j5rNZUBlP.AttributeValueData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dlq = packet.GetParamValueAsUInt16("ObjHandle"); o.gf0Onx1OD = packet.GetParamValueAsUInt16("AttrType"); o.qZ6JSGpLi = packet.GetParamValueAsByte("AttrEnabled"); o.ef1hcwyge = packet.GetParamValueAsByte("ValueLen"); o.NHt8AY9HW = packet.GetParamValueAsByteArray("Value"); OnAttributeValueReceived(new pn1kYyYnUfC9agXCgV7.AttributeValueReceivedEventArgs(o));}
+        /// <summary>
+        /// Status enum narrowed to a byte. The field layout repeats the attribute header: fragment
+        /// flag, endpoint, handle, type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendAttributeStatus(JU4H8Wezkqc4jaMRKX6.AttributeStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().WTsAUFOKuM.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlr); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("Status", (byte)par.qZ6JSGpLi); Framer.Send(181, 180, zpkt.GetBytes()); }
+        /// <summary>
+        /// Keyed storage shared with OnAttributeStatusReceived.
+        /// </summary>
+        public event System.EventHandler<dl.AttributeStatusReceivedEventArgs> AttributeStatusReceived {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(AttributeStatusReceivedKey, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(AttributeStatusReceivedKey, value); }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnAttributeStatusReceived(dl.AttributeStatusReceivedEventArgs e) { eventSet.Raise(AttributeStatusReceivedKey, this, e); }
+        /// <summary>
+        /// Same unchecked enum cast for "Status". The other fields mirror SendAttributeStatus in
+        /// order and width.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseAttributeStatus(ElteTec.Ztc.ZtcDataPacket packet) { JU4H8Wezkqc4jaMRKX6.AttributeStatusData o = new JU4H8Wezkqc4jaMRKX6.AttributeStatusData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dlr = packet.GetParamValueAsUInt16("ObjHandle"); o.gf0Onx1OD = packet.GetParamValueAsUInt16("AttrType"); o.qZ6JSGpLi = (f5LHIiGNqUujE6ZKSuU.mb)packet.GetParamValueAsByte("Status"); OnAttributeStatusReceived(new dl.AttributeStatusReceivedEventArgs(o));}
+        /// <summary>
+        /// Same header as SendAttributeStatus, but it uses its own catalog entry and opcode pair,
+        /// so the two are not interchangeable on the wire.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendAttributeResult(cf.AttributeResultData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().AeBAyte3gr.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dls); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("Status", (byte)par.qZ6JSGpLi); Framer.Send(181, 181, zpkt.GetBytes()); }
+        /// <summary>
+        /// Keyed storage shared with OnAttributeResultReceived.
+        /// </summary>
+        public event System.EventHandler<UXn6G4YPofbFsfVGCPR.AttributeResultReceivedEventArgs> AttributeResultReceived {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(AttributeResultReceivedKey, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(AttributeResultReceivedKey, value); }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnAttributeResultReceived(UXn6G4YPofbFsfVGCPR.AttributeResultReceivedEventArgs e) { eventSet.Raise(AttributeResultReceivedKey, this, e); }
+        /// <summary>
+        /// Same unchecked enum cast for "Status". The layout matches SendAttributeResult.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseAttributeResult(ElteTec.Ztc.ZtcDataPacket packet) { cf.AttributeResultData o = new cf.AttributeResultData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dls = packet.GetParamValueAsUInt16("ObjHandle"); o.gf0Onx1OD = packet.GetParamValueAsUInt16("AttrType"); o.qZ6JSGpLi = (Va2ZL4GEVBCxdZ9KRmP.PmbnIpGiABu3grInjft)packet.GetParamValueAsByte("Status"); OnAttributeResultReceived(new UXn6G4YPofbFsfVGCPR.AttributeResultReceivedEventArgs(o));}
+        /// <summary>
+        /// Field widths differ per parameter: "SourceAddress", "Choice" and "Length" are UInt16,
+        /// "AssociationVersion" is UInt32, and the rest are bytes. A mismatched setter writes the
+        /// wrong width for that name.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void SendAssociation(MGhP3ULSFxdGRbwOQwi.AssociationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().GaNApFUglr.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsUInt16("SourceAddress", par.r6Yls90Iw); zpkt.SetParamValueAsByte("SrcEndPoint", par.dlt); zpkt.SetParamValueAsByte("DstEndPoint", par.gf0Onx1OD); zpkt.SetParamValueAsUInt16("Choice", par.qZ6JSGpLi); zpkt.SetParamValueAsUInt16("Length", par.ef1hcwyge); zpkt.SetParamValueAsUInt32("AssociationVersion", par.NHt8AY9HW); zpkt.SetParamValueAsByte("DataProtoList", par.jdfxDWTj2); Framer.Send(182, 226, zpkt.GetBytes()); }
+        /// <summary>
+        /// Keyed storage shared with OnAssociationReceived.
+        /// </summary>
+        public event System.EventHandler<ee.AssociationReceivedEventArgs> AssociationReceived {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add { eventSet.Add(xfwarfWImod, value); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove { eventSet.Remove(xfwarfWImod, value); }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected virtual void OnAssociationReceived(ee.AssociationReceivedEventArgs e) { eventSet.Raise(xfwarfWImod, this, e); }
+        /// <summary>
+        /// Reads the association fields with the same widths SendAssociation writes, so a round
+        /// trip through send and parse keeps every value.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void ParseAssociation(ElteTec.Ztc.ZtcDataPacket packet) { MGhP3ULSFxdGRbwOQwi.AssociationData o = new MGhP3ULSFxdGRbwOQwi.AssociationData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsUInt16("SourceAddress"); o.dlt = packet.GetParamValueAsByte("SrcEndPoint"); o.gf0Onx1OD = packet.GetParamValueAsByte("DstEndPoint"); o.qZ6JSGpLi = packet.GetParamValueAsUInt16("Choice"); o.ef1hcwyge = packet.GetParamValueAsUInt16("Length"); o.NHt8AY9HW = packet.GetParamValueAsUInt32("AssociationVersion"); o.jdfxDWTj2 = packet.GetParamValueAsByte("DataProtoList"); OnAssociationReceived(new ee.AssociationReceivedEventArgs(o));}
+    }
+}
