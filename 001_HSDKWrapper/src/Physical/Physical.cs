@@ -64,8 +64,8 @@ namespace HSDKWrapper.Physical
 
         private bool disposed = false;
         /// <summary>
-        /// Assigned nowhere here; a delegate passed to native code must stay referenced or the
-        /// garbage collector may free it while native code still calls it.
+        /// Holds the attached rxHandler; a delegate passed to native code must stay referenced or
+        /// the garbage collector may free it while native code still calls it.
         /// </summary>
         private Callback callback;
 
@@ -94,6 +94,9 @@ namespace HSDKWrapper.Physical
             // case.
             if (NativePointer == IntPtr.Zero)
                 throw new NullReferenceException();
+
+            callback = rxHandler;
+            AttachToPhysicalDevice(NativePointer, NativePointer, callback);
         }
 
         /// <summary>
@@ -258,12 +261,12 @@ namespace HSDKWrapper.Physical
         {
             if (!this.disposed)
             {
-                base.Dispose(disposing);
-
                 if (disposing)
                 {
                     DestroyPhysicalDevice(NativePointer);
                 }
+
+                base.Dispose(disposing);
 
                 disposed = true;
             }
