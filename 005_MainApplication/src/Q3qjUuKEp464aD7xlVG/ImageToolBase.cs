@@ -22,7 +22,28 @@ namespace Q3qjUuKEp464aD7xlVG
 			this.flags = flags;
 		}
 
-		public abstract bool CreateImage(params ImageFile[] filesPath);
+		/// <summary>
+		/// Checks the files and, when they fit, copies them into the image.
+		/// </summary>
+		public virtual bool CreateImage(params ImageFile[] filesPath)
+		{
+			if (!this.CheckFileSize(filesPath) || !this.ConfirmFilesToProg(filesPath))
+			{
+				return false;
+			}
+			this.BuildOtapPackage(filesPath);
+			return true;
+		}
+
+		public virtual bool CheckFileSize(params ImageFile[] filesPath)
+		{
+			return true;
+		}
+
+		public virtual bool ConfirmFilesToProg(params ImageFile[] filesPath)
+		{
+			return true;
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bx.ImageBuffer GetImage()
@@ -226,7 +247,13 @@ namespace Q3qjUuKEp464aD7xlVG
 
 		internal abstract void BuildOtapPackage(params ImageFile[] otapFiles);
 
-		internal abstract bool CheckKeyFile(ImageOptions options, string keyFile);
+		/// <summary>
+		/// Writes the key file for the signing tool; signed tools add their images and bd script.
+		/// </summary>
+		internal virtual bool CheckKeyFile(ImageOptions options, string keyFile)
+		{
+			return Crc32Calculator.WriteTextFile(Path.Combine(options.Identifier(), "key_file.key"), options.Content());
+		}
 
 		internal abstract string GetSecurityFileName(ImageOptions options);
 

@@ -32,9 +32,9 @@ namespace bx
 			this.length = this.GetEndIndex() - this.GetStartIndex() + 1;
 			this.data = new byte[this.GetLength()];
 			this.SetFillMode(fillMode);
-			// In Erased mode unwritten bytes are 0xFF, which the trimming code treats as blank; in
-			// any other mode the array stays all zero.
-			if (fillMode == ErasureMode.Erased)
+			// Unwritten bytes are 0xFF, which the trimming code treats as blank in every mode but
+			// Zeroed; a Zeroed buffer stays all zero.
+			if (fillMode != ErasureMode.Zeroed)
 			{
 				for (int i = 0; i < this.data.Length; i++)
 				{

@@ -1,0 +1,12 @@
+namespace Kr0uOvKcHlru5aMYkAp
+{
+    /// <summary>
+    /// Cores of a single-core-flash target whose flash an unbounded protection mask covers.
+    /// </summary>
+    internal enum CoreSelection
+    {
+        Both,
+        Cm4,
+        Cm0
+    }
+}

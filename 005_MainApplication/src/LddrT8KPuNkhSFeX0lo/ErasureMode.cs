@@ -1,0 +1,12 @@
+namespace LddrT8KPuNkhSFeX0lo
+{
+    /// <summary>
+    /// How an image buffer starts: left as allocated, erased to 0xFF or zeroed.
+    /// </summary>
+    internal enum ErasureMode
+    {
+        None,
+        Erased,
+        Zeroed
+    }
+}
