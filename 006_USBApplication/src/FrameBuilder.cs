@@ -270,17 +270,17 @@ namespace USB_Application
         /// </summary>
         public byte[] prepareChangeManufacturerString(string manufacturer, int frame, int endpointSize)
         {
-            if (endpointSize < 4 || frame < 0) return new byte[0];
+            if (endpointSize < 5 || frame < 0) return new byte[0];
 
             // endpointSize includes the 3-byte header, so real_size is the payload room per frame.
             // Each character takes two bytes, so one frame holds real_size/2 characters, and pages
             // is the index of the last frame. Example: endpointSize 16 gives real_size 13 and six
-            // characters per frame. A 20-character string gives pages = 40/13 = 3, so frames 0–2
+            // characters per frame. A 20-character string gives pages = 20/6 = 3, so frames 0–2
             // carry six characters each and frame 3 the last two.
             int real_size = endpointSize - 3;
 
             // La cantidad de delimitadores
-            int pages = (manufacturer.Length * 2) / real_size;
+            int pages = manufacturer.Length / (real_size / 2);
 
             // An empty array comes back for any frame past the last one, which tells the caller to
             // stop.
@@ -341,12 +341,12 @@ namespace USB_Application
         /// </summary>
         public byte[] prepareChangeProductString(string product, int frame, int endpointSize)
         {
-            if (endpointSize < 4 || frame < 0) return new byte[0];
+            if (endpointSize < 5 || frame < 0) return new byte[0];
 
             int real_size = endpointSize - 3;
 
             // La cantidad de delimitadores
-            int pages = (product.Length * 2) / real_size;
+            int pages = product.Length / (real_size / 2);
 
             byte[] buf = new byte[0];
 
@@ -396,12 +396,12 @@ namespace USB_Application
         /// </summary>
         public byte[] prepareChangeSerialNumberString(string serialNumber, int frame, int endpointSize)
         {
-            if (endpointSize < 4 || frame < 0) return new byte[0];
+            if (endpointSize < 5 || frame < 0) return new byte[0];
 
             int real_size = endpointSize - 3;
 
             // La cantidad de delimitadores
-            int pages = (serialNumber.Length * 2) / real_size;
+            int pages = serialNumber.Length / (real_size / 2);
 
             byte[] buf = new byte[0];
 
