@@ -3,6 +3,7 @@ using System;
 using Galmevan.ZigBee.ScriptServer.General.Help;
 using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
+using MessageLog = ElteTec.RenvoBex.ZTC.MesageLog;
 
 namespace Test_Tool_Cmd
 {

@@ -425,7 +425,7 @@ namespace CmsisDapDevice
                 // The name is built from the hour, minute, second and millisecond without zero
                 // padding, so two different times can produce the same name, and a rerun within
                 // the same millisecond overwrites the earlier file.
-                string[] tempFileParts = new string[] { Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder, 
+                string[] tempFileParts = new string[] { RunScripts.StaticManagers.ApplicationEnvironmentFolder, 
                     "\\temporary", DateTime.Now.Hour.ToString(),  DateTime.Now.Minute.ToString(),  DateTime.Now.Second.ToString(),  DateTime.Now.Millisecond.ToString(),   ".bin" };
 
                 imagePath = string.Concat(tempFileParts);

@@ -3,6 +3,7 @@ using Galmevan.ZigBee;
 using Galmevan.ZigBee.Ztc;
 using MainApplication.CommandConsole.UserControl;
 using MainApplication.GUI.TabUI;
+using StaticManagers = RunScripts.StaticManagers;
 
 namespace CustomControls
 {

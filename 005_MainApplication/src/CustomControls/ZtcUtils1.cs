@@ -6,6 +6,7 @@ using Galmevan.ZigBee.Ztc;
 using MainApplication.GUI.TabUI;
 using MainApplication.GUI.LogControl;
 using Galmevan.ZigBee.General;
+using StaticManagers = RunScripts.StaticManagers;
 
 namespace CustomControls
 {

@@ -20,6 +20,7 @@ namespace DockedForms
     using MainApplication;
     using CustomControls;
     using System.Diagnostics;
+    using StaticManagers = RunScripts.StaticManagers;
 
     public partial class Form1 : DockContent
     {

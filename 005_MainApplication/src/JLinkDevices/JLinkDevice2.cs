@@ -8,6 +8,7 @@ using System;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using MessageLog = ElteTec.RenvoBex.ZTC.MesageLog;
 
 namespace JLinkDevices
 {

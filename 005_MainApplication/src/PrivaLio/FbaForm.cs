@@ -14,6 +14,7 @@ using Galmevan.TestTool.IO.General;
 using Galmevan.Zigbee.TestTool.GUI.DeviceList;
 using Galmevan.Zigbee.TestTool.TestToolDevicesList;
 using Galmevan.ZigBee.ScriptServer.General;
+using EVDERIAFeatureSet = RunScripts.EVDERIAFeatureSet;
 
 namespace PrivaLio
 {

@@ -59,9 +59,9 @@ namespace RENTAVIA
 
             // The result is ApplicationFolder + "\Xml\ZigBee3_0_CB.xml", for example
             // "C:\App\Xml\ZigBee3_0_CB.xml".
-            string specfilepath = Galmevan.ZigBee.StaticManagers.ApplicationFolder + "\\Xml" + "\\" + "ZigBee3_0_CB.xml";
+            string specfilepath = RunScripts.StaticManagers.ApplicationFolder + "\\Xml" + "\\" + "ZigBee3_0_CB.xml";
 
-            ActiveXmlFile = Galmevan.ZigBee.StaticManagers.xmlSpecManager.GetXmlSpecFile(specfilepath);
+            ActiveXmlFile = RunScripts.StaticManagers.xmlSpecManager.GetXmlSpecFile(specfilepath);
 
             this.AutoScroll = true;
 

@@ -25,7 +25,7 @@ namespace RENTAVIA
             {
                 Filter = "log files (*.log)|*.log|All files (*.*)|*.*",
                 Title = "Save Log File",
-                InitialDirectory = Galmevan.ZigBee.StaticManagers.ApplicationFolder
+                InitialDirectory = RunScripts.StaticManagers.ApplicationFolder
             };
             dialog.ShowDialog();
             // An empty FileName means the dialog was cancelled. In that case nothing is written

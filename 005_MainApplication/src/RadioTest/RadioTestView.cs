@@ -513,7 +513,7 @@ namespace RadioTest
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "log files (*.log)|*.log|All files (*.*)|*.*";
             saveFileDialog.Title = "Save Log File";
-            saveFileDialog.InitialDirectory = Galmevan.ZigBee.StaticManagers.ApplicationFolder;
+            saveFileDialog.InitialDirectory = RunScripts.StaticManagers.ApplicationFolder;
             saveFileDialog.ShowDialog();
             // A cancelled dialog leaves FileName empty, so nothing is written and false is
             // returned.

@@ -12,6 +12,7 @@ using System.Data.SQLite;
 using System.Threading;
 using System.Xml.Serialization;
 using MainApplication.CommandConsole;
+using StaticManagers = RunScripts.StaticManagers;
 
 namespace MainApplication.Cet.CET_GUI
 {
@@ -818,7 +819,7 @@ namespace MainApplication.Cet.CET_GUI
             if (firstInit)
             {
                 expertMode = false;
-                if (Galmevan.ZigBee.ScriptServer.General.EVDERIAFeatureSet.HasFeature("coexexpert"))
+                if (RunScripts.EVDERIAFeatureSet.HasFeature("coexexpert"))
                 {
                     //if the HasFeature return true then we are in the expertMode
                     expertMode = true;

@@ -121,35 +121,35 @@ namespace MainApplication.CommandConsole.GUI
             InitializeComponent();
             columnOpGroupDec.Visible = false;
 
-            if (Galmevan.ZigBee.StaticManagers.LogItemsColorIndex != null)
+            if (RunScripts.StaticManagers.LogItemsColorIndex != null)
             {
-                foreach (byte tempOpGroup in Galmevan.ZigBee.StaticManagers.LogItemsColorIndex.Keys)
+                foreach (byte tempOpGroup in RunScripts.StaticManagers.LogItemsColorIndex.Keys)
                 {
                     // Each entry is cloned so that edits in the dialog do not reach the live
                     // colour index until OK copies them back; Cancel just drops the copies.
-                    this.CopyLogItemsColorIndex.Add(tempOpGroup, Galmevan.ZigBee.StaticManagers.LogItemsColorIndex[tempOpGroup].Clone());
+                    this.CopyLogItemsColorIndex.Add(tempOpGroup, RunScripts.StaticManagers.LogItemsColorIndex[tempOpGroup].Clone());
                 }
             }
             else
             {
                 // Creates an empty shared index so the row loop below and OkButton_Click always
                 // have a dictionary to work on.
-                Galmevan.ZigBee.StaticManagers.LogItemsColorIndex = new Dictionary<byte, MainApplication.GUI.LogControl.ItemColor2D>();
+                RunScripts.StaticManagers.LogItemsColorIndex = new Dictionary<byte, MainApplication.GUI.LogControl.ItemColor2D>();
             }
 
-            foreach (byte OpGroup in Galmevan.ZigBee.StaticManagers.LogItemsColorIndex.Keys)
+            foreach (byte OpGroup in RunScripts.StaticManagers.LogItemsColorIndex.Keys)
             {
                 // The Selected colour fields serve as scratch values while the rows are built, and
                 // are reset to black on white after the loop.
-                SelectedBackGroundColor = Galmevan.ZigBee.StaticManagers.LogItemsColorIndex[OpGroup].BackGround1;
-                SelectedForeGroundColor = Galmevan.ZigBee.StaticManagers.LogItemsColorIndex[OpGroup].ForeGround;
+                SelectedBackGroundColor = RunScripts.StaticManagers.LogItemsColorIndex[OpGroup].BackGround1;
+                SelectedForeGroundColor = RunScripts.StaticManagers.LogItemsColorIndex[OpGroup].ForeGround;
 
                 string[] row = new string[] { "0x" + OpGroup.ToString("X2"), 
                     OpGroup.ToString(),
-                                        (Galmevan.ZigBee.StaticManagers.LogItemsColorIndex[OpGroup].Visible == true)? "True" : "False",
+                                        (RunScripts.StaticManagers.LogItemsColorIndex[OpGroup].Visible == true)? "True" : "False",
                                         "Color(" + this.SelectedBackGroundColor.A.ToString() + ", " + this.SelectedBackGroundColor.R.ToString() + ", " + this.SelectedBackGroundColor.G.ToString() + ", " + this.SelectedBackGroundColor.B.ToString() +")", 
                                         "Color(" + this.SelectedForeGroundColor.A.ToString() + ", " + this.SelectedForeGroundColor.R.ToString() + ", " + this.SelectedForeGroundColor.G.ToString() + ", " + this.SelectedForeGroundColor.B.ToString() +")",
-                        Galmevan.ZigBee.StaticManagers.LogItemsColorIndex[OpGroup].Description };
+                        RunScripts.StaticManagers.LogItemsColorIndex[OpGroup].Description };
                 dataGridViewOpGroups.Rows.Add();
                 DataGridViewRow dvr = dataGridViewOpGroups.Rows[dataGridViewOpGroups.Rows.Count - 1];
                 // The row Tag holds the opcode group as a byte, and
@@ -340,15 +340,15 @@ namespace MainApplication.CommandConsole.GUI
 
                 // The shared index is emptied and refilled with the dialog's objects, so after OK
                 // the live index references the copies edited here.
-                Galmevan.ZigBee.StaticManagers.LogItemsColorIndex.Clear();
+                RunScripts.StaticManagers.LogItemsColorIndex.Clear();
 
                 foreach (byte tempOpGroup in CopyLogItemsColorIndex.Keys)
                 {
-                    Galmevan.ZigBee.StaticManagers.LogItemsColorIndex.Add(tempOpGroup, this.CopyLogItemsColorIndex[tempOpGroup]);
+                    RunScripts.StaticManagers.LogItemsColorIndex.Add(tempOpGroup, this.CopyLogItemsColorIndex[tempOpGroup]);
                 }
 
-                string persistenceItemCountString = Galmevan.ZigBee.StaticManagers.PersistenceLogItemColorItemCountString;
-                string persistenceItemString = Galmevan.ZigBee.StaticManagers.PersistenceLogItemColorItemString;
+                string persistenceItemCountString = RunScripts.StaticManagers.PersistenceLogItemColorItemCountString;
+                string persistenceItemString = RunScripts.StaticManagers.PersistenceLogItemColorItemString;
 
                 // The item count is stored under its own key so a loader knows how many numbered
                 // keys to read back: persistenceItemString + "_0" up to "_" + (count - 1).

@@ -662,9 +662,9 @@ namespace MainApplication.GUI.LogControl
             // Items whose OpGroup has a colour entry take the shared settings object from
             // LogItemsColorIndex. Other items have their own settings reset to plain white on
             // black.
-            if (actualListItem != null && actualListItem.VisualSettings != null && Galmevan.ZigBee.StaticManagers.LogItemsColorIndex.ContainsKey(actualListItem.VisualSettings.OpGroup))
+            if (actualListItem != null && actualListItem.VisualSettings != null && RunScripts.StaticManagers.LogItemsColorIndex.ContainsKey(actualListItem.VisualSettings.OpGroup))
             {
-                actualListItem.VisualSettings = Galmevan.ZigBee.StaticManagers.LogItemsColorIndex[actualListItem.VisualSettings.OpGroup];
+                actualListItem.VisualSettings = RunScripts.StaticManagers.LogItemsColorIndex[actualListItem.VisualSettings.OpGroup];
             }
             else if (actualListItem != null && actualListItem.VisualSettings != null)
             {

@@ -9,6 +9,7 @@ using Galmevan.ZigBee.ScriptServer.General.Help;
 using MainApplication.IO.OpenSDA;
 using RenvoBexOtapFileServer.Otap;
 using RenvoBexOtapFileServer;
+using MessageLog = ElteTec.RenvoBex.ZTC.MesageLog;
 
 namespace MainApplication.IO.OSBDM
 {

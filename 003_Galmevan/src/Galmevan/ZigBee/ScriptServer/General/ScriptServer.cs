@@ -116,7 +116,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
             // The file logger takes both logs, so it has to be constructed after them.
             fileLogger = new FileLogger(scriptLog, resultLog);
 
-            string appPath = GeneralLibrary.StaticManagers.GetApplicationFolder();
+            string appPath = RunScripts.EVDERIAFeatureSet.GetApplicationFolder();
             try
             {
                 // tmp is null here, so outputPath becomes the application folder plus

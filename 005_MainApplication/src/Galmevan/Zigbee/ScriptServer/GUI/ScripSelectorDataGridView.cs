@@ -12,6 +12,7 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using Galmevan.ZigBee.ScriptServer.General.Help;
 using System.ComponentModel;
+using EVDERIAFeatureSet = RunScripts.EVDERIAFeatureSet;
 
 namespace Galmevan.ZigBee.ScriptServer.GUI
 {

@@ -10,6 +10,8 @@ using System.Windows.Forms;
 using Galmevan.ZigBee.ScriptServer.General;
 using Galmevan.ZigBee.Ztc;
 using MainApplication.Persistence;
+using StaticManagers = RunScripts.StaticManagers;
+using MessageLog = ElteTec.RenvoBex.ZTC.MesageLog;
 
 #endregion Namespace Imports
 

@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using System.IO;
 using System.Collections.Generic;
 using System.Text;
+using PythonStream = RunScripts.PythonStream;
+using MessageLog = ElteTec.RenvoBex.ZTC.MesageLog;
 
 namespace Galmevan.ZigBee.ScriptServer.General
 {

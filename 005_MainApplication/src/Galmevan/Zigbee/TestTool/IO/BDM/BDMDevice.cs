@@ -10,6 +10,8 @@ using MainApplication.IO.BDM;
 using MainApplication.IO.OpenSDA;
 using Galmevan.TestTool.IO.General;
 using Galmevan.ZigBee.TestTool.IO.General;
+using StaticManagers = RunScripts.StaticManagers;
+using MessageLog = ElteTec.RenvoBex.ZTC.MesageLog;
 
 
 namespace Galmevan.ZigBee.TestTool.IO.BDM

@@ -8,6 +8,7 @@ namespace Galmevan.ZigBee.TestTool.IO.TCPIP
     using System.Net.Sockets;
     using System.Runtime.CompilerServices;
     using System.Threading;
+    using EVDERIAFeatureSet = RunScripts.EVDERIAFeatureSet;
 
     /// <summary>
     /// Wraps a TCP connection as a device: outgoing commands go out framed, incoming bytes are cut

@@ -6,6 +6,7 @@ namespace Galmevan.ZigBee.TestTool.IO.TCPIP
     using Galmevan.ZigBee.TestTool.IO.Serial;
     using System;
     using System.Runtime.CompilerServices;
+    using EVDERIAFeatureSet = RunScripts.EVDERIAFeatureSet;
 
     /// <summary>
     /// Host, port and name for a TCPIPDevice, plus the length setting the device reports once
