@@ -29,6 +29,10 @@ namespace RunScripts
         public static string PersistenceLogItemColorItemCountString = "LogItemColorCount";
         public static string PersistenceLogItemColorItemString = "LogItemColorItem";
         public static bool useSerialLog = false; // Serial log active
+        /// <summary>
+        /// Log colours per OpGroup, filled from the options store at start and by the colour dialog.
+        /// </summary>
+        public static Dictionary<byte, MainApplication.GUI.LogControl.ItemColor2D> LogItemsColorIndex = new Dictionary<byte, MainApplication.GUI.LogControl.ItemColor2D>();
     }
 
     public static class EVDERIAFeatureSet

@@ -1,3 +1,5 @@
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace EmbeddedResources
@@ -11,5 +13,19 @@ namespace EmbeddedResources
         /// The main window; dialogs raised from worker threads are shown over it.
         /// </summary>
         public static Form MainForm;
+
+        /// <summary>
+        /// Writes a resource embedded in the program to a file, creating its folder; an existing
+        /// file is overwritten.
+        /// </summary>
+        public static void ExtractResource(string resource, string path)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            using (Stream input = Assembly.GetExecutingAssembly().GetManifestResourceStream(resource))
+            using (FileStream output = File.Create(path))
+            {
+                input.CopyTo(output);
+            }
+        }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using MainApplication.Persistence;
+using RunScripts;
 
 namespace MainApplication
 {
@@ -10,6 +12,8 @@ namespace MainApplication
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            EVDERIAFeatureSet.LoadFeatures();
+            PersistenceManager.Instance.Init();
             Application.Run(new MainForm());
         }
     }

@@ -21,7 +21,7 @@ namespace MainApplication.Persistence
 
         private String GetDatabasePath() 
         { 
-            return Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
+            return RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
         }
 
         private String GetConnectionString() 
@@ -53,7 +53,7 @@ namespace MainApplication.Persistence
         /// </summary>
         private void EnsureDatabase()
         {
-            String databasePath = Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
+            String databasePath = RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
             if (!File.Exists(databasePath) || (new FileInfo(databasePath)).Length == 0)
             {
                 EmbeddedResources.HostServices.ExtractResource("MainApplication.DB.s3db", databasePath);
@@ -93,7 +93,7 @@ namespace MainApplication.Persistence
                     {
                         using (SQLiteCommand cmnd = new SQLiteCommand(cnn))
                         {
-                            SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, name);
+                            SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)name);
 
                             // This is an exact match on name. The value argument takes no part in
                             // the delete.
@@ -143,7 +143,7 @@ namespace MainApplication.Persistence
                         {
                             // The trailing % makes this a prefix match, so "Foo" removes "Foo",
                             // "FooBar" and so on. Any % or _ inside name also acts as a wildcard.
-                            SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, name + "%");
+                            SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)(name + "%"));
 
                             cmnd.CommandText = "DELETE FROM TestToolOptions WHERE name LIKE ?";
                             cmnd.Parameters.Add(param1);
@@ -192,7 +192,7 @@ namespace MainApplication.Persistence
                 }
 
                 string databasePath =
-Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
+RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                 if (File.Exists(databasePath))
                 {
                     try
@@ -221,9 +221,9 @@ Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                                 cmnd.CommandText = "INSERT INTO TestToolOptions  SELECT ? as name, ? as value";
                                 for (int i = 0; i < names.Count; i++)
                                 {
-                                    SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, names[i]);
+                                    SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)names[i]);
                                     cmnd.Parameters.Add(param1);
-                                    param1 = new SQLiteParameter(System.Data.DbType.String, values[i]);
+                                    param1 = new SQLiteParameter(System.Data.DbType.String, (object)values[i]);
                                     cmnd.Parameters.Add(param1);
                                     if (i > 0)
                                     {
@@ -316,7 +316,7 @@ Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                             long size = 0;
                             using (SQLiteCommand cmnd = new SQLiteCommand(cnn))
                             {
-                                SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, name);
+                                SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)name);
 
                                 cmnd.CommandText = "SELECT count(*) FROM TestToolOptions WHERE name = ?";
                                 cmnd.Parameters.Add(param1);
@@ -334,8 +334,8 @@ Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                             {
                                 using (SQLiteCommand cmnd = new SQLiteCommand(cnn))
                                 {
-                                    SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, name);
-                                    SQLiteParameter param2 = new SQLiteParameter(System.Data.DbType.String, value);
+                                    SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)name);
+                                    SQLiteParameter param2 = new SQLiteParameter(System.Data.DbType.String, (object)value);
 
                                     cmnd.CommandText = "INSERT INTO TestToolOptions VALUES(?, ?)";
                                     cmnd.Parameters.Add(param1);
@@ -348,8 +348,8 @@ Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                             {
                                 using (SQLiteCommand cmnd = new SQLiteCommand(cnn))
                                 {
-                                    SQLiteParameter param2 = new SQLiteParameter(System.Data.DbType.String, value);
-                                    SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, name);
+                                    SQLiteParameter param2 = new SQLiteParameter(System.Data.DbType.String, (object)value);
+                                    SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)name);
 
                                     cmnd.CommandText = "UPDATE TestToolOptions SET value=? WHERE name = ?";
                                     cmnd.Parameters.Add(param2);
@@ -427,7 +427,7 @@ Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                     {
                         using (SQLiteCommand cmnd = new SQLiteCommand(cnn))
                         {
-                            SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, name);
+                            SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)name);
 
                             cmnd.CommandText = "SELECT value FROM TestToolOptions WHERE name = ?";
                             cmnd.Parameters.Add(param1);
@@ -473,7 +473,7 @@ Galmevan.ZigBee.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                     {
                         using (SQLiteCommand cmnd = new SQLiteCommand(cnn))
                         {
-                            SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, name);
+                            SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)name);
 
                             // This uses LIKE, so % and _ in name act as wildcards. Without them it
                             // behaves as an exact match, apart from SQLite's case-insensitive
