@@ -1,0 +1,74 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Text;
+using CustomControls;
+using MainApplication.Persistence;
+using RunScripts;
+using Xunit;
+
+namespace TestTool.Tests
+{
+    public class PersistenceTests
+    {
+        [Fact]
+        public void ZippedValueSurvivesANewManagerOverTheSameFile()
+        {
+            string folder = StaticManagers.ApplicationEnvironmentFolder;
+            StaticManagers.ApplicationEnvironmentFolder = Path.Combine(Path.GetTempPath(), "TestToolOptions" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                StringBuilder log = new StringBuilder();
+                for (int i = 0; i < 500; i++)
+                {
+                    log.Append(i + "\u001eRX: 02 A3 00 05 ok\u001f");
+                }
+                string value = log.ToString();
+
+                PersistenceManager first = (PersistenceManager)Activator.CreateInstance(typeof(PersistenceManager), true);
+                first.Init();
+                first.PersistData("ListManager_7", value);
+
+                using (SQLiteConnection cnn = new SQLiteConnection("Data Source=" + Path.Combine(StaticManagers.ApplicationEnvironmentFolder, "TestTool.s3db")))
+                using (SQLiteCommand cmnd = new SQLiteCommand("SELECT value FROM TestToolOptions WHERE name = ?", cnn))
+                {
+                    cnn.Open();
+                    cmnd.Parameters.Add(new SQLiteParameter(System.Data.DbType.String, (object)"ListManager_7"));
+                    string stored = (string)cmnd.ExecuteScalar();
+                    Assert.NotNull(stored);
+                    Assert.True(stored.Length < value.Length);
+                    Assert.Equal(value, CompressorHandler.UnZip(stored));
+                }
+
+                PersistenceManager second = (PersistenceManager)Activator.CreateInstance(typeof(PersistenceManager), true);
+                second.Init();
+                Assert.Equal(value, second.GetPersistedData("ListManager_7"));
+            }
+            finally
+            {
+                Directory.Delete(StaticManagers.ApplicationEnvironmentFolder, true);
+                StaticManagers.ApplicationEnvironmentFolder = folder;
+            }
+        }
+
+        [Fact]
+        public void FeatureListBesideTheProgramMatchesWholeLinesOnly()
+        {
+            string path = Path.Combine(EVDERIAFeatureSet.GetApplicationFolder(), "fslf.txt");
+            string shipped = File.ReadAllText(path);
+            try
+            {
+                File.WriteAllLines(path, new[] { "autocapture", "", " seriallog" });
+                EVDERIAFeatureSet.LoadFeatures();
+                Assert.True(EVDERIAFeatureSet.HasFeature("autocapture"));
+                Assert.False(EVDERIAFeatureSet.HasFeature("seriallog"));
+                Assert.False(StaticManagers.useSerialLog);
+            }
+            finally
+            {
+                File.WriteAllText(path, shipped);
+                EVDERIAFeatureSet.evderiaFeatures.Clear();
+            }
+        }
+    }
+}
