@@ -6,6 +6,7 @@ namespace Galmevan.ZigBee
         /// FSCI is 0, so an unset SpecType reads as FSCI.
         /// </summary>
         FSCI,
+        UTILITY = FSCI,
         HCI,
         CB,
     }

@@ -1,0 +1,10 @@
+namespace Galmevan.TestTool.IO.General
+{
+    public enum DeviceListChangedDetails
+    {
+        NoChange,
+        DevicesAdded,
+        DevicesRemoved,
+        DevicesRemovedAndAdded,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Galmevan.TestTool.IO.General
+{
+    public enum DeviceOpenClosedState
+    {
+        Closed,
+        Opened,
+    }
+}
