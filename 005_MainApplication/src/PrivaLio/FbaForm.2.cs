@@ -221,7 +221,7 @@ namespace PrivaLio
         {
             try
             {
-                dataGridView.FrameList.arn(decodings);
+                dataGridView.FrameList.AddDecodings(decodings);
             }
             catch
             {
@@ -351,7 +351,7 @@ namespace PrivaLio
                 return;
             }
             if(((CaptureDataGridView) sender).SelectedRows.Count > 0) {
-                DecodingInstance test = ((CaptureDataGridView)sender).FrameList.ttaHfe77M(((CaptureDataGridView)sender).SelectedRows[0].Index);
+                DecodingInstance test = ((CaptureDataGridView)sender).FrameList.GetDecoding(((CaptureDataGridView)sender).SelectedRows[0].Index);
                 String cApExtAdr = "";
                 if(test != null && test.Keys.Count > 0) {
                     cApExtAdr = test.Keys[test.Keys.Count - 1].GetKeyToString();
@@ -366,7 +366,7 @@ namespace PrivaLio
                 }
             }
             if((sender as CaptureDataGridView).SelectedRows.Count > 0) {
-				RawSnifferFrame frame = (sender as CaptureDataGridView).FrameList.ttaHfe77M((sender as CaptureDataGridView).SelectedRows[0].Index).SnifferFrame;
+				RawSnifferFrame frame = (sender as CaptureDataGridView).FrameList.GetDecoding((sender as CaptureDataGridView).SelectedRows[0].Index).SnifferFrame;
                 var bytesString = new System.Text.StringBuilder();
                 for(int i = 0; i < frame.MacFrame.Length; i++) {
                     bytesString.Append(frame.MacFrame[i].ToString("X2"));
@@ -380,7 +380,7 @@ namespace PrivaLio
             this.decodeTree.SuspendLayout();
             this.decodeTree.Nodes.Clear();
             if((sender as CaptureDataGridView).SelectedRows.Count > 0) {
-                this.ShowFrameDecoding(this.decodeTree, (sender as CaptureDataGridView).FrameList.ttaHfe77M((sender as CaptureDataGridView).SelectedRows[0].Index));
+                this.ShowFrameDecoding(this.decodeTree, (sender as CaptureDataGridView).FrameList.GetDecoding((sender as CaptureDataGridView).SelectedRows[0].Index));
             } else {
                 this.decodeTree.Nodes.Add("Select a frame to view decoding");
             }

@@ -56,6 +56,8 @@ namespace MainApplication.IO.Sniffer
         Starting,
         Started,
         Stopping,
-        Disconnected
+        Disconnected,
+        Idle,
+        Stopped
     }
 }
