@@ -12,7 +12,7 @@ namespace TestTool.Tests
 {
     public class ZtcFramerTests
     {
-        private class MemoryRawDataServer : IRawDataServer
+        internal class MemoryRawDataServer : IRawDataServer
         {
             public List<byte[]> Sent = new List<byte[]>();
             public event EventHandler<RawDataReceivedEventArgs> RawDataReceived;

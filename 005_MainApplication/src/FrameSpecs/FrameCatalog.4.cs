@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace FrameSpecs
 {
-    class FrameCatalog : ZtcSpec
+    partial class FrameCatalog : ZtcSpec
     {
         /// <summary>
         /// Each builder returns the layout for one frame: the two leading numbers given to

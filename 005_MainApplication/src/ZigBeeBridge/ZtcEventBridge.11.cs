@@ -215,7 +215,7 @@ namespace ZigBeeBridge
         internal void SendIeeeAddressRequest(IeeeAddressRequestData p)
         {
             // Create packet
-            BDB.ZtcDataPacket zdp = FrameCatalog.GetInstance().IeeeAddressRequestFrame.GetNewZtcPacket();
+            BDB.ZtcDataPacket zdp = FrameCatalog.GetInstance().IeeeAddressRequestFrameA2_13.GetNewZtcPacket();
 
             // This frame names its address parameters "DestinationAddress" and "NwkAddress",
             // unlike the endpoint and address frames. The names are frame-specific and must match

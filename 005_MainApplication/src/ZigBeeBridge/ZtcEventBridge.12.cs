@@ -619,7 +619,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for a received status frame.
         /// </summary>
-        public event EventHandler<Status.StatusEventArgs> StatusReceived
+        public event EventHandler<Status.StatusEventArgs> StatusReceivedA2_36
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(ZtcEventKey175, value); }
@@ -628,7 +628,7 @@ namespace ZigBeeBridge
         }
 
         /// <summary>
-        /// Raises StatusReceived event.
+        /// Raises StatusReceivedA2_36 event.
         /// </summary>
         /// <param name="a"><see cref="Status.StatusEventArgs"/> instance containing param.</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -638,7 +638,7 @@ namespace ZigBeeBridge
         }
 
         /// <summary>
-        /// Raises StatusReceived event.
+        /// Raises StatusReceivedA2_36 event.
         /// </summary>
         /// <param name="a"><see cref="ZtcDataPacket"/> instance containing the packet received.</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -673,7 +673,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for a received error frame.
         /// </summary>
-        public event EventHandler<Errors.ErrorEventArgs> ErrorReceived
+        public event EventHandler<Errors.ErrorEventArgs> ErrorReceivedA2_37
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(ZtcEventKey176, value); }
@@ -682,7 +682,7 @@ namespace ZigBeeBridge
         }
 
         /// <summary>
-        /// Raises ErrorReceived event.
+        /// Raises ErrorReceivedA2_37 event.
         /// </summary>
         /// <param name="a"><see cref="Errors.ErrorEventArgs"/> instance containing param.</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -692,7 +692,7 @@ namespace ZigBeeBridge
         }
 
         /// <summary>
-        /// Raises ErrorReceived event.
+        /// Raises ErrorReceivedA2_37 event.
         /// </summary>
         /// <param name="a"><see cref="ZtcDataPacket"/> instance containing the packet received.</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -128,7 +128,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendChannelStatus(ChannelStatusData data)
+        internal void SendChannelStatusA4_11(ChannelStatusData data)
         {
             ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().KUXG3Q9FlT.GetNewZtcPacket();
 

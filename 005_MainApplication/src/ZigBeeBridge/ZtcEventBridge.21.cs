@@ -444,7 +444,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendDeviceAddress(DeviceAddressData parameters) {
+        internal void SendDeviceAddressA4_D2(DeviceAddressData parameters) {
             ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().nBPGYQyDhd.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
             // The cast to ulong keeps the full 64 bits of the address field.

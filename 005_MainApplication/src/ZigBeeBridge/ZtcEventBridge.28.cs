@@ -63,7 +63,7 @@ namespace ZigBeeBridge
         /// Add, remove and raise all share one key. If they used different keys, subscribers would
         /// silently never be called, or could never be removed.
         /// </summary>
-        public event EventHandler<WindowEventArgs> ChallengeReceived
+        public event EventHandler<WindowEventArgs> ChallengeReceived98_F6
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -105,7 +105,7 @@ namespace ZigBeeBridge
             dataPacket.SetParamValueAsByte("Status", (byte)info.Status);
             Framer.Send(152, 247, dataPacket.GetBytes());
         }
-        public event EventHandler<PoolEventArgs> AddressStatusReceived
+        public event EventHandler<PoolEventArgs> AddressStatusReceived98_F7
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -176,7 +176,7 @@ namespace ZigBeeBridge
             // own frame type, even though the payload is the same single byte.
             Framer.Send(160, 161, dataPacket.GetBytes());
         }
-        public event EventHandler<StoreEventArgs> DeviceStatusReceived
+        public event EventHandler<StoreEventArgs> DeviceStatusReceivedA0_A1
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -242,7 +242,7 @@ namespace ZigBeeBridge
             dataPacket.SetParamValueAsByte("Status", (byte)info.Status);
             Framer.Send(160, 225, dataPacket.GetBytes());
         }
-        public event EventHandler<CounterEventArgs> CommandStatusReceived
+        public event EventHandler<CounterEventArgs> CommandStatusReceivedA0_E1
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -278,7 +278,7 @@ namespace ZigBeeBridge
             dataPacket.SetParamValueAsUInt16("PowerDescriptor", info.PowerDescriptor);
             Framer.Send(160, 131, dataPacket.GetBytes());
         }
-        public event EventHandler<AnchorEventArgs> PowerDescriptorResponseReceived
+        public event EventHandler<AnchorEventArgs> PowerDescriptorResponseReceivedA0_83
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -331,7 +331,7 @@ namespace ZigBeeBridge
             dataPacket.SetParamValueAsUInt16Array("OutClusters", info.OutClusters);
             Framer.Send(160, 132, dataPacket.GetBytes());
         }
-        public event EventHandler<Payload01EventArgs> SimpleDescriptorResponseReceived
+        public event EventHandler<Payload01EventArgs> SimpleDescriptorResponseReceivedA0_84
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -439,7 +439,7 @@ namespace ZigBeeBridge
             dataPacket.SetParamValueAsByte("NODEDESCRIPTOR_CapabilityField_BYTES", info.CapabilityField);
             Framer.Send(160, 130, dataPacket.GetBytes());
         }
-        public event EventHandler<Payload03EventArgs> NodeDescriptorResponseReceived
+        public event EventHandler<Payload03EventArgs> NodeDescriptorResponseReceivedA0_82
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add

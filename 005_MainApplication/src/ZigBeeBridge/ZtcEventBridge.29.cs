@@ -9,9 +9,9 @@ namespace ZigBeeBridge
         #region IeeeAddrResponse
 
         /// <summary>
-        /// Reads an address response from a received packet and raises it through ZWNaHu4SBhg
-        /// rather than the IeeeAddrResponse event. NoInlining keeps this method as its own frame,
-        /// so it shows up in stack traces.
+        /// Reads an address response from a received packet and raises it through
+        /// OnAssociatedDevicesResponseReceived rather than the IeeeAddrResponse event. NoInlining
+        /// keeps this method as its own frame, so it shows up in stack traces.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         protected void ForwardIeeeAddrResponse(ZtcDataPacket packet)
@@ -34,7 +34,7 @@ namespace ZigBeeBridge
             devices.yxXYDbdSs = packet.GetParamValueAsUInt16Array("ListOfShortAddress"); /* list of short address */
 
             //Send the event
-            ZWNaHu4SBhg(new Events.Group04.Payload04EventArgs(devices));
+            OnAssociatedDevicesResponseReceived(new Events.Group04.Payload04EventArgs(devices));
         }
         /// <summary>
         /// Builds a packet with the same six fields the parse methods read and sends it. The status
@@ -285,7 +285,7 @@ namespace ZigBeeBridge
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal void
-        SendActiveEndpointsRequest(ActiveEndpointsRequestData request)
+        SendActiveEndpointsRequestA0_85(ActiveEndpointsRequestData request)
         {
             // create  new packet and return a values to the packet
 
@@ -331,7 +331,7 @@ namespace ZigBeeBridge
 
             // Translate the packet into parameters
             data.bf3aSNyMl = (ActiveEndpointsStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
-            // The field names match SendActiveEndpointsRequest so the round trip preserves every
+            // The field names match SendActiveEndpointsRequestA0_85 so the round trip preserves every
             // value.
             data.WKGlw1t3S = packet.GetParamValueAsUInt16("NwkAddress"); /* NwkAddrOfInterest */
             data.dkc = packet.GetParamValueAsByte("ActiveEPCount"); /* ActiveEPCount */

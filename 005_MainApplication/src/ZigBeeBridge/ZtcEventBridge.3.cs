@@ -162,7 +162,7 @@ namespace ZigBeeBridge
             this.Framer.Send(0x4F, 6, ZtcData.GetBytes());
         }
 
-        public event EventHandler<ImageStatusNotifications.RequestEventArgs> ImageStatusReceived { 
+        public event EventHandler<ImageStatusNotifications.RequestEventArgs> ImageStatusReceived4F_06 { 
             add { eventSet.Add(ImageStatusKey2, value); } 
             remove { eventSet.Remove(ImageStatusKey2, value); } 
         }

@@ -339,7 +339,7 @@ namespace ZigBeeBridge
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		internal void SendChallenge(ChallengeInfo challenge)
+		internal void SendChallengeA0_F6(ChallengeInfo challenge)
 		{
             ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().cgl.GetNewZtcPacket();
 
@@ -379,13 +379,13 @@ namespace ZigBeeBridge
         }
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-        internal void SendDeviceStatus(DeviceStatusInfo info)
+        internal void SendDeviceStatusA0_F7(DeviceStatusInfo info)
 		{
             ZtcDataPacket dPkt = FrameCatalog.P0JBGEWSwH().cgn.GetNewZtcPacket();
 
 			//set parameters
 			dPkt.SetParamValueAsUInt64("Address", info.gMFayDxb6);
-			// The status is narrowed to one byte; ParseDeviceStatus restores it with an unchecked
+			// The status is narrowed to one byte; ParseDeviceStatusA0_F7 restores it with an unchecked
 			// enum cast.
 			dPkt.SetParamValueAsByte("Status", (byte)info.FTdla5FSY);
 
@@ -407,7 +407,7 @@ namespace ZigBeeBridge
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		protected void ParseDeviceStatus(ZtcDataPacket bcpacket)
+		protected void ParseDeviceStatusA0_F7(ZtcDataPacket bcpacket)
 		{
             DeviceStatusInfo xpargs = new DeviceStatusInfo();
 

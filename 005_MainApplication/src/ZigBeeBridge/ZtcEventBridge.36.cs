@@ -209,7 +209,7 @@ namespace ZigBeeBridge{
             Framer.Send(181, 39, b.GetBytes());
         }
 
-        public event EventHandler<ResponseReceivedEventArgs> ResponseReceived
+        public event EventHandler<ResponseReceivedEventArgs> ResponseReceivedB5_27
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			add
@@ -229,7 +229,7 @@ namespace ZigBeeBridge{
 		}
 		/// <summary>
 		/// The fields are the same as in ParseResultFrame, but the event raised is
-		/// ResponseReceived, so listeners can tell the two frame kinds apart.
+		/// ResponseReceivedB5_27, so listeners can tell the two frame kinds apart.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected void ParseResponseFrame(ElteTec.Ztc.ZtcDataPacket a)

@@ -217,7 +217,7 @@ namespace ZigBeeBridge
             Framer.Send(163, 37, data.GetBytes());
         }
 
-        public event EventHandler<AlertsEventArgs> StatusReceived
+        public event EventHandler<AlertsEventArgs> StatusReceivedA3_25
         {
             add { eventSet.Add(StatusKey3, value); }
             remove { eventSet.Remove(StatusKey3, value); }

@@ -441,7 +441,7 @@ namespace ZigBeeBridge
             Framer.Send(112, 175, packet.GetBytes());
         }
 
-        public event System.EventHandler<IeeeAddressEvents2.QueueEventArgs> IeeeAddressReceived
+        public event System.EventHandler<IeeeAddressEvents2.QueueEventArgs> IeeeAddressReceived70_AF
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add

@@ -1,5 +1,6 @@
 using System;
 using ElteTec.Ztc;
+using ZtcFrame = Galmevan.ZigBee.Ztc.ZtcFrame;
 
 namespace ElteTec.RenvoBex.ZTC
 {

@@ -1,0 +1,8 @@
+using System;
+
+namespace ElteTec.Ztc
+{
+    public class ZtcDataTransmissionEventArgs : EventArgs
+    {
+    }
+}
