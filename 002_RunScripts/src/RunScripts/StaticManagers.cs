@@ -33,6 +33,10 @@ namespace RunScripts
         /// Log colours per OpGroup, filled from the options store at start and by the colour dialog.
         /// </summary>
         public static Dictionary<byte, MainApplication.GUI.LogControl.ItemColor2D> LogItemsColorIndex = new Dictionary<byte, MainApplication.GUI.LogControl.ItemColor2D>();
+        /// <summary>
+        /// The XML command specs; Main adds the Xml folder beside the program.
+        /// </summary>
+        public static Galmevan.ZigBee.XmlSpecManager xmlSpecManager = new Galmevan.ZigBee.XmlSpecManager();
     }
 
     public static class EVDERIAFeatureSet

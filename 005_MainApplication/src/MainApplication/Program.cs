@@ -14,6 +14,7 @@ namespace MainApplication
             Application.SetCompatibleTextRenderingDefault(false);
             EVDERIAFeatureSet.LoadFeatures();
             PersistenceManager.Instance.Init();
+            StaticManagers.xmlSpecManager.AddXmlSpecFolder(StaticManagers.ApplicationFolder + "\\Xml");
             Application.Run(new MainForm());
         }
     }

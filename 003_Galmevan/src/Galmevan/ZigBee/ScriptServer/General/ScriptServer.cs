@@ -613,10 +613,10 @@ namespace Galmevan.ZigBee.ScriptServer.General
         public ScriptLog(ScriptServer scrServ)
         {
             // XML specs are loaded from the "Xml" folder next to the executable.
-            StaticManagersXMLSpec.xmlSpecManager.AddXmlSpecFolder(System.IO.Directory.GetParent(Application.ExecutablePath).FullName + @"\Xml");
+            RunScripts.StaticManagers.xmlSpecManager.AddXmlSpecFolder(System.IO.Directory.GetParent(Application.ExecutablePath).FullName + @"\Xml");
             // The handler is subscribed before the cache is filled. Both paths fill the cache
             // under lockObject, so they cannot interleave.
-            StaticManagersXMLSpec.xmlSpecManager.MonitorChangedEvent += new EventHandler<Galmevan.ZigBee.MonitorChangedEvent>(xmlSpecManager_MonitorChangedEvent);
+            RunScripts.StaticManagers.xmlSpecManager.MonitorChangedEvent += new EventHandler<Galmevan.ZigBee.MonitorChangedEvent>(xmlSpecManager_MonitorChangedEvent);
             this.scrServ = scrServ;
             this.scrServ.TestLsit.ScriptStoped += new EventHandler<ScriptExecutionStopedEventArgs>(TestLsit_ScriptStoped);
 
@@ -625,13 +625,13 @@ namespace Galmevan.ZigBee.ScriptServer.General
             try
             {
                 System.Threading.Monitor.Enter(lockObject, ref lockTaken);
-                foreach (string xmlFilePathKey in StaticManagersXMLSpec.xmlSpecManager.XmlSpecFilesDictionary.Keys)
+                foreach (string xmlFilePathKey in RunScripts.StaticManagers.xmlSpecManager.XmlSpecFilesDictionary.Keys)
                 {
                     // Several dictionary keys can point to the same file path, so each path is
                     // stored only once.
-                    if (!xmlPathsCache.Contains(StaticManagersXMLSpec.xmlSpecManager.XmlSpecFilesDictionary[xmlFilePathKey].XmlFilePath))
+                    if (!xmlPathsCache.Contains(RunScripts.StaticManagers.xmlSpecManager.XmlSpecFilesDictionary[xmlFilePathKey].XmlFilePath))
                     {
-                        xmlPathsCache.Add(StaticManagersXMLSpec.xmlSpecManager.XmlSpecFilesDictionary[xmlFilePathKey].XmlFilePath);
+                        xmlPathsCache.Add(RunScripts.StaticManagers.xmlSpecManager.XmlSpecFilesDictionary[xmlFilePathKey].XmlFilePath);
                     }
                 }
             }
@@ -887,11 +887,11 @@ namespace Galmevan.ZigBee.ScriptServer.General
                 // The cache is rebuilt from scratch, so paths removed from the manager also
                 // disappear from it.
                 xmlPathsCache.Clear();
-                foreach (string xmlFilePathKey in Galmevan.ZigBee.StaticManagersXMLSpec.xmlSpecManager.XmlSpecFilesDictionary.Keys)
+                foreach (string xmlFilePathKey in RunScripts.StaticManagers.xmlSpecManager.XmlSpecFilesDictionary.Keys)
                 {
-                    if (!xmlPathsCache.Contains(Galmevan.ZigBee.StaticManagersXMLSpec.xmlSpecManager.XmlSpecFilesDictionary[xmlFilePathKey].XmlFilePath))
+                    if (!xmlPathsCache.Contains(RunScripts.StaticManagers.xmlSpecManager.XmlSpecFilesDictionary[xmlFilePathKey].XmlFilePath))
                     {
-                        xmlPathsCache.Add(Galmevan.ZigBee.StaticManagersXMLSpec.xmlSpecManager.XmlSpecFilesDictionary[xmlFilePathKey].XmlFilePath);
+                        xmlPathsCache.Add(RunScripts.StaticManagers.xmlSpecManager.XmlSpecFilesDictionary[xmlFilePathKey].XmlFilePath);
                     }
                 }
             }

@@ -92,7 +92,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
             // the spec it was built with until XMLFileChanged arrives.
             if (scriptLog.SelectedXMLFilePath != "" & scriptLog.DecodePacketsUsingXMLFlag)
             {
-                xmlDecoder.SetZtcSpec(StaticManagersXMLSpec.xmlSpecManager.GetXmlSpecFile(scriptLog.SelectedXMLFilePath).ZtcFrameDescriptions);
+                xmlDecoder.SetZtcSpec(RunScripts.StaticManagers.xmlSpecManager.GetXmlSpecFile(scriptLog.SelectedXMLFilePath).ZtcFrameDescriptions);
             }
         }
 
@@ -102,7 +102,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
             // previous spec until the next change arrives with the flag set.
             if (scriptLog.DecodePacketsUsingXMLFlag)
             {
-                xmlDecoder.SetZtcSpec(StaticManagersXMLSpec.xmlSpecManager.GetXmlSpecFile(e.xmlFilePath).ZtcFrameDescriptions);
+                xmlDecoder.SetZtcSpec(RunScripts.StaticManagers.xmlSpecManager.GetXmlSpecFile(e.xmlFilePath).ZtcFrameDescriptions);
             }
         }
 
