@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using DeviceDiscovery;
+using Galmevan.ZigBee.IO.Serial.PortList;
 using MainApplication.Persistence;
 using RunScripts;
 
@@ -14,6 +16,8 @@ namespace MainApplication
             Application.SetCompatibleTextRenderingDefault(false);
             EVDERIAFeatureSet.LoadFeatures();
             PersistenceManager.Instance.Init();
+            ComInfoList.Instance.UpdateDeviceInfoList();
+            UsbDeviceInfoList.GetInstance();
             Application.Run(new MainForm());
         }
     }

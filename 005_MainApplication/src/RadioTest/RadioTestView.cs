@@ -449,7 +449,7 @@ namespace RadioTest
             // holds "tx:" or "rx:", so only logged frames can be resent.
             if (iDeviceHandler != null && iDeviceHandler.iDeviceExt != null)
             {
-                if (iDeviceHandler.iDeviceExt.iDevice != null && iDeviceHandler.iDeviceExt.iDevice.State == Galmevan.TestTool.IO.General.DeviceState.Connected)
+                if (iDeviceHandler.iDeviceExt.iDevice != null && iDeviceHandler.iDeviceExt.iDevice.State == Galmevan.TestTool.IO.General.DeviceOpenClosedState.Opened)
                 {
                     if (logGrid.SelectedRows.Count > 0)
                     {

@@ -5,6 +5,7 @@ using Galmevan.ZigBee.TestTool.IO.General;
 using Galmevan.ZigBee.TestTool.IO.Serial;
 using System.Text.RegularExpressions;
 using MainApplication.GUI;
+using MainApplication.FlashLoader.GUI;
 namespace SerialPortUi
 {
     partial class SerialPortConfigForm : DeviceConfigurationForm

@@ -64,7 +64,7 @@ namespace MainApplication.RENTAVIA
         {
             
             // Any state other than Open resets the button to Open.
-            if (e.StateChangedMessage.NewPortState == DeviceState.Open) 
+            if (e.StateChangedMessage.NewPortState == DeviceOpenClosedState.Opened) 
             {
                 this.openButton.Text = "Close";
                 toolStripButtonOpenSession.Image = Resources.CloseItemUpImage();

@@ -53,7 +53,7 @@ namespace Galmevan.TestTool.FlashLoader.GUI
             // Closing is refused while the loader's device is still Open, meaning a write is in
             // progress. The device field is cleared once the write reports completion or an error.
             if (loader.device!=null)
-                if(loader.device.State == Galmevan.TestTool.IO.General.DeviceOpenClosedState.Open)
+                if(loader.device.State == Galmevan.TestTool.IO.General.DeviceOpenClosedState.Opened)
                 {
                     e.Cancel = true;
                     MessageBox.Show("Please wait until image load is complete before closing the window.", "Test Tool", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);

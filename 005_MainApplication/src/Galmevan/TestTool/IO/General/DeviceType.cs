@@ -3,7 +3,11 @@ namespace Galmevan.TestTool.IO.General
     public enum DeviceType
     {
         ComDevice,
-        SerialComDevice,
+        /// <summary>
+        /// The same serial COM port device: the device lists write ComDevice, the configuration store
+        /// SerialComDevice.
+        /// </summary>
+        SerialComDevice = ComDevice,
         TCPIPDevice,
         FTDIDevice,
         BDMDevice,

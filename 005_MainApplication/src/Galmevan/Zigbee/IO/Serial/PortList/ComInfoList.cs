@@ -12,6 +12,7 @@ using System.Text.RegularExpressions;
 using Microsoft.Win32;
 using Galmevan.ZigBee.TestTool.IO.Serial;
 using Galmevan.ZigBee.ScriptServer.General.Help;
+using ElteTec.PortList;
 
 
 namespace Galmevan.ZigBee.IO.Serial.PortList

@@ -198,11 +198,11 @@ namespace Galmevan.ZigBee.TestTool.IO.TCPIP
                 this.tcpClient = new TcpClient();
                 this.tcpClient.Connect(this.configuration.HostName, this.configuration.PortTCP);
                 this.tcpStream = new TcpStream(this.tcpClient.GetStream());
-                // Handlers are attached after reading has begun, so data arriving in that gap may
-                // have no subscriber.
-                this.tcpStream.BeginRead();
+                // Handlers are attached before reading begins, so the length setting the server
+                // sends first always has a subscriber.
                 this.tcpStream.DataReceived += new EventHandler<TcpStream.TcpDataEventArgs>(this.OnTcpDataReceived);
                 this.tcpStream.ErrorOccurred += new EventHandler<TcpStream.TcpErrorEventArgs>(this.OnTcpErrorOccurred);
+                this.tcpStream.BeginRead();
                 this.State = DeviceOpenClosedState.Opened;
                 return true;
             }

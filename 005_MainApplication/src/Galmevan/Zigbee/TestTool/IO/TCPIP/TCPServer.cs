@@ -31,7 +31,7 @@ namespace Galmevan.ZigBee.TestTool.IO.TCPIP
           pendingClient = listener.AcceptTcpClient();
           if(serialPort.State == Galmevan.TestTool.IO.General.DeviceOpenClosedState.Closed)
           {
-            if(serialPort.Configuration.LengthSetting == Galmevan.TestTool.IO.General.LengthSettingValue.No)
+            if(serialPort.Configuration.LengthSetting == ZTCLengthSetting.Auto)
             {
               serialPort.Open();
               Thread.Sleep(100);

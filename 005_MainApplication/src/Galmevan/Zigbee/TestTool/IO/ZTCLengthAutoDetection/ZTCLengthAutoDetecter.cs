@@ -51,9 +51,9 @@ namespace Galmevan.ZigBee.TestTool.IO.ZTCLengthAutoDetection
         /// </summary>
         public void Check()
         {
-            // Only runs when the port is set for a one-byte length; otherwise nothing is sent and
-            // no handler is added.
-            if (device.Configuration.LengthSetting == SerialLengthSetting.LengthByte)
+            // Only runs when the length setting is Auto; it starts from a one-byte length.
+            // Otherwise nothing is sent and no handler is added.
+            if (device.Configuration.LengthSetting == ZTCLengthSetting.Auto)
             {
                 device.Configuration.LengthSettingValue = 1;
                 device.RawDataReceived += new System.EventHandler<RawDataReceivedEventArgs>(OnRawDataReceived);
