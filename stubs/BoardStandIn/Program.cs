@@ -1,0 +1,268 @@
+// Stands in for a ZTC board (the serial test interface of a radio board): over a pseudo-terminal in place of the
+// board's COM port, registered in the serial-port map of (Mono's) registry as a port driver would, and over TCP on
+// 127.0.0.1 in place of a TCP/IP board (the protocol of TCPIPDevice and TCPServer). It answers the ZTC length probe,
+// takes the acknowledgement of its answer, and answers every other request through Responder.cs.
+// Usage: mono BoardStandIn.exe [-c COMNAME] [-l LINK] [-t TCPPORT] [-L 1|2]
+//   -c  the COM name it registers (default COM7)     -l  the link to the pty, also the registry value name
+//   -t  TCP port, 0 = any free one (default 10000)   -L  length-field size of its frames (default 2)
+// Prints "pty <path>", "serial <link> <COM name>", "tcp <port>"; on SIGINT (Ctrl-C) or SIGTERM it unregisters and stops.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+using Microsoft.Win32;
+using Mono.Unix;
+using Mono.Unix.Native;
+
+namespace BoardStandIn
+{
+    static class Program
+    {
+        const string SerialMap = "HARDWARE\\DEVICEMAP\\SERIALCOMM";
+        static int lengthSize = 2;
+        static IResponder responder = new GenericResponder();
+        // Held here: a collected UnixSignal gives its signal back.
+        static UnixSignal[] stopSignals;
+
+        [DllImport("libc", SetLastError = true)] static extern int openpty(out int master, out int slave, byte[] name, byte[] termios, IntPtr winsize);
+        [DllImport("libc")] static extern void cfmakeraw(byte[] termios);
+        [DllImport("libc", SetLastError = true)] static extern IntPtr read(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc", SetLastError = true)] static extern IntPtr write(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc", SetLastError = true)] static extern int symlink(string target, string link);
+
+        static int Main(string[] args)
+        {
+            string com = "COM7", link = "/tmp/USBSER000";
+            int tcpPort = 10000;
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                switch (args[i])
+                {
+                    case "-c": com = args[i + 1]; break;
+                    case "-l": link = args[i + 1]; break;
+                    case "-t": tcpPort = int.Parse(args[i + 1]); break;
+                    case "-L": lengthSize = int.Parse(args[i + 1]) == 1 ? 1 : 2; break;
+                    default: Console.Error.WriteLine("usage: BoardStandIn.exe [-c COMNAME] [-l LINK] [-t TCPPORT] [-L 1|2]"); return 2;
+                }
+            }
+
+            // Raw mode; the slave stays open here too, so the master does not hang up between the program's sessions.
+            byte[] termios = new byte[256], name = new byte[256];
+            cfmakeraw(termios);
+            if (openpty(out int master, out int slave, name, termios, IntPtr.Zero) != 0)
+            {
+                Console.Error.WriteLine("boardstandin: openpty failed ({0})", Marshal.GetLastWin32Error());
+                return 1;
+            }
+            string pty = Encoding.ASCII.GetString(name, 0, Array.IndexOf(name, (byte)0));
+            File.Delete(link);
+            if (symlink(pty, link) != 0)
+            {
+                Console.Error.WriteLine("boardstandin: cannot link {0} ({1})", link, Marshal.GetLastWin32Error());
+                return 1;
+            }
+            // A port driver enters "<its device> = <COM name>" in the serial-port map; here the device is the link.
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(SerialMap))
+            {
+                key.SetValue(link, com);
+            }
+            stopSignals = new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) };
+            new Thread(() =>
+            {
+                UnixSignal.WaitAny(stopSignals);
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(SerialMap, true))
+                {
+                    key?.DeleteValue(link, false);
+                }
+                File.Delete(link);
+                Environment.Exit(0);
+            }) { IsBackground = true }.Start();
+
+            TcpListener listener = new TcpListener(IPAddress.Loopback, tcpPort);
+            listener.Start();
+            Console.WriteLine("pty " + pty);
+            Console.WriteLine("serial " + link + " " + com);
+            Console.WriteLine("tcp " + ((IPEndPoint)listener.LocalEndpoint).Port);
+            Console.Out.Flush();
+            new Thread(() => ServeTcp(listener)) { IsBackground = true }.Start();
+            ServeSerial(master);
+            return 0;
+        }
+
+        static void ServeSerial(int master)
+        {
+            List<byte> received = new List<byte>();
+            byte[] buffer = new byte[512];
+            while (true)
+            {
+                int count = (int)read(master, buffer, (IntPtr)buffer.Length);
+                if (count <= 0)
+                {
+                    Thread.Sleep(50);
+                    continue;
+                }
+                received.AddRange(buffer.Take(count));
+                Frame request;
+                while ((request = NextSerialFrame(received)) != null)
+                {
+                    Frame reply = Answer(request);
+                    if (reply != null)
+                    {
+                        byte[] frame = SerialFrame(reply);
+                        write(master, frame, (IntPtr)frame.Length);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Takes the first whole frame (sync 0x02, op group, op code, length, data, XOR of all after the sync) off the
+        /// received bytes; bytes that start no valid frame are dropped.
+        /// </summary>
+        static Frame NextSerialFrame(List<byte> received)
+        {
+            while (true)
+            {
+                int start = received.IndexOf(0x02);
+                if (start < 0)
+                {
+                    received.Clear();
+                    return null;
+                }
+                received.RemoveRange(0, start);
+                if (received.Count < 3 + lengthSize)
+                {
+                    return null;
+                }
+                int length = received[3] | (lengthSize == 2 ? received[4] << 8 : 0);
+                int total = 3 + lengthSize + length + 1;
+                if (received.Count < total)
+                {
+                    return null;
+                }
+                byte xor = 0;
+                for (int i = 1; i < total; i++)
+                {
+                    xor ^= received[i];
+                }
+                if (xor != 0)
+                {
+                    received.RemoveAt(0);
+                    continue;
+                }
+                Frame frame = new Frame(received[1], received[2], received.GetRange(3 + lengthSize, length).ToArray());
+                received.RemoveRange(0, total);
+                return frame;
+            }
+        }
+
+        static byte[] LengthAndData(Frame frame)
+        {
+            List<byte> bytes = new List<byte> { frame.OpGroup, frame.OpCode, (byte)frame.Data.Length };
+            if (lengthSize == 2)
+            {
+                bytes.Add((byte)(frame.Data.Length >> 8));
+            }
+            bytes.AddRange(frame.Data);
+            return bytes.ToArray();
+        }
+
+        static byte[] SerialFrame(Frame frame)
+        {
+            byte[] body = LengthAndData(frame);
+            return new byte[] { 0x02 }.Concat(body).Concat(new[] { body.Aggregate((byte)0, (x, b) => (byte)(x ^ b)) }).ToArray();
+        }
+
+        static Frame Answer(Frame request)
+        {
+            Console.Error.WriteLine("boardstandin: S={0:X2} {1:X2} {2}", request.OpGroup, request.OpCode, BitConverter.ToString(request.Data));
+            Frame reply;
+            // The length probe 02 52 00 00 00 52 is a whole frame (0x52/0x00, no data) only with 2-byte lengths; such a
+            // board answers 02 52 02 00 00 50. With 1-byte lengths the probe's checksum fails and nothing is answered.
+            if (request.OpGroup == 0x52 && request.OpCode == 0x00 && request.Data.Length == 0)
+            {
+                reply = new Frame(0x52, 0x02, new byte[0]);
+            }
+            // fsciAck2 (0xA4/0xFD) acknowledges that answer.
+            else if (request.OpGroup == 0xA4 && request.OpCode == 0xFD)
+            {
+                reply = null;
+            }
+            else
+            {
+                reply = responder.Respond(request);
+            }
+            if (reply != null)
+            {
+                Console.Error.WriteLine("boardstandin: R={0:X2} {1:X2} {2}", reply.OpGroup, reply.OpCode, BitConverter.ToString(reply.Data));
+            }
+            return reply;
+        }
+
+        static void ServeTcp(TcpListener listener)
+        {
+            while (true)
+            {
+                TcpClient client = listener.AcceptTcpClient();
+                new Thread(() => ServeClient(client)) { IsBackground = true }.Start();
+            }
+        }
+
+        /// <summary>
+        /// A connection starts with one byte from the board, its length-field size; then packets
+        /// [type][length low][length high][payload] go both ways: type 0 disconnects, type 1 (CMD) carries a request
+        /// frame without sync and XOR, and the board answers with type 3 (EVT) in the same form.
+        /// </summary>
+        static void ServeClient(TcpClient client)
+        {
+            using (client)
+            {
+                try
+                {
+                    NetworkStream stream = client.GetStream();
+                    stream.WriteByte((byte)lengthSize);
+                    byte[] header = new byte[3];
+                    while (ReadFully(stream, header))
+                    {
+                        byte[] payload = new byte[header[1] | header[2] << 8];
+                        if (!ReadFully(stream, payload) || header[0] == 0)
+                        {
+                            return;
+                        }
+                        if (header[0] != 1 || payload.Length < 2 + lengthSize)
+                        {
+                            continue;
+                        }
+                        Frame reply = Answer(new Frame(payload[0], payload[1], payload.Skip(2 + lengthSize).ToArray()));
+                        if (reply != null)
+                        {
+                            byte[] body = LengthAndData(reply);
+                            byte[] packet = new byte[] { 3, (byte)body.Length, (byte)(body.Length >> 8) }.Concat(body).ToArray();
+                            stream.Write(packet, 0, packet.Length);
+                        }
+                    }
+                }
+                catch (IOException)
+                {
+                }
+            }
+        }
+
+        static bool ReadFully(NetworkStream stream, byte[] buffer)
+        {
+            for (int done = 0, count; done < buffer.Length; done += count)
+            {
+                if ((count = stream.Read(buffer, done, buffer.Length - done)) == 0)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+    }
+}
