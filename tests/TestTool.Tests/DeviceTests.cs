@@ -1,0 +1,146 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Galmevan.TestTool.IO.General;
+using Galmevan.ZigBee;
+using Galmevan.ZigBee.General;
+using Galmevan.ZigBee.IO.Serial.PortList;
+using Galmevan.ZigBee.TestTool.IO.General;
+using Galmevan.ZigBee.TestTool.IO.Serial;
+using Galmevan.ZigBee.TestTool.IO.TCPIP;
+using Galmevan.ZigBee.Ztc;
+using MainApplication.Persistence;
+using RunScripts;
+using Xunit;
+
+namespace TestTool.Tests
+{
+    /// <summary>
+    /// Starts the board stand-in (stubs/BoardStandIn, 2-byte lengths) on a pty registered as COM7 and on a free TCP
+    /// port, with the options store in a fresh folder.
+    /// </summary>
+    public class BoardStandIn : IDisposable
+    {
+        [DllImport("libc")]
+        private static extern int kill(int pid, int signal);
+
+        private readonly string folder = StaticManagers.ApplicationEnvironmentFolder;
+        private readonly Process process;
+        public readonly int TcpPort;
+
+        public BoardStandIn()
+        {
+            StaticManagers.ApplicationEnvironmentFolder = Path.Combine(Path.GetTempPath(), "TestToolDevices" + Guid.NewGuid().ToString("N"));
+            PersistenceManager.Instance.Init();
+            string exe = Path.GetFullPath("../../../../../stubs/BoardStandIn/bin/Debug/net48/BoardStandIn.exe");
+            process = Process.Start(new ProcessStartInfo("mono", exe + " -c COM7 -l " + Path.Combine(Path.GetTempPath(), "USBSERtest") + " -t 0") { UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.StartsWith("pty ", process.StandardOutput.ReadLine());
+            Assert.StartsWith("serial ", process.StandardOutput.ReadLine());
+            TcpPort = int.Parse(process.StandardOutput.ReadLine().Substring(4));
+        }
+
+        public void Dispose()
+        {
+            kill(process.Id, 15);
+            process.WaitForExit(10000);
+            Directory.Delete(StaticManagers.ApplicationEnvironmentFolder, true);
+            StaticManagers.ApplicationEnvironmentFolder = folder;
+        }
+    }
+
+    public class DeviceTests : IClassFixture<BoardStandIn>
+    {
+        private readonly BoardStandIn board;
+
+        public DeviceTests(BoardStandIn board)
+        {
+            this.board = board;
+        }
+
+        /// <summary>
+        /// Sends A3 0C [01 02] through ZtcFramer and returns the board's A4 reply.
+        /// </summary>
+        private static ZtcFrame Exchange(IRawDataServer device)
+        {
+            ZtcFramer framer = new ZtcFramer(device);
+            ZtcFrame reply = null;
+            framer.ZtcFrameEvent += (s, e) => { if (e.Frame.Direction == DataDirection.RX && e.Frame.OpGroup == 0xA4) reply = e.Frame; };
+            framer.Send(0xA3, 0x0C, new byte[] { 0x01, 0x02 });
+            SpinWait.SpinUntil(() => reply != null, 5000);
+            framer.Cleanup();
+            Assert.NotNull(reply);
+            return reply;
+        }
+
+        [Fact]
+        public void SerialBoardIsDiscoveredOpenedAndConfirmsInTheDetectedLength()
+        {
+            ComInfoList.Instance.UpdateDeviceInfoList();
+            Assert.True(ComInfoList.Instance.Contains("COM7"));
+
+            SerialComDevice device = new SerialComDevice(new SerialComDeviceConfiguration("COM7", "COM7", 115200, ZTCLengthSetting.Auto, DeviceListManager.currentPortAvailable++, BoardTypeFromDriverDeduction.Unknown));
+            Assert.True(device.Open());
+            try
+            {
+                Assert.True(SpinWait.SpinUntil(() => device.Configuration.LengthSettingValue == 2, 6000));
+                ZtcFrame reply = Exchange(device);
+                Assert.Equal(new object[] { (ushort)0x0C, new byte[] { 0x00, 0x01, 0x02 } }, new object[] { reply.OpCode, reply.Data });
+            }
+            finally
+            {
+                device.Close();
+            }
+        }
+
+        [Fact]
+        public void StoredTcpBoardIsListedAfterRestartOpenedAndConfirms()
+        {
+            new DeviceConfigurationManager().updateConfiguration("Board TCP", new TCPIPDeviceConfiguration("Board TCP", "127.0.0.1", board.TcpPort));
+            TCPIPDeviceConfiguration configuration = (TCPIPDeviceConfiguration)new DeviceConfigurationManager().getConfiguration("Board TCP");
+            Assert.Equal("127.0.0.1:" + board.TcpPort, configuration.GetConfigurationText());
+
+            TCPIPDevice device = new TCPIPDevice(configuration);
+            Assert.True(device.Open());
+            try
+            {
+                Assert.True(SpinWait.SpinUntil(() => configuration.LengthSettingValue == 2, 5000));
+                ZtcFrame reply = Exchange(device);
+                Assert.Equal(new object[] { (ushort)0x0C, new byte[] { 0x00, 0x01, 0x02 } }, new object[] { reply.OpCode, reply.Data });
+            }
+            finally
+            {
+                device.Close();
+            }
+        }
+
+        [Fact]
+        public void SerialConfigurationComesBackAfterRestart()
+        {
+            SerialComDeviceConfiguration saved = new SerialComDeviceConfiguration("COM8", "COM8", 115200, ZTCLengthSetting.Auto, 0, BoardTypeFromDriverDeduction.Unknown);
+            saved.UpdateSerialConfiguration("Board", 57600, ZTCLengthSetting.Two, false, Parity.EVEN, StopBits.TWOSTOPBITS, DataBits.SEVEN, true, true, true, true, true,
+                DTRControl.HANDSHAKE, RTSControl.TOGGLE, 0x100, 0x80, 5, 6, 7, 8, 9, true, true, false, true, 200, 4);
+            new DeviceConfigurationManager().updateConfiguration("COM8", saved);
+
+            DeviceConfigurationManager restarted = new DeviceConfigurationManager();
+            Assert.True(restarted.contains("COM8"));
+            Assert.Equal(DeviceConfigurationManager.buildSerialSavedInfos(saved), DeviceConfigurationManager.buildSerialSavedInfos((SerialComDeviceConfiguration)restarted.getConfiguration("COM8")));
+        }
+
+        [Fact]
+        public void RefusedTcpConnectionFailsTheOpen()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int freePort = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+
+            TCPIPDevice device = new TCPIPDevice(new TCPIPDeviceConfiguration("Nobody", "127.0.0.1", freePort));
+            Assert.False(device.Open());
+            Assert.Equal(DeviceOpenClosedState.Closed, device.State);
+        }
+    }
+}
