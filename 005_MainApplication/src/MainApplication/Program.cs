@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using DeviceDiscovery;
+using Galmevan.ZigBee.IO.Serial.PortList;
 using MainApplication.Persistence;
 using RunScripts;
 
@@ -15,6 +17,8 @@ namespace MainApplication
             EVDERIAFeatureSet.LoadFeatures();
             PersistenceManager.Instance.Init();
             StaticManagers.xmlSpecManager.AddXmlSpecFolder(StaticManagers.ApplicationFolder + "\\Xml");
+            ComInfoList.Instance.UpdateDeviceInfoList();
+            UsbDeviceInfoList.GetInstance();
             Application.Run(new MainForm());
         }
     }
