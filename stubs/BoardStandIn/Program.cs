@@ -1,7 +1,8 @@
 // Stands in for a ZTC board (the serial test interface of a radio board): over a pseudo-terminal in place of the
 // board's COM port, registered in the serial-port map of (Mono's) registry as a port driver would, and over TCP on
 // 127.0.0.1 in place of a TCP/IP board (the protocol of TCPIPDevice and TCPServer). It answers the ZTC length probe,
-// takes the acknowledgement of its answer, and answers every other request through Responder.cs.
+// takes the acknowledgement of its answer, and answers every other request through Responder.cs: by default with the
+// confirm the program's XML specs (the Xml folder beside it) pair with it, filled from the request (SpecResponder.cs).
 // Usage: mono BoardStandIn.exe [-c COMNAME] [-l LINK] [-t TCPPORT] [-L 1|2]
 //   -c  the COM name it registers (default COM7)     -l  the link to the pty, also the registry value name
 //   -t  TCP port, 0 = any free one (default 10000)   -L  length-field size of its frames (default 2)
@@ -25,7 +26,7 @@ namespace BoardStandIn
     {
         const string SerialMap = "HARDWARE\\DEVICEMAP\\SERIALCOMM";
         static int lengthSize = 2;
-        static IResponder responder = new GenericResponder();
+        static IResponder responder = new SpecResponder(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml"));
         // Held here: a collected UnixSignal gives its signal back.
         static UnixSignal[] stopSignals;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -110,6 +111,47 @@ namespace TestTool.Tests
                 Assert.True(SpinWait.SpinUntil(() => configuration.LengthSettingValue == 2, 5000));
                 ZtcFrame reply = Exchange(device);
                 Assert.Equal(new object[] { (ushort)0x0C, new byte[] { 0x00, 0x01, 0x02 } }, new object[] { reply.OpCode, reply.Data });
+            }
+            finally
+            {
+                device.Close();
+            }
+        }
+
+        [Fact]
+        public void PibValueSetOnTheBoardIsReadBackInItsSpecConfirm()
+        {
+            ZtcFrameDescriptions spec = ZtcSpecLoader.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml", "RadioTest.xml"));
+            TCPIPDevice device = new TCPIPDevice(new TCPIPDeviceConfiguration("Board PIB", "127.0.0.1", board.TcpPort));
+            Assert.True(device.Open());
+            try
+            {
+                Assert.True(SpinWait.SpinUntil(() => device.Configuration.LengthSettingValue == 2, 5000));
+                ZtcFramer framer = new ZtcFramer(device);
+                ZtcXmlDecoder decoder = new ZtcXmlDecoder(framer);
+                decoder.SetZtcSpec(spec);
+                ZtcFrameDescription confirm = null;
+                decoder.ZtcDataPacketReceived += (s, e) => { if (e.DataPacket.Frame.Direction == DataDirection.RX) confirm = e.DataPacket.Description; };
+                foreach (string name in new[] { "MacSetPIBAttribute.Request", "MacGetPIBAttribute.Request" })
+                {
+                    ZtcFrameDescription request = spec.GetZtcFrameDescription(name).Clone();
+                    ZTCParameterList values = new ZTCParameterList();
+                    values.AddParameterValue("PIBAttribute", 0x52);
+                    values.AddParameterValue("Value", new byte[] { 0x01, 0x02 });
+                    request.GetParameters(request, values, true);
+                    confirm = null;
+                    framer.Send(request.OpGroup, request.OpCode, request.Data);
+                    Assert.True(SpinWait.SpinUntil(() => confirm != null, 5000));
+                }
+                decoder.Cleanup();
+                framer.Cleanup();
+                string[] names = { "Status", "PIBAttribute", "PayloadLength", "Value" };
+                ZTCParameterList read = new ZTCParameterList();
+                foreach (string name in names)
+                    read.AddParameter(name);
+                confirm.GetParameters(confirm, read, false);
+                Assert.Equal("MacGetPIBAttribute.Confirm", confirm.XmlName);
+                Assert.Equal(new[] { "00", "52", "02", "01-02" }, names.Select(name => BitConverter.ToString(read.GetItem(name))));
             }
             finally
             {

@@ -1,0 +1,100 @@
+// Part of the board stand-in, which stands in for a ZTC board: answers the requests the program's XML specs describe
+// (the Xml folder beside the stand-in, loaded by the program's own XmlSpecManager) with the confirms they pair.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Galmevan.ZigBee;
+using Galmevan.ZigBee.General;
+using Galmevan.ZigBee.Ztc;
+
+namespace BoardStandIn
+{
+    /// <summary>
+    /// Decodes a request by the spec whose TX frame has its op group and code and answers with the paired confirm
+    /// ("X.Request": "X.Confirm", else "X.Response"): each confirm field takes the same-named request field, Status is 0
+    /// (success), the rest keeps its default; counted fields the request gives no bytes for read as zeros. Values set by
+    /// the set requests in Kept are read back by their get requests. A spec frame with no confirm is not answered;
+    /// frames the specs lack go to the GenericResponder.
+    /// </summary>
+    class SpecResponder : IResponder
+    {
+        // Confirms whose names differ from their request's in more than the suffix.
+        static readonly Dictionary<string, string> Paired = new Dictionary<string, string>
+        {
+            { "ReadMemoryBlock.Request", "ZTC-ReadMemoryBlock.Confirm" },
+            { "ZTC-WriteRAMMemoryBlock.Request", "ZTC-WriteMemoryBlock.Confirm" },
+        };
+
+        // A set request, the get request reading its value back, the field keying the value (null: one value), the value.
+        static readonly string[][] Kept =
+        {
+            new[] { "MacSetPIBAttribute.Request", "MacGetPIBAttribute.Request", "PIBAttribute", "Value" },
+            new[] { "AspSetXtalTrim.Request", "AspGetXtalTrim.Request", null, "Value" },
+            new[] { "AspSetPowerLevel.Request", "AspGetPowerLevel.Request", null, "Value" },
+            new[] { "ZTC-AbelWrite.Request", "ZTC-AbelRead.Request", "Address", "Value" },
+            new[] { "AspXcvrWrite.Request", "AspXcvrRead.Request", "Register", "Data" },
+            new[] { "ZTC-WriteRAMMemoryBlock.Request", "ReadMemoryBlock.Request", "StartAddress", "Data" },
+        };
+
+        readonly XmlSpecManager specs = new XmlSpecManager();
+        readonly Dictionary<string, byte[]> kept = new Dictionary<string, byte[]>();
+        readonly IResponder generic = new GenericResponder();
+
+        public SpecResponder(string folder)
+        {
+            specs.AddXmlSpecFolder(folder);
+        }
+
+        public Frame Respond(Frame request)
+        {
+            lock (kept)
+            {
+                foreach (XmlSpecFile file in specs.XmlSpecFilesDictionary.Values.ToArray())
+                {
+                    ZtcFrameDescriptions spec = file.ZtcFrameDescriptions;
+                    ZtcFrameDescription known = spec?.GetZtcFrameDescription(request.OpGroup, request.OpCode);
+                    if (known == null || known.Direction != DataDirection.TX)
+                        continue;
+                    ZtcFrameDescription filled = known.Clone();
+                    int index = 0;
+                    filled.FillWithData(request.Data, ref index, spec.Endianess, false);
+                    ZTCParameterList values = new ZTCParameterList();
+                    foreach (ZtcParameter field in filled.GetZtcParameters())
+                        values.AddParameter(field.XmlName);
+                    filled.GetParameters(filled, values, false);
+                    Keep(known.XmlName, values);
+
+                    string name = known.XmlName, stem = name.EndsWith(".Request") ? name.Substring(0, name.Length - 8) : null;
+                    ZtcFrameDescription confirm = stem == null ? null : spec.GetZtcFrameDescription(Paired.TryGetValue(name, out string paired) ? paired : stem + ".Confirm") ?? spec.GetZtcFrameDescription(stem + ".Response");
+                    if (confirm == null)
+                        return null;
+                    confirm = confirm.Clone();
+                    values.AddParameterValue("Status", (byte)0);
+                    confirm.GetParameters(confirm, values, true);
+                    foreach (ZtcParameter field in confirm.GetZtcParameters())
+                    {
+                        int size = field.LengthValueDependencyAsInt() * field.Size;
+                        if (field.LengthValueDependency != null && field.SubParams.Count == 0 && field.Data.Length < size)
+                            field.SetData(new byte[size]);
+                    }
+                    // Sync, op group, op code, 1 length byte, payload, XOR: the stand-in frames the payload itself.
+                    byte[] bytes = confirm.GetBytesArrayWithHeader(1, true, false, 0);
+                    return new Frame(confirm.OpGroupByte, confirm.OpCodeByte, bytes.Skip(4).Take(bytes.Length - 5).ToArray());
+                }
+                return generic.Respond(request);
+            }
+        }
+
+        void Keep(string name, ZTCParameterList values)
+        {
+            foreach (string[] row in Kept.Where(row => row[0] == name || row[1] == name))
+            {
+                string key = row[0] + (row[2] == null ? "" : BitConverter.ToString(values.GetItem(row[2])));
+                if (name == row[0])
+                    kept[key] = values.GetItem(row[3]);
+                else if (kept.TryGetValue(key, out byte[] value))
+                    values.AddParameterValue(row[3], value);
+            }
+        }
+    }
+}
