@@ -14,6 +14,8 @@ namespace MainApplication
             Application.SetCompatibleTextRenderingDefault(false);
             EVDERIAFeatureSet.LoadFeatures();
             PersistenceManager.Instance.Init();
+            // Drops the log pages (ListManager_*) an earlier run left in the options store.
+            PersistenceManager.Instance.DeleteDataGroupLogs();
             StaticManagers.xmlSpecManager.AddXmlSpecFolder(StaticManagers.ApplicationFolder + "\\Xml");
             Application.Run(new MainForm());
         }

@@ -11,7 +11,7 @@ using MainApplication.Properties;
 
 namespace MainApplication.GUI.LogControl
 {
-    public class ExpandableDataGridView : System.Windows.Forms.DataGridView
+    public partial class ExpandableDataGridView : System.Windows.Forms.DataGridView
     {
         /// <summary>
         /// Horizontal pixels per tree level.
@@ -238,10 +238,9 @@ namespace MainApplication.GUI.LogControl
 
                     if (childIndex != -1)
                     {
-                        // A matched child sits childIndex rows below its parent. The child loop
-                        // counts from 0, so this lands one row above the first child when
-                        // childIndex is 0.
-                        currentStringSearchPos = currentStringSearchPos + (childIndex);
+                        // A matched child sits childIndex + 1 rows below its parent (the child
+                        // loop counts from 0).
+                        currentStringSearchPos = currentStringSearchPos + (childIndex) + 1;
                     }
 
                     this.Rows[currentStringSearchPos].Selected = true;

@@ -7,6 +7,7 @@ using System.Drawing.Printing;
 using System.Text;
 using Galmevan.ZigBee.ScriptServer.General.Help;
 using Galmevan.ZigBee;
+using ListManagement;
 using StaticManagers = RunScripts.StaticManagers;
 
 namespace MainApplication.GUI.LogControl

@@ -60,6 +60,10 @@ public class ExpandableListItem : IDisposable {
 	}
 	public ExpandableListItem(string val, ExpansionState state, int treeLevel, List<ExpandableListItem> children, DateTime time, string port) : this(val, state, treeLevel, children, null, time, port) {
 	}
+	public ExpandableListItem(string val, ExpansionState state, DateTime time, string port) : this(val, state, 0, time, port) {
+	}
+	public ExpandableListItem(string val, ExpansionState state, byte opGroup, DateTime time, string port) : this(val, state, 0, new List<ExpandableListItem>(), null, true, opGroup, time, port) {
+	}
 	virtual internal string GetValue() {
 		return Value;
 	}

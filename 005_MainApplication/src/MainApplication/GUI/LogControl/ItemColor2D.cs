@@ -48,6 +48,18 @@ namespace MainApplication.GUI.LogControl
             Visible = visible;
         }
 
+        /// <summary>
+        /// The settings as columns of a log record (ExpandableListItem.CustomSerial), each followed
+        /// by the column splitter: the three colours as HTML, Angle, Visible, Description, OpGroup,
+        /// OpCode.
+        /// </summary>
+        public override string ToString()
+        {
+            string s = ExpandableListItem.columnSpliter;
+            return ColorTranslator.ToHtml(BackGround1) + s + ColorTranslator.ToHtml(BackGround2) + s + ColorTranslator.ToHtml(ForeGround) + s
+                + Angle + s + Visible + s + Description + s + OpGroup + s + OpCode + s;
+        }
+
         public ItemColor2D Clone()
         {
             return (ItemColor2D)MemberwiseClone();

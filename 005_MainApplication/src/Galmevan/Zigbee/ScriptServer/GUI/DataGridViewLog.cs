@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using MainApplication.CommandConsole;
-using MainApplication.Device;
 using MainApplication.GUI;
 using MainApplication.GUI.LogControl;
-using Galmevan.ZigBee.Script;
-using TestToolModel.LogFilter;
 using ZtcXml;
 using ZtcXml.Data;
 namespace Galmevan.ZigBee.ScriptServer.GUI
@@ -18,6 +15,10 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
 	public class DataGridViewLog : ExpandableDataGridView
 	{
 		private IContainer components;
+		public DataGridViewLog() : base(new ExpandableList())
+		{
+			InitializeComponent();
+		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void UnloadDataGridViewLog()
 		{
@@ -26,12 +27,12 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Clear()
 		{
-			base.ItemListCache.I9CLQ2KRO();
+			base.ItemListCache.ClearAll();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Copy()
 		{
-			base.ItemListCache.lMhZtwsXV();
+			base.ItemListCache.CopyToClipboard();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int GetNumberOfRows()
