@@ -478,7 +478,7 @@ public class BpsGrammarParser : Parser
 					// Pops the follow set that PushFollow registered. The runtime uses those sets
 					// to resynchronize after an error, so every push needs exactly one matching
 					// pop.
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 			}
 		}
@@ -522,17 +522,17 @@ public class BpsGrammarParser : Parser
 				case 1:
 					PushFollow(FOLLOW_framedef_in_bps_stmt79);
 					framedef();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 				case 2:
 					PushFollow(FOLLOW_enumdef_in_bps_stmt85);
 					enumdef();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 				case 3:
 					PushFollow(FOLLOW_import_stmt_in_bps_stmt90);
 					import_stmt();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 			}
 		}
@@ -571,7 +571,7 @@ public class BpsGrammarParser : Parser
 				{
 					PushFollow(FOLLOW_bps_stmt_in_file_input111);
 					bps_stmt();
-					followingStackPointer_--;
+					state._fsp--;
 				}
 				else
 				{
@@ -648,7 +648,7 @@ public class BpsGrammarParser : Parser
 					{
 					PushFollow(FOLLOW_simple_field_def_in_field_suite125);
 					simple_field_def();
-					followingStackPointer_--;
+					state._fsp--;
 					Match(input,NEWLINE,FOLLOW_NEWLINE_in_field_suite127);
 					}
 					break;
@@ -672,7 +672,7 @@ public class BpsGrammarParser : Parser
 						{
 							PushFollow(FOLLOW_field_def_in_field_suite139);
 							field_def();
-							followingStackPointer_--;
+							state._fsp--;
 						}
 						else
 						{
@@ -707,7 +707,7 @@ public class BpsGrammarParser : Parser
 						{
 							PushFollow(FOLLOW_field_value_def_in_field_suite155);
 							field_value_def();
-							followingStackPointer_--;
+							state._fsp--;
 						}
 						else
 						{
@@ -1316,7 +1316,7 @@ public class BpsGrammarParser : Parser
 			Match(input,NAME,FOLLOW_NAME_in_simple_field_def1113);
 			PushFollow(FOLLOW_field_qualif_in_simple_field_def1115);
 			field_qualif();
-			followingStackPointer_--;
+			state._fsp--;
 			int alt30 = 2;
 			int LA30_0 = input.LA(1);
 			if ( (LA30_0 == STRING) )
@@ -1385,7 +1385,7 @@ public class BpsGrammarParser : Parser
 					// This match consumes by hand, so it clears errorRecovery itself, the same way
 					// Match does after a successful token.
 					input.Consume();
-					errorRecovery = false;
+					state.errorRecovery = false;
 				}
 				else
 				{
@@ -1413,7 +1413,7 @@ public class BpsGrammarParser : Parser
 			Match(input,COLON,FOLLOW_COLON_in_framedef1178);
 			PushFollow(FOLLOW_field_suite_in_framedef1181);
 			field_suite();
-			followingStackPointer_--;
+			state._fsp--;
 			// Receives the frame name, the optional keyword and second name, and both description
 			// strings, any of which may be null. If a RecognitionException is raised earlier in
 			// this rule, the catch handles it and this call is skipped for the frame that
@@ -1442,7 +1442,7 @@ public class BpsGrammarParser : Parser
 				case 1:
 					PushFollow(FOLLOW_compound_field_def_in_field_def1199);
 					compound_field_def();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 				case 2:
 					// StartSimpleField and EndSimpleField bracket all callbacks for one field
@@ -1450,7 +1450,7 @@ public class BpsGrammarParser : Parser
 					Compiler.StartSimpleField(); 
 					PushFollow(FOLLOW_simple_field_def_in_field_def1207);
 					simple_field_def();
-					followingStackPointer_--;
+					state._fsp--;
 					Match(input,NEWLINE,FOLLOW_NEWLINE_in_field_def1209);
 					Compiler.EndSimpleField(); 
 					break;
@@ -1474,7 +1474,7 @@ public class BpsGrammarParser : Parser
 			if ( (input.LA(1) >= PLUSEQUAL && input.LA(1) <= DOUBLESLASHEQUAL) )
 			{
 				input.Consume();
-				errorRecovery = false;
+				state.errorRecovery = false;
 			}
 			else
 			{
@@ -1548,11 +1548,11 @@ public class BpsGrammarParser : Parser
 			Compiler.StartCompoundField(); 
 			PushFollow(FOLLOW_simple_field_def_in_compound_field_def1337);
 			simple_field_def();
-			followingStackPointer_--;
+			state._fsp--;
 			Match(input,COLON,FOLLOW_COLON_in_compound_field_def1339);
 			PushFollow(FOLLOW_field_suite_in_compound_field_def1341);
 			field_suite();
-			followingStackPointer_--;
+			state._fsp--;
 			Compiler.EndCompoundField(); 
 		}
 		catch (RecognitionException re)
@@ -1593,7 +1593,7 @@ public class BpsGrammarParser : Parser
 			Match(input,COLON,FOLLOW_COLON_in_enumdef1375);
 			PushFollow(FOLLOW_enum_suite_in_enumdef1377);
 			enum_suite();
-			followingStackPointer_--;
+			state._fsp--;
 		}
 		catch (RecognitionException re)
 		{
@@ -1612,7 +1612,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_enum_value_in_simple_enum_stmt1390);
 			enum_value();
-			followingStackPointer_--;
+			state._fsp--;
 			Match(input,ASSIGN,FOLLOW_ASSIGN_in_simple_enum_stmt1392);
 			STRING13 = input.LT(1);
 			Match(input,STRING,FOLLOW_STRING_in_simple_enum_stmt1396);
@@ -1656,7 +1656,7 @@ public class BpsGrammarParser : Parser
 				case 1:
 					PushFollow(FOLLOW_simple_enum_stmt_in_enum_suite1411);
 					simple_enum_stmt();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 				case 2:
 					{
@@ -1676,7 +1676,7 @@ public class BpsGrammarParser : Parser
 						{
 							PushFollow(FOLLOW_simple_enum_stmt_in_enum_suite1421);
 							simple_enum_stmt();
-							followingStackPointer_--;
+							state._fsp--;
 						}
 						else
 						{
@@ -1774,7 +1774,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_and_test_in_test1460);
 			and_test();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt40 = 2;
@@ -1788,7 +1788,7 @@ public class BpsGrammarParser : Parser
 				Match(input,71,FOLLOW_71_in_test1463);
 				PushFollow(FOLLOW_and_test_in_test1465);
 				and_test();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -1806,7 +1806,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_not_test_in_and_test1478);
 			not_test();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt41 = 2;
@@ -1820,7 +1820,7 @@ public class BpsGrammarParser : Parser
 				Match(input,72,FOLLOW_72_in_and_test1481);
 				PushFollow(FOLLOW_not_test_in_and_test1483);
 				not_test();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -1859,12 +1859,12 @@ public class BpsGrammarParser : Parser
 					Match(input,73,FOLLOW_73_in_not_test1496);
 					PushFollow(FOLLOW_not_test_in_not_test1498);
 					not_test();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 				case 2:
 					PushFollow(FOLLOW_comparison_in_not_test1503);
 					comparison();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 			}
 		}
@@ -1883,7 +1883,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_expr_in_comparison1512);
 			expr();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt43 = 2;
@@ -1898,10 +1898,10 @@ public class BpsGrammarParser : Parser
 
 				PushFollow(FOLLOW_comp_op_in_comparison1515);
 				comp_op();
-				followingStackPointer_--;
+				state._fsp--;
 				PushFollow(FOLLOW_expr_in_comparison1517);
 				expr();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -1920,7 +1920,7 @@ public class BpsGrammarParser : Parser
 			if ( (input.LA(1) >= LESS && input.LA(1) <= NOTEQUAL) )
 			{
 				input.Consume();
-				errorRecovery = false;
+				state.errorRecovery = false;
 			}
 			else
 			{
@@ -1944,7 +1944,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_xor_expr_in_expr1561);
 			xor_expr();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt44 = 2;
@@ -1958,7 +1958,7 @@ public class BpsGrammarParser : Parser
 				Match(input,VBAR,FOLLOW_VBAR_in_expr1564);
 				PushFollow(FOLLOW_xor_expr_in_expr1566);
 				xor_expr();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -1976,7 +1976,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_and_expr_in_xor_expr1577);
 			and_expr();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt45 = 2;
@@ -1990,7 +1990,7 @@ public class BpsGrammarParser : Parser
 				Match(input,CIRCUMFLEX,FOLLOW_CIRCUMFLEX_in_xor_expr1580);
 				PushFollow(FOLLOW_and_expr_in_xor_expr1582);
 				and_expr();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -2008,7 +2008,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_shift_expr_in_and_expr1593);
 			shift_expr();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt46 = 2;
@@ -2022,7 +2022,7 @@ public class BpsGrammarParser : Parser
 				Match(input,AMPER,FOLLOW_AMPER_in_and_expr1596);
 				PushFollow(FOLLOW_shift_expr_in_and_expr1598);
 				shift_expr();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -2040,7 +2040,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_arith_expr_in_shift_expr1609);
 			arith_expr();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt47 = 2;
@@ -2054,7 +2054,7 @@ public class BpsGrammarParser : Parser
 				if ( (input.LA(1) >= LEFTSHIFT && input.LA(1) <= RIGHTSHIFT) )
 				{
 					input.Consume();
-					errorRecovery = false;
+					state.errorRecovery = false;
 				}
 				else
 				{
@@ -2065,7 +2065,7 @@ public class BpsGrammarParser : Parser
 
 				PushFollow(FOLLOW_arith_expr_in_shift_expr1618);
 				arith_expr();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -2083,7 +2083,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_term_in_arith_expr1629);
 			term();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt48 = 2;
@@ -2097,7 +2097,7 @@ public class BpsGrammarParser : Parser
 				if ( (input.LA(1) >= PLUS && input.LA(1) <= MINUS) )
 				{
 					input.Consume();
-					errorRecovery = false;
+					state.errorRecovery = false;
 				}
 				else
 				{
@@ -2108,7 +2108,7 @@ public class BpsGrammarParser : Parser
 
 				PushFollow(FOLLOW_term_in_arith_expr1638);
 				term();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -2126,7 +2126,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_factor_in_term1649);
 			factor();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt49 = 2;
@@ -2140,7 +2140,7 @@ public class BpsGrammarParser : Parser
 				if ( (input.LA(1) >= STAR && input.LA(1) <= DOUBLESLASH) )
 				{
 					input.Consume();
-					errorRecovery = false;
+					state.errorRecovery = false;
 				}
 				else
 				{
@@ -2151,7 +2151,7 @@ public class BpsGrammarParser : Parser
 
 				PushFollow(FOLLOW_factor_in_term1669);
 				factor();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -2191,7 +2191,7 @@ public class BpsGrammarParser : Parser
 					if ( (input.LA(1) >= PLUS && input.LA(1) <= MINUS) || input.LA(1) == TILDE )
 					{
 						input.Consume();
-						errorRecovery = false;
+						state.errorRecovery = false;
 					}
 					else
 					{
@@ -2202,12 +2202,12 @@ public class BpsGrammarParser : Parser
 
 					PushFollow(FOLLOW_factor_in_factor1690);
 					factor();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 				case 2:
 					PushFollow(FOLLOW_power_in_factor1695);
 					power();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 			}
 		}
@@ -2226,7 +2226,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_atom_in_power1708);
 			atom();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt51 = 2;
@@ -2242,7 +2242,7 @@ public class BpsGrammarParser : Parser
 
 				PushFollow(FOLLOW_trailer_in_power1711);
 				trailer();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 
 			int alt52 = 2;
@@ -2258,7 +2258,7 @@ public class BpsGrammarParser : Parser
 				Match(input,DOUBLESTAR,FOLLOW_DOUBLESTAR_in_power1723);
 				PushFollow(FOLLOW_factor_in_power1725);
 				factor();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -2329,7 +2329,7 @@ public class BpsGrammarParser : Parser
 					{
 						PushFollow(FOLLOW_testlist_in_atom1739);
 						testlist();
-						followingStackPointer_--;
+						state._fsp--;
 					}
 
 					Match(input,RPAREN,FOLLOW_RPAREN_in_atom1743);
@@ -2348,7 +2348,7 @@ public class BpsGrammarParser : Parser
 					{
 						PushFollow(FOLLOW_listmaker_in_atom1751);
 						listmaker();
-						followingStackPointer_--;
+						state._fsp--;
 					}
 
 					Match(input,RBRACK,FOLLOW_RBRACK_in_atom1755);
@@ -2367,7 +2367,7 @@ public class BpsGrammarParser : Parser
 					{
 						PushFollow(FOLLOW_dictmaker_in_atom1763);
 						dictmaker();
-						followingStackPointer_--;
+						state._fsp--;
 					}
 
 					Match(input,RCURLY,FOLLOW_RCURLY_in_atom1767);
@@ -2377,7 +2377,7 @@ public class BpsGrammarParser : Parser
 					Match(input,BACKQUOTE,FOLLOW_BACKQUOTE_in_atom1772);
 					PushFollow(FOLLOW_testlist_in_atom1774);
 					testlist();
-					followingStackPointer_--;
+					state._fsp--;
 					Match(input,BACKQUOTE,FOLLOW_BACKQUOTE_in_atom1776);
 					break;
 				case 5:
@@ -2440,7 +2440,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_test_in_listmaker1827);
 			test();
-			followingStackPointer_--;
+			state._fsp--;
 			int alt59 = 2;
 			int LA59_0 = input.LA(1);
 			// 74 is 'for'. After the first element, 'for' switches to a comprehension; otherwise a
@@ -2465,7 +2465,7 @@ public class BpsGrammarParser : Parser
 				case 1:
 					PushFollow(FOLLOW_list_for_in_listmaker1831);
 					list_for();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 				case 2:
 					while (true)
@@ -2488,7 +2488,7 @@ public class BpsGrammarParser : Parser
 						Match(input,COMMA,FOLLOW_COMMA_in_listmaker1843);
 						PushFollow(FOLLOW_test_in_listmaker1845);
 						test();
-						followingStackPointer_--;
+						state._fsp--;
 					}
 					break;
 			}
@@ -2553,7 +2553,7 @@ public class BpsGrammarParser : Parser
 					{
 						PushFollow(FOLLOW_arglist_in_trailer1867);
 						arglist();
-						followingStackPointer_--;
+						state._fsp--;
 					}
 
 					Match(input,RPAREN,FOLLOW_RPAREN_in_trailer1871);
@@ -2563,7 +2563,7 @@ public class BpsGrammarParser : Parser
 					Match(input,LBRACK,FOLLOW_LBRACK_in_trailer1876);
 					PushFollow(FOLLOW_subscriptlist_in_trailer1878);
 					subscriptlist();
-					followingStackPointer_--;
+					state._fsp--;
 					Match(input,RBRACK,FOLLOW_RBRACK_in_trailer1880);
 					break;
 				case 3:
@@ -2587,7 +2587,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_subscript_in_subscriptlist1903);
 			subscript();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt63 = 2;
@@ -2607,7 +2607,7 @@ public class BpsGrammarParser : Parser
 				Match(input,COMMA,FOLLOW_COMMA_in_subscriptlist1913);
 				PushFollow(FOLLOW_subscript_in_subscriptlist1915);
 				subscript();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 
 			int alt64 = 2;
@@ -2678,7 +2678,7 @@ public class BpsGrammarParser : Parser
 					{
 					PushFollow(FOLLOW_test_in_subscript1945);
 					test();
-					followingStackPointer_--;
+					state._fsp--;
 					int alt70 = 2;
 					int LA70_0 = input.LA(1);
 					if ( (LA70_0 == COLON) )
@@ -2698,7 +2698,7 @@ public class BpsGrammarParser : Parser
 						{
 							PushFollow(FOLLOW_test_in_subscript1951);
 							test();
-							followingStackPointer_--;
+							state._fsp--;
 						}
 
 						int alt69 = 2;
@@ -2711,7 +2711,7 @@ public class BpsGrammarParser : Parser
 						{
 							PushFollow(FOLLOW_sliceop_in_subscript1956);
 							sliceop();
-							followingStackPointer_--;
+							state._fsp--;
 						}
 					}
 					}
@@ -2729,7 +2729,7 @@ public class BpsGrammarParser : Parser
 					{
 						PushFollow(FOLLOW_test_in_subscript1971);
 						test();
-						followingStackPointer_--;
+						state._fsp--;
 					}
 
 					int alt73 = 2;
@@ -2742,7 +2742,7 @@ public class BpsGrammarParser : Parser
 					{
 						PushFollow(FOLLOW_sliceop_in_subscript1976);
 						sliceop();
-						followingStackPointer_--;
+						state._fsp--;
 					}
 					}
 					break;
@@ -2772,7 +2772,7 @@ public class BpsGrammarParser : Parser
 			{
 				PushFollow(FOLLOW_test_in_sliceop1993);
 				test();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -2790,7 +2790,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_expr_in_exprlist2011);
 			expr();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt75 = 2;
@@ -2808,7 +2808,7 @@ public class BpsGrammarParser : Parser
 				Match(input,COMMA,FOLLOW_COMMA_in_exprlist2021);
 				PushFollow(FOLLOW_expr_in_exprlist2023);
 				expr();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 
 			int alt76 = 2;
@@ -2837,7 +2837,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_test_in_testlist2046);
 			test();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt77 = 2;
@@ -2855,7 +2855,7 @@ public class BpsGrammarParser : Parser
 				Match(input,COMMA,FOLLOW_COMMA_in_testlist2057);
 				PushFollow(FOLLOW_test_in_testlist2059);
 				test();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 
 			int alt78 = 2;
@@ -2884,11 +2884,11 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_test_in_dictmaker2085);
 			test();
-			followingStackPointer_--;
+			state._fsp--;
 			Match(input,COLON,FOLLOW_COLON_in_dictmaker2087);
 			PushFollow(FOLLOW_test_in_dictmaker2089);
 			test();
-			followingStackPointer_--;
+			state._fsp--;
 			while (true)
 			{
 				int alt79 = 2;
@@ -2906,11 +2906,11 @@ public class BpsGrammarParser : Parser
 				Match(input,COMMA,FOLLOW_COMMA_in_dictmaker2107);
 				PushFollow(FOLLOW_test_in_dictmaker2109);
 				test();
-				followingStackPointer_--;
+				state._fsp--;
 				Match(input,COLON,FOLLOW_COLON_in_dictmaker2111);
 				PushFollow(FOLLOW_test_in_dictmaker2113);
 				test();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 
 			int alt80 = 2;
@@ -2975,7 +2975,7 @@ public class BpsGrammarParser : Parser
 					{
 					PushFollow(FOLLOW_argument_in_arglist2133);
 					argument();
-					followingStackPointer_--;
+					state._fsp--;
 					while (true)
 					{
 						int alt81 = 2;
@@ -2993,7 +2993,7 @@ public class BpsGrammarParser : Parser
 						Match(input,COMMA,FOLLOW_COMMA_in_arglist2136);
 						PushFollow(FOLLOW_argument_in_arglist2138);
 						argument();
-						followingStackPointer_--;
+						state._fsp--;
 					}
 
 					int alt84 = 2;
@@ -3022,7 +3022,7 @@ public class BpsGrammarParser : Parser
 								Match(input,STAR,FOLLOW_STAR_in_arglist2166);
 								PushFollow(FOLLOW_test_in_arglist2168);
 								test();
-								followingStackPointer_--;
+								state._fsp--;
 								int alt82 = 2;
 								int LA82_0 = input.LA(1);
 								if ( (LA82_0 == COMMA) )
@@ -3035,7 +3035,7 @@ public class BpsGrammarParser : Parser
 									Match(input,DOUBLESTAR,FOLLOW_DOUBLESTAR_in_arglist2173);
 									PushFollow(FOLLOW_test_in_arglist2175);
 									test();
-									followingStackPointer_--;
+									state._fsp--;
 								}
 								}
 								break;
@@ -3043,7 +3043,7 @@ public class BpsGrammarParser : Parser
 								Match(input,DOUBLESTAR,FOLLOW_DOUBLESTAR_in_arglist2191);
 								PushFollow(FOLLOW_test_in_arglist2193);
 								test();
-								followingStackPointer_--;
+								state._fsp--;
 								break;
 						}
 					}
@@ -3054,7 +3054,7 @@ public class BpsGrammarParser : Parser
 					Match(input,STAR,FOLLOW_STAR_in_arglist2227);
 					PushFollow(FOLLOW_test_in_arglist2229);
 					test();
-					followingStackPointer_--;
+					state._fsp--;
 					int alt86 = 2;
 					int LA86_0 = input.LA(1);
 					if ( (LA86_0 == COMMA) )
@@ -3067,7 +3067,7 @@ public class BpsGrammarParser : Parser
 						Match(input,DOUBLESTAR,FOLLOW_DOUBLESTAR_in_arglist2234);
 						PushFollow(FOLLOW_test_in_arglist2236);
 						test();
-						followingStackPointer_--;
+						state._fsp--;
 					}
 					}
 					break;
@@ -3075,7 +3075,7 @@ public class BpsGrammarParser : Parser
 					Match(input,DOUBLESTAR,FOLLOW_DOUBLESTAR_in_arglist2248);
 					PushFollow(FOLLOW_test_in_arglist2250);
 					test();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 			}
 		}
@@ -3094,7 +3094,7 @@ public class BpsGrammarParser : Parser
 		{
 			PushFollow(FOLLOW_test_in_argument2263);
 			test();
-			followingStackPointer_--;
+			state._fsp--;
 			int alt87 = 2;
 			int LA87_0 = input.LA(1);
 			if ( (LA87_0 == ASSIGN) )
@@ -3106,7 +3106,7 @@ public class BpsGrammarParser : Parser
 				Match(input,ASSIGN,FOLLOW_ASSIGN_in_argument2266);
 				PushFollow(FOLLOW_test_in_argument2268);
 				test();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -3145,12 +3145,12 @@ public class BpsGrammarParser : Parser
 				case 1:
 					PushFollow(FOLLOW_list_for_in_list_iter2287);
 					list_for();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 				case 2:
 					PushFollow(FOLLOW_list_if_in_list_iter2292);
 					list_if();
-					followingStackPointer_--;
+					state._fsp--;
 					break;
 			}
 		}
@@ -3170,12 +3170,12 @@ public class BpsGrammarParser : Parser
 			Match(input,74,FOLLOW_74_in_list_for2301);
 			PushFollow(FOLLOW_exprlist_in_list_for2303);
 			exprlist();
-			followingStackPointer_--;
+			state._fsp--;
 			// 68 is the 'in' keyword. It is shared with framedef's 'is'/'in' choice.
 			Match(input,68,FOLLOW_68_in_list_for2305);
 			PushFollow(FOLLOW_testlist_in_list_for2307);
 			testlist();
-			followingStackPointer_--;
+			state._fsp--;
 			int alt89 = 2;
 			int LA89_0 = input.LA(1);
 			if ( ((LA89_0 >= 74 && LA89_0 <= 75)) )
@@ -3186,7 +3186,7 @@ public class BpsGrammarParser : Parser
 			{
 				PushFollow(FOLLOW_list_iter_in_list_for2310);
 				list_iter();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -3205,7 +3205,7 @@ public class BpsGrammarParser : Parser
 			Match(input,75,FOLLOW_75_in_list_if2321);
 			PushFollow(FOLLOW_test_in_list_if2323);
 			test();
-			followingStackPointer_--;
+			state._fsp--;
 			int alt90 = 2;
 			int LA90_0 = input.LA(1);
 			if ( ((LA90_0 >= 74 && LA90_0 <= 75)) )
@@ -3216,7 +3216,7 @@ public class BpsGrammarParser : Parser
 			{
 				PushFollow(FOLLOW_list_iter_in_list_if2326);
 				list_iter();
-				followingStackPointer_--;
+				state._fsp--;
 			}
 		}
 		catch (RecognitionException re)
@@ -3237,8 +3237,8 @@ public class BpsGrammarParser : Parser
 			decisionNumber = 14;
 			eot = bracketLengthEot;
 			eof = bracketLengthEof;
-			min = bracketLengthMin;
-			max = bracketLengthMax;
+			min = System.Array.ConvertAll(bracketLengthMin, c => (char)c);
+			max = System.Array.ConvertAll(bracketLengthMax, c => (char)c);
 			accept = bracketLengthAccept;
 			special = bracketLengthSpecial;
 			transition = bracketLengthTransition;
@@ -3261,8 +3261,8 @@ public class BpsGrammarParser : Parser
 			decisionNumber = 22;
 			eot = bracketRangeEot;
 			eof = bracketRangeEof;
-			min = bracketRangeMin;
-			max = bracketRangeMax;
+			min = System.Array.ConvertAll(bracketRangeMin, c => (char)c);
+			max = System.Array.ConvertAll(bracketRangeMax, c => (char)c);
 			accept = bracketRangeAccept;
 			special = bracketRangeSpecial;
 			transition = bracketRangeTransition;
@@ -3285,8 +3285,8 @@ public class BpsGrammarParser : Parser
 			decisionNumber = 32;
 			eot = fieldDefEot;
 			eof = fieldDefEof;
-			min = fieldDefMin;
-			max = fieldDefMax;
+			min = System.Array.ConvertAll(fieldDefMin, c => (char)c);
+			max = System.Array.ConvertAll(fieldDefMax, c => (char)c);
 			accept = fieldDefAccept;
 			special = fieldDefSpecial;
 			transition = fieldDefTransition;
