@@ -4,6 +4,7 @@ using MainApplication.IO.BDM;
 using System.IO;
 using System.Diagnostics;
 using RenvoBexOtapFileServer;
+using Otap = RenvoBexOtapFileServer.Otap;
 using Galmevan.ZigBee;
 using System.Threading;
 using MainApplication.IO.OpenSDA;
@@ -266,7 +267,7 @@ namespace CmsisDapDevice
             ProcessStartInfo startInfo = new ProcessStartInfo();
             // Both paths are relative, so they resolve against the process working directory, not
             // the executable folder.
-            startInfo.FileName = "CMSISDAP\\Python27\\python.exe";
+            startInfo.FileName = Path.Combine("CMSISDAP", "Python27", "python.exe");
             startInfo.Arguments = "\"CMSISDAP\\write_image.py\" -i " + QuoteArgument(deviceId) + " -b " + QuoteArgument(imagePath);
             startInfo.UseShellExecute = false;
             startInfo.RedirectStandardOutput = true;

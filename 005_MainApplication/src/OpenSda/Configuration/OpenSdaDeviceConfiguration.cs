@@ -54,7 +54,7 @@ namespace OpenSda.Configuration
         {
             get
             {
-                if (GetOpenSdaType() == MainApplication.IO.OpenSDA.OpenSDAType.MSD)
+                if (GetOpenSdaType() == MainApplication.IO.OpenSDA.OpenSDAType.MSDDevice)
                     return DeviceType.OpenSDADeviceWithMSD;
                 else
                 {

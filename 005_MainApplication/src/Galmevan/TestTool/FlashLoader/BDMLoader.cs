@@ -226,7 +226,7 @@ namespace Galmevan.TestTool.FlashLoader
                         {
                             enumDeviceType type = enumDeviceType.JLinkLite;
                             if (device.GetType() == typeof(BDMDevice))
-                                type = enumDeviceType.P_E;
+                                type = enumDeviceType.PE;
                             Hardware_Selection newForm = new Hardware_Selection(type);
                             newForm.StartPosition = FormStartPosition.CenterParent;
                             newForm.ShowDialog();

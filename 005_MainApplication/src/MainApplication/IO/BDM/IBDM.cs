@@ -1,7 +1,7 @@
 using System;
 using MainApplication.IO.OpenSDA;
 using Galmevan.TestTool.IO.General;
-using MainApplication.IO.OpenSDA.OpenSDAList;
+using static MainApplication.IO.OpenSDA.OpenSDAList;
 
 namespace MainApplication.IO.BDM
 {

@@ -334,13 +334,8 @@ namespace MainApplication.IO.OSBDM
             // length at 6.
             dut.WriteFromAddress(0x20000010, imageToWrite);
             dut.WriteFromAddress(0x20000000, new byte[1] { 0x02 });
+            // Little-endian, as the loader reads it (JLinkDevice2 writes the same loaders' address so).
             byte[] bytesUint32 = BitConverter.GetBytes(addr);
-            byte[] tempArray = new byte[2];
-            // Swaps the two 16-bit halves of the little-endian address. Example: 0x00012345 gives
-            // bytes 45 23 01 00, written as 01 00 45 23.
-            Buffer.BlockCopy(bytesUint32, 2, tempArray, 0, 2);
-            Buffer.BlockCopy(bytesUint32, 0, bytesUint32, 2, 2);
-            Buffer.BlockCopy(tempArray, 0, bytesUint32, 0, 2);
             dut.WriteFromAddress(0x20000002, bytesUint32);
             dut.WriteFromAddress(0x20000001, new byte[1] { 0x00 });
             // The length is sent as 16 bits, so a block must stay at or below 65535 bytes; the

@@ -1,5 +1,7 @@
-namespace MainApplication.IO.OpenSDA.OpenSDAList
+namespace MainApplication.IO.OpenSDA
 {
+    public static class OpenSDAList
+    {
     #region public enum typeHardwareToWrite
     /// <summary>
     /// This enum defines all the hardware supported that it can be detected by this application.
@@ -30,4 +32,5 @@ namespace MainApplication.IO.OpenSDA.OpenSDAList
     }
     #endregion
 
+    }
 }

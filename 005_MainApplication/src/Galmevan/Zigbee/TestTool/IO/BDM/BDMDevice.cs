@@ -314,7 +314,7 @@ namespace Galmevan.ZigBee.TestTool.IO.BDM
 
             // Each board type selects its RAM-to-flash helper image. A type with no match leaves
             // the path empty, and it is passed to the loader as "".
-            if (type == OpenSDAList.typeHardwareToWrite.KW21D512 || type == OpenSDAList.typeHardwareToWrite.KW2XD512)
+            if (type == OpenSDAList.typeHardwareToWrite.X_TWR_KW21D512 || type == OpenSDAList.typeHardwareToWrite.KW2XD512)
             {
                 pathFlashLoader = MessageLog.GetApplicationFolder() + @"\floader\Kinetis\Ram2Flash_KW21D512.bin";
             }
