@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DeviceDiscovery;
 using Galmevan.ZigBee.IO.Serial.PortList;
 using MainApplication.Persistence;
+using Osbdm.Devices;
 using RunScripts;
 
 namespace MainApplication
@@ -19,6 +20,7 @@ namespace MainApplication
             StaticManagers.xmlSpecManager.AddXmlSpecFolder(StaticManagers.ApplicationFolder + "\\Xml");
             ComInfoList.Instance.UpdateDeviceInfoList();
             UsbDeviceInfoList.GetInstance();
+            OsbdmDeviceList.GetInstance();
             Application.Run(new MainForm());
         }
     }
