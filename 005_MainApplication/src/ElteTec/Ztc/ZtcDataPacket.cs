@@ -5,8 +5,8 @@ namespace ElteTec.Ztc
 {
     /// <summary>
     /// The field values of one frame, by field name, little endian. GetBytes writes the fields of the
-    /// layout in order, each fitted to its size (a counted list to count times its element size); a
-    /// field whose value was removed is left out.
+    /// layout in order, each fitted to its size (a counted list to count times its element size, a
+    /// field of size 0 as long as its value); a field whose value was removed is left out.
     /// </summary>
     public class ZtcDataPacket
     {
@@ -39,7 +39,7 @@ namespace ElteTec.Ztc
                     Read(part, data, ref offset);
                     continue;
                 }
-                int length = Math.Max(0, Math.Min(Length(parameter), data.Length - offset));
+                int length = parameter.Size == 0 ? data.Length - offset : Math.Max(0, Math.Min(Length(parameter), data.Length - offset));
                 byte[] value = new byte[length];
                 Array.Copy(data, offset, value, 0, length);
                 values[parameter.Name] = value;
@@ -56,7 +56,7 @@ namespace ElteTec.Ztc
                 if (part != null)
                     Write(part, bytes);
                 else if (values.TryGetValue(parameter.Name, out value))
-                    bytes.AddRange(Fit(value, Length(parameter)));
+                    bytes.AddRange(parameter.Size == 0 ? value : Fit(value, Length(parameter)));
             }
         }
 
@@ -120,7 +120,8 @@ namespace ElteTec.Ztc
         }
 
         /// <summary>
-        /// The value cut into elements of the given size; size 0 takes the field's element size.
+        /// The value cut into elements of the given size; size 0 takes the field's element size, or for a
+        /// field of size 0 the value shared out over its count.
         /// </summary>
         private byte[][] Split(string name, int size)
         {
@@ -129,6 +130,8 @@ namespace ElteTec.Ztc
             {
                 ZtcParameter parameter = Find(description.Parameters, name);
                 size = parameter != null && parameter.Size > 0 ? parameter.Size : Math.Max(1, value.Length);
+                if (parameter != null && parameter.Size == 0 && parameter.Count != null && ToUInt64(Get(parameter.Count.Name)) > 0)
+                    size = Math.Max(1, value.Length / (int)ToUInt64(Get(parameter.Count.Name)));
             }
             byte[][] elements = new byte[value.Length / size][];
             for (int i = 0; i < elements.Length; i++)
@@ -186,7 +189,7 @@ namespace ElteTec.Ztc
         public void SetParamValueAsByteArrayArray(string name, byte[][] value)
         {
             ZtcParameter parameter = Find(description.Parameters, name);
-            Join(name, value == null || parameter == null ? value : Array.ConvertAll(value, element => Fit(element, parameter.Size)));
+            Join(name, value == null || parameter == null || parameter.Size == 0 ? value : Array.ConvertAll(value, element => Fit(element, parameter.Size)));
         }
 
         public void SetParamValueAsUInt16Array(string name, ushort[] value)

@@ -5,7 +5,7 @@ namespace ElteTec.Ztc
     /// <summary>
     /// One field of a frame layout: Size bytes; or, with a count field, that many elements of Size bytes;
     /// or, with a selector field, the fields listed for the selector's value (Size bytes when the value
-    /// has no list).
+    /// has no list). Size 0: the field takes the rest of the frame.
     /// </summary>
     public class ZtcParameter
     {
