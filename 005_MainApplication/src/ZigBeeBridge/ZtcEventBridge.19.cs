@@ -138,7 +138,7 @@ namespace ZigBeeBridge
             // parameter name. The names used here must match that frame's parameter names exactly,
             // and the Get/Set width (byte, UInt16, UInt32) must match each field's size in the
             // frame.
-            ZtcDataPacket s_packet = FrameCatalog.GetInstance().ImageInfoFrame.GetNewZtcPacket();
+            ZtcDataPacket s_packet = FrameCatalog.GetInstance().ImageInfoFrameA3_C3.GetNewZtcPacket();
             s_packet.SetParamValueAsByte("OtapImageStatus", imageInfo.ImageStatus);
             s_packet.SetParamValueAsUInt16("DeviceID", imageInfo.DeviceId);
             s_packet.SetParamValueAsUInt16("Manufacturer", imageInfo.ManufacturerCode);

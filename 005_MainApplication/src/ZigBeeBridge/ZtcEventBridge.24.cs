@@ -207,7 +207,7 @@ namespace ZigBeeBridge
 
 		internal void SendPowerStatus(y4r62cb1sHlx2ilsq4v.LoggerValue data)
 		{
-			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().PowerStatusFrame.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().PowerStatusFrame94_15.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 21, packet.GetBytes());
 		}

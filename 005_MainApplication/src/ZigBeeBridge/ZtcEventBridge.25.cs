@@ -467,7 +467,7 @@ namespace ZigBeeBridge
         internal void SendResetRequest(Zs4BQK6vmunAJ7ckvxX.RefundRecord payload)
         {
             // The reset request carries only a status byte, sent as opcode 68 in group 151.
-            var packet = FrameSpecs.FrameCatalog.GetInstance().ResetRequestFrame.GetNewZtcPacket();
+            var packet = FrameSpecs.FrameCatalog.GetInstance().ResetRequestFrame97_44.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)payload.Status);
             Framer.Send(151, 68, packet.GetBytes());
         }

@@ -238,7 +238,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendCommandStatus(CommandStatusInfo info)
         {
-            ZtcDataPacket dataPacket = FrameCatalog.GetInstance().CommandStatusSpec.GetNewZtcPacket();
+            ZtcDataPacket dataPacket = FrameCatalog.GetInstance().CommandStatusSpecA0_E1.GetNewZtcPacket();
             dataPacket.SetParamValueAsByte("Status", (byte)info.Status);
             Framer.Send(160, 225, dataPacket.GetBytes());
         }

@@ -50,7 +50,7 @@ namespace ZigBeeBridge
         {
             // Each send takes a new packet from the shared FrameCatalog instance. Packets are
             // never reused between calls, so no values are left over from an earlier send.
-            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().Ipv6Spec.GetNewZtcPacket();
+            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().Ipv6SpecA4_C5.GetNewZtcPacket();
             ZtcData.SetParamValueAsByteArray("IPv6Address", payload.Address);
             ZtcData.SetParamValueAsUInt32("Offset", payload.Offset);
             ZtcData.SetParamValueAsUInt16("DeviceId", payload.DeviceId);
@@ -263,7 +263,7 @@ namespace ZigBeeBridge
 
         internal void SendImageVersion(ImageVersionPayload payload)
         {
-            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().ImageVersionSpec.GetNewZtcPacket();
+            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().ImageVersionSpec4F_03.GetNewZtcPacket();
             ZtcData.SetParamValueAsUInt16("ImageId", payload.ImageId);
             ZtcData.SetParamValueAsUInt64("ImageVersion", payload.ImageVersion);
             ZtcData.SetParamValueAsUInt64("ImageFileSize", payload.ImageFileSize);

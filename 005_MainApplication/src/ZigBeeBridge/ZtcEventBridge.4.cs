@@ -328,7 +328,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendIeeeAddressRequest(IeeeAddressRequest p)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().IeeeAddressFrame.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().IeeeAddressFrameA3_C1.GetNewZtcPacket();
             packet.SetParamValueAsUInt64("IeeeAddress", p.IeeeAddress);
             this.Framer.Send((ushort)0xa3, (ushort)0xc1, packet.GetBytes());
         }

@@ -659,7 +659,8 @@ namespace FrameSpecs
         private ZtcFrameDescription unnamedParameterFrame { set => Add(value); }
         private ZtcFrameDescription userDescriptorFrame { set => Add(value); }
         private ZtcFrameDescription valueFrame { set => Add(value); }
-        // Frames the bridge reads by name, found by the op group and op code its Send uses.
+        // Frames the bridge reads by name, found by the op group and op code its Send uses (1: the second
+        // layout the catalog holds for that pair).
         public ZtcFrameDescription Q5WhrSSXJJ => Find(0x00, 0x10);
         public ZtcFrameDescription ImageInfoSpec => Find(0x4F, 0x01);
         public ZtcFrameDescription ImageVersionSpec => Find(0x4F, 0x02);
@@ -676,7 +677,7 @@ namespace FrameSpecs
         public ZtcFrameDescription cag => Find(0x69, 0x00);
         public ZtcFrameDescription ZSTxaEKfsU => Find(0x69, 0x01);
         public ZtcFrameDescription KQnxc6bFSk => Find(0x69, 0x02);
-        public ZtcFrameDescription AlarmStatusFrame => Find(0x69, 0x4F);
+        public ZtcFrameDescription AlarmStatusFrame => Find(0x69, 0x4F, 1);
         public ZtcFrameDescription pRHksbJ0dv => Find(0x69, 0x4F);
         public ZtcFrameDescription ThermostatStatusFrame => Find(0x69, 0x50);
         public ZtcFrameDescription ScnAdd => Find(0x70, 0x40);
@@ -701,47 +702,47 @@ namespace FrameSpecs
         public ZtcFrameDescription Status140Spec => Find(0x70, 0x8C);
         public ZtcFrameDescription Status141Spec => Find(0x70, 0x8D);
         public ZtcFrameDescription InitiateKeyEstablishmentFrame => Find(0x70, 0x8E);
-        public ZtcFrameDescription StatusReport142Frame => Find(0x70, 0x8E);
+        public ZtcFrameDescription StatusReport142Frame => Find(0x70, 0x8E, 1);
         public ZtcFrameDescription EphemeralDataFrame => Find(0x70, 0x8F);
-        public ZtcFrameDescription StatusReport143Frame => Find(0x70, 0x8F);
+        public ZtcFrameDescription StatusReport143Frame => Find(0x70, 0x8F, 1);
         public ZtcFrameDescription SecureMsgAuthCodeFrame => Find(0x70, 0x90);
-        public ZtcFrameDescription StatusReport144Frame => Find(0x70, 0x90);
+        public ZtcFrameDescription StatusReport144Frame => Find(0x70, 0x90, 1);
         public ZtcFrameDescription KeyEstablishmentCommandFrame => Find(0x70, 0x91);
-        public ZtcFrameDescription StatusReport145Frame => Find(0x70, 0x91);
+        public ZtcFrameDescription StatusReport145Frame => Find(0x70, 0x91, 1);
         public ZtcFrameDescription EphemeralDataGeneratedFrame => Find(0x70, 0x92);
-        public ZtcFrameDescription StatusReport146Frame => Find(0x70, 0x92);
+        public ZtcFrameDescription StatusReport146Frame => Find(0x70, 0x92, 1);
         public ZtcFrameDescription EphemeralDataResponseFrame => Find(0x70, 0x93);
-        public ZtcFrameDescription StatusReport147Frame => Find(0x70, 0x93);
+        public ZtcFrameDescription StatusReport147Frame => Find(0x70, 0x93, 1);
         public ZtcFrameDescription SecureAuthCodeFrame => Find(0x70, 0x94);
-        public ZtcFrameDescription StatusReport148Frame => Find(0x70, 0x94);
+        public ZtcFrameDescription StatusReport148Frame => Find(0x70, 0x94, 1);
         public ZtcFrameDescription KeyEstablishmentConfirmFrame => Find(0x70, 0x95);
-        public ZtcFrameDescription StatusReport149Frame => Find(0x70, 0x95);
+        public ZtcFrameDescription StatusReport149Frame => Find(0x70, 0x95, 1);
         public ZtcFrameDescription Status161Spec => Find(0x70, 0xA1);
         public ZtcFrameDescription Status162Spec => Find(0x70, 0xA2);
         public ZtcFrameDescription Status163Spec => Find(0x70, 0xA3);
         public ZtcFrameDescription Status164Spec => Find(0x70, 0xA4);
         public ZtcFrameDescription PublishPriceFrame => Find(0x70, 0xA8);
-        public ZtcFrameDescription Status168Spec => Find(0x70, 0xA8);
+        public ZtcFrameDescription Status168Spec => Find(0x70, 0xA8, 1);
         public ZtcFrameDescription PriceUpdateFrame => Find(0x70, 0xA9);
-        public ZtcFrameDescription StatusReport169Frame => Find(0x70, 0xA9);
+        public ZtcFrameDescription StatusReport169Frame => Find(0x70, 0xA9, 1);
         public ZtcFrameDescription StatusReport170Frame => Find(0x70, 0xAA);
         public ZtcFrameDescription ApsCommandFrame => Find(0x70, 0xAB);
-        public ZtcFrameDescription StatusReport171Frame => Find(0x70, 0xAB);
+        public ZtcFrameDescription StatusReport171Frame => Find(0x70, 0xAB, 1);
         public ZtcFrameDescription GetEventsRequestFrame => Find(0x70, 0xAC);
-        public ZtcFrameDescription StatusReport172Frame => Find(0x70, 0xAC);
+        public ZtcFrameDescription StatusReport172Frame => Find(0x70, 0xAC, 1);
         public ZtcFrameDescription PublishPriceExtendedFrame => Find(0x70, 0xAD);
-        public ZtcFrameDescription StatusReport173Frame => Find(0x70, 0xAD);
+        public ZtcFrameDescription StatusReport173Frame => Find(0x70, 0xAD, 1);
         public ZtcFrameDescription InstallCodeFrame => Find(0x70, 0xAE);
-        public ZtcFrameDescription StatusReport174Frame => Find(0x70, 0xAE);
+        public ZtcFrameDescription StatusReport174Frame => Find(0x70, 0xAE, 1);
         public ZtcFrameDescription IeeeAddressFrame => Find(0x70, 0xAF);
-        public ZtcFrameDescription StatusReport175Frame => Find(0x70, 0xAF);
+        public ZtcFrameDescription StatusReport175Frame => Find(0x70, 0xAF, 1);
         public ZtcFrameDescription TimeUpdateFrame => Find(0x70, 0xB0);
-        public ZtcFrameDescription qf6AELmb5u => Find(0x70, 0xB0);
+        public ZtcFrameDescription qf6AELmb5u => Find(0x70, 0xB0, 1);
         public ZtcFrameDescription ew9DX8bqVw => Find(0x70, 0xB4);
         public ZtcFrameDescription PaZDR7GWb8 => Find(0x70, 0xB5);
         public ZtcFrameDescription QpjDuAD5Pj => Find(0x70, 0xB6);
         public ZtcFrameDescription pZeD2OuLZW => Find(0x70, 0xB7);
-        public ZtcFrameDescription ORtAwF0DhY => Find(0x70, 0xB8);
+        public ZtcFrameDescription ORtAwF0DhY => Find(0x70, 0xB8, 1);
         public ZtcFrameDescription ZCZDC2bdl7 => Find(0x70, 0xB8);
         public ZtcFrameDescription SensorStatusFrame => Find(0x70, 0xC0);
         public ZtcFrameDescription LevelStatusFrame => Find(0x70, 0xC1);
@@ -1082,5 +1083,12 @@ namespace FrameSpecs
         public ZtcFrameDescription RejectSpec => Find(0xB6, 0xE4);
         public ZtcFrameDescription ChoiceRequestFrame => Find(0xB6, 0xE5);
         public ZtcFrameDescription rxQAbh2QOu => Find(0xB6, 0xFD);
+        public ZtcFrameDescription CommandStatusSpecA0_E1 => Find(0xA0, 0xE1);
+        public ZtcFrameDescription IeeeAddressFrameA3_C1 => Find(0xA3, 0xC1);
+        public ZtcFrameDescription ImageInfoFrameA3_C3 => Find(0xA3, 0xC3);
+        public ZtcFrameDescription ImageVersionSpec4F_03 => Find(0x4F, 0x03);
+        public ZtcFrameDescription Ipv6SpecA4_C5 => Find(0xA4, 0xC5);
+        public ZtcFrameDescription PowerStatusFrame94_15 => Find(0x94, 0x15);
+        public ZtcFrameDescription ResetRequestFrame97_44 => Find(0x97, 0x44);
     }
 }
