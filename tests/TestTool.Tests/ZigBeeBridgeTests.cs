@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Galmevan.ZigBee;
 using Xunit;
 using ZigBeeBridge;
@@ -37,6 +40,57 @@ namespace TestTool.Tests
             // Add_parameter 2 selects nwkUpdateId and nwkManagerAddr; the fields of choices 0 and 1 stay out.
             byte[] frame = { 0x02, 0xA2, 0x38, 0x0B, 0x34, 0x12, 0x00, 0xF8, 0xFF, 0x07, 0x05, 0x02, 0x07, 0xCD, 0xAB, 0xD1 };
             Assert.Equal(frame, server.Sent.Single());
+        }
+
+        // One request of each op group, its argument as constructed: lists empty, every field zero.
+        [Theory]
+        [InlineData("SendPlainRequest", "PlainRequestInfo", 0x00, 0x10, 0)]
+        [InlineData("SendImageVersion", "ImageVersionPayload", 0x4F, 0x03, 18)]
+        [InlineData("SendNetworkFormation", "FrameData", 0x50, 0x01, 101)]
+        [InlineData("SendPayload", "PayloadMessage", 0x51, 0x05, 1)]
+        [InlineData("SendAlarmStatus", "AlarmStatusMessage", 0x69, 0x4F, 1)]
+        [InlineData("SendKeyEstablishmentCommand", "JournalEntry", 0x70, 0x91, 20)]
+        [InlineData("SendAssociateIndication", "AssociateArgs", 0x84, 0x00, 11)]
+        [InlineData("SendAssociateRequest", "AssociateArgs", 0x85, 0x00, 14)]
+        [InlineData("SendDataStatus", "BufferValue", 0x86, 0x00, 2)]
+        [InlineData("SendMacDataRequest", "MacDataRequestArgs", 0x87, 0x00, 25)]
+        [InlineData("SendSimpleStatus", "MetricValue", 0x94, 0x13, 1)]
+        [InlineData("SendNetworkDirectory", "NetworkDirectoryPayload", 0x97, 0x41, 2)]
+        [InlineData("SendGroupAdd", "GroupAddMessage", 0x98, 0xE8, 4)]
+        [InlineData("SendBind", "BindingPayload", 0x99, 0x00, 21)]
+        [InlineData("SendMaxLen", "MaxLenPayload", 0x9C, 0x13, 1)]
+        [InlineData("SendDataBlock", "DataBlockMessage", 0x9D, 0x02, 3)]
+        [InlineData("SendMsgDataRequest", "HandleData", 0x9F, 0x03, 45)]
+        [InlineData("SendSimpleDescriptorResponse", "Model01", 0xA0, 0x84, 12)]
+        [InlineData("SendNwkAddressRequest", "NwkAddressRequestArgs", 0xA2, 0x00, 12)]
+        [InlineData("SendEndPointDescription", "EndPointDescriptionMessage", 0xA3, 0x0B, 9)]
+        [InlineData("SendNwkAddressList", "NwkAddressListData", 0xA4, 0x10, 2)]
+        [InlineData("SendAsdu", "Appointment", 0xA5, 0x00, 17)]
+        [InlineData("SendDataIndication", "DataIndicationData", 0xA6, 0x02, 28)]
+        [InlineData("SendAttributeTypes", "AttributeTypesData", 0xB5, 0xB2, 5)]
+        [InlineData("SendAttributeEnable", "AttributeControlData", 0xB6, 0x85, 7)]
+        public void EachOpGroupSendsItsFrameInItsLayout(string method, string argument, int opGroup, int opCode, int length)
+        {
+            ZtcFramerTests.MemoryRawDataServer server = new ZtcFramerTests.MemoryRawDataServer();
+            ZtcEventBridge bridge = new ZtcEventBridge(new ZtcFramer(server));
+            MethodInfo send = typeof(ZtcEventBridge).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Single(m => m.Name == method && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType.Name == argument);
+            send.Invoke(bridge, new[] { Activator.CreateInstance(send.GetParameters()[0].ParameterType) });
+            byte[] frame = server.Sent.Single();
+            Assert.Equal(new[] { opGroup, opCode, length, length + 5 }, new int[] { frame[1], frame[2], frame[3], frame.Length });
+        }
+
+        [Fact]
+        public void ReceivedConfirmRaisesItsEventAndAnUnknownOpCodeIsPassedOver()
+        {
+            ZtcFramerTests.MemoryRawDataServer server = new ZtcFramerTests.MemoryRawDataServer();
+            ZtcEventBridge bridge = new ZtcEventBridge(new ZtcFramer(server));
+            List<App.Anchors.AnchorPoint> received = new List<App.Anchors.AnchorPoint>();
+            bridge.PowerDescriptorResponseReceivedA0_83 += (s, e) => received.Add(e.Payload);
+            // A0 00 has no handler; A0 83 carries Status 1, NWKAddressOfInterest 0x1234, PowerDescriptor 0xC0DE.
+            server.Receive(new byte[] { 0x02, 0xA0, 0x00, 0x01, 0x07, 0xA6, 0x02, 0xA0, 0x83, 0x05, 0x01, 0x34, 0x12, 0xDE, 0xC0, 0x1F });
+            App.Anchors.AnchorPoint confirm = received.Single();
+            Assert.Equal(new object[] { 1, (ushort)0x1234, (ushort)0xC0DE }, new object[] { (int)confirm.Status, confirm.NwkAddressOfInterest, confirm.PowerDescriptor });
         }
     }
 }
