@@ -43,15 +43,15 @@ namespace DeviceOrdering {
                 // sorts first, so with the list [A,B], B comes before A. Two unlisted names
                 // compare as equal.
                 case ConstraintType.UserDefined:
-                    if (OrderSFC.ConstraintListField.Contains(a.Name))
+                    if (OrderSFC.ConstraintListField.Contains(Key(a)))
                     {
-                        if (OrderSFC.ConstraintListField.Contains(b.Name))
+                        if (OrderSFC.ConstraintListField.Contains(Key(b)))
                         {
-                            if (OrderSFC.ConstraintListField.IndexOf(a.Name) < OrderSFC.ConstraintListField.IndexOf(b.Name))
+                            if (OrderSFC.ConstraintListField.IndexOf(Key(a)) < OrderSFC.ConstraintListField.IndexOf(Key(b)))
                             {
                                 return 1;
                             }
-                            else if (OrderSFC.ConstraintListField.IndexOf(a.Name) > OrderSFC.ConstraintListField.IndexOf(b.Name))
+                            else if (OrderSFC.ConstraintListField.IndexOf(Key(a)) > OrderSFC.ConstraintListField.IndexOf(Key(b)))
                             {
                                 return -1;
                             }
@@ -63,7 +63,7 @@ namespace DeviceOrdering {
                     }
                     else
                     {
-                        if (OrderSFC.ConstraintListField.Contains(b.Name))
+                        if (OrderSFC.ConstraintListField.Contains(Key(b)))
                             return 1;
                         else
                             return 0;
@@ -75,11 +75,20 @@ namespace DeviceOrdering {
 
 
         /// <summary>
-        /// Hidden is decided by an exact name match in the hide list.
+        /// What the user-defined order and the hide list match: the name here; the type, state and
+        /// plugged-state filters match their own attribute.
+        /// </summary>
+        protected virtual object Key(DeviceComparableAttributes a)
+        {
+            return a.Name;
+        }
+
+        /// <summary>
+        /// Hidden is decided by an exact match of the key in the hide list.
         /// </summary>
         public bool isVisible(DeviceComparableAttributes a)
         {
-            if (HideSFC.ConstraintListField.Contains(a.Name))
+            if (HideSFC.ConstraintListField.Contains(Key(a)))
             {
                 return false;
             }

@@ -32,7 +32,7 @@ namespace MainApplication.CommandConsole.GUI
         {
             InitializeComponent();
 
-            Icon = IconMaker.MakeIcon(MainApplication.Properties.Resources.BoardSmallVerticalImage, 16, true);
+            Icon = IconMaker.MakeIcon(MainApplication.Properties.Resources.BoardSmallVerticalImage(), 16, true);
             ShowIcon = true;
         }
         #endregion

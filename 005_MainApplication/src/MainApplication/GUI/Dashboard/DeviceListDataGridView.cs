@@ -2,6 +2,7 @@ namespace MainApplication.GUI.Dashboard
 {
     using Galmevan.TestTool.IO.General;
     using Galmevan.Zigbee.TestTool;
+    using Galmevan.Zigbee.TestTool.GUI.DeviceList;
     using Galmevan.Zigbee.TestTool.TestToolDevicesList;
     using Galmevan.ZigBee.TestTool.IO.General;
     using Galmevan.ZigBee.TestTool.IO.Serial;
@@ -338,7 +339,7 @@ namespace MainApplication.GUI.Dashboard
             }
             // A DeviceSortFilter is dropped, so only the three filter kinds handled in
             // OnCellValueNeeded can produce group headers.
-            if ((this.userDefinedFilter != null) && (this.userDefinedFilter is DeviceOrdering.DeviceSortFilter))
+            if ((this.userDefinedFilter != null) && (this.userDefinedFilter.GetType() == typeof(DeviceOrdering.DeviceSortFilter)))
             {
                 this.userDefinedFilter = null;
             }

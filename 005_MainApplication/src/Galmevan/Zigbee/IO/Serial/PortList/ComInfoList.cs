@@ -255,6 +255,8 @@ namespace Galmevan.ZigBee.IO.Serial.PortList
 
 
                     }
+                    // Closed: while a key stays open Mono serves the map as read, and a port entered since stays unseen.
+                    rk.Close();
                 }
                 else
                 {

@@ -592,6 +592,7 @@ namespace Galmevan.ZigBee.TestTool.IO.General
             {
                 m_UserConfigurations.Remove(name);
             }
+            OnConfigurationsListChanged();
         }
 
         /// <summary>
@@ -647,6 +648,7 @@ namespace Galmevan.ZigBee.TestTool.IO.General
             }
             // persist data in the selected device context
             PersistenceManager.Instance.PersistData(configuration.Name, serialDataToBeSaved);
+            OnConfigurationsListChanged();
         }
 
         public static string buildTCPIPSavedInfos(TCPIPDeviceConfiguration configuration)
