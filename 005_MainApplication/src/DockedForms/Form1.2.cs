@@ -3,27 +3,21 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Web;
 using System.Management;
-using hg.BigInteger;
 using System.IO.Ports;
-using Excel = Microsoft.Office.Interop.Excel;
 using WeifenLuo.WinFormsUI.Docking;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using eclipse;
 using System.Net.NetworkInformation;
 
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using Microsoft.VisualBasic;
 using System.IO.Compression;
-using Microsoft.Office.Interop.Excel;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
 using System.Drawing.Imaging;
 using System.Data.SQLite;
 using System.Xml.XPath;
 
-namespace DockedForms
+namespace RENTAVIA
 {
     public partial class Form1 : WeifenLuo.WinFormsUI.Docking.DockContent
     {
@@ -727,4 +721,4 @@ namespace DockedForms
 
 		
     }//public partial class Form1 : WeifenLuo.WinFormsUI.Docking.DockContent
-}//namespace DockedForms
+}//namespace RENTAVIA

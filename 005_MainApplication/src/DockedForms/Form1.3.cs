@@ -1,4 +1,4 @@
-namespace DockedForms
+namespace RENTAVIA
 {
     using System;
     using System.Collections.Generic;

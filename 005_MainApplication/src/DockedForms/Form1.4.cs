@@ -1,6 +1,6 @@
 using System;
 
-namespace DockedForms
+namespace RENTAVIA
 {
     public partial class Form1 : WeifenLuo.WinFormsUI.Docking.DockContent
     {

@@ -7,11 +7,10 @@ using System.Timers;
 using System.IO.Ports;
 using System.Data.SQLite;
 
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Management;  //用于搜索wmi数据库
 
 
-namespace DockedForms
+namespace RENTAVIA
 {
     public partial class Form1 : DockContent
     {

@@ -5,7 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 
-namespace DockedForms
+namespace RENTAVIA
 {
     public partial class Form1 : DockContent
     {

@@ -8,7 +8,7 @@ using System.Data.SQLite;
 using InterfaceRunScript;
 
 using System.Runtime.CompilerServices;
-namespace DockedForms
+namespace RENTAVIA
 {
     public partial class Form1 : DockContent
     {
@@ -276,10 +276,10 @@ namespace DockedForms
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown23(object sender, MouseEventArgs e)
         {
-            if (addX0K2nFg.ForeColor != Color.Black)
+            if (Hex16Box145.ForeColor != Color.Black)
             {
-                addX0K2nFg.ForeColor = Color.Black;
-                addX0K2nFg.Text = "";
+                Hex16Box145.ForeColor = Color.Black;
+                Hex16Box145.Text = "";
             }
         }
 
@@ -452,10 +452,10 @@ namespace DockedForms
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown38(object sender, MouseEventArgs e)
         {
-            if (HbOmty4NGi.ForeColor != Color.Black)
+            if (Hex32Box218.ForeColor != Color.Black)
             {
-                HbOmty4NGi.ForeColor = Color.Black;
-                HbOmty4NGi.Text = "";
+                Hex32Box218.ForeColor = Color.Black;
+                Hex32Box218.Text = "";
             }
         }
 

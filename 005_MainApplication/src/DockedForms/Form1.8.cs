@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Drawing;
 
-namespace DockedForms
+namespace RENTAVIA
 {
     public partial class Form1 : WeifenLuo.WinFormsUI.Docking.DockContent
     {
@@ -119,7 +119,7 @@ namespace DockedForms
         /// The manufacturer ID box takes a 16-bit hex value.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowManuIdHint(object a, EventArgs b)
+        void ShowManuIdHint128(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(Hex16Box128.Text))
             {
@@ -139,7 +139,7 @@ namespace DockedForms
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowSrcEpHint2(object a, EventArgs b)
+        void ShowSrcEpHint115(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(Hex8Box115.Text))
             {
@@ -149,7 +149,7 @@ namespace DockedForms
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDstEpHint2(object a, EventArgs b)
+        void ShowDstEpHint114(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(Hex8Box114.Text))
             {
@@ -804,10 +804,10 @@ namespace DockedForms
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDioMaskHint2(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex32Box220.Text))
+            if (string.IsNullOrWhiteSpace(Hex32Box218.Text))
             {
-                Hex32Box220.ForeColor = Color.Gray;
-                Hex32Box220.Text = "DIO Mask (32-bit Hex)";
+                Hex32Box218.ForeColor = Color.Gray;
+                Hex32Box218.Text = "DIO Mask (32-bit Hex)";
             }
         }
 

@@ -1,4 +1,4 @@
-namespace DockedForms
+namespace RENTAVIA
 {
     using Galmevan.TestTool.IO.General;
     using Galmevan.Zigbee.TestTool.GUI.DeviceList;
@@ -12,25 +12,7 @@ namespace DockedForms
 
     public partial class Form1 : WeifenLuo.WinFormsUI.Docking.DockContent
     {
-        private ZtcFramer ztcFramer;
-        public SpecType SpecType;
-        private ComboBox addressModeCombo;
-        private TextBox Hex8Box65;
         private TextBox requestHex16Box;
-        private TextBox Hex16Or64Box79;
-        private TextBox Hex8Box80;
-        private TextBox Hex64Box92;
-        private TextBox Hex8Box93;
-        private TextBox Hex16Box94;
-        private TextBox Hex16Or64Box95;
-        private ComboBox comboBox18;
-        private TextBox Hex8Box96;
-        private ComboBox comboBox20;
-        private ComboBox bindingTypeCombo;
-        private TextBox Hex64Box108;
-        private TextBox Hex64Box109;
-        private ToolTip hintToolTip;
-        private TextBox Hex64Box217;
 
         /// <summary>
         /// Each setup method puts a grey hint in the box and hooks the click handler that is meant

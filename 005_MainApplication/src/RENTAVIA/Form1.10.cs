@@ -86,11 +86,11 @@ namespace RENTAVIA
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void ShowTimeHint1(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(Hex16Box32.Text)) { Hex16Box32.ForeColor = System.Drawing.Color.Gray; Hex16Box32.Text = "Time (16-bit Hex)"; } }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      private void ShowAddressHint4(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(addressBox4.Text)) { addressBox4.ForeColor = System.Drawing.Color.Gray; addressBox4.Text = "Address (16-bit Hex)"; } }
+      private void ShowAddressHint4(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(Hex16Box102.Text)) { Hex16Box102.ForeColor = System.Drawing.Color.Gray; Hex16Box102.Text = "Address (16-bit Hex)"; } }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void ShowSrcEpHint5(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(Hex8Box101.Text)) { Hex8Box101.ForeColor = System.Drawing.Color.Gray; Hex8Box101.Text = "Src EP (8-bit Hex)"; } }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      private void ShowDstEpHint5(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(dstEpBox5.Text)) { dstEpBox5.ForeColor = System.Drawing.Color.Gray; dstEpBox5.Text = "Dst EP (8-bit Hex)"; } }
+      private void ShowDstEpHint5(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(Hex8Box100.Text)) { Hex8Box100.ForeColor = System.Drawing.Color.Gray; Hex8Box100.Text = "Dst EP (8-bit Hex)"; } }
       /// <summary>
       /// X and Y are separate 16-bit hex fields. Each ranges from 0x0000 to 0xFFFF, as in 0x8000,
       /// which is 32768.
@@ -221,7 +221,7 @@ namespace RENTAVIA
       /// numbered boxes above.
       /// </summary>
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      private void ShowFastPollExpiryHint(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(fastPollExpiryBox.Text)) { fastPollExpiryBox.ForeColor = System.Drawing.Color.Gray; fastPollExpiryBox.Text = "Fast Poll Expiry (16-bit Hex)"; } }
+      private void ShowFastPollExpiryHint(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(Hex16Box226.Text)) { Hex16Box226.ForeColor = System.Drawing.Color.Gray; Hex16Box226.Text = "Fast Poll Expiry (16-bit Hex)"; } }
       /// <summary>
       /// Moves keyboard focus to logBox. The bool that Focus returns is discarded, so if logBox
       /// cannot take focus, nothing happens and no error is raised. When focus does move, the

@@ -171,44 +171,44 @@ namespace RENTAVIA
             comboBox5.SelectedIndex = 0;
 
             // Placeholder pattern: gray text holds a hint naming the field and its hex width, and
-            // OnPlaceholderMouseClick reacts to the first click.
+            // OnPlaceholderClick reacts to the first click.
             Hex64Box1.ForeColor = Color.Gray;
             Hex64Box1.Text = "Extended PAN ID (64-bit Hex)";
             // The click handler is added after the hint is written. The same order is kept for
             // every placeholder box below.
-            Hex64Box1.MouseClick += OnPlaceholderMouseClick;
+            Hex64Box1.MouseClick += OnPlaceholderClick;
 
             Hex32Box2.ForeColor = Color.Gray;
             Hex32Box2.Text = "Single Channel or Mask (32-bit Hex)";
-            Hex32Box2.MouseClick += OnPlaceholderMouseClick;
+            Hex32Box2.MouseClick += OnPlaceholderClick;
 
             Hex8Box4.ForeColor = Color.Gray;
             Hex8Box4.Text = "Interval (8-bit Hex)";
-            Hex8Box4.MouseClick += OnPlaceholderMouseClick;
+            Hex8Box4.MouseClick += OnPlaceholderClick;
 
             commandTextBox.ForeColor = Color.Gray;
             commandTextBox.Text = "SQN";
-            commandTextBox.MouseClick += OnPlaceholderMouseClick;
+            commandTextBox.MouseClick += OnPlaceholderClick;
 
             Hex8Box14.ForeColor = Color.Gray;
             Hex8Box14.Text = "Inputs (8-bit Hex)";
-            Hex8Box14.MouseClick += OnPlaceholderMouseClick;
+            Hex8Box14.MouseClick += OnPlaceholderClick;
 
             Hex8Box15.ForeColor = Color.Gray;
             Hex8Box15.Text = "Outputs (8-bit Hex)";
-            Hex8Box15.MouseClick += OnPlaceholderMouseClick;
+            Hex8Box15.MouseClick += OnPlaceholderClick;
 
             Hex8Box17.ForeColor = Color.Gray;
             Hex8Box17.Text = "Clusters (16-bit Hex)";
-            Hex8Box17.MouseClick += OnPlaceholderMouseClick;
+            Hex8Box17.MouseClick += OnPlaceholderClick;
 
             Hex16Box18.ForeColor = Color.Gray;
             Hex16Box18.Text = "Clusters (16-bit Hex)";
-            Hex16Box18.MouseClick += OnPlaceholderMouseClick;
+            Hex16Box18.MouseClick += OnPlaceholderClick;
 
             textBox225.ForeColor = Color.Gray;
             textBox225.Text = "User Description (String)";
-            textBox225.MouseClick += OnPlaceholderMouseClick;
+            textBox225.MouseClick += OnPlaceholderClick;
 
 
             // Each setup helper takes the control field by ref and configures that same control.
@@ -222,11 +222,11 @@ namespace RENTAVIA
             SetupDstEpBox(ref Hex8Box96);
 
             SetupTargetAddressBox(ref Hex64Box217);
-            SetupEndpointBox(ref Hex8Box65);
-            SetupClusterBox(ref bindClusterBox);
+            SetupTargetEpBox(ref Hex8Box65);
+            SetupClusterBox(ref requestHex16Box);
 
             SetupTargetAddressBox(ref Hex64Box92);
-            SetupEndpointBox(ref Hex8Box93);
+            SetupTargetEpBox(ref Hex8Box93);
             SetupClusterBox(ref Hex16Box94);
 
             SetupAddressBox16(ref Hex16Box3);
@@ -234,9 +234,9 @@ namespace RENTAVIA
             SetupAddressBox16(ref Hex16Box10);
             SetupAddressBox16(ref Hex16Box11);
             SetupAddressBox16(ref Hex16Box12);
-            SetupAddressBox16(ref shortAddressBox1);
+            SetupAddressBox16(ref Hex16Box13);
             SetupAddressBox16(ref Hex16Box19);
-            SetupAddressBox16(ref shortAddressBox2);
+            SetupAddressBox16(ref Hex16Box209);
             SetupAddressBox16(ref Hex16Box210);
             SetupAddressBox16(ref Hex16Box201);
 
@@ -388,7 +388,7 @@ namespace RENTAVIA
             comboBox35.SelectedIndex = 0;
             SetupCmdIdBox(ref Hex8Box144);
             SetupStandardCustomCombo(ref comboBox36);
-            SetupManuIdBox(ref manuIdBox);
+            SetupManuIdBox(ref Hex16Box145);
             SetupMaxCmdsBox(ref Hex8Box146);
             comboBox38.Items.Add("RECEIVED");
             comboBox38.Items.Add("GENERATED");
@@ -398,7 +398,7 @@ namespace RENTAVIA
             SetupTargetBox(ref Hex16Box130);
             SetupSrcEpBox(ref Hex8Box132);
             SetupDstEpBox(ref Hex8Box131);
-            SetupClusterBox(ref clusterBox);
+            SetupClusterBox(ref Hex16Box133);
 
             comboBox31.Items.Add("TO SERVER");
             comboBox31.Items.Add("TO CLIENT");
@@ -432,7 +432,7 @@ namespace RENTAVIA
             SetupGroupIdBox(ref Hex16Box184);
             SetupSceneIdBox(ref Hex8Box183);
 
-            SetupAllBindingModesCombo(ref bindingModeCombo);
+            SetupAllBindingModesCombo(ref comboBox45);
             SetupAddressBox16(ref textBox194);
             SetupSrcEpBox(ref Hex8Box182);
             SetupDstEpBox(ref Hex8Box181);
@@ -513,7 +513,7 @@ namespace RENTAVIA
             SetupAllBindingModesCombo(ref comboBox16);
             SetupAddressBox16(ref Hex16Box6);
             SetupDstEpBox(ref Hex8Box8);
-            SetupSrcEpBox(ref srcEpBox);
+            SetupSrcEpBox(ref Hex8Box7);
             comboBox10.Items.Add("Off");
             comboBox10.Items.Add("On");
             comboBox10.Items.Add("Toggle");
@@ -542,9 +542,9 @@ namespace RENTAVIA
             SetupDirBox(ref Hex8Box33);
             SetupTime16Box(ref Hex16Box32);
 
-            SetupAddressBox16(ref addressBox);
+            SetupAddressBox16(ref Hex16Box102);
             SetupSrcEpBox(ref Hex8Box101);
-            SetupDstEpBox(ref dstEpBox);
+            SetupDstEpBox(ref Hex8Box100);
             SetupTime16Box(ref Hex16Box97);
             SetupXBox(ref Hex16Box99);
             SetupYBox(ref Hex16Box98);
@@ -618,7 +618,7 @@ namespace RENTAVIA
             SetupBlockDelayBox(ref Hex16Box211);
             SetupTime16Box(ref Hex16Box220);
 
-            SetDioMaskPlaceholder(ref dioMaskBox);
+            SetDioMaskPlaceholder(ref Hex32Box218);
             SetDioMaskPlaceholder(ref Hex32Box219);
             SetDioMaskPlaceholder(ref Hex32Box224);
             SetDioMaskPlaceholder(ref Hex32Box223);
@@ -633,7 +633,7 @@ namespace RENTAVIA
             comboBox52.SelectedIndex = 0;
 
             SetTxPowerPlaceholder(ref textBox242);
-            SetupFastPollExpiryBox(ref fastPollExpiryBox);
+            SetupFastPollExpiryBox(ref Hex16Box226);
         }
 
         /// <summary>
@@ -645,7 +645,7 @@ namespace RENTAVIA
         {
             tb.ForeColor = Color.Gray;
             tb.Text = "DIO Mask (32-bit Hex)";
-            tb.MouseClick += OnPlaceholderMouseClick;
+            tb.MouseClick += OnPlaceholderClick;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -653,7 +653,7 @@ namespace RENTAVIA
         {
             tb.ForeColor = Color.Gray;
             tb.Text = "Tx Power (6-bit Hex)";
-            tb.MouseClick += OnPlaceholderMouseClick;
+            tb.MouseClick += OnPlaceholderClick;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -661,7 +661,7 @@ namespace RENTAVIA
         {
             tb.ForeColor = Color.Gray;
             tb.Text = "Query Jitter (8-bit Hex)";
-            tb.MouseClick += OnPlaceholderMouseClick;
+            tb.MouseClick += OnPlaceholderClick;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -669,7 +669,7 @@ namespace RENTAVIA
         {
             tb.ForeColor = Color.Gray;
             tb.Text = "Image Type (16-bit Hex)";
-            tb.MouseClick += OnPlaceholderMouseClick;
+            tb.MouseClick += OnPlaceholderClick;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -677,7 +677,7 @@ namespace RENTAVIA
         {
             tb.ForeColor = Color.Gray;
             tb.Text = "Version (32-bit Hex)";
-            tb.MouseClick += OnPlaceholderMouseClick;
+            tb.MouseClick += OnPlaceholderClick;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -685,7 +685,7 @@ namespace RENTAVIA
         {
             tb.ForeColor = Color.Gray;
             tb.Text = "Duration (8-bit Hex)";
-            tb.MouseClick += OnPlaceholderMouseClick;
+            tb.MouseClick += OnPlaceholderClick;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -693,7 +693,7 @@ namespace RENTAVIA
         {
             tb.ForeColor = Color.Gray;
             tb.Text = "Radius (8-bit Hex)";
-            tb.MouseClick += OnPlaceholderMouseClick;
+            tb.MouseClick += OnPlaceholderClick;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -701,7 +701,7 @@ namespace RENTAVIA
         {
             tb.ForeColor = Color.Gray;
             tb.Text = "Len (8-bit Hex)";
-            tb.MouseClick += OnPlaceholderMouseClick;
+            tb.MouseClick += OnPlaceholderClick;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -709,7 +709,7 @@ namespace RENTAVIA
         {
             tb.ForeColor = Color.Gray;
             tb.Text = "Ext Len (16-bit Hex)";
-            tb.MouseClick += OnPlaceholderMouseClick;
+            tb.MouseClick += OnPlaceholderClick;
         }
     }
 }

@@ -94,7 +94,7 @@ namespace RENTAVIA
         {
             ushort dest;
 
-            if (TryParseHex16(queryInfoTextBox.Text, out dest))
+            if (TryParseHex16(Hex16Box209.Text, out dest))
             {
                 SendQueryInfo(dest);
             }
@@ -125,7 +125,7 @@ namespace RENTAVIA
             byte state2;
             ushort[] interval_On = new ushort[8];
 
-            if (TryParseHex16(groupSlotTextBox.Text, out slot) && TryParseHex16(Hex16Box16.Text, out chan) && TryParseHex8(Hex8Box14.Text, out state))
+            if (TryParseHex16(Hex16Box13.Text, out slot) && TryParseHex16(Hex16Box16.Text, out chan) && TryParseHex8(Hex8Box14.Text, out state))
             {
                 if (state > 0)
                 {
@@ -289,7 +289,7 @@ namespace RENTAVIA
             ushort inputAddr, shortInputAddr, groupId;
             byte srcEp, dstEp, srcEpInput, msgLen;
 
-            if (TryParseHex16(Hex16Box140.Text, out inputAddr) && TryParseHex8(Hex8Box142.Text, out srcEp) && TryParseHex8(Hex8Box141.Text, out dstEp) && TryParseHex16(Hex16Box143.Text, out shortInputAddr) && TryParseHex8(Hex8Box144.Text, out srcEpInput) && TryParseHex16(modeGroupTextBox.Text, out groupId) && TryParseHex8(Hex8Box146.Text, out msgLen))
+            if (TryParseHex16(Hex16Box140.Text, out inputAddr) && TryParseHex8(Hex8Box142.Text, out srcEp) && TryParseHex8(Hex8Box141.Text, out dstEp) && TryParseHex16(Hex16Box143.Text, out shortInputAddr) && TryParseHex8(Hex8Box144.Text, out srcEpInput) && TryParseHex16(Hex16Box145.Text, out groupId) && TryParseHex8(Hex8Box146.Text, out msgLen))
             {
                 SendModeFrame((byte)comboBox34.SelectedIndex, inputAddr, srcEp, dstEp, shortInputAddr, (byte)comboBox35.SelectedIndex, srcEpInput, (byte)comboBox36.SelectedIndex, groupId, msgLen, (byte)comboBox38.SelectedIndex);
             }
@@ -395,7 +395,7 @@ namespace RENTAVIA
             byte SrcEp, DstEp;
             ushort ProfileId, PanId;
 
-            if (TryParseHex16(Hex16Box130.Text, out Dstaddr) && TryParseHex8(Hex8Box132.Text, out SrcEp) && TryParseHex8(Hex8Box131.Text, out DstEp) && TryParseHex16(profileTextBox.Text, out ProfileId) && TryParseHex16(Hex16Box134.Text, out PanId))
+            if (TryParseHex16(Hex16Box130.Text, out Dstaddr) && TryParseHex8(Hex8Box132.Text, out SrcEp) && TryParseHex8(Hex8Box131.Text, out DstEp) && TryParseHex16(Hex16Box133.Text, out ProfileId) && TryParseHex16(Hex16Box134.Text, out PanId))
             {
                 // The constant arguments 1, 0 and 0 are fixed here and are not taken from the
                 // form.
@@ -429,7 +429,7 @@ namespace RENTAVIA
                 // The two alignment bytes are passed in swapped order. align2Bytes (Hex8Box216)
                 // comes before the combo selection and align1Bytes comes later. The two 0
                 // arguments are fixed.
-                SendAlignmentConfig(dstAddr, SrcEp, DstEp, PanId, align2Bytes, (byte)comboBox19.SelectedIndex, 0, 0, align1Bytes, (byte)comboBox37.SelectedIndex);
+                SendRangeCommand(dstAddr, SrcEp, DstEp, PanId, align2Bytes, (byte)comboBox19.SelectedIndex, 0, 0, align1Bytes, (byte)comboBox37.SelectedIndex);
             }
         }
 
@@ -544,12 +544,12 @@ namespace RENTAVIA
                     ieeeAddress = BitConverter.ToUInt32(payloadBuffer, 0xE);
                     groupId = BitConverter.ToUInt16(payloadBuffer, 0x12);
                     eventTimestamp = BitConverter.ToUInt32(payloadBuffer, 0x34);
-                    keyType = payloadBuffer[0x38];
+                    byteValue = payloadBuffer[0x38];
                     extendedAddress = BitConverter.ToUInt64(payloadBuffer, 0x39);
                     maxPayloadSize = BitConverter.ToUInt16(payloadBuffer, 0x41);
                     pollIntervalMs = BitConverter.ToUInt16(payloadBuffer, 0x43);
 
-                    // Only the first ten fields are shown. keyType, extendedAddress,
+                    // Only the first ten fields are shown. byteValue, extendedAddress,
                     // maxPayloadSize and pollIntervalMs are sent without being displayed.
                     textBox247.Text = frameCrc.ToString("X4");
                     textBox244.Text = endpointId.ToString("X2");
@@ -566,7 +566,7 @@ namespace RENTAVIA
                     SendDeviceConfig(2, 0,
                                     frameCrc, endpointId, clusterId, attributeId,
                                     profileId, shortAddress, ieeeAddress, groupId,
-                                    buddyInstallCode, eventTimestamp, keyType, extendedAddress,
+                                    buddyInstallCode, eventTimestamp, byteValue, extendedAddress,
                                     maxPayloadSize, pollIntervalMs);
                 }
                 finally
@@ -672,7 +672,7 @@ namespace RENTAVIA
         {
             ushort srcAddr;
             byte slotId, ncpConnected;
-            if (TryParseHex16(Hex16Box6.Text, out srcAddr) && TryParseHex8(slotIdTextBox.Text, out slotId) && TryParseHex8(Hex8Box8.Text, out ncpConnected))
+            if (TryParseHex16(Hex16Box6.Text, out srcAddr) && TryParseHex8(Hex8Box7.Text, out slotId) && TryParseHex8(Hex8Box8.Text, out ncpConnected))
             {   
                 // The two combo selections go first and last, around the three parsed values.
                 SendPermitJoin((byte)comboBox16.SelectedIndex, srcAddr, slotId, ncpConnected, (byte)comboBox10.SelectedIndex);

@@ -1,6 +1,3 @@
-using Frontline;
-using Frontline.ProtocolDecoder;
-using Logic;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,17 +13,10 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 using System.Net.Sockets;
-using x_bt_serial_console___graphical;
-using systemDll;
 using System.IO.IsolatedStorage;
-using SQLite;
-using ToolsCommunication;
 using System.Data;
-using Test.ReportGui;
-using 验证组专用;
 using System.Net.NetworkInformation;
 using WeifenLuo.WinFormsUI.Docking;
-using Excel = Microsoft.Office.Interop.Excel;
 namespace RENTAVIA
 {
     public partial class Form1 : DockContent

@@ -342,7 +342,7 @@ namespace RENTAVIA
         {
             uint firstId;
             uint secondId;
-            if (this.TryParseHex32(this.Hex32Box219.Text, out firstId) && this.TryParseHex32(this.Hex32PairBox.Text, out secondId))
+            if (this.TryParseHex32(this.Hex32Box219.Text, out firstId) && this.TryParseHex32(this.Hex32Box218.Text, out secondId))
             {
                 // Fixed command code 0x801 with the two parsed ids. SendIdPairCommandTwo uses
                 // 0x802.

@@ -5,8 +5,6 @@ using System.Management;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using SELVORAInstrument;
-using SELVORAPublicFunctions;
 using RENTAVIA;
 
 namespace RENTAVIA
@@ -134,10 +132,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown14(object a, MouseEventArgs b)
         {
-            if (this.phaseDeviationBox.ForeColor != Color.Black)
+            if (this.Hex8Box7.ForeColor != Color.Black)
             {
-                this.phaseDeviationBox.ForeColor = Color.Black;
-                this.phaseDeviationBox.Text = "";
+                this.Hex8Box7.ForeColor = Color.Black;
+                this.Hex8Box7.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -557,10 +555,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown61(object a, MouseEventArgs b)
         {
-            if (this.fastDeviationBox.ForeColor != Color.Black)
+            if (this.Hex16Box102.ForeColor != Color.Black)
             {
-                this.fastDeviationBox.ForeColor = Color.Black;
-                this.fastDeviationBox.Text = "";
+                this.Hex16Box102.ForeColor = Color.Black;
+                this.Hex16Box102.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -575,10 +573,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown63(object a, MouseEventArgs b)
         {
-            if (this.fastDeviationMaxBox.ForeColor != Color.Black)
+            if (this.Hex8Box100.ForeColor != Color.Black)
             {
-                this.fastDeviationMaxBox.ForeColor = Color.Black;
-                this.fastDeviationMaxBox.Text = "";
+                this.Hex8Box100.ForeColor = Color.Black;
+                this.Hex8Box100.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -311,10 +311,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse31(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (valueBox216.ForeColor != System.Drawing.Color.Black)
+            if (Hex16Box226.ForeColor != System.Drawing.Color.Black)
             {
-                valueBox216.ForeColor = System.Drawing.Color.Black;
-                valueBox216.Text = "";
+                Hex16Box226.ForeColor = System.Drawing.Color.Black;
+                Hex16Box226.Text = "";
             }
         }
 
@@ -421,10 +421,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(address16Box02.Text))
+            if (string.IsNullOrWhiteSpace(Hex16Box13.Text))
             {
-                address16Box02.ForeColor = System.Drawing.Color.Gray;
-                address16Box02.Text = "Address (16-bit Hex)";
+                Hex16Box13.ForeColor = System.Drawing.Color.Gray;
+                Hex16Box13.Text = "Address (16-bit Hex)";
             }
         }
 
@@ -511,10 +511,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowClusterHint(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(clusterBox01.Text))
+            if (string.IsNullOrWhiteSpace(requestHex16Box.Text))
             {
-                clusterBox01.ForeColor = System.Drawing.Color.Gray;
-                clusterBox01.Text = "Cluster (16-bit Hex)";
+                requestHex16Box.ForeColor = System.Drawing.Color.Gray;
+                requestHex16Box.Text = "Cluster (16-bit Hex)";
             }
         }
 
@@ -701,10 +701,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint09(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(address16Box09.Text))
+            if (string.IsNullOrWhiteSpace(Hex16Box209.Text))
             {
-                address16Box09.ForeColor = System.Drawing.Color.Gray;
-                address16Box09.Text = "Address (16-bit Hex)";
+                Hex16Box209.ForeColor = System.Drawing.Color.Gray;
+                Hex16Box209.Text = "Address (16-bit Hex)";
             }
         }
 

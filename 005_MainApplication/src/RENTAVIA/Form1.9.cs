@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Telrezo.ZgW;
-using RENTAVIA.UserControl;
 namespace RENTAVIA
 {
     partial class Form1

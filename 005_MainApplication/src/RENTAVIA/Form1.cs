@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using Galmevan.ZigBee;
+using Galmevan.ZigBee.Ztc;
 using System.Timers;
 using System.Data.SQLite;
 using InterfaceRunScript;
 using System.Security.Cryptography.X509Certificates;
-using hsdk_cs_wrappers;
 using System.Windows.Forms.VisualStyles;
 using WeifenLuo.WinFormsUI.Docking;
 using System.Management;
@@ -73,10 +73,9 @@ namespace RENTAVIA
         /// </summary>
         ushort pollIntervalMs;
         /// <summary>
-        /// Created together with the form, so it is non-null from construction, unlike the
-        /// reference fields around it.
+        /// Set to myMessageParser by OnFrameReceived for each frame, before it is invoked.
         /// </summary>
-        MessageParser messageParser = new MessageParser();
+        MessageParser messageParser;
         /// <summary>
         /// Signed 16-bit with a range of -32768 to 32767, so negative readings fit. Starts at 0.
         /// </summary>
