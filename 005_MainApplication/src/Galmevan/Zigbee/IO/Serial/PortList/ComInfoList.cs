@@ -165,6 +165,7 @@ namespace Galmevan.ZigBee.IO.Serial.PortList
             // Scans can arrive from the port change event and from direct calls; the lock keeps
             // them from building and swapping the list at the same time.
             lock (updateLock)
+            lock (SerialDeviceEnumerator.PortMapLock)
             {
                 DeviceListChangedDetails deviceListGet = DeviceListChangedDetails.NoChange;
                 // Each call walks the whole Enum registry tree, so the four lookups are done once
@@ -255,6 +256,9 @@ namespace Galmevan.ZigBee.IO.Serial.PortList
 
 
                     }
+                    // Closed, so that the next scan reads the values anew: Mono keeps the values of a
+                    // key while any handle to it is open.
+                    rk.Close();
                 }
                 else
                 {

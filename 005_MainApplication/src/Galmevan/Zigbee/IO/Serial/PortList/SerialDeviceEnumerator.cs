@@ -13,6 +13,12 @@ namespace Galmevan.ZigBee.IO.Serial.PortList
     /// </summary>
     public static class SerialDeviceEnumerator
     {
+        /// <summary>
+        /// Held while the map is read (here and by ComInfoList): Mono takes two open handles to one
+        /// key for the same, so closing one of them breaks the other.
+        /// </summary>
+        public static readonly object PortMapLock = new object();
+
         private static string lastPortMap = ReadPortMap();
         private static Timer timer = new Timer(CheckPortMap, null, 1000, 1000);
 
@@ -23,6 +29,7 @@ namespace Galmevan.ZigBee.IO.Serial.PortList
             StringBuilder portMap = new StringBuilder();
             try
             {
+                lock (PortMapLock)
                 using (RegistryKey key = Registry.LocalMachine.OpenSubKey("HARDWARE\\DEVICEMAP\\SERIALCOMM", false))
                 {
                     if (key != null)
