@@ -1,8 +1,10 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using DeviceDiscovery;
 using Galmevan.ZigBee.IO.Serial.PortList;
 using MainApplication.Persistence;
+using PrivaLio.protocol;
 using RunScripts;
 
 namespace MainApplication
@@ -19,6 +21,7 @@ namespace MainApplication
             // Drops the log pages (ListManager_*) an earlier run left in the options store.
             PersistenceManager.Instance.DeleteDataGroupLogs();
             StaticManagers.xmlSpecManager.AddXmlSpecFolder(StaticManagers.ApplicationFolder + "\\Xml");
+            IxveRexSniffer.SnifferManager.Current = Compiler.Compile(Path.Combine(StaticManagers.ApplicationFolder, "Protocols", "protocols.bps"));
             ComInfoList.Instance.UpdateDeviceInfoList();
             UsbDeviceInfoList.GetInstance();
             Application.Run(new MainForm());

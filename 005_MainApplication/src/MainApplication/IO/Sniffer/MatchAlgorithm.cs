@@ -27,5 +27,21 @@ namespace MainApplication.IO.Sniffer
             this.type = type;
             byteInterval = algorithmInterval;
         }
+
+        /// <summary>
+        /// Computes the algorithm over the bytes of ByteInterval (End excluded; an open End runs
+        /// up to end): XOR of the bytes, their SUM, or their BYTESUM (the sum's low byte).
+        /// </summary>
+        internal ulong Compute(byte[] data, int end)
+        {
+            if (byteInterval.End != Interval.LimitNotSpecified)
+                end = byteInterval.End;
+            ulong result = 0;
+            for (int i = byteInterval.Start; i < end; i++)
+                result = type == MatchAlgorithmType.XOR ? result ^ data[i] : result + data[i];
+            if (type == MatchAlgorithmType.NONE)
+                return 0;
+            return type == MatchAlgorithmType.BYTESUM ? result & 0xFF : result;
+        }
     }
 }

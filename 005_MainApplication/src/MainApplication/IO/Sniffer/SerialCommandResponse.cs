@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO.Ports;
 using MainApplication;
 
@@ -72,6 +73,80 @@ namespace MainApplication.IO.Sniffer
             this.MatchPacket = packet;
             this.MatchByteInterval = interval;
             return;
+        }
+    }
+
+    /// <summary>
+    /// One field of an expected response: Length bytes (or as many as the value of the earlier
+    /// item LengthItem), read in ValueEndianess. A set ExpectedValue must be read; a set Algorithm
+    /// must give the value read (a checksum over the bytes before it).
+    /// </summary>
+    public class SerialCommandResponseMatchItem
+    {
+        public string Name;
+
+        public int Length;
+
+        public string LengthItem;
+
+        public ulong? ExpectedValue;
+
+        public Endianess ValueEndianess = Endianess.NotSpecified;
+
+        public MatchAlgorithm Algorithm;
+
+        public SerialCommandResponseMatchItem(string name, int length, ulong? expectedValue)
+        {
+            Name = name;
+            Length = length;
+            ExpectedValue = expectedValue;
+        }
+    }
+
+    /// <summary>
+    /// A response a command may get: its items one after the other, covering the whole packet.
+    /// </summary>
+    public class SerialCommandResponseMatchPacket
+    {
+        public string Name;
+
+        public List<SerialCommandResponseMatchItem> Items;
+
+        public SerialCommandResponseMatchPacket(string name, params SerialCommandResponseMatchItem[] items)
+        {
+            Name = name;
+            Items = new List<SerialCommandResponseMatchItem>(items);
+        }
+
+        /// <summary>
+        /// Matches the packet against all of data; on success the items read are added to
+        /// matchedItems (their intervals exclude End) and the packet state is returned, else null.
+        /// </summary>
+        public ResponseMatchedPacketState Match(byte[] data, List<SerialCommandResponseMatchedItemInstance> matchedItems)
+        {
+            int position = 0;
+            foreach (SerialCommandResponseMatchItem item in Items)
+            {
+                int length = item.Length;
+                if (item.LengthItem != null)
+                {
+                    SerialCommandResponseMatchedItemInstance lengthInstance = matchedItems.Find(m => m.MatchItem.Name == item.LengthItem);
+                    length = (int)lengthInstance.Value;
+                }
+                if (position + length > data.Length)
+                    return null;
+                SerialCommandResponseMatchedItemInstance instance = new SerialCommandResponseMatchedItemInstance(item, new Interval(position, position + length), length);
+                instance.ReadValue(data, position);
+                if (item.ExpectedValue.HasValue && instance.Value != item.ExpectedValue.Value)
+                    return null;
+                if (item.Algorithm != null && instance.Value != (item.Algorithm.Compute(data, position) & (length >= 8 ? ulong.MaxValue : (1UL << (8 * length)) - 1)))
+                    return null;
+                matchedItems.Add(instance);
+                position += length;
+            }
+            if (position != data.Length)
+                return null;
+            return new ResponseMatchedPacketState(this, new Interval(0, position)) { Bytes = data };
         }
     }
 }
