@@ -1,9 +1,11 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using DeviceDiscovery;
 using Galmevan.ZigBee.IO.Serial.PortList;
 using MainApplication.Persistence;
 using Osbdm.Devices;
+using PrivaLio.protocol;
 using RunScripts;
 
 namespace MainApplication
@@ -20,6 +22,7 @@ namespace MainApplication
             // Drops the log pages (ListManager_*) an earlier run left in the options store.
             PersistenceManager.Instance.DeleteDataGroupLogs();
             StaticManagers.xmlSpecManager.AddXmlSpecFolder(StaticManagers.ApplicationFolder + "\\Xml");
+            IxveRexSniffer.SnifferManager.Current = Compiler.Compile(Path.Combine(StaticManagers.ApplicationFolder, "Protocols", "protocols.bps"));
             ComInfoList.Instance.UpdateDeviceInfoList();
             UsbDeviceInfoList.GetInstance();
             OsbdmDeviceList.GetInstance();
