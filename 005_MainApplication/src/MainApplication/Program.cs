@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using CustomControls;
 using DeviceDiscovery;
 using Galmevan.ZigBee.IO.Serial.PortList;
 using MainApplication.Persistence;
@@ -19,6 +20,7 @@ namespace MainApplication
             PersistenceManager.Instance.Init();
             // Drops the log pages (ListManager_*) an earlier run left in the options store.
             PersistenceManager.Instance.DeleteDataGroupLogs();
+            ZtcUtils1.GetItemsColorSettings();
             StaticManagers.xmlSpecManager.AddXmlSpecFolder(StaticManagers.ApplicationFolder + "\\Xml");
             ComInfoList.Instance.UpdateDeviceInfoList();
             UsbDeviceInfoList.GetInstance();

@@ -159,7 +159,7 @@ namespace MainApplication.CommandConsole
                 // configuration has the virtual interface enabled; for every other device it stays
                 // hidden.
                 if (parentCmdConsoleDevice != null && parentCmdConsoleDevice.ztcFramer != null &&
-                    parentCmdConsoleDevice.ztcFramer.SpecType == ZtcFramerSpecificationType.Default &&
+                    parentCmdConsoleDevice.ztcFramer.SpecType == Galmevan.ZigBee.SpecType.FSCI &&
                     parentCmdConsoleDevice.iRawDataDevice != null && 
                     parentCmdConsoleDevice.iRawDataDevice.Configuration is SerialComDeviceConfiguration &&
                     (parentCmdConsoleDevice.iRawDataDevice.Configuration as SerialComDeviceConfiguration).VirtualInterfaceEnabled
@@ -190,7 +190,7 @@ namespace MainApplication.CommandConsole
                         {
                         }
                     }
-                    else if (currentTreeNodeType == TreeNodeType.File && currentSelectedTreeNode != null &&  !currentSelectedTreeNode.Text.ToLower().Contains("delay ") && parentCmdConsoleDevice.iRawDataDevice.State == SerialPortState.Open)
+                    else if (currentTreeNodeType == TreeNodeType.File && currentSelectedTreeNode != null &&  !currentSelectedTreeNode.Text.ToLower().Contains("delay ") && parentCmdConsoleDevice.iRawDataDevice.State == Galmevan.TestTool.IO.General.DeviceOpenClosedState.Opened)
                     {
                         myMenu2.MenuItems.Add(item07);
                     }

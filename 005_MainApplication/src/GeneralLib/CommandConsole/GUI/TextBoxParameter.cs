@@ -766,8 +766,8 @@ namespace GeneralLib.CommandConsole.GUI
                 }
                 else
                 {
-                    oldBytes = CustomControls.ZtcUtils.StringToBiteArray(OldZtcParameterDataString);
-                    newBytes = CustomControls.ZtcUtils.StringToBiteArray(newString);
+                    oldBytes = CustomControls.ZtcUtils.StringToByteArray(OldZtcParameterDataString);
+                    newBytes = CustomControls.ZtcUtils.StringToByteArray(newString);
                 }
             }
             else
