@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Galmevan.Controls;
+using Galmevan.Zigbee.TestTool.GUI.DeviceList;
+using Galmevan.ZigBee.General;
+using Galmevan.ZigBee.TestTool.IO.General;
+using Galmevan.ZigBee.TestTool.IO.TCPIP;
+using Galmevan.ZigBee.Ztc;
+using GeneralLib.CommandConsole.GUI;
+using MainApplication;
+using MainApplication.CommandConsole;
+using MainApplication.GUI;
+using MainApplication.GUI.LogControl;
+using MainApplication.GUI.TabUI;
+using RunScripts;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+
+namespace TestTool.Tests
+{
+    public class CommandConsoleTests : IClassFixture<BoardStandIn>
+    {
+        private readonly BoardStandIn board;
+
+        public CommandConsoleTests(BoardStandIn board)
+        {
+            this.board = board;
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(done());
+        }
+
+        [Fact]
+        public void MacrosSavedToAFileLoadBackIntoAnotherTree()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "macros" + Guid.NewGuid().ToString("N") + ".xml");
+            Ui.Run(() =>
+            {
+                CustomListTreeView tree = new CustomListTreeView();
+                tree.ztcSpecLoader = new ZtcXml.ZtcScriptLoader(file);
+                TreeNode macro = new TreeNode("Xtal") { Tag = new TreeNodeTag(TreeNodeType.Folder, true, 1, null) };
+                tree.Add(macro);
+                tree.AddMacroCommand(macro, "AspSetXtalTrim.Request 02 95 08 01 00 2A B6", TreeNodeType.File);
+                tree.AddMacroCommand(macro, "Delay 300", TreeNodeType.File);
+                tree.SaveXmlTree(file, true);
+
+                CustomListTreeView loaded = new CustomListTreeView();
+                loaded.LoadXmlTree(file, true);
+                StringBuilder text = new StringBuilder();
+                loaded.GetTotalNodes(loaded.Nodes[0], ref text, "", true);
+                Assert.Equal("Xtal|\tAspSetXtalTrim.Request 02 95 08 01 00 2A B6|\tDelay 300|", text.ToString().Replace(Environment.NewLine, "|"));
+                Assert.Equal(new[] { TreeNodeType.Folder, TreeNodeType.File }, new[] { loaded.Nodes[0], loaded.Nodes[0].Nodes[1] }.Select(node => TreeNodeTag.GetTreeNodeTag(node).TreeNodeType).ToArray());
+            });
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void MacroDelayLineWaitsBetweenTheSendsOfASession()
+        {
+            StaticManagers.xmlSpecManager.AddXmlSpecFolder(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml"));
+            DeviceConfigurationManager.Instance.updateConfiguration("Console Board", new TCPIPDeviceConfiguration("Console Board", "127.0.0.1", board.TcpPort));
+            Ui.Run(() =>
+            {
+                MainForm form = new MainForm();
+                form.Show();
+                CmdConsole console = new CmdConsole();
+                console.Show(form.GetDockPanel(), DockState.Document);
+                Application.DoEvents();
+                console.OpenSession(null, new DeviceClickedEventArgs("Console Board"));
+                CmdConsoleDevView view = console.GetDockPanel().Documents.OfType<CmdConsoleDevView>().Single();
+                Pump(() => view.cmdConsoleDevice.ztcFramer.LengthFieldSize == 2);
+                List<ZtcFrame> frames = new List<ZtcFrame>();
+                view.cmdConsoleDevice.ztcFramer.ZtcFrameEvent += (s, e) => frames.Add(e.Frame);
+
+                ZtcFrameDescription set = view.GetDBZtcFrameDescription("AspSetPowerLevel.Request");
+                ZTCParameterList values = new ZTCParameterList();
+                values.AddParameterValue("Value", 0x2A);
+                set.GetParameters(set, values, true);
+                view.expandableLogCommands.menuItemsAddMacroScript(null, null);
+                TreeNode macro = view.expandableLogCommands.SelectedNode;
+                view.expandableLogCommands.AddMacroCommand(macro, "AspSetPowerLevel.Request " + set.GetTotalStringBytes(true, true), TreeNodeType.File);
+                view.expandableLogCommands.AddMacroCommand(macro, "Delay 300", TreeNodeType.File);
+                view.expandableLogCommands.AddMacroCommand(macro, "AspGetPowerLevel.Request", TreeNodeType.File);
+                view.expandableLogCommands.menuItemsRunMacroScript(null, null);
+
+                Pump(() => frames.Count(frame => frame.Direction == DataDirection.RX) == 2);
+                ZtcFrame[] sent = frames.Where(frame => frame.Direction == DataDirection.TX).ToArray();
+                Assert.Equal(new ushort[] { 0x06, 0x1F }, sent.Select(frame => frame.OpCode));
+                Assert.True((sent[1].Time - sent[0].Time).TotalMilliseconds >= 290);
+                // The read-back confirm holds the value set.
+                Assert.Equal(new byte[] { 0x2A }, frames.Last().Data);
+                Pump(() => view.logGrid.GetAllItems().Any(item => item.GetValue().StartsWith("RX: AspGetPowerLevel.Confirm")));
+                console.Close();
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void ParameterEditorKeepsAValueToItsSize()
+        {
+            ZtcFrameDescription set = ZtcSpecLoader.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml", "RadioTest.xml")).GetZtcFrameDescription("AspSetXtalTrim.Request").Clone();
+            ZtcParameter value = set.GetZtcParameters().Single(parameter => parameter.XmlName == "Value");
+            Ui.Run(() =>
+            {
+                TextBoxParameter editor = new TextBoxParameter(new ParameterControl(), value, 0, false);
+                // "0x" and two hex digits for the one byte.
+                Assert.Equal(4, editor.textBox.MaxLength);
+                editor.textBox.Text = "0x2A";
+                editor.textBox.Text = "0x2B";
+                Assert.Equal(new byte[] { 0x2B }, value.Data);
+                editor.textBox.Text = "0x1234";
+                Assert.Equal(new byte[] { 0x12 }, value.Data);
+            });
+        }
+    }
+}
