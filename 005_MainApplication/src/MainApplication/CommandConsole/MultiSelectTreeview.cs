@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MainApplication.CommandConsole
@@ -141,7 +142,8 @@ namespace MainApplication.CommandConsole
                 treeNode.BackColor = Color.Empty;
                 treeNode.ForeColor = Color.Empty;
             }
-            foreach (TreeNode treeNode in SelectedNodes)
+            // The tree draws its own selected node.
+            foreach (TreeNode treeNode in SelectedNodes.Where(treeNode => treeNode != SelectedNode))
             {
                 treeNode.BackColor = SystemColors.Highlight;
                 treeNode.ForeColor = SystemColors.HighlightText;

@@ -396,10 +396,15 @@ namespace MainApplication.GUI.TabUI
             treeViewCommands.AfterSelect += treeViewCommands_AfterSelect;
             treeViewCommands.NodeMouseDoubleClick += delegate { buttonSendCustomCommand_Click(null, null); };
             expandableLogCommands.Dock = DockStyle.Fill;
+            expandableLogCommands.HideSelection = false;
             textBoxCommand.Dock = DockStyle.Top;
             textBoxCommand.KeyDown += textBoxCommand_KeyDown;
             parameterListControl.Dock = DockStyle.Fill;
             logGrid.Dock = DockStyle.Fill;
+            // Frames are drawn in the colours of their op group (Colors...).
+            logGrid.ChangeColorScheme(true);
+            logGrid.MouseClick += delegate(object sender, MouseEventArgs e) { logGrid.DoOnMouseClick(e); };
+            logGrid.MouseDoubleClick += delegate(object sender, MouseEventArgs e) { logGrid.DoOnMouseDoubleClick(e); };
             splitLeft.Dock = DockStyle.Fill;
             splitLeft.Orientation = Orientation.Horizontal;
             splitLeft.Panel1.Controls.Add(treeViewCommands);
@@ -410,14 +415,19 @@ namespace MainApplication.GUI.TabUI
             splitRight.Panel1.Controls.Add(textBoxCommand);
             splitRight.Panel2.Controls.Add(logGrid);
             splitMain.Dock = DockStyle.Fill;
+            splitMain.FixedPanel = FixedPanel.Panel1;
             splitMain.Panel1.Controls.Add(splitLeft);
             splitMain.Panel2.Controls.Add(splitRight);
-            ClientSize = new System.Drawing.Size(1000, 700);
-            Controls.Add(splitMain);
-            Controls.Add(toolStrip);
+            // The splitters are placed in the sizes the containers start with.
+            splitMain.Size = new System.Drawing.Size(1000, 675);
+            splitLeft.Size = new System.Drawing.Size(300, 675);
+            splitRight.Size = new System.Drawing.Size(696, 675);
             splitMain.SplitterDistance = 300;
             splitLeft.SplitterDistance = 380;
             splitRight.SplitterDistance = 300;
+            ClientSize = new System.Drawing.Size(1000, 700);
+            Controls.Add(splitMain);
+            Controls.Add(toolStrip);
             Icon = Galmevan.TestTool.UI.IconMaker.MakeIcon(Properties.Resources.Console16Image(), 16, true);
             ShowIcon = true;
             ResumeLayout(false);

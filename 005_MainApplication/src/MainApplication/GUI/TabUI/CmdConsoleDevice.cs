@@ -103,17 +103,16 @@ namespace MainApplication.GUI.TabUI
         }
 
         /// <summary>
-        /// Sends a whole frame; with refresh it is also put through the framer (not sent again),
-        /// so the log shows it decoded like the frames received.
+        /// Sends a whole frame; with refresh it is first put through the framer (not sent), so the
+        /// log shows it decoded like the frames received, ahead of its reply.
         /// </summary>
         public RawDataFrame Send(byte[] data, bool refresh)
         {
-            RawDataFrame rawDataFrame = ztcFramer.SendRawData(data);
             if (refresh)
             {
                 ztcFramer.InjectZtcFrame(new RawDataFrame(data), DataDirection.TX, false);
             }
-            return rawDataFrame;
+            return ztcFramer.SendRawData(data);
         }
 
         public RawDataFrame Send(ZtcFrameDescription ztcFrameDescription)
