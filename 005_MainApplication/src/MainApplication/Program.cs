@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using CustomControls;
 using DeviceDiscovery;
 using Galmevan.ZigBee.IO.Serial.PortList;
 using MainApplication.Persistence;
@@ -21,6 +22,7 @@ namespace MainApplication
             PersistenceManager.Instance.Init();
             // Drops the log pages (ListManager_*) an earlier run left in the options store.
             PersistenceManager.Instance.DeleteDataGroupLogs();
+            ZtcUtils1.GetItemsColorSettings();
             StaticManagers.xmlSpecManager.AddXmlSpecFolder(StaticManagers.ApplicationFolder + "\\Xml");
             IxveRexSniffer.SnifferManager.Current = Compiler.Compile(Path.Combine(StaticManagers.ApplicationFolder, "Protocols", "protocols.bps"));
             ComInfoList.Instance.UpdateDeviceInfoList();
