@@ -2,9 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using App.Dashboard;
+using Galmevan.ZigBee.ScriptServer.General;
+using Galmevan.ZigBee.ScriptServer.GUI;
 using MainApplication.GUI;
 using MainApplication.Properties;
 using WeifenLuo.WinFormsUI.Docking;
+using ScriptServerView = Galmevan.ZigBee.ScriptServer.GUI.View;
 
 namespace MainApplication
 {
@@ -48,6 +51,7 @@ namespace MainApplication
             helpMenu.DropDownItems.Add("&About", Resources.AboutImage(), delegate { new AboutBox().ShowDialog(this); });
             menuStrip.Items.AddRange(new ToolStripItem[] { fileMenu, viewMenu, helpMenu });
             AddTab("Start Page", Resources.HouseImage(), ShowStartPage);
+            AddTab("Script Server", Resources.ScriptImage(), ShowScriptServer);
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);
@@ -79,6 +83,29 @@ namespace MainApplication
                 }
             }
             new DashboardView().Show(dockPanel, DockState.Document);
+        }
+
+        /// <summary>
+        /// Opens the script server; the boards its scripts start are the listed devices not open.
+        /// </summary>
+        private void ShowScriptServer()
+        {
+            foreach (IDockContent content in dockPanel.Documents)
+            {
+                if (content is ScriptServerView)
+                {
+                    content.DockHandler.Activate();
+                    return;
+                }
+            }
+            ScriptServer scriptServer = new ScriptServer();
+            scriptServer.RegisterGetDeviceEvents(ScriptServerDevice.GetFreeDevice);
+            ScriptLogView scriptLogView = new ScriptLogView(scriptServer.ScriptLog);
+            scriptServer.TestLsit.ScriptStarted += scriptLogView.testList_ScriptStarted;
+            ScriptServerView view = new ScriptServerView(new TestListView(scriptServer), new ResultLogView(scriptServer.ResultLog), scriptLogView);
+            view.Text = "Script Server";
+            view.FormClosing += delegate { scriptServer.scriptServerView_ViewClosing(); scriptLogView.UnloadScriptLogView(); };
+            view.Show(dockPanel, DockState.Document);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Text;
 
 namespace ElteTec.RenvoBex.ZTC
 {
@@ -28,6 +29,41 @@ namespace ElteTec.RenvoBex.ZTC
         public static string GetApplicationFolder()
         {
             return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        }
+
+        /// <summary>
+        /// The first count bytes as two-digit hex, each followed by a space.
+        /// </summary>
+        public static string ByteToString(byte[] data, int count)
+        {
+            StringBuilder s = new StringBuilder();
+            for (int i = 0; i < count; i++)
+            {
+                s.Append(data[i].ToString("X2") + " ");
+            }
+            return s.ToString();
+        }
+
+        /// <summary>
+        /// The head of a report: the tool, the date and the machine, as HTML or as CSV lines.
+        /// </summary>
+        public static string GetCsv_HtmlHeader(bool html)
+        {
+            string date = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            if (html)
+            {
+                return "<h2>Test Tool: test results</h2><p>Date: " + date + "<br/>Computer: " + Environment.MachineName + "<br/>User: " + Environment.UserName + "</p>";
+            }
+            return "Test Tool: test results" + Environment.NewLine + "Date," + date + Environment.NewLine + "Computer," + Environment.MachineName +
+                Environment.NewLine + "User," + Environment.UserName + Environment.NewLine + Environment.NewLine;
+        }
+
+        /// <summary>
+        /// Writes text to path, replacing a file already there.
+        /// </summary>
+        public static void WriteDataToFile(string text, string path)
+        {
+            File.WriteAllText(path, text);
         }
 
         /// <summary>

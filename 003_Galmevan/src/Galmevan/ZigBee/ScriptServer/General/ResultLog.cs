@@ -4,6 +4,7 @@ using System.Text;
 using GeneralLibrary;
 using System.Windows.Forms;
 using GeneralLibrary.GUI_Defines;
+using MainApplication.GUI.LogControl;
 
 namespace Galmevan.ZigBee.ScriptServer.General
 {

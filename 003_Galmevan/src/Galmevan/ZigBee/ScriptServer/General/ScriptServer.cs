@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Threading;
 using System.IO;
 using GeneralLibrary;
+using GUI_Defines = GeneralLibrary.GUI_Defines;
 using Galmevan.TestTool.IO.General;
 /**
  * @file ScriptServer.cs
@@ -257,7 +258,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
         /// The view supplies its visible items through this delegate. Until one is registered,
         /// GetScriptLog does nothing.
         /// </summary>
-        public delegate List<GUI_Defines.ExpandableListItem> GetvisibleItems();
+        public delegate List<MainApplication.GUI.LogControl.ExpandableListItem> GetvisibleItems();
         internal GetvisibleItems getVisibleItems;
         public void RegisterGetvisibleItemsDelegate(GetvisibleItems func)
         {
@@ -959,10 +960,10 @@ namespace Galmevan.ZigBee.ScriptServer.General
             if (getVisibleItems != null)
             {
                 // The range is taken only from the items the view currently reports as visible.
-                List<GUI_Defines.ExpandableListItem> items = getVisibleItems();
+                List<MainApplication.GUI.LogControl.ExpandableListItem> items = getVisibleItems();
                 bool copyOn = false;
                 StringBuilder sb = new StringBuilder();
-                foreach (GUI_Defines.ExpandableListItem item in items)
+                foreach (MainApplication.GUI.LogControl.ExpandableListItem item in items)
                 {
                     if (!copyOn)
                     {
@@ -996,7 +997,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                 }
             }
         }
-        private string ExpandableListItemToString(GUI_Defines.ExpandableListItem item)
+        private string ExpandableListItemToString(MainApplication.GUI.LogControl.ExpandableListItem item)
         {
             StringBuilder ret = new StringBuilder();
             // Only one level of children is written, each indented by four spaces on its own line.

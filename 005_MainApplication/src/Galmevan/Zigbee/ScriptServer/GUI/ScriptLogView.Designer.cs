@@ -180,7 +180,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
             this.seachButton.Size = new System.Drawing.Size(78, 22);
             this.seachButton.Text = "Find in log";
             this.seachButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            System.ComponentModel.ComponentResourceManager consoleResources = new System.ComponentModel.ComponentResourceManager(typeof(MainApplication.GUI.TabUI.CmdConsoleDevView));
+            System.ComponentModel.ComponentResourceManager consoleResources = new System.ComponentModel.ComponentResourceManager(typeof(ScriptLogView));
             this.seachButton.Image = ((System.Drawing.Image)(consoleResources.GetObject("toolStripButton1.Image")));
             this.seachButton.Click += new System.EventHandler(this.seachButtonClick);
             //

@@ -79,10 +79,10 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
             this.scriptLog.ShowPosition += DataGridViewLogView_GoToPosition;
             this.scriptLog.TotalTestCases += scriptLog_TotalTestCases;
             this.scriptLog.UpdateStatistics += new EventHandler<UpdateStatisticsEventArgs>(scriptLog_UpdateStatistics);
-            this.scriptLog.SetGetLogitems(GetItemsForSerialization);
+            this.scriptLog.RegisterGetvisibleItemsDelegate(GetItemsForSerialization);
 
             //load combobox with xml files
-            this.LoadXMLCombo(this.scriptLog.GetLoadedXMLFilePathList());
+            this.LoadXMLCombo(this.scriptLog.GetXMLFiles());
             comboBoxXMLFiles.SelectedIndexChanged += cmbXMLFiles_SelectedIndexChanged;
 
             
@@ -231,7 +231,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
             }
             else
             {
-                string folder = General.Help.MessageLog.GetApplicationFolder();
+                string folder = MessageLog.GetApplicationFolder();
                 System.Diagnostics.Process.Start("explorer.exe", folder + "\\py_output\\");
             }
         }
@@ -325,7 +325,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
         /// <param name="path">Path of the files</param>
         void  DoXmlFilesChanged(List<string> path)
         {
-            lock (scriptLog.logForEdit)
+            lock (scriptLog.lockObject)
             {
                 string toRestore = "";
                 int indexForRestore = -1;
@@ -391,7 +391,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
         internal void ClearLog()
         {
             logRefreshView.Clear();
-            scriptLog.EraseLog();
+            scriptLog.LogClear();
         }
 
         /// <summary>
@@ -402,7 +402,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
         private void ClearLogs(object sender, EventArgs e)
         {
             logRefreshView.Clear();
-            scriptLog.EraseLog();
+            scriptLog.LogClear();
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
             {
                 logRefreshView.Copy();
                 logRefreshView.Clear();
-                scriptLog.EraseLog();
+                scriptLog.LogClear();
             }
         }
 
@@ -477,7 +477,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
         {
             label3.Text = label3.Text.Split(':')[0].TrimEnd(new char[0]) + " : 0";
             label8.Text = label8.Text.Split(':')[0].TrimEnd(new char[0]) + " : 0";
-            scriptLog.ResetTXRXCounter();
+            scriptLog.ResetRX_TXPackets();
         }
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
         private void cmbXMLFiles_SelectedIndexChanged(object sender, EventArgs e)
         {
             //tell process to retreive variables from selected XMLfile
-            scriptLog.ChangeTheXmlFileSelected(((sender as ToolStripComboBox).SelectedItem as General.Help.ComboBoxItemObject).Path);
+            scriptLog.SelectedXMLFileChanged(((sender as ToolStripComboBox).SelectedItem as General.Help.ComboBoxItemObject).Path);
             PersistenceManager.Instance.PersistData("ScriptServer.selectedXMLPath", ((sender as ToolStripComboBox).SelectedItem as General.Help.ComboBoxItemObject).Path);
         }
 

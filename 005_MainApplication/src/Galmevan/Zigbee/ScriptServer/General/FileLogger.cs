@@ -181,7 +181,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
 
                 if (this.scriptServerUsageType == ScriptServerUsageType.Gui)
                 {
-                    this.scriptLog.WriteScriptLog(str);
+                    this.scriptLog.WriteTextToLog(str);
                 }
                 if (this.writeInFile != null)
                 {
@@ -329,7 +329,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                     string colorAux = "";
                     // Any result that is not Pass is shown in red. The font tag is never closed,
                     // and browsers close it at the end of the cell.
-                    if (item.Result() != TestResultType.Pass)
+                    if (item.Result() != TestResultType.Passed)
                         colorAux = @"<font COLOR=""#FF0000"">";
 
                     htmlString.Append(
@@ -360,7 +360,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                     csvString.Append("   " + entry.Name() + "," + entry.Result() + Environment.NewLine);
 
                     string colorAux = "";
-                    if (entry.Result() != TestResultType.Pass)
+                    if (entry.Result() != TestResultType.Passed)
                         colorAux = @"<font COLOR=""#FF0000"">";
 
                     htmlString.Append(
