@@ -128,7 +128,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                     outputPath = tmp;
                 }
                 else
-                    outputPath = appPath + "\\py_output";
+                    outputPath = Path.Combine(appPath, "py_output");
 
             }
             catch

@@ -886,7 +886,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                             using (Graphics gfx = this.CreateGraphics())
                             {
                                 SizeF textSize = gfx.MeasureString(e.Value.ToString(), this.DefaultCellStyle.Font);
-                                this.Rows[e.RowIndex].Height = (int)(textSize.Height + 1);
+                                this.Rows[e.RowIndex].Height = Math.Max((int)(textSize.Height + 1), RowTemplate.Height);
                             }
                             break;
                         case 1:
@@ -898,7 +898,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                             using (Graphics gfx = this.CreateGraphics())
                             {
                                 SizeF textSize = gfx.MeasureString(e.Value.ToString(), this.DefaultCellStyle.Font);
-                                this.Rows[e.RowIndex].Height = (int)(textSize.Height + 1);
+                                this.Rows[e.RowIndex].Height = Math.Max((int)(textSize.Height + 1), RowTemplate.Height);
                             }
                             break;
                         case 3:
@@ -917,7 +917,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                             using (Graphics gfx = this.CreateGraphics())
                             {
                                 SizeF textSize = gfx.MeasureString(e.Value.ToString(), this.DefaultCellStyle.Font);
-                                this.Rows[e.RowIndex].Height = (int)(textSize.Height + 1);
+                                this.Rows[e.RowIndex].Height = Math.Max((int)(textSize.Height + 1), RowTemplate.Height);
                             }
                             break;
                     }

@@ -130,6 +130,17 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
             scriptSelector.ExecuteSelectedScripts(null, null);
         }
 
+        /// <summary>
+        /// Fills the panel below the place given: the size the window sets is taken before its
+        /// panels are laid out (under Mono, empty), and anchoring keeps whatever margin it starts with.
+        /// </summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            if (Parent != null)
+                Size = new System.Drawing.Size(Parent.ClientSize.Width, Parent.ClientSize.Height - Top);
+            base.OnParentChanged(e);
+        }
+
         private void AddButton(string text, string key, EventHandler click)
         {
             ToolStripButton button = new ToolStripButton(text, null, click) { ToolTipText = text + " (" + key + ")" };

@@ -91,7 +91,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                 // The folder name has the form "<report>\yyyy-MM-dd HH_mm_ss_fff user", for
                 // example "2024-03-05 14_07_09_042 CmdLine". Each DateTime.Now read is separate,
                 // so the fields can come from different instants.
-                this.GeneralPath = this.TryCreateDirectory(reportFolderPath + "\\" + DateTime.Now.Year.ToString("0000") + "-" + DateTime.Now.Month.ToString("00") +
+                this.GeneralPath = this.TryCreateDirectory(reportFolderPath + Path.DirectorySeparatorChar + DateTime.Now.Year.ToString("0000") + "-" + DateTime.Now.Month.ToString("00") +
                     "-" + DateTime.Now.Day.ToString("00") + " " + DateTime.Now.Hour.ToString("00") + "_" + DateTime.Now.Minute.ToString("00") + "_" + DateTime.Now.Second.ToString("00") + 
                     "_" + DateTime.Now.Millisecond.ToString("000") + " " + userString);
             }

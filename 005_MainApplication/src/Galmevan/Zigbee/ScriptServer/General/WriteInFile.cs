@@ -32,8 +32,8 @@ namespace Galmevan.ZigBee.ScriptServer.General
             {
                 // Each file gets the first name not yet on disk, so an earlier run's result and
                 // log files are never opened or overwritten.
-                pathRes = CheckIfPathExist(generalPath + "\\" + scriptName + "_res.txt");
-                pathLog = CheckIfPathExist(generalPath + "\\" + scriptName + "_log.txt");
+                pathRes = CheckIfPathExist(generalPath + Path.DirectorySeparatorChar + scriptName + "_res.txt");
+                pathLog = CheckIfPathExist(generalPath + Path.DirectorySeparatorChar + scriptName + "_log.txt");
 
                 fsRes = new FileStream(PathRes, System.IO.FileMode.OpenOrCreate);
                 swRes = new StreamWriter(fsRes);
@@ -61,7 +61,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                 {
                     // From the second attempt on, the counter goes before the extension, so
                     // "run_res.txt" becomes "run_res(2).txt", then "run_res(3).txt", and so on.
-                    path = Path.GetDirectoryName(originalPath) + "\\" + Path.GetFileNameWithoutExtension(originalPath) + "(" + i.ToString() + ")" + Path.GetExtension(originalPath);
+                    path = Path.GetDirectoryName(originalPath) + Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension(originalPath) + "(" + i.ToString() + ")" + Path.GetExtension(originalPath);
                 }
 
                 try
