@@ -91,7 +91,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                 // The folder name has the form "<report>\yyyy-MM-dd HH_mm_ss_fff user", for
                 // example "2024-03-05 14_07_09_042 CmdLine". Each DateTime.Now read is separate,
                 // so the fields can come from different instants.
-                this.GeneralPath = this.TryCreateDirectory(reportFolderPath + "\\" + DateTime.Now.Year.ToString("0000") + "-" + DateTime.Now.Month.ToString("00") +
+                this.GeneralPath = this.TryCreateDirectory(reportFolderPath + Path.DirectorySeparatorChar + DateTime.Now.Year.ToString("0000") + "-" + DateTime.Now.Month.ToString("00") +
                     "-" + DateTime.Now.Day.ToString("00") + " " + DateTime.Now.Hour.ToString("00") + "_" + DateTime.Now.Minute.ToString("00") + "_" + DateTime.Now.Second.ToString("00") + 
                     "_" + DateTime.Now.Millisecond.ToString("000") + " " + userString);
             }
@@ -181,7 +181,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
 
                 if (this.scriptServerUsageType == ScriptServerUsageType.Gui)
                 {
-                    this.scriptLog.WriteScriptLog(str);
+                    this.scriptLog.WriteTextToLog(str);
                 }
                 if (this.writeInFile != null)
                 {
@@ -329,7 +329,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                     string colorAux = "";
                     // Any result that is not Pass is shown in red. The font tag is never closed,
                     // and browsers close it at the end of the cell.
-                    if (item.Result() != TestResultType.Pass)
+                    if (item.Result() != TestResultType.Passed)
                         colorAux = @"<font COLOR=""#FF0000"">";
 
                     htmlString.Append(
@@ -360,7 +360,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                     csvString.Append("   " + entry.Name() + "," + entry.Result() + Environment.NewLine);
 
                     string colorAux = "";
-                    if (entry.Result() != TestResultType.Pass)
+                    if (entry.Result() != TestResultType.Passed)
                         colorAux = @"<font COLOR=""#FF0000"">";
 
                     htmlString.Append(
