@@ -30,6 +30,7 @@ namespace CommandConsoleTabs
             GetDockPanel().DocumentStyle = DocumentStyle.DockingSdi;
             Icon = IconMaker.MakeIcon(global::MainApplication.Properties.Resources.RadioTestImage(), 16, true);
             ShowIcon = true;
+            Text = "Radio Test";
 
             // Configure Radio Test View
             radioTestView = new RadioTestView();

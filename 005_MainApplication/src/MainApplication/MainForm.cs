@@ -49,6 +49,7 @@ namespace MainApplication
             menuStrip.Items.AddRange(new ToolStripItem[] { fileMenu, viewMenu, helpMenu });
             AddTab("Start Page", Resources.HouseImage(), ShowStartPage);
             AddTab("Command Console", Resources.Console24Image(), delegate { new CmdConsole().Show(dockPanel, DockState.Document); });
+            AddTab("Radio Test", Resources.RadioTestImage(), delegate { new RadioTestHosts.RadioTestDocumentHost().GetDocument().Show(dockPanel, DockState.Document); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);

@@ -791,7 +791,7 @@ namespace RadioTest
                             byte pa = (byte)(valData3[1] >> 4);
                             byte pb = (byte)(valData3[1] << 4);
 
-                            ZtcUtils.UpdateVisualValueBeginInvoke(this, this.paHighNibbleTrackBar, pa);
+                            ZtcUtils.UpdateVisualValueBeginInvoke(this, this.trackBarPALevelsPower, pa);
                             ZtcUtils.UpdateVisualValueBeginInvoke(this, this.paLowNibbleTrackBar, (byte)(pb >> 4));
                             break;
 
@@ -896,7 +896,7 @@ namespace RadioTest
                             // Unlike the nibble split in OnChannelAndTrimCommandConfirm, the whole
                             // first byte goes to the high track bar and the low bar is not
                             // touched.
-                            ZtcUtils.UpdateVisualValueBeginInvoke(this, this.paHighNibbleTrackBar, valData3[0]);
+                            ZtcUtils.UpdateVisualValueBeginInvoke(this, this.trackBarPALevelsPower, valData3[0]);
                             break;
                     }
                 }

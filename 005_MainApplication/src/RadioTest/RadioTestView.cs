@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using WeifenLuo.WinFormsUI.Docking;
 using MainApplication.GUI.LogControl;
 using Galmevan.ZigBee;
+using Galmevan.ZigBee.Ztc;
 
 namespace RadioTest
 {
