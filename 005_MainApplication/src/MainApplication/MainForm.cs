@@ -53,6 +53,7 @@ namespace MainApplication
             AddTab("Start Page", Resources.HouseImage(), ShowStartPage);
             AddTab("Command Console", Resources.Console24Image(), delegate { new CmdConsole().Show(dockPanel, DockState.Document); });
             AddTab("Script Server", Resources.ScriptImage(), ShowScriptServer);
+            AddTab("Radio Test", Resources.RadioTestImage(), delegate { new RadioTestHosts.RadioTestDocumentHost().GetDocument().Show(dockPanel, DockState.Document); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);
