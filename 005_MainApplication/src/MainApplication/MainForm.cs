@@ -47,6 +47,7 @@ namespace MainApplication
             SuspendLayout();
             dockPanel.Dock = DockStyle.Fill;
             dockPanel.DocumentStyle = DocumentStyle.DockingWindow;
+            fileMenu.DropDownItems.Add("&Settings...", Resources.CogImage(), delegate { new Galmevan.Zigbee.TestTool.GUI.Settings.SettingsForm().ShowDialog(this); });
             fileMenu.DropDownItems.Add("E&xit", null, delegate { Close(); });
             helpMenu.DropDownItems.Add("&About", Resources.AboutImage(), delegate { new AboutBox().ShowDialog(this); });
             menuStrip.Items.AddRange(new ToolStripItem[] { fileMenu, viewMenu, helpMenu });
