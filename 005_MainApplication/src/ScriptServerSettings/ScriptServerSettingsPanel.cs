@@ -1,8 +1,8 @@
 namespace ScriptServerSettings
 {
     /// <summary>
-    /// Lays out path fields only. Nothing is loaded or saved, and the Browse buttons have no click
-    /// handlers.
+    /// Path fields of the script server. The user search path is loaded from and saved to the key the
+    /// script server reads; the Iron Python path is read by nothing and is not saved.
     /// </summary>
     class ScriptServerSettingsPanel : Galmevan.Zigbee.TestTool.GUI.Settings.SettingsPages.SettingsPanel
     {
@@ -21,6 +21,19 @@ namespace ScriptServerSettings
             //
             // Initialize our variables!
             InitializeComponent();
+            userSearchPathTextBox.Text = MainApplication.Persistence.PersistenceManager.Instance.GetPersistedData("ScriptServer.userSearchPath");
+            userSearchPathBrowseButton.Click += new System.EventHandler(UserSearchPathBrowseButton_Click);
+        }
+
+        void UserSearchPathBrowseButton_Click(object sender, System.EventArgs e)
+        {
+            using (System.Windows.Forms.FolderBrowserDialog dialog = new System.Windows.Forms.FolderBrowserDialog { SelectedPath = userSearchPathTextBox.Text })
+            {
+                if (dialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                {
+                    userSearchPathTextBox.Text = dialog.SelectedPath;
+                }
+            }
         }
 
         void InitializeComponent()
@@ -111,10 +124,11 @@ namespace ScriptServerSettings
         }
 
         /// <summary>
-        /// Intentionally empty: entered paths are not persisted.
+        /// An empty user search path lets the script server use its default folder.
         /// </summary>
         public override void SaveSettings()
         {
+            MainApplication.Persistence.PersistenceManager.Instance.PersistData("ScriptServer.userSearchPath", userSearchPathTextBox.Text);
         }
     }
 }

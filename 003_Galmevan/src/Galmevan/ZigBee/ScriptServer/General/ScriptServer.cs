@@ -137,10 +137,10 @@ namespace Galmevan.ZigBee.ScriptServer.General
 
             try
             {
-                // tmp is null here, so userSearchPath becomes the application folder plus
-                // "\ComonApi".
-                string tmp = null;
-                if (tmp != null)
+                // The path saved on the settings page; none (or an empty one) leaves the
+                // application folder plus "\ComonApi".
+                string tmp = MainApplication.Persistence.PersistenceManager.Instance.GetPersistedData("ScriptServer.userSearchPath");
+                if (!string.IsNullOrEmpty(tmp))
                 {
                     userSearchPath = tmp;
                 }
