@@ -19,6 +19,7 @@ namespace Galmevan.ZigBee.TestTool.IO.Serial
     {
         private SerialComDeviceConfiguration configuration;
         private SerialPort port;
+        private Thread reader;
         private DeviceOpenClosedState state = DeviceOpenClosedState.Closed;
         private bool errorDetected;
 
@@ -122,7 +123,7 @@ namespace Galmevan.ZigBee.TestTool.IO.Serial
                 return false;
             }
             errorDetected = false;
-            new Thread(ReadLoop) { IsBackground = true, Name = "Serial " + Name }.Start(port);
+            (reader = new Thread(ReadLoop) { IsBackground = true, Name = "Serial " + Name }).Start(port);
             State = DeviceOpenClosedState.Opened;
             new ZTCLengthAutoDetecter(this).Check();
             return true;
@@ -193,6 +194,10 @@ namespace Galmevan.ZigBee.TestTool.IO.Serial
             try
             {
                 port.Close();
+                // Under Mono the reader's next read goes to the descriptor number, which a port
+                // opened next may already hold: it is let end (its reads time out) first.
+                if (reader != Thread.CurrentThread)
+                    reader.Join(1000);
             }
             catch (Exception)
             {
