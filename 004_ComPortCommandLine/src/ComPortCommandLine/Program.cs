@@ -202,26 +202,26 @@ namespace ComPortCommandLine
             // 1 or 2 selects a fixed length-byte count. Any other value, including 0, selects
             // auto-detect.
             if (p_zigbeeLenght == 1)
-                serialConfig.LengthSetting = ZTCLengthSetting.UseOneLengthByte;
+                serialConfig.LengthSetting = ZTCLengthSetting.One;
             else if (p_zigbeeLenght == 2)
-                serialConfig.LengthSetting = ZTCLengthSetting.UseTwoLengthBytes;
+                serialConfig.LengthSetting = ZTCLengthSetting.Two;
             else
-                serialConfig.LengthSetting = ZTCLengthSetting.AutoDetect;
+                serialConfig.LengthSetting = ZTCLengthSetting.Auto;
             if (p_flowControl)
             {
                 serialConfig.UseFlowControl = true;
                 serialConfig.UseCTSFlow = true;
                 serialConfig.UseAbortOnError = true;
-                serialConfig.DeviceDTRControl = DTRControl.Enable;
-                serialConfig.DeviceRTSControl = RTSControl.Handshake;
+                serialConfig.DeviceDTRControl = DTRControl.ENABLE;
+                serialConfig.DeviceRTSControl = RTSControl.HANDSHAKE;
             }
             else
             {
                 serialConfig.UseFlowControl = false;
                 serialConfig.UseCTSFlow = false;
                 serialConfig.UseAbortOnError = false;
-                serialConfig.DeviceDTRControl = DTRControl.Disable;
-                serialConfig.DeviceRTSControl = RTSControl.Disable;
+                serialConfig.DeviceDTRControl = DTRControl.DISABLE;
+                serialConfig.DeviceRTSControl = RTSControl.DISABLE;
             }
             // The changed serial settings are persisted under the configuration's name.
             string serialInfo = DeviceConfigurationManager.buildSerialSavedInfos(serialConfig);

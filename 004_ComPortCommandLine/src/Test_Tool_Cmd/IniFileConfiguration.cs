@@ -21,13 +21,10 @@ namespace Test_Tool_Cmd
 
         protected string GetString(string key)
         {
-            // The buffer is pre-filled with 1000 spaces and the call may write at most 999
-            // characters into it, so the terminating null always lands inside it.
-            string value = new String(' ', 1000);
+            // At most 999 characters are read.
             string iniPath = MessageLog.GetApplicationFolder() + @"\";
-            IniFile.GetPrivateProfileString(this.iniSectionName, key, "", value, 999, iniPath + @"CmdLineConfig.ini");
-            // Everything from the first null on is leftover buffer, so it is cut away; the
-            // trailing spaces are removed by Trim.
+            string value = IniFile.GetPrivateProfileString(this.iniSectionName, key, "", 999, iniPath + @"CmdLineConfig.ini");
+            // A value is cut at a null in it; surrounding spaces are removed by Trim.
             if (value.IndexOf('\0') >= 0)
             {
                 value = value.Substring(0, value.IndexOf('\0'));

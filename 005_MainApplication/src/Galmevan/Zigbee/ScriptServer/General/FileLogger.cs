@@ -286,8 +286,8 @@ namespace Galmevan.ZigBee.ScriptServer.General
         [System.Diagnostics.DebuggerStepThrough()]
         internal void SaveReport()
         {
-            // This assumes Gui mode. In console mode scriptLog is null and this line throws.
-            if (this.scriptLog.FlagSave == true)
+            // Only the GUI collects the summary; a console run's reports are its scripts' files.
+            if (this.scriptServerUsageType == ScriptServerUsageType.Gui && this.scriptLog.FlagSave == true)
             {
                 string htmlString = this.BuildHtmlReport(this.htmlLogManager);
                 int indexOfstartHTML;

@@ -58,7 +58,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
         private ScriptServer scriptServer;
         private EventHandler<ReturnedValue> requestPort;
         /// <summary>
-        /// Each script: ID, path, running times, "suite name,suite ID".
+        /// Each script: ID, path, running times, "suite name,suite ID"[, its arguments joined by '*'].
         /// </summary>
         private List<string[]> scripts;
         private RunScript runner;
@@ -75,7 +75,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
         private Guid currentId;
         private TestResultType currentResult;
 
-        /// <param name="scripts">"id~path~runningTimes~suiteName,suiteId;" for each script.</param>
+        /// <param name="scripts">"id~path~runningTimes~suiteName,suiteId[~arguments];" for each script.</param>
         /// <param name="requestPort">When set, names the port each started board is taken from;
         /// else the script server hands out the boards.</param>
         public NewSesion(string outputPath, string userSearchPath, TestList testList, FileLogger fileLogger, StringBuilder scripts, ScriptServer scriptServer, EventHandler<ReturnedValue> requestPort)
@@ -166,7 +166,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
             try
             {
                 executing = true;
-                runner.Execute(path, userSearchPath, path);
+                runner.Execute(path, userSearchPath, script.Length > 4 ? path + "*" + script[4] : path);
             }
             catch (ThreadAbortException)
             {
