@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MainApplication.Cet.CET_GUI;
 
 using System.IO.Ports;
-using SQLite;
 
 namespace CET
 {

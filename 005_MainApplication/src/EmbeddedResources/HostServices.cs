@@ -27,5 +27,16 @@ namespace EmbeddedResources
                 input.CopyTo(output);
             }
         }
+
+        /// <summary>
+        /// The text of a resource embedded in the program.
+        /// </summary>
+        public static string fEZXnX5Nj(string resource)
+        {
+            using (StreamReader reader = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream(resource)))
+            {
+                return reader.ReadToEnd();
+            }
+        }
     }
 }

@@ -49,6 +49,7 @@ namespace MainApplication
             menuStrip.Items.AddRange(new ToolStripItem[] { fileMenu, viewMenu, helpMenu });
             AddTab("Start Page", Resources.HouseImage(), ShowStartPage);
             AddTab("Command Console", Resources.Console24Image(), delegate { new CmdConsole().Show(dockPanel, DockState.Document); });
+            AddTab("Coexistence Test", Resources.Coex24Image(), delegate { new Cet.CET_GUI.cetView().Show(dockPanel, DockState.Document); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);

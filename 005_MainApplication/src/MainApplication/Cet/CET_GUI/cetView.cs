@@ -13,6 +13,7 @@ using System.Threading;
 using System.Xml.Serialization;
 using MainApplication.CommandConsole;
 using StaticManagers = RunScripts.StaticManagers;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MainApplication.Cet.CET_GUI
 {
@@ -611,6 +612,8 @@ namespace MainApplication.Cet.CET_GUI
             ToolStripTextBox theToolStripTBFilter = new ToolStripTextBox();
             theToolStripTBFilter.Name = name;
             theToolStripTBFilter.Tag = name;
+            // Mono lays a tool-strip text box out at its text's width; the minimum keeps the column's.
+            theToolStripTBFilter.Control.MinimumSize = new Size(width, 0);
             theToolStripTBFilter.Size = new Size(width, 25);
             return theToolStripTBFilter;
         }
@@ -641,6 +644,7 @@ namespace MainApplication.Cet.CET_GUI
                                 {
                                     if (toolStripTextBox.Width != num)
                                     {
+                                        toolStripTextBox.Control.MinimumSize = new Size(num, 0);
                                         toolStripTextBox.Size = new Size(num, toolStripTextBox.Height);
                                     }
                                 }
@@ -1397,8 +1401,8 @@ namespace MainApplication.Cet.CET_GUI
         {
             try
             {
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.gV0RAUHs5().Open();
-                SQLiteCommand sqLiteCommand = new SQLiteCommand("SELECT * FROM " + DBTableName, DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY);
+                DatabaseContext.Instance.GetConnection().Open();
+                SQLiteCommand sqLiteCommand = new SQLiteCommand("SELECT * FROM " + DBTableName, DatabaseContext.Instance.Connection);
                 SQLiteDataReader dataReader = sqLiteCommand.ExecuteReader();
                 List<CETTestParameters> confirmationCETTestParameters = new List<CETTestParameters>();
 
@@ -1548,7 +1552,7 @@ namespace MainApplication.Cet.CET_GUI
                     }
                 }
                 dataReader.Close();
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY.Close();
+                DatabaseContext.Instance.Connection.Close();
                 return confirmationCETTestParameters;
             }
             catch
@@ -1562,10 +1566,10 @@ namespace MainApplication.Cet.CET_GUI
         {
             try
             {
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.gV0RAUHs5().Open();
-                SQLiteCommand sqLiteCommand = new SQLiteCommand(SQLQuery, DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY);
+                DatabaseContext.Instance.GetConnection().Open();
+                SQLiteCommand sqLiteCommand = new SQLiteCommand(SQLQuery, DatabaseContext.Instance.Connection);
                 sqLiteCommand.ExecuteNonQuery();
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY.Close();
+                DatabaseContext.Instance.Connection.Close();
             }
             catch
             {
@@ -1945,7 +1949,7 @@ namespace MainApplication.Cet.CET_GUI
         private void DataGridView_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
             this.dataGridViewResized = sender as CET.DataGridViewEx;
-            this.eventWindowSizeChanged.AddEvent();
+            this.eventWindowSizeChanged?.AddEvent();
         }
 
         private void EventWindowSizeChanged_CaseMonitorEvent(object sender, CaseMonitorEventArgs e)
@@ -2629,10 +2633,10 @@ namespace MainApplication.Cet.CET_GUI
         {
             try
             {
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.gV0RAUHs5().Open();
-                SQLiteCommand sqLiteCommand = new SQLiteCommand(SQLQuery, DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY);
+                DatabaseContext.Instance.GetConnection().Open();
+                SQLiteCommand sqLiteCommand = new SQLiteCommand(SQLQuery, DatabaseContext.Instance.Connection);
                 sqLiteCommand.ExecuteNonQuery();
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY.Close();
+                DatabaseContext.Instance.Connection.Close();
             }
             catch (Exception)
             {
@@ -2707,11 +2711,11 @@ namespace MainApplication.Cet.CET_GUI
                     return;
                 }
 
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.gV0RAUHs5().Open();
-                SQLiteCommand sqLiteCommand = new SQLiteCommand("DELETE FROM " + SQLTableName + " WHERE " + SQLClauseOrderBy + " = @" + SQLClauseOrderBy, DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY);
+                DatabaseContext.Instance.GetConnection().Open();
+                SQLiteCommand sqLiteCommand = new SQLiteCommand("DELETE FROM " + SQLTableName + " WHERE " + SQLClauseOrderBy + " = @" + SQLClauseOrderBy, DatabaseContext.Instance.Connection);
                 sqLiteCommand.Parameters.Add(new SQLiteParameter(SQLClauseOrderBy, testName));
                 sqLiteCommand.ExecuteNonQuery();
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY.Close();
+                DatabaseContext.Instance.Connection.Close();
             }
             catch (Exception ex)
             {
@@ -2738,11 +2742,11 @@ namespace MainApplication.Cet.CET_GUI
                     return;
                 }
                     
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.gV0RAUHs5().Open();
-                SQLiteCommand sqLiteCommand = new SQLiteCommand("DELETE FROM " + SQLTableName + " WHERE " + SQLClauseOrderBy + " = @" + SQLClauseOrderBy, DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY);
+                DatabaseContext.Instance.GetConnection().Open();
+                SQLiteCommand sqLiteCommand = new SQLiteCommand("DELETE FROM " + SQLTableName + " WHERE " + SQLClauseOrderBy + " = @" + SQLClauseOrderBy, DatabaseContext.Instance.Connection);
                 sqLiteCommand.Parameters.Add(new SQLiteParameter(SQLClauseOrderBy, testName));
                 sqLiteCommand.ExecuteNonQuery();
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY.Close();
+                DatabaseContext.Instance.Connection.Close();
             }
             catch (Exception ex)
             {
@@ -2757,13 +2761,13 @@ namespace MainApplication.Cet.CET_GUI
                 string protocolName = GetDataGridViewRowValue(this.dataGridViewTestResultList, indexRow, "ProtocolName");
                 string SQLTableName = GetProtocol(protocolName).BDTableTestResultListName;
                 //the test result is deleted by id => corresponding to the primary key created in the data base
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.gV0RAUHs5().Open();
+                DatabaseContext.Instance.GetConnection().Open();
                 // The column name is bracket-quoted with "]" doubled, so names with brackets stay
                 // one identifier.
-                SQLiteCommand sqLiteCommand = new SQLiteCommand("DELETE FROM " + SQLTableName + " WHERE [" + idEntrySQLName.Replace("]", "]]") + "] = @id", DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY);
+                SQLiteCommand sqLiteCommand = new SQLiteCommand("DELETE FROM " + SQLTableName + " WHERE [" + idEntrySQLName.Replace("]", "]]") + "] = @id", DatabaseContext.Instance.Connection);
                 sqLiteCommand.Parameters.Add(new SQLiteParameter(idEntrySQLName, id));
                 sqLiteCommand.ExecuteNonQuery();
-                DatabaseContext.MWWh3Q12CiGr3O1f7iN.d5WgArTfY.Close();
+                DatabaseContext.Instance.Connection.Close();
             }
             catch
             {
