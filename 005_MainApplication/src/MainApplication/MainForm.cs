@@ -55,6 +55,7 @@ namespace MainApplication
             AddTab("Command Console", Resources.Console24Image(), delegate { new CmdConsole().Show(dockPanel, DockState.Document); });
             AddTab("Script Server", Resources.ScriptImage(), ShowScriptServer);
             AddTab("Radio Test", Resources.RadioTestImage(), delegate { new RadioTestHosts.RadioTestDocumentHost().GetDocument().Show(dockPanel, DockState.Document); });
+            AddTab("Coexistence Test", Resources.Coex24Image(), delegate { new Cet.CET_GUI.cetView().Show(dockPanel, DockState.Document); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);
