@@ -11,10 +11,11 @@ namespace BoardStandIn
 {
     /// <summary>
     /// Decodes a request by the spec whose TX frame has its op group and code and answers with the paired confirm
-    /// ("X.Request": "X.Confirm", else "X.Response"): each confirm field takes the same-named request field, Status is 0
-    /// (success), the rest keeps its default; counted fields the request gives no bytes for read as zeros. Values set by
-    /// the set requests in Kept are read back by their get requests. A spec frame with no confirm is not answered;
-    /// frames the specs lack go to the GenericResponder.
+    /// ("X.Request": "X.Confirm", else "X.Response"; an HCI command: Command_Complete): each confirm field takes the
+    /// same-named request field, Status is 0 (success), the rest keeps its default; counted fields the request gives no
+    /// bytes for read as zeros. Values set by the set requests in Kept are read back by their get requests (one zero
+    /// byte before any set). A spec frame with no confirm is not answered; frames the specs lack go to the
+    /// GenericResponder.
     /// </summary>
     class SpecResponder : IResponder
     {
@@ -52,7 +53,9 @@ namespace BoardStandIn
                 foreach (XmlSpecFile file in specs.XmlSpecFilesDictionary.Values.ToArray())
                 {
                     ZtcFrameDescriptions spec = file.ZtcFrameDescriptions;
-                    ZtcFrameDescription known = spec?.GetZtcFrameDescription(request.OpGroup, request.OpCode);
+                    // An HCI frame's first op byte holds the op group above bits 8-9 of the op code.
+                    ZtcFrameDescription known = spec?.SpecType == SpecType.HCI ? spec.GetZtcFrameDescription((ushort)(request.OpGroup >> 2), (ushort)(((request.OpGroup & 3) << 8) | request.OpCode))
+                        : spec?.GetZtcFrameDescription(request.OpGroup, request.OpCode);
                     if (known == null || known.Direction != DataDirection.TX)
                         continue;
                     ZtcFrameDescription filled = known.Clone();
@@ -65,7 +68,7 @@ namespace BoardStandIn
                     Keep(known.XmlName, values);
 
                     string name = known.XmlName, stem = name.EndsWith(".Request") ? name.Substring(0, name.Length - 8) : null;
-                    ZtcFrameDescription confirm = stem == null ? null : spec.GetZtcFrameDescription(Paired.TryGetValue(name, out string paired) ? paired : stem + ".Confirm") ?? spec.GetZtcFrameDescription(stem + ".Response");
+                    ZtcFrameDescription confirm = spec.SpecType == SpecType.HCI ? spec.GetZtcFrameDescription("Command_Complete") : stem == null ? null : spec.GetZtcFrameDescription(Paired.TryGetValue(name, out string paired) ? paired : stem + ".Confirm") ?? spec.GetZtcFrameDescription(stem + ".Response");
                     if (confirm == null)
                         return null;
                     confirm = confirm.Clone();
@@ -92,8 +95,9 @@ namespace BoardStandIn
                 string key = row[0] + (row[2] == null ? "" : BitConverter.ToString(values.GetItem(row[2])));
                 if (name == row[0])
                     kept[key] = values.GetItem(row[3]);
-                else if (kept.TryGetValue(key, out byte[] value))
-                    values.AddParameterValue(row[3], value);
+                else
+                    // A value never set reads as one zero byte, as a board's default.
+                    values.AddParameterValue(row[3], kept.TryGetValue(key, out byte[] value) ? value : new byte[1]);
             }
         }
     }
