@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Galmevan.TestTool.IO.General;
@@ -33,6 +34,87 @@ namespace TestTool.Tests
                 Thread.Sleep(10);
             }
             Assert.True(done());
+        }
+
+        private RadioTestView OpenView()
+        {
+            StaticManagers.xmlSpecManager.AddXmlSpecFolder(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml"));
+            DeviceConfigurationManager.Instance.updateConfiguration("Radio Board", new TCPIPDeviceConfiguration("Radio Board", "127.0.0.1", board.TcpPort));
+            RadioTestView view = new RadioTestView();
+            view.Show();
+            return view;
+        }
+
+        private static T Find<T>(RadioTestView view, string name) where T : Control
+        {
+            return (T)view.Controls.Find(name, true)[0];
+        }
+
+        private static void Click(RadioTestView view, string handler)
+        {
+            typeof(RadioTestView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void PingSetChannelAndScanSendTheirControlsValues()
+        {
+            Ui.Run(() =>
+            {
+                RadioTestView view = OpenView();
+                view.DeviceList_changed(null, new DeviceClickedEventArgs("Radio Board"));
+                IDeviceHandler handler = view.GetIDeviceHandler("Main");
+                Pump(() => handler.iDeviceExt.iDevice.Configuration.LengthSettingValue == 2);
+                List<ZtcDataPacket> sent = new List<ZtcDataPacket>();
+                handler.MessageSend += (s, e) => sent.Add((ZtcDataPacket)((List<object>)e.Message)[1]);
+
+                Click(view, "buttonSendPing_Click");
+                // Channel 15 (phyCurrentChannel, 0x00).
+                Find<ComboBox>(view, "comboBoxSetChannel").SelectedIndex = 4;
+                Find<ComboBox>(view, "comboBoxScanRequestType").SelectedIndex = 1;
+                Click(view, "buttonScanRequestSendScanRequest_Click");
+
+                Pump(() => sent.Count == 3);
+                Assert.Equal(new[] { "ZTC-Ping.Request", "MacSetPIBAttribute.Request", "MacScan.Request" }, sent.Select(packet => packet.Description.XmlName));
+                Assert.Equal(new byte[] { 0x05, 0x48, 0x65, 0x6C, 0x6C, 0x6F }, sent[0].Frame.Data);
+                Assert.Equal(new byte[] { 0x00, 0x0F }, sent[1].Frame.Data);
+                // Active scan of the channels 0x07FFF800 (little-endian), duration 0x02.
+                Assert.Equal(new byte[] { 0x01, 0x00, 0xF8, 0xFF, 0x07, 0x02 }, sent[2].Frame.Data);
+                Pump(() => Find<TextBox>(view, "textBoxSendPing").Text == "Hello" && Find<TextBox>(view, "textBoxSetChannel").Text == "Succeeded");
+                view.Close();
+            });
+        }
+
+        [Fact]
+        public void CoordinatorPerRunCountsTheConfirmedPackets()
+        {
+            Ui.Run(() =>
+            {
+                RadioTestView view = OpenView();
+                // The page shown, as when its button is clicked (its boxes then have handles to invoke on).
+                Find<TabControl>(view, "tabControlRadioTest").SelectedIndex = 2;
+                ComboBox ports = Find<ComboBox>(view, "comboBoxCoordinatorPorts");
+                ComboBox channel = Find<ComboBox>(view, "comboBoxCoordinatorChannel");
+                ports.SelectedItem = "Radio Board";
+                channel.SelectedIndex = 15;
+                Find<TextBox>(view, "textBoxNumberPacketsValue").Text = "3";
+                Click(view, "buttonStartAsCoordinator_Click");
+                IDeviceHandler coordinator = view.GetIDeviceHandler("Radio Board");
+                List<string> sent = new List<string>();
+                coordinator.MessageSend += (s, e) => sent.Add(((ZtcDataPacket)((List<object>)e.Message)[1]).Description.XmlName);
+
+                Pump(() => Find<TextBox>(view, "textBoxRxTxStartState").Text == "Tx:3 Scc:3 Err:0");
+                Click(view, "buttonCoordinatorStop_Click");
+                Assert.Equal("3", Find<TextBox>(view, "textBoxNumberPacketsState").Text);
+                Assert.Equal("0", Find<TextBox>(view, "textBoxPERValue").Text);
+                Assert.Equal("100", Find<TextBox>(view, "textBoxCurrentValue").Text);
+                // Reset, channel, extended and short address, association permit, rx on when idle, start, power level.
+                Assert.Equal(new[] { "MacReset.Request", "MacSetPIBAttribute.Request", "ZTC-WriteExtAddr.Request", "MacSetPIBAttribute.Request",
+                    "MacSetPIBAttribute.Request", "MacSetPIBAttribute.Request", "MacStart.Request", "AspSetPowerLevel.Request",
+                    "MacData.Request", "MacData.Request", "MacData.Request" }, sent);
+                // The channel box shows channel 26 again after stepping the start.
+                Assert.Equal(15, channel.SelectedIndex);
+                view.Close();
+            });
         }
 
         [Fact]

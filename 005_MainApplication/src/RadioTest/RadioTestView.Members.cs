@@ -281,6 +281,10 @@ namespace RadioTest
             logGrid.MouseDown += new MouseEventHandler(OnLogMouseDown);
             logGrid.MouseDoubleClick += new MouseEventHandler(OnLogMouseDoubleClick);
             panelLogView.Controls.Add(logGrid);
+            // The power levels 0x00-0x0F of the power level boxes.
+            trackBarPALevelsPower.MaxValue = 15;
+            paLowNibbleTrackBar.MaxValue = 15;
+            SetImageType(imageType);
             commandPainter = new CommandPainter();
             commandHandler = new CommandHandler();
             commandHandler.iDeviceListHandler.MessageReceived += new EventHandler<IDeviceHandlerMessageEventArgs>(OnIDeviceHandlerMessage);
@@ -387,13 +391,7 @@ namespace RadioTest
         /// </summary>
         private void LoadZtcSpec()
         {
-            foreach (XmlSpecFile file in StaticManagers.xmlSpecManager.XmlSpecFilesDictionary.Values)
-            {
-                if (string.Equals(Path.GetFileName(file.XmlFilePath), "RadioTest.xml", StringComparison.OrdinalIgnoreCase))
-                {
-                    xmlSpecFile = file;
-                }
-            }
+            xmlSpecFile = FindSpec("RadioTest.xml");
             InitializeSpec();
         }
 
