@@ -164,6 +164,19 @@ uint32_t GetSWVersion(void)
 
 /* JLinkARM.dll */
 int JLINKARM_EMU_SelectByUSBSN(uint32_t serial) { return serial == JLINK_SERIAL ? 0 : -1; }
+/* Lists the one J-Link on USB (host interface bit 0): a 264-byte JLINKARM_EMU_CONNECT_INFO holding its serial number
+ * and connection 1 (USB), the rest zero. Returns the number of probes. */
+int JLINKARM_EMU_GetList(int host_ifs, uint8_t *infos, int max_infos)
+{
+    uint32_t head[2] = { JLINK_SERIAL, 1 };
+    if (!(host_ifs & 1))
+        return 0;
+    if (max_infos > 0) {
+        memset(infos, 0, 264);
+        memcpy(infos, head, sizeof head);
+    }
+    return 1;
+}
 const char *JLINKARM_Open(void) { return NULL; }
 void JLINKARM_Close(void) { connected = 0; }
 int JLINKARM_TIF_Select(int target_interface) { return target_interface == 1 ? 0 : 1; }

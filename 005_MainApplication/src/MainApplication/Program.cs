@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DeviceDiscovery;
 using Galmevan.ZigBee.IO.Serial.PortList;
+using MainApplication.IO.Jlink;
 using MainApplication.Persistence;
 using Osbdm.Devices;
 using RunScripts;
@@ -23,6 +24,7 @@ namespace MainApplication
             ComInfoList.Instance.UpdateDeviceInfoList();
             UsbDeviceInfoList.GetInstance();
             OsbdmDeviceList.GetInstance();
+            JlinkList.GetInstance();
             Application.Run(new MainForm());
         }
     }

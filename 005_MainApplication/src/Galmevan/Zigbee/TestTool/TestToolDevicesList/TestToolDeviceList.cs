@@ -1,20 +1,28 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using CBq3u5KAj9eWVd6de8I;
+using DeviceDiscovery;
 using DeviceFilterComparers;
+using DeviceModels;
 using Galmevan.TestTool.IO.General;
 using Galmevan.ZigBee.IO.Serial.PortList;
+using Galmevan.ZigBee.TestTool.IO.BDM;
 using Galmevan.ZigBee.TestTool.IO.General;
 using Galmevan.ZigBee.TestTool.IO.Serial;
 using Galmevan.ZigBee.TestTool.IO.TCPIP;
+using JLinkDevices;
+using MainApplication.IO.Jlink;
+using MainApplication.IO.OSBDM;
 using MainApplication.Persistence;
+using Osbdm.Devices;
 
 namespace Galmevan.Zigbee.TestTool.TestToolDevicesList
 {
     /// <summary>
     /// The devices a tab lists: the serial ports discovery finds, less those excluded (stored as
-    /// IgnoredComs), and the stored TCP/IP devices, kept visible and in order by the list's
-    /// filters. The device objects are shared by all lists (getDevice); a list follows discovery,
+    /// IgnoredComs), the debug probes (P&amp;E, OSBDM, J-Link) and the stored TCP/IP devices, kept
+    /// visible and in order by the list's filters. The device objects are shared by all lists (getDevice); a list follows discovery,
     /// the stored configurations and the devices' states once it has subscribed.
     /// </summary>
     public class TestToolDeviceList
@@ -66,6 +74,9 @@ namespace Galmevan.Zigbee.TestTool.TestToolDevicesList
         {
             ComInfoList.Instance.ListChanged += OnDevicesChanged;
             DeviceConfigurationManager.Instance.ConfigurationsListChanged += OnDevicesChanged;
+            UsbDeviceInfoList.GetInstance().ListChanged += OnDevicesChanged;
+            OsbdmDeviceList.GetInstance().ListChanged += OnDevicesChanged;
+            JlinkList.GetInstance().ListChanged += OnDevicesChanged;
             devicesChanged += OnDevicesChanged;
         }
 
@@ -122,6 +133,18 @@ namespace Galmevan.Zigbee.TestTool.TestToolDevicesList
                         device = Add(new SerialComDevice(configuration ?? new SerialComDeviceConfiguration(info.COM, info.COM, 115200, ZTCLengthSetting.Auto, DeviceListManager.currentPortAvailable++, info.BoardType)));
                     }
                     entries.Add(Entry(device));
+                }
+                foreach (UsbDeviceEntry info in UsbDeviceInfoList.GetInstance().DevicesInfo)
+                {
+                    entries.Add(Entry(getDevice(info.P85aueqLB) ?? Add(new BDMDevice(info.P85aueqLB, info.LoXl6lspO))));
+                }
+                foreach (DeviceIdentity info in OsbdmDeviceList.GetInstance().DevicesInfo)
+                {
+                    entries.Add(Entry(getDevice("OSBDM " + info.DeviceIdentifier + info.DeviceNumber) ?? Add(new OSBDMDevice(info.DeviceNumber, info.DeviceIdentifier))));
+                }
+                foreach (JlinkList.JlinkConnectionInfo info in JlinkList.GetInstance().DevicesInfo)
+                {
+                    entries.Add(Entry(getDevice("J-Link " + info.SerialNumber) ?? Add(new JLinkDevice2(info.SerialNumber, false))));
                 }
                 foreach (IDeviceConfiguration configuration in DeviceConfigurationManager.Instance.UserConfigurations.Values.ToList())
                 {

@@ -1,13 +1,16 @@
 using System;
 using System.Runtime.InteropServices;
+using Galmevan.TestTool.IO.General;
 
-namespace MainApplication.IO.Jlink.JlinkList
+namespace MainApplication.IO.Jlink
 {
+    public partial class JlinkList
+    {
     /// <summary>
     /// Structs default to sequential layout, so field order and the SizeConst sizes fix the native
     /// layout.
     /// </summary>
-    public struct JlinkConnectionInfo
+    public struct JlinkConnectionInfo : IDeviceInfo
     {
       public uint SerialNumber;
       public uint Connection;
@@ -36,4 +39,5 @@ namespace MainApplication.IO.Jlink.JlinkList
       [MarshalAs(UnmanagedType.ByValArray, SizeConst = 34)]
       public byte[] aPadding;
     }
+}
 }
