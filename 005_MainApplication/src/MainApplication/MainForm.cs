@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using App.Dashboard;
+using Galmevan.TestTool.FlashLoader;
 using MainApplication.GUI;
 using MainApplication.Properties;
 using WeifenLuo.WinFormsUI.Docking;
@@ -48,6 +49,7 @@ namespace MainApplication
             helpMenu.DropDownItems.Add("&About", Resources.AboutImage(), delegate { new AboutBox().ShowDialog(this); });
             menuStrip.Items.AddRange(new ToolStripItem[] { fileMenu, viewMenu, helpMenu });
             AddTab("Start Page", Resources.HouseImage(), ShowStartPage);
+            AddTab("Flash Loader", Resources.Floader24Image(), delegate { new BDMLoader(false).Show(dockPanel); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);

@@ -96,12 +96,13 @@ namespace Galmevan.TestTool.FlashLoader
         }
 
         /// <summary>
-        /// Called from the main view's close handler; it runs the same cleanup as a destroyed
-        /// session handle.
+        /// Called from the main view's close handler; it stops following the device list and runs
+        /// the same cleanup as a destroyed session handle.
         /// </summary>
         public void Destroy()
         {
             OpenedKinetis = false;
+            flashLoaderDeviceList.TestToolDeviceListChanged -= flashLoaderDeviceList_TestToolDeviceListChanged;
             flashLoaderSessionView_HandleDestroyed(null, null);
         }
 

@@ -1031,6 +1031,8 @@ namespace MainApplication.GUI.Dashboard
             {
                 this.components.Dispose();
             }
+            // A closed view stops following its device list, which lives on.
+            this.parentView.testToolDeviceList.TestToolDeviceListChanged -= this.OnDeviceListChanged;
             base.Dispose(disposing);
         }
 

@@ -36,6 +36,7 @@ namespace Galmevan.TestTool.FlashLoader.GUI
             
             this.Icon = Galmevan.TestTool.UI.IconMaker.MakeIcon(MainApplication.Properties.Resources.Image32(), 16, true);
             this.ShowIcon = true;
+            this.Text = "Flash Loader";
         }
 
 
