@@ -4,14 +4,21 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using CBq3u5KAj9eWVd6de8I;
 using DeviceDiscovery;
 using DeviceModels;
+using Galmevan.TestTool.FlashLoader;
+using Galmevan.TestTool.FlashLoader.GUI;
 using Galmevan.ZigBee.TestTool.IO.BDM;
 using JLinkDevices;
+using MainApplication;
+using MainApplication.FlashLoader.GUI;
+using MainApplication.GUI.Dashboard;
 using MainApplication.IO.BDM;
 using MainApplication.IO.OpenSDA;
 using MainApplication.IO.OSBDM;
+using MainApplication.Persistence;
 using Osbdm.Devices;
 using RunScripts;
 using Xunit;
@@ -124,6 +131,82 @@ namespace TestTool.Tests
             Assert.All(written.Skip(image.Length), b => Assert.Equal(0xFF, b));
         }
 
+        // Opens the flash loader in the main window, runs the action on it, and closes the tab and the window.
+        private static void WithFlashLoader(Action<BDMLoader> action)
+        {
+            PersistenceManager.Instance.Init();
+            // The serial port map a port driver keeps; without it the device list warns in a message box.
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"HARDWARE\DEVICEMAP\SERIALCOMM").Close();
+            Ui.Run(() =>
+            {
+                MainForm form = new MainForm();
+                form.Show();
+                BDMLoader loader = new BDMLoader(false);
+                loader.Show(form.GetDockPanel());
+                Application.DoEvents();
+                try
+                {
+                    action(loader);
+                }
+                finally
+                {
+                    loader.flashLoaderView.Close();
+                    form.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void UploadWithoutAnExistingImageFileIsRefused()
+        {
+            WithFlashLoader(loader =>
+            {
+                FlashLoaderSessionView view = loader.flashLoaderSessionView;
+                int uploads = 0;
+                view.UploadEventRaised += (s, e) => uploads++;
+                view.buttonUpload.PerformClick();
+                Assert.Equal("Please select the image file to upload.", view.labelStatus.Text);
+                view.textBoxImagePath.Text = Path.Combine(dir, "missing.srec");
+                view.buttonUpload.PerformClick();
+                Assert.Equal("Image file " + Path.Combine(dir, "missing.srec") + " not found.", view.labelStatus.Text);
+                Assert.Equal(0, uploads);
+            });
+        }
+
+        [Fact]
+        public void UploadFromTheWindowWritesTheImageThroughTheSelectedProbe()
+        {
+            string path = Image(out byte[] image);
+            WithFlashLoader(loader =>
+            {
+                FlashLoaderSessionView view = loader.flashLoaderSessionView;
+                DeviceListDataGridView grid = loader.flashLoaderDeviceListView.deviceListDataGridView;
+                Assert.Contains("USB1 : FlashTarget simulated probe", grid.deviceItems);
+                grid.ClearSelection();
+                grid.Rows[grid.deviceItems.IndexOf("J-Link 260000001")].Selected = true;
+                // The probe asks for the board when Upload is pressed.
+                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    Hardware_Selection dialog = Application.OpenForms.OfType<Hardware_Selection>().FirstOrDefault();
+                    if (dialog != null)
+                    {
+                        answer.Stop();
+                        dialog.comboBoxHardware.SelectedItem = OpenSDAList.typeHardwareToWrite.X_TWR_KW21D512;
+                        dialog.buttonOK.PerformClick();
+                    }
+                };
+                answer.Start();
+                view.textBoxImagePath.Text = path;
+                view.buttonUpload.PerformClick();
+                Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return view.labelStatus.Text.StartsWith("Firmware update complete") && view.buttonUpload.Enabled; }, 30000), view.labelStatus.Text);
+                Assert.Equal(100, view.progressBarUpload.Value);
+                Assert.Equal("100%", view.progressBarUpload.CustomText);
+            });
+            byte[] written = File.ReadAllBytes(flash);
+            Assert.Equal(image, written.Take(image.Length));
+        }
+
         [Fact]
         public void BlockPastTheEndOfFlashFailsTheStatusCheck()
         {
@@ -132,7 +215,8 @@ namespace TestTool.Tests
 
             Assert.Equal(new[] { "Erase flash memory", "Start writing flash memory", "8", "Error: Could not write flash memory. Closing J-Link connection." },
                 Write(probe, Image(out byte[] image)));
-            Assert.Equal(Galmevan.TestTool.IO.General.DeviceOpenClosedState.Closed, probe.State);
+            // The probe closes its connection after reporting the error.
+            Assert.True(SpinWait.SpinUntil(() => probe.State == Galmevan.TestTool.IO.General.DeviceOpenClosedState.Closed, 5000));
         }
 
         [Fact]
