@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CustomControls;
 using DeviceDiscovery;
 using Galmevan.ZigBee.IO.Serial.PortList;
+using MainApplication.IO.Jlink;
 using MainApplication.Persistence;
 using Osbdm.Devices;
 using PrivaLio.protocol;
@@ -28,6 +29,7 @@ namespace MainApplication
             ComInfoList.Instance.UpdateDeviceInfoList();
             UsbDeviceInfoList.GetInstance();
             OsbdmDeviceList.GetInstance();
+            JlinkList.GetInstance();
             Application.Run(new MainForm());
         }
     }

@@ -4,12 +4,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Galmevan.TestTool.UI;
 using Galmevan.Zigbee.TestTool.GUI.DeviceList;
-using MainApplication.CommandConsole;
 using MainApplication.CommandConsole.GUI;
 using MainApplication.GUI.TabUI;
 using WeifenLuo.WinFormsUI.Docking;
 
-namespace MainApplication.GUI
+namespace MainApplication.CommandConsole
 {
     /// <summary>
     /// Command console tab: the console device list docked left, and one session view per device
