@@ -48,6 +48,7 @@ namespace MainApplication
             helpMenu.DropDownItems.Add("&About", Resources.AboutImage(), delegate { new AboutBox().ShowDialog(this); });
             menuStrip.Items.AddRange(new ToolStripItem[] { fileMenu, viewMenu, helpMenu });
             AddTab("Start Page", Resources.HouseImage(), ShowStartPage);
+            AddTab("Protocol Analyzer", Resources.SnifferImage(), delegate { DockContent tab = new SnifferTabs.SnifferDocumentHost(0).GetDocument(); tab.Text = "Protocol Analyzer"; tab.Show(dockPanel, DockState.Document); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using PrivaLio.app;
 using PrivaLio.app.controls;
 using PrivaLio.protocol;
-using ECnetFeeds;
 using MainApplication.IO.Sniffer;
 using MainApplication.Persistence;
 using WeifenLuo.WinFormsUI.Docking;
@@ -445,9 +444,9 @@ namespace PrivaLio
 				// The expected FCS is computed from the MAC bytes only when the captured one is
 				// invalid.
 				if(origFrame.CrcRowFrame.Length != 0) {
-					String crc = "FCS: " + Galmevan.ZigBee.ScriptServer.General.Help.HelpClass.ByteArrayToString(origFrame.CrcRowFrame);
+					String crc = "FCS: " + CustomControls.ZtcUtils.ByteArrayToString(origFrame.CrcRowFrame);
 					if(!origFrame.FcsValid) {
-						crc += " Expected ( " + Galmevan.ZigBee.ScriptServer.General.Help.HelpClass.ByteArrayToString(Galmevan.ZigBee.ScriptServer.General.Help.HelpClass.CalcCRC(origFrame.MacFrame)) + " )";
+						crc += " Expected ( " + CustomControls.ZtcUtils.ByteArrayToString(Galmevan.ZigBee.ScriptServer.General.Help.HelpClass.CalcCRC(origFrame.MacFrame)) + " )";
 					}
 					this.decodeTree.Nodes.Add(crc);
 				}
@@ -800,11 +799,11 @@ namespace PrivaLio
             }
         }
         private void OnAboutClicked(object sender, EventArgs e) {
-            ECnetFeeds.AboutForm aboutForm = new ECnetFeeds.AboutForm();
+            MainApplication.AboutBox aboutForm = new MainApplication.AboutBox();
             aboutForm.ShowDialog();
         }
         private void OnAboutMenuClicked(object sender, EventArgs e) {
-            ECnetFeeds.AboutForm aboutForm = new ECnetFeeds.AboutForm();
+            MainApplication.AboutBox aboutForm = new MainApplication.AboutBox();
             aboutForm.ShowDialog();
         }
         private void OnExitClicked(object sender, EventArgs e) {

@@ -15,6 +15,8 @@ using Galmevan.Zigbee.TestTool.GUI.DeviceList;
 using Galmevan.Zigbee.TestTool.TestToolDevicesList;
 using Galmevan.ZigBee.ScriptServer.General;
 using EVDERIAFeatureSet = RunScripts.EVDERIAFeatureSet;
+using Services;
+using Galmevan.ZigBee.TestTool.IO.Serial;
 
 namespace PrivaLio
 {
@@ -293,7 +295,6 @@ namespace PrivaLio
         /// </summary>
         public FbaForm(int channel)
         {
-            er.xi.JX0hSHllm5e3S();
             RemoteControlChannel = channel;
 
             CreateToolbar();

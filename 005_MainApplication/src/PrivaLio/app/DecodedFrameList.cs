@@ -180,7 +180,7 @@ namespace PrivaLio.app
                             // instead, unless they are empty.
                             if (fieldpath == "MacFrame.MacPayload" && decoding.SnifferFrame.MacFrame.Length != 0)
                             {
-                                return HelpClass.ByteArrayToString(decoding.SnifferFrame.MacFrame);
+                                return CustomControls.ZtcUtils.ByteArrayToString(decoding.SnifferFrame.MacFrame);
                             }
                             else
                             {
@@ -192,7 +192,7 @@ namespace PrivaLio.app
                     {
                         if (name == "MacPayload")
                         {
-                            return HelpClass.ByteArrayToString(decoding.SnifferFrame.MacFrame);
+                            return CustomControls.ZtcUtils.ByteArrayToString(decoding.SnifferFrame.MacFrame);
                         }
                         else
                         {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using MainApplication.IO.Sniffer;
+using PrivaLio.app;
 
 namespace PrivaLio.protocol
 {
@@ -8,6 +9,17 @@ namespace PrivaLio.protocol
     /// </summary>
     public class ProtocolStateDecoder
     {
+        public ProtocolStateDecoder()
+        {
+        }
+
+        /// <summary>
+        /// The decoder of a window's frame list; the window's node view gets nothing from it yet.
+        /// </summary>
+        public ProtocolStateDecoder(IGraphicalNodeViewer viewer)
+        {
+        }
+
         /// <summary>
         /// The deepest decoding whose protocol is enabled (the first root decoding when none is),
         /// or null when no frame of the spec matches.

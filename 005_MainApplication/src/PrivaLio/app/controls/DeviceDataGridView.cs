@@ -10,6 +10,7 @@ using MainApplication.IO.Sniffer;
 using MainApplication;
 using PrivaLio.app.data;
 using System.Timers;
+using Services;
 
 namespace PrivaLio.app.controls {
     public partial class DeviceDataGridView : DataGridView, SnifferListChangedListener, SnifferStateChangedListener {
