@@ -58,6 +58,7 @@ namespace MainApplication
             AddTab("Radio Test", Resources.RadioTestImage(), delegate { new RadioTestHosts.RadioTestDocumentHost().GetDocument().Show(dockPanel, DockState.Document); });
             AddTab("Coexistence Test", Resources.Coex24Image(), delegate { new Cet.CET_GUI.cetView().Show(dockPanel, DockState.Document); });
             AddTab("Flash Loader", Resources.Floader24Image(), delegate { new BDMLoader(false).Show(dockPanel); });
+            AddTab("Protocol Analyzer", Resources.SnifferImage(), delegate { DockContent tab = new SnifferTabs.SnifferDocumentHost(0).GetDocument(); tab.Text = "Protocol Analyzer"; tab.Show(dockPanel, DockState.Document); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);
