@@ -1,17 +1,11 @@
-using System.Windows.Forms;
 using MainApplication.Cet.CET_GUI;
 
 namespace CET
 {
-    // Declared for the CET view (issue 19) with the members it calls; the form itself is CET part 2
-    // (issue 20).
-    public class FormAdd802_15_MAC : Form
+    public class FormAdd802_15_MAC : FormAddCETTest
     {
         public FormAdd802_15_MAC(cetView cetProgram, Protocol protocol)
-        {
-        }
-
-        public void RefreshComboBoxGroupName()
+            : base(cetProgram, protocol, "New 802.15.4 MAC Test")
         {
         }
     }

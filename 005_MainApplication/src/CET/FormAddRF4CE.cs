@@ -1,17 +1,11 @@
-using System.Windows.Forms;
 using MainApplication.Cet.CET_GUI;
 
 namespace CET
 {
-    // Declared for the CET view (issue 19) with the members it calls; the form itself is CET part 2
-    // (issue 20).
-    public class FormAddRF4CE : Form
+    public class FormAddRF4CE : FormAddCETTest
     {
         public FormAddRF4CE(cetView cetProgram, Protocol protocol)
-        {
-        }
-
-        public void RefreshComboBoxGroupName()
+            : base(cetProgram, protocol, "New RF4CE Test")
         {
         }
     }
