@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CET;
 using MainApplication;
 using MainApplication.Cet.CET_GUI;
+using MainApplication.CommandConsole;
 using MainApplication.Persistence;
 using Microsoft.Win32;
 using RunScripts;
@@ -40,14 +42,14 @@ namespace TestTool.Tests
             {
                 cetView view = new cetView();
                 view.Cleanup();
-                Assert.Equal(new[] { "Index", "ProtocolName", "Name", "TestName", "SuiteName", "InterferenceType", "PacketCount", "Executed", "AddedOnDate" },
+                Assert.Equal(new[] { "Index", "ProtocolName", "Name", "TestName", "SuiteName", "InterferenceType", "Channel", "PowerLevel", "PacketCount", "Executed", "AddedOnDate" },
                     view.dataGridViewTestList.Columns.Cast<DataGridViewColumn>().Select(column => column.Name));
             });
             using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + Path.Combine(StaticManagers.ApplicationEnvironmentFolder, "CTTTests.data")))
             {
                 connection.Open();
-                Assert.Equal("TestName SuiteName InterferenceType PacketCount Executed AddedOnDate; key TestName", Columns(connection, "MacTestList"));
-                Assert.Equal("TestName SuiteName PacketCount id; key id", Columns(connection, "MacTestResultList"));
+                Assert.Equal("TestName SuiteName InterferenceType Channel PowerLevel PacketCount Executed AddedOnDate; key TestName", Columns(connection, "MacTestList"));
+                Assert.Equal("TestName SuiteName InterferenceType Channel PowerLevel PacketCount PacketsReceived PER ExecutedOnDate id; key id", Columns(connection, "MacTestResultList"));
             }
         }
 
@@ -97,6 +99,130 @@ namespace TestTool.Tests
                 }
             }
             return string.Join(" ", names) + "; key " + string.Join(" ", keys);
+        }
+    }
+
+    /// <summary>
+    /// CET tests run on the board stand-in (COM7), each with its own database.
+    /// </summary>
+    public class CetRunTests : IClassFixture<BoardStandIn>, IDisposable
+    {
+        private readonly string folder = StaticManagers.ApplicationEnvironmentFolder;
+
+        public CetRunTests(BoardStandIn board)
+        {
+            StaticManagers.ApplicationEnvironmentFolder = Path.Combine(Path.GetTempPath(), "TestToolCetRun" + Guid.NewGuid().ToString("N"));
+            PersistenceManager.Instance.Init();
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(StaticManagers.ApplicationEnvironmentFolder, true);
+            StaticManagers.ApplicationEnvironmentFolder = folder;
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(done());
+        }
+
+        /// <summary>
+        /// The CET tab in the main window, once its autodetection has found the MAC image on COM7 (and let the port go).
+        /// </summary>
+        private static cetView OpenView(MainForm form)
+        {
+            CommandConsoleDeviceList list = new CommandConsoleDeviceList();
+            Assert.True(SpinWait.SpinUntil(() => list.DevicesKeys.Contains("COM7"), 5000));
+            form.Show();
+            cetView view = new cetView();
+            view.Show(form.GetDockPanel(), DockState.Document);
+            Pump(() => view.iDeviceTypeList.Items.Any(item => item.COM == "COM7" && item.name == "802_15_MAC"));
+            return view;
+        }
+
+        private static string Query(string sql)
+        {
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + Path.Combine(StaticManagers.ApplicationEnvironmentFolder, "CTTTests.data")))
+            using (SQLiteCommand command = new SQLiteCommand(sql, connection))
+            {
+                connection.Open();
+                List<string> rows = new List<string>();
+                using (SQLiteDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                        rows.Add(string.Join(" ", Enumerable.Range(0, reader.FieldCount).Select(i => reader.GetValue(i).ToString())));
+                }
+                return string.Join("; ", rows);
+            }
+        }
+
+        [Fact]
+        public void NewMacTestRunsOnTheBoardAndStoresItsResult()
+        {
+            Ui.Run(() =>
+            {
+                MainForm form = new MainForm();
+                cetView view = OpenView(form);
+                Protocol mac = view.GetProtocol("802_15_MAC");
+                FormAdd802_15_MAC add = new FormAdd802_15_MAC(view, mac);
+                add.Show();
+                string[] values = { "Name", "Burst", "SuiteName", "Coex", "InterferenceType", "WiFi,Bluetooth", "Channel", "15", "PowerLevel", "12", "PacketCount", "20" };
+                for (int i = 0; i < values.Length; i += 2)
+                    add.Controls.Find(values[i], true)[0].Text = values[i + 1];
+                ((Button)add.Controls.Find("buttonAdd", true)[0]).PerformClick();
+                view.FileMonitorCET(false);
+                CETTestParameters test = (CETTestParameters)view.dataGridViewTestList.Rows[0].Tag;
+                Assert.Equal("Burst", test.GetValueString("Name"));
+
+                view.cetTestListHandler.StartCETTest("COM7", test, true, mac);
+                CETTest run = view.cetTestListHandler.CETTestList.Single();
+                Assert.Same(run.detailCETTestControl, view.evderiaCustomListExpertMode.Controls[0]);
+                Pump(() => view.cetTestListHandler.CETTestList.Count == 0);
+                Assert.Equal(GuiTestState.Finished, run.guiTestState);
+                Assert.Equal(20, run.detailCETTestControl.CountPacketsValue);
+                Assert.Equal(iDeviceState.Closed, run.iDeviceEx.iDevice.State);
+                Assert.Equal("Coex WiFi,Bluetooth 15 12 20 20 0", Query("SELECT SuiteName, InterferenceType, Channel, PowerLevel, PacketCount, PacketsReceived, PER FROM MacTestResultList"));
+                Assert.Equal("True", Query("SELECT Executed FROM MacTestList"));
+                view.Cleanup();
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void AbortStopsARunningTestWithoutAResult()
+        {
+            Ui.Run(() =>
+            {
+                MainForm form = new MainForm();
+                cetView view = OpenView(form);
+                Protocol mac = view.GetProtocol("802_15_MAC");
+                CETTestParameters test = new CETTestParameters(mac);
+                string[] values = { "ProtocolName", "802_15_MAC", "Name", "Long", "TestName", "Long - 802_15_MAC", "SuiteName", "Coex", "InterferenceType", "WiFi", "Channel", "11", "PowerLevel", "15", "PacketCount", "100000" };
+                for (int i = 0; i < values.Length; i += 2)
+                    test.Items[values[i]] = values[i + 1];
+
+                view.cetTestListHandler.StartCETTest("COM7", test, true, mac);
+                CETTest run = view.cetTestListHandler.CETTestList.Single();
+                Pump(() => run.detailCETTestControl.CountPacketsValue > 10);
+                Assert.Equal(GuiTestState.SendingPackets, run.guiTestState);
+                view.cetTestListHandler.Abord_Test("COM7", test);
+                Assert.Equal(GuiTestState.FinishedAndFailed, run.guiTestState);
+                int sent = run.detailCETTestControl.CountPacketsValue;
+                Pump(() => view.cetTestListHandler.CETTestList.Count == 0);
+                Thread.Sleep(200);
+                Application.DoEvents();
+                Assert.InRange(run.detailCETTestControl.CountPacketsValue, sent, sent + 1);
+                Assert.Equal(iDeviceState.Closed, run.iDeviceEx.iDevice.State);
+                Assert.Equal("", Query("SELECT * FROM MacTestResultList"));
+                view.Cleanup();
+                form.Close();
+            });
         }
     }
 }
