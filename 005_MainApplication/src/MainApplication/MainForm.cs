@@ -59,6 +59,7 @@ namespace MainApplication
             AddTab("Coexistence Test", Resources.Coex24Image(), delegate { new Cet.CET_GUI.cetView().Show(dockPanel, DockState.Document); });
             AddTab("Flash Loader", Resources.Floader24Image(), delegate { new BDMLoader(false).Show(dockPanel); });
             AddTab("Protocol Analyzer", Resources.SnifferImage(), delegate { DockContent tab = new SnifferTabs.SnifferDocumentHost(0).GetDocument(); tab.Text = "Protocol Analyzer"; tab.Show(dockPanel, DockState.Document); });
+            foreach (RenvoBexOtapFileServer.OTAImageType type in Enum.GetValues(typeof(RenvoBexOtapFileServer.OTAImageType))) AddTab("OTAP Server (" + type + ")", Resources.FrameworkImage(), delegate { new ServerLaunching.OtapServerLauncher(type, null).Document.Show(dockPanel); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);

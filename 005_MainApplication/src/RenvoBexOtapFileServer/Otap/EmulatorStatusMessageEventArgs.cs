@@ -1,5 +1,6 @@
 using System;
 using ElteTec.Ztc;
+using MainApplication.GUI.LogControl;
 
 namespace RenvoBexOtapFileServer.Otap
 {

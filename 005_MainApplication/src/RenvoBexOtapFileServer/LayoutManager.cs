@@ -1,0 +1,24 @@
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace RenvoBexOtapFileServer
+{
+    /// <summary>
+    /// Docks the panes of one server window and keeps them in its layout state, which the tab
+    /// cleans up when it closes.
+    /// </summary>
+    internal class LayoutManager
+    {
+        internal readonly Layout.LayoutState Ump2PoWM5;
+
+        internal LayoutManager(Layout.LayoutState layoutState)
+        {
+            Ump2PoWM5 = layoutState;
+        }
+
+        internal void Show(DockContent pane, DockPanel dockPanel, DockState dockState)
+        {
+            pane.Show(dockPanel, dockState);
+            Ump2PoWM5.Add(pane);
+        }
+    }
+}
