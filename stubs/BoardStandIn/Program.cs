@@ -6,6 +6,7 @@
 // Usage: mono BoardStandIn.exe [-c COMNAME] [-l LINK] [-t TCPPORT] [-L 1|2]
 //   -c  the COM name it registers (default COM7)     -l  the link to the pty, also the registry value name
 //   -t  TCP port, 0 = any free one (default 10000)   -L  length-field size of its frames (default 2)
+//   -o  FILE: the serial side plays an OTA client keeping the image it receives in FILE (OtaClient.cs)
 // Prints "pty <path>", "serial <link> <COM name>", "tcp <port>"; on SIGINT (Ctrl-C) or SIGTERM it unregisters and stops.
 using System;
 using System.Collections.Generic;
@@ -40,6 +41,7 @@ namespace BoardStandIn
         {
             string com = "COM7", link = "/tmp/USBSER000";
             int tcpPort = 10000;
+            string otaFile = null;
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 switch (args[i])
@@ -48,7 +50,8 @@ namespace BoardStandIn
                     case "-l": link = args[i + 1]; break;
                     case "-t": tcpPort = int.Parse(args[i + 1]); break;
                     case "-L": lengthSize = int.Parse(args[i + 1]) == 1 ? 1 : 2; break;
-                    default: Console.Error.WriteLine("usage: BoardStandIn.exe [-c COMNAME] [-l LINK] [-t TCPPORT] [-L 1|2]"); return 2;
+                    case "-o": otaFile = args[i + 1]; break;
+                    default: Console.Error.WriteLine("usage: BoardStandIn.exe [-c COMNAME] [-l LINK] [-t TCPPORT] [-L 1|2] [-o FILE]"); return 2;
                 }
             }
 
@@ -91,7 +94,14 @@ namespace BoardStandIn
             Console.WriteLine("tcp " + ((IPEndPoint)listener.LocalEndpoint).Port);
             Console.Out.Flush();
             new Thread(() => ServeTcp(listener)) { IsBackground = true }.Start();
-            ServeSerial(master);
+            if (otaFile != null)
+            {
+                new OtaClient(otaFile).Serve(master);
+            }
+            else
+            {
+                ServeSerial(master);
+            }
             return 0;
         }
 
