@@ -33,12 +33,17 @@ namespace TestTool.Tests
         private readonly Process process;
         public readonly int TcpPort;
 
-        public BoardStandIn()
+        public BoardStandIn() : this("")
+        {
+        }
+
+        /// <param name="options">More options of the stand-in (e.g. -o FILE).</param>
+        internal BoardStandIn(string options)
         {
             StaticManagers.ApplicationEnvironmentFolder = Path.Combine(Path.GetTempPath(), "TestToolDevices" + Guid.NewGuid().ToString("N"));
             PersistenceManager.Instance.Init();
             string exe = Path.GetFullPath("../../../../../stubs/BoardStandIn/bin/Debug/net48/BoardStandIn.exe");
-            process = Process.Start(new ProcessStartInfo("mono", exe + " -c COM7 -l " + Path.Combine(Path.GetTempPath(), "USBSERtest") + " -t 0") { UseShellExecute = false, RedirectStandardOutput = true });
+            process = Process.Start(new ProcessStartInfo("mono", exe + " -c COM7 -l " + Path.Combine(Path.GetTempPath(), "USBSERtest") + " -t 0 " + options) { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.StartsWith("pty ", process.StandardOutput.ReadLine());
             Assert.StartsWith("serial ", process.StandardOutput.ReadLine());
             TcpPort = int.Parse(process.StandardOutput.ReadLine().Substring(4));
