@@ -548,8 +548,7 @@ namespace RENTAVIA
         private void SaveLogToFile(string SaveThisString)
         {
             string filename = "";
-            // The timestamp name is used only when logFileTag is empty, and in that case nothing
-            // is written.
+            // The file is named by the session's start time, or by logFileTag when one is set.
             filename = lastActivityTime.Year.ToString("D4") + "_" +
                        lastActivityTime.Month.ToString("D2") + "_" +
                        lastActivityTime.Day.ToString("D2") + "_" +
@@ -558,27 +557,25 @@ namespace RENTAVIA
                        lastActivityTime.Second.ToString("D2") + ".log";
             string filePath;
 
-            // When logFileTag is empty no file is written, yet the buffer is still cleared below,
-            // so its text is dropped.
             if (logFileTag != "")
             {
                 filename = "rentavia_" + logFileTag + ".log";
-                filePath = StaticManagers.ApplicationFolder + "\\Logs\\RENTAVIA\\" + filename;
-
-                // The first save to a path in this session overwrites the file. Every later save
-                // appends. Paths are added on every call, so logLines can hold duplicates.
-                if (logLines.Contains(filePath) == false)
-                {
-                    ZtcUtils.SaveFile(filePath, SaveThisString, false);
-                }
-                else
-                {
-                    ZtcUtils.AppendToFile(filePath, SaveThisString);
-                }
-
-                //add filename to the array to check if file has been used before
-                logLines.Add(filePath);
             }
+            filePath = System.IO.Path.Combine(StaticManagers.ApplicationFolder, "Logs", "RENTAVIA", filename);
+
+            // The first save to a path in this session overwrites the file. Every later save
+            // appends. Paths are added on every call, so logLines can hold duplicates.
+            if (logLines.Contains(filePath) == false)
+            {
+                ZtcUtils.SaveFile(filePath, SaveThisString, false);
+            }
+            else
+            {
+                ZtcUtils.AppendToFile(filePath, SaveThisString);
+            }
+
+            //add filename to the array to check if file has been used before
+            logLines.Add(filePath);
 
             // The buffer is emptied after every save attempt, so text is never written twice.
             logBuffer.Clear();

@@ -463,7 +463,7 @@ namespace RENTAVIA
                 Hex16Box104.ForeColor = Color.Gray;
                 // This literal is shown as written, and any comparison against this box's hint
                 // must match it character for character.
-                Hex16Box104.Text = "Cluster (!6-bit Hex)";
+                Hex16Box104.Text = "Cluster (16-bit Hex)";
             }
         }
 
@@ -490,7 +490,7 @@ namespace RENTAVIA
             if (string.IsNullOrWhiteSpace(Hex8Box103.Text))
             {
                 Hex8Box103.ForeColor = Color.Gray;
-                Hex8Box103.Text = "Max ID's (8-bit Hex)";
+                Hex8Box103.Text = "Max ID's (8-Bit Hex)";
             }
         }
 

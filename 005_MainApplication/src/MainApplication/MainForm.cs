@@ -48,6 +48,7 @@ namespace MainApplication
             helpMenu.DropDownItems.Add("&About", Resources.AboutImage(), delegate { new AboutBox().ShowDialog(this); });
             menuStrip.Items.AddRange(new ToolStripItem[] { fileMenu, viewMenu, helpMenu });
             AddTab("Start Page", Resources.HouseImage(), ShowStartPage);
+            AddTab("RENTAVIA", Resources.Diam40Image(), delegate { new RENTAVIA.RENTAVIATabDocument().Show(dockPanel, DockState.Document); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);

@@ -145,7 +145,7 @@ namespace RENTAVIA
       /// Zone ID is 8-bit hex, from 0x00 to 0xFF.
       /// </summary>
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      private void ShowZoneIdHint(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(Hex8Box126.Text)) { Hex8Box126.ForeColor = System.Drawing.Color.Gray; Hex8Box126.Text = "Zone ID (8-bit Hex)"; } }
+      private void ShowZoneIdHint(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(Hex8Box126.Text)) { Hex8Box126.ForeColor = System.Drawing.Color.Gray; Hex8Box126.Text = "Zone ID (8-Bit Hex)"; } }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void ShowAddressHint9(object a, EventArgs b) { if (string.IsNullOrWhiteSpace(Hex16Box44.Text)) { Hex16Box44.ForeColor = System.Drawing.Color.Gray; Hex16Box44.Text = "Address (16-bit Hex)"; } }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

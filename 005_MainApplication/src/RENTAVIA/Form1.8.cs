@@ -414,7 +414,7 @@ namespace RENTAVIA
             if (string.IsNullOrWhiteSpace(Hex8Box4.Text))
             {
                 Hex8Box4.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box4.Text = "Interval (16-bit Hex)";
+                Hex8Box4.Text = "Interval (8-bit Hex)";
             }
         }
 
@@ -494,7 +494,7 @@ namespace RENTAVIA
             if (string.IsNullOrWhiteSpace(Hex16Or64Box79.Text))
             {
                 Hex16Or64Box79.ForeColor = System.Drawing.Color.Gray;
-                Hex16Or64Box79.Text = "Dst Address (16 or 64-bit Hex)";
+                Hex16Or64Box79.Text = "Dst Addr (16-bit or 64-bit Hex)";
             }
         }
 
@@ -544,7 +544,7 @@ namespace RENTAVIA
             if (string.IsNullOrWhiteSpace(Hex16Or64Box95.Text))
             {
                 Hex16Or64Box95.ForeColor = System.Drawing.Color.Gray;
-                Hex16Or64Box95.Text = "Dst Address (16 or 64-bit Hex)";
+                Hex16Or64Box95.Text = "Dst Addr (16-bit or 64-bit Hex)";
             }
         }
 
@@ -564,7 +564,7 @@ namespace RENTAVIA
             if (string.IsNullOrWhiteSpace(Hex16Box94.Text))
             {
                 Hex16Box94.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box94.Text = "Cluster 16-bit Hex)";
+                Hex16Box94.Text = "Cluster (16-bit Hex)";
             }
         }
 

@@ -352,7 +352,7 @@ namespace RENTAVIA
         #region txtgroupIID3
 
         /// <summary>
-        /// Shows the group ID hint when the box is blank.
+        /// Shows the group count hint when the box is blank.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ApplyGroupIdHint20(object a, EventArgs b)
@@ -361,7 +361,7 @@ namespace RENTAVIA
             if (string.IsNullOrWhiteSpace(Hex8Box84.Text))
             {
                 Hex8Box84.ForeColor = Color.Gray;
-                Hex8Box84.Text = "Group ID (16-bit Hex)";
+                Hex8Box84.Text = "Group Count";
             }
         }
         #endregion
