@@ -3,6 +3,8 @@
 // 127.0.0.1 in place of a TCP/IP board (the protocol of TCPIPDevice and TCPServer). It answers the ZTC length probe,
 // takes the acknowledgement of its answer, and answers every other request through Responder.cs: by default with the
 // confirm the program's XML specs (the Xml folder beside it) pair with it, filled from the request (SpecResponder.cs).
+// Requests in the ZigBee 3.0 control-bridge layout (the gateway view's) are answered on the serial side as a control
+// bridge does (CbResponder.cs).
 // Usage: mono BoardStandIn.exe [-c COMNAME] [-l LINK] [-t TCPPORT] [-L 1|2]
 //   -c  the COM name it registers (default COM7)     -l  the link to the pty, also the registry value name
 //   -t  TCP port, 0 = any free one (default 10000)   -L  length-field size of its frames (default 2)
@@ -27,6 +29,7 @@ namespace BoardStandIn
         const string SerialMap = "HARDWARE\\DEVICEMAP\\SERIALCOMM";
         static int lengthSize = 2;
         static IResponder responder = new SpecResponder(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml"));
+        static CbResponder cbResponder = new CbResponder(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml"));
         // Held here: a collected UnixSignal gives its signal back.
         static UnixSignal[] stopSignals;
 
@@ -109,6 +112,16 @@ namespace BoardStandIn
                 }
                 received.AddRange(buffer.Take(count));
                 Frame request;
+                while ((request = NextCbFrame(received, out int size)) != null)
+                {
+                    Console.Error.WriteLine("boardstandin: CB S={0:X2}{1:X2} {2}", request.OpGroup, request.OpCode, BitConverter.ToString(request.Data));
+                    foreach (Frame reply in cbResponder.Respond(request))
+                    {
+                        Console.Error.WriteLine("boardstandin: CB R={0:X2}{1:X2} {2}", reply.OpGroup, reply.OpCode, BitConverter.ToString(reply.Data));
+                        byte[] frame = CbSerialFrame(reply, size);
+                        write(master, frame, (IntPtr)frame.Length);
+                    }
+                }
                 while ((request = NextSerialFrame(received)) != null)
                 {
                     Frame reply = Answer(request);
@@ -160,6 +173,53 @@ namespace BoardStandIn
                 received.RemoveRange(0, total);
                 return frame;
             }
+        }
+
+        /// <summary>
+        /// Takes a whole control-bridge frame off the head of the received bytes: sync 0x02, message type (op group and
+        /// code), length in size (1 or 2) bytes high byte first, XOR of type, length and data, the data, 0x03.
+        /// </summary>
+        static Frame NextCbFrame(List<byte> received, out int size)
+        {
+            int start = received.IndexOf(0x02);
+            for (size = 1; start >= 0 && size <= 2; size++)
+            {
+                int check = start + 3 + size;
+                if (received.Count <= check)
+                {
+                    break;
+                }
+                int length = size == 1 ? received[start + 3] : received[start + 3] << 8 | received[start + 4];
+                int end = check + 1 + length;
+                if (received.Count <= end || received[end] != 0x03)
+                {
+                    continue;
+                }
+                byte xor = 0;
+                for (int i = start + 1; i < end; i++)
+                {
+                    xor ^= i == check ? (byte)0 : received[i];
+                }
+                if (xor == received[check])
+                {
+                    Frame frame = new Frame(received[start + 1], received[start + 2], received.GetRange(check + 1, length).ToArray());
+                    received.RemoveRange(0, end + 1);
+                    return frame;
+                }
+            }
+            return null;
+        }
+
+        static byte[] CbSerialFrame(Frame frame, int size)
+        {
+            List<byte> head = new List<byte> { frame.OpGroup, frame.OpCode };
+            if (size == 2)
+            {
+                head.Add((byte)(frame.Data.Length >> 8));
+            }
+            head.Add((byte)frame.Data.Length);
+            byte xor = head.Concat(frame.Data).Aggregate((byte)0, (x, b) => (byte)(x ^ b));
+            return new byte[] { 0x02 }.Concat(head).Concat(new[] { xor }).Concat(frame.Data).Concat(new byte[] { 0x03 }).ToArray();
         }
 
         static byte[] LengthAndData(Frame frame)

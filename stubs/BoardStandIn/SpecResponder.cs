@@ -52,37 +52,58 @@ namespace BoardStandIn
                 foreach (XmlSpecFile file in specs.XmlSpecFilesDictionary.Values.ToArray())
                 {
                     ZtcFrameDescriptions spec = file.ZtcFrameDescriptions;
-                    ZtcFrameDescription known = spec?.GetZtcFrameDescription(request.OpGroup, request.OpCode);
+                    // Control-bridge requests come in their own layout and go to the CbResponder.
+                    ZtcFrameDescription known = spec == null || spec.SpecType == SpecType.CB ? null : spec.GetZtcFrameDescription(request.OpGroup, request.OpCode);
                     if (known == null || known.Direction != DataDirection.TX)
                         continue;
-                    ZtcFrameDescription filled = known.Clone();
-                    int index = 0;
-                    filled.FillWithData(request.Data, ref index, spec.Endianess, false);
-                    ZTCParameterList values = new ZTCParameterList();
-                    foreach (ZtcParameter field in filled.GetZtcParameters())
-                        values.AddParameter(field.XmlName);
-                    filled.GetParameters(filled, values, false);
+                    ZTCParameterList values = Read(known, request.Data, spec.Endianess);
                     Keep(known.XmlName, values);
 
                     string name = known.XmlName, stem = name.EndsWith(".Request") ? name.Substring(0, name.Length - 8) : null;
                     ZtcFrameDescription confirm = stem == null ? null : spec.GetZtcFrameDescription(Paired.TryGetValue(name, out string paired) ? paired : stem + ".Confirm") ?? spec.GetZtcFrameDescription(stem + ".Response");
                     if (confirm == null)
                         return null;
-                    confirm = confirm.Clone();
                     values.AddParameterValue("Status", (byte)0);
-                    confirm.GetParameters(confirm, values, true);
-                    foreach (ZtcParameter field in confirm.GetZtcParameters())
-                    {
-                        int size = field.LengthValueDependencyAsInt() * field.Size;
-                        if (field.LengthValueDependency != null && field.SubParams.Count == 0 && field.Data.Length < size)
-                            field.SetData(new byte[size]);
-                    }
-                    // Sync, op group, op code, 1 length byte, payload, XOR: the stand-in frames the payload itself.
-                    byte[] bytes = confirm.GetBytesArrayWithHeader(1, true, false, 0);
-                    return new Frame(confirm.OpGroupByte, confirm.OpCodeByte, bytes.Skip(4).Take(bytes.Length - 5).ToArray());
+                    return new Frame(confirm.OpGroupByte, confirm.OpCodeByte, Write(confirm, values));
                 }
                 return generic.Respond(request);
             }
+        }
+
+        /// <summary>
+        /// The fields of a request decoded by the spec frame that describes it, by name.
+        /// </summary>
+        internal static ZTCParameterList Read(ZtcFrameDescription known, byte[] data, Endian endianess)
+        {
+            ZtcFrameDescription filled = known.Clone();
+            int index = 0;
+            filled.FillWithData(data, ref index, endianess, false);
+            ZTCParameterList values = new ZTCParameterList();
+            foreach (ZtcParameter field in filled.GetZtcParameters())
+                values.AddParameter(field.XmlName);
+            filled.GetParameters(filled, values, false);
+            return values;
+        }
+
+        /// <summary>
+        /// The payload of a spec frame whose fields take the same-named values; counted fields the values give no bytes
+        /// for read as zeros.
+        /// </summary>
+        internal static byte[] Write(ZtcFrameDescription frame, ZTCParameterList values)
+        {
+            frame = frame.Clone();
+            frame.GetParameters(frame, values, true);
+            foreach (ZtcParameter field in frame.GetZtcParameters())
+            {
+                int size = field.LengthValueDependencyAsInt() * field.Size;
+                if (field.LengthValueDependency != null && field.SubParams.Count == 0 && field.Data.Length < size)
+                    field.SetData(new byte[size]);
+            }
+            // Sync, op group, op code, 1 length byte, then payload and XOR (control bridge: XOR, payload and 0x03): the
+            // stand-in frames the payload itself.
+            byte[] bytes = frame.GetBytesArrayWithHeader(1, true, false, 0);
+            int head = frame.SpecType == SpecType.CB ? 5 : 4;
+            return bytes.Skip(head).Take(bytes.Length - head - 1).ToArray();
         }
 
         void Keep(string name, ZTCParameterList values)
