@@ -1,8 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Text;
 using System.Windows.Forms;
 using Galmevan.ZigBee;
@@ -12,9 +12,7 @@ using Xunit;
 namespace TestTool.Tests
 {
     /// <summary>
-    /// The gateway view (RENTAVIA.Form1) driven through its own handlers. Its controls come with
-    /// the designer part (InitializeComponent), which is not written yet, so each test makes the
-    /// view without its constructor and puts in only the controls the handler reads.
+    /// The gateway view (RENTAVIA.Form1), made as its tab makes it, driven through its own controls and handlers.
     /// </summary>
     public class GatewayViewTests
     {
@@ -22,30 +20,31 @@ namespace TestTool.Tests
 
         private static RENTAVIA.Form1 View()
         {
-            RENTAVIA.Form1 view = (RENTAVIA.Form1)FormatterServices.GetUninitializedObject(typeof(RENTAVIA.Form1));
-            GC.SuppressFinalize(view);
-            Set(view, "SpecType", SpecType.CB);
-            Set(view, "frameSource", Activator.CreateInstance(typeof(RENTAVIA.Form1).GetField("frameSource", Members).FieldType, true));
-            Set(view, "logBuffer", new StringBuilder());
-            Set(view, "logFileTag", "");
-            Set(view, "detailsBox", new RichTextBox());
-            Set(view, "checkBox2", new CheckBox());
+            RunScripts.StaticManagers.ApplicationFolder = AppDomain.CurrentDomain.BaseDirectory;
+            RENTAVIA.Form1 view = new RENTAVIA.Form1(null);
+            // Received frames reach the view's thread through Invoke, which needs the window handle.
+            IntPtr handle = view.Handle;
             return view;
         }
 
-        private static void Set(RENTAVIA.Form1 view, string field, object value)
+        private static T Get<T>(RENTAVIA.Form1 view, string field)
         {
-            typeof(RENTAVIA.Form1).GetField(field, Members).SetValue(view, value);
+            return (T)typeof(RENTAVIA.Form1).GetField(field, Members).GetValue(view);
         }
 
         private static string Details(RENTAVIA.Form1 view)
         {
-            return ((RichTextBox)typeof(RENTAVIA.Form1).GetField("detailsBox", Members).GetValue(view)).Text;
+            return Get<RichTextBox>(view, "detailsBox").Text;
         }
 
         private static void Call(RENTAVIA.Form1 view, string method, params object[] args)
         {
             typeof(RENTAVIA.Form1).GetMethod(method, Members).Invoke(view, args);
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
         }
 
         // The view's framer over an in-memory server, set up from the gateway spec as the view does.
@@ -68,30 +67,32 @@ namespace TestTool.Tests
         }
 
         [Fact]
-        public void BindPageSendsTheBindCommandInTheGatewayLayout()
+        public void BindButtonSendsTheBindCommandInTheGatewayLayoutAndItsResponseIsDecoded()
         {
             Ui.Run(() =>
             {
                 RENTAVIA.Form1 view = View();
                 ZtcFramerTests.MemoryRawDataServer server = new ZtcFramerTests.MemoryRawDataServer();
-                Attach(view, server);
-                ComboBox mode = new ComboBox();
-                mode.Items.AddRange(new object[] { "Bound", "Group", "Short", "IEEE" });
-                mode.SelectedIndex = 3;
-                Set(view, "addressModeCombo", mode);
-                Set(view, "Hex64Box217", new TextBox { Text = "0011223344556677" });
-                Set(view, "Hex8Box65", new TextBox { Text = "01" });
-                Set(view, "requestHex16Box", new TextBox { Text = "0006" });
-                Set(view, "Hex16Or64Box79", new TextBox { Text = "8899AABBCCDDEEFF" });
-                Set(view, "Hex8Box80", new TextBox { Text = "02" });
-
-                Call(view, "OnSendRequestClick", null, EventArgs.Empty);
+                Attach(view, server).ZtcFrameEvent += (s, e) => Call(view, "OnFrameReceived", s, e);
+                Control page = Controls(view).Single(c => c.Text == "ZDO Bind");
+                Get<ComboBox>(view, "addressModeCombo").SelectedIndex = 3;
+                foreach (string[] box in new[] { new[] { "Hex64Box217", "0011223344556677" }, new[] { "Hex8Box65", "01" }, new[] { "requestHex16Box", "0006" },
+                    new[] { "Hex16Or64Box79", "8899AABBCCDDEEFF" }, new[] { "Hex8Box80", "02" } })
+                {
+                    Controls(page).Single(c => c.Name == box[0]).Text = box[1];
+                }
+                // A click as the button raises it (PerformClick needs the view on screen).
+                typeof(Button).GetMethod("OnClick", Members).Invoke(Controls(page).Single(c => c.Text == "Bind"), new object[] { EventArgs.Empty });
 
                 // Sync, type 0x0030, length 21 high byte first, XOR of type, length and payload,
                 // payload (target, endpoint, cluster, mode 3 so an 8-byte destination, endpoint), 0x03.
                 Assert.Equal(new byte[] { 0x02, 0x00, 0x30, 0x00, 0x15, 0x23,
                     0x00, 0x11, 0x22, 0x33, 0x44, 0x55, 0x66, 0x77, 0x01, 0x00, 0x06, 0x03,
                     0x88, 0x99, 0xAA, 0xBB, 0xCC, 0xDD, 0xEE, 0xFF, 0x02, 0x03 }, server.Sent.Single());
+                // Bind response: SQN 0x01, status 0x00.
+                server.Receive(new byte[] { 0x02, 0x80, 0x30, 0x00, 0x02, 0xB3, 0x01, 0x00, 0x03 });
+                Assert.EndsWith("Type: 0x8030\n (Bind Response)\n  SQN: 0x01\n  Status: 0x00\n", Details(view));
+                view.Close();
             });
         }
 
@@ -120,7 +121,7 @@ namespace TestTool.Tests
 
                 ZtcFramerTests.MemoryRawDataServer server = new ZtcFramerTests.MemoryRawDataServer();
                 Attach(view, server);
-                Set(view, "textBox214", new TextBox { Text = "1234" });
+                Get<TextBox>(view, "textBox214").Text = "1234";
                 Call(view, "HandleCommand1537Click", null, EventArgs.Empty);
 
                 byte[] restored = record.Take(28).Concat(new byte[] { 0x00, 0x00, 0x12, 0x34 }).ToArray();
@@ -134,11 +135,9 @@ namespace TestTool.Tests
             Ui.Run(() =>
             {
                 RENTAVIA.Form1 view = View();
-                TextBox cluster = new TextBox { Text = "10000" };
-                TextBox destination = new TextBox { Text = "10000" };
-                Set(view, "Hex16Box94", cluster);
-                Set(view, "Hex16Or64Box95", destination);
-                view.ErrorNotifier = new ErrorProvider();
+                TextBox cluster = Get<TextBox>(view, "Hex16Box94");
+                TextBox destination = Get<TextBox>(view, "Hex16Or64Box95");
+                cluster.Text = destination.Text = "10000";
 
                 Assert.False(view.controlsValidating(cluster));
                 Assert.Equal("Please enter a hexadecimal value between 0 and FFFF Expected 16-bit Hex value", view.ErrorNotifier.GetError(cluster));
