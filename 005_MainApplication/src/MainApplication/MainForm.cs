@@ -60,6 +60,7 @@ namespace MainApplication
             AddTab("Flash Loader", Resources.Floader24Image(), delegate { new BDMLoader(false).Show(dockPanel); });
             AddTab("Protocol Analyzer", Resources.SnifferImage(), delegate { DockContent tab = new SnifferTabs.SnifferDocumentHost(0).GetDocument(); tab.Text = "Protocol Analyzer"; tab.Show(dockPanel, DockState.Document); });
             foreach (RenvoBexOtapFileServer.OTAImageType type in Enum.GetValues(typeof(RenvoBexOtapFileServer.OTAImageType))) AddTab("OTAP Server (" + type + ")", Resources.FrameworkImage(), delegate { new ServerLaunching.OtapServerLauncher(type, null).Document.Show(dockPanel); });
+            AddTab("RENTAVIA", Resources.Diam40Image(), delegate { new RENTAVIA.RENTAVIATabDocument().Show(dockPanel, DockState.Document); });
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);
