@@ -53,6 +53,16 @@ namespace testtool
         }
 
 
+        /// <summary>
+        /// Joins this instance to the given session instead (ThreadTestRegistry: the session of the
+        /// calling thread).
+        /// </summary>
+        internal void UM5ax7ZXX(ExecuteScripts session)
+        {
+            this.session = session;
+            session.Api = this;
+        }
+
         public void StopDevice(int deviceID)
         {
             if (session != null)

@@ -3,25 +3,26 @@ using System.Threading;
 
 using Galmevan.ZigBee.ScriptServer.General;
 using Galmevan.ZigBee.ScriptServer.General.Help;
+using RunScripts;
 using testtool;
 
 namespace ThreadTestTracking
 {
     /// <summary>
-    /// Maps managed thread ids to the TestExecution running on that thread, so that shared
+    /// Maps managed thread ids to the ExecuteScripts running on that thread, so that shared
     /// callbacks can find their own run.
     /// </summary>
     internal static class ThreadTestRegistry
     {
-        public static Dictionary<int, TestExecution> sessionsByThread;
+        public static Dictionary<int, ExecuteScripts> sessionsByThread;
 
         #region"getter"
-        public static Dictionary<int, TestExecution> GetSessions()
+        public static Dictionary<int, ExecuteScripts> GetSessions()
         {
             return ThreadTestRegistry.sessionsByThread;
         }
 
-        public static void SetSessions(Dictionary<int, TestExecution> value)
+        public static void SetSessions(Dictionary<int, ExecuteScripts> value)
         {
             ThreadTestRegistry.sessionsByThread = value;
         }
@@ -29,7 +30,7 @@ namespace ThreadTestTracking
 
         static ThreadTestRegistry()
         {
-            ThreadTestRegistry.sessionsByThread = new Dictionary<int, TestExecution>();
+            ThreadTestRegistry.sessionsByThread = new Dictionary<int, ExecuteScripts>();
        
         }
 
@@ -37,7 +38,7 @@ namespace ThreadTestTracking
         /// A thread with no registered run is aborted here instead of returning, so callers never
         /// continue without a session.
         /// </summary>
-        public static void ExecuteForCurrentThread (api testtool_api)
+        public static void ExecuteForCurrentThread (DeviceApi testtool_api)
         {
             // This lookup does not take the lock used by Register and Unregister.
             if (GetSessions().ContainsKey(Thread.CurrentThread.ManagedThreadId))
@@ -54,7 +55,7 @@ namespace ThreadTestTracking
         /// Dictionary.Add throws if the same thread id is already registered, so each thread must
         /// be unregistered before it is registered again.
         /// </summary>
-        public static void Register(int threadId, TestExecution interp)
+        public static void Register(int threadId, ExecuteScripts interp)
         {
             lock (ThreadTestRegistry.sessionsByThread)
             {

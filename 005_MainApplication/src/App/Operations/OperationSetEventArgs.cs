@@ -1,12 +1,13 @@
 using System;
+using RenvoBexOtapFileServer.Otap;
 
 namespace App.Operations
 {
     internal class OperationSetEventArgs : System.EventArgs
     {
-        internal OperationSet Operations;
+        internal AllowedOperations Operations;
         //Constructor
-        internal OperationSetEventArgs(OperationSet operations)
+        internal OperationSetEventArgs(AllowedOperations operations)
         {
             // The OperationSet is stored as given, and a null argument is not rejected.
             this.Operations = operations;

@@ -49,7 +49,7 @@ namespace App.Otap
         /// </summary>
         internal Dictionary<UInt32, ImageEntry> Entries;
         internal Boolean RequiresAck;
-        internal OTARenvobexSignatureSelection SignatureSelection;
+        internal MainApplication.Otap.BackEnd.OTASignatureSubElem SignatureSelection;
         internal UInt64 Sequence;
         /// <summary>
         /// BlockCount and BlockIndex are 16-bit fields, so they cannot exceed 65535 and an image

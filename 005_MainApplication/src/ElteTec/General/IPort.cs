@@ -1,0 +1,9 @@
+namespace ElteTec.General
+{
+    /// <summary>
+    /// A port whose messages are reported as PortMessage.
+    /// </summary>
+    public interface IPort
+    {
+    }
+}
