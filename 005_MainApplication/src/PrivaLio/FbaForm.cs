@@ -125,8 +125,8 @@ namespace PrivaLio
         private ToolStripMenuItem saveMenuItem;
         private ToolStripSeparator menuSeparator1;
         private ToolStripMenuItem optionsMenuItem;
-        private EvderiaCustomList deviceList;
-        private EvderiaCustomList secondaryDeviceList;
+        private CET.EvderiaCustomList deviceList;
+        private CET.EvderiaCustomList secondaryDeviceList;
         private System.Windows.Forms.Timer refreshTimer;
         private ToolStripSeparator toolSeparator1;
         private ToolStripItemChannel channelItem1;

@@ -3226,7 +3226,7 @@ namespace MainApplication.Cet.CET_GUI
         }
         #endregion
 
-        public CET.MousePanel MainPanel
+        public PrivaLio.app.controls.MousePanel MainPanel
         {
             get
             {
