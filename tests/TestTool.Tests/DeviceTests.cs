@@ -47,12 +47,23 @@ namespace TestTool.Tests
             Assert.StartsWith("pty ", process.StandardOutput.ReadLine());
             Assert.StartsWith("serial ", process.StandardOutput.ReadLine());
             TcpPort = int.Parse(process.StandardOutput.ReadLine().Substring(4));
+            AwaitPort("COM7", true);
+        }
+
+        /// <summary>
+        /// Waits until discovery has taken the stand-in's port into the program's port list, or let it go, so that
+        /// the next stand-in's port is a new one to the program.
+        /// </summary>
+        internal static void AwaitPort(string com, bool listed)
+        {
+            Assert.True(SpinWait.SpinUntil(() => ComInfoList.Instance.Contains(com) == listed, 5000), com + (listed ? " not found" : " still listed"));
         }
 
         public void Dispose()
         {
             kill(process.Id, 15);
             process.WaitForExit(10000);
+            AwaitPort("COM7", false);
             Directory.Delete(StaticManagers.ApplicationEnvironmentFolder, true);
             StaticManagers.ApplicationEnvironmentFolder = folder;
         }

@@ -8,6 +8,7 @@ using Galmevan.TestTool.IO.General;
 using Galmevan.ZigBee;
 using Galmevan.ZigBee.General;
 using Galmevan.ZigBee.IO.Serial.PortList;
+using Galmevan.ZigBee.TestTool.IO.Serial;
 using Galmevan.ZigBee.Ztc;
 using Galmevan.Zigbee.TestTool.GUI.DeviceList;
 using Galmevan.Zigbee.TestTool.TestToolDevicesList;
@@ -71,6 +72,8 @@ namespace TestTool.Tests
                     Assert.Equal(DeviceOpenClosedState.Closed, TestToolDeviceList.getDevice("COM7").State);
                     main.Close();
                 });
+                // The server set the shared COM7 device to one length byte; the later tests' boards detect theirs.
+                ((SerialComDeviceConfiguration)TestToolDeviceList.getDevice("COM7").Configuration).LengthSetting = ZTCLengthSetting.Auto;
             }
             File.Delete(firmware);
             File.Delete(received);

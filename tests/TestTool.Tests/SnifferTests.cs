@@ -41,12 +41,14 @@ namespace TestTool.Tests
             process = Process.Start(new ProcessStartInfo("mono", exe + " -c COM9 -l " + Path.Combine(Path.GetTempPath(), "USBSERsniffer") + " -f " + file) { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.StartsWith("pty ", process.StandardOutput.ReadLine());
             Assert.StartsWith("serial ", process.StandardOutput.ReadLine());
+            BoardStandIn.AwaitPort("COM9", true);
         }
 
         public void Dispose()
         {
             kill(process.Id, 15);
             process.WaitForExit(10000);
+            BoardStandIn.AwaitPort("COM9", false);
             File.Delete(file);
         }
     }

@@ -54,6 +54,13 @@ namespace Galmevan.ZigBee.IO.Serial.PortList
             {
                 return;
             }
+            // A driver may be rewriting the map as it is read (Mono's registry truncates the key's file
+            // first): a change counts once a second reading agrees.
+            Thread.Sleep(100);
+            if (portMap != ReadPortMap())
+            {
+                return;
+            }
             lastPortMap = portMap;
             EventHandler<SystemComPortsChangedEventArgs> handler = SystemComPortsChanged;
             if (handler != null)
