@@ -29,16 +29,6 @@ namespace TestTool.Tests
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        static void PumpUntil(Func<bool> condition)
-        {
-            for (int i = 0; i < 250 && !condition(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(condition());
-        }
-
         [Fact]
         public void CapturedFrameShowsDecodedAndASwitchedOffProtocolIsNoLongerDecoded()
         {
@@ -52,7 +42,7 @@ namespace TestTool.Tests
                 main.Show();
                 main.Controls.OfType<ToolStrip>().Single(s => !(s is MenuStrip)).Items.Cast<ToolStripItem>().Single(i => i.Text == "Protocol Analyzer").PerformClick();
                 FbaForm analyzer = main.GetDockPanel().Documents.OfType<FbaTabDocumet>().Single().AnalyzerView;
-                PumpUntil(() => All(analyzer).OfType<CaptureDataGridView>().Any());
+                Ui.Pump(() => All(analyzer).OfType<CaptureDataGridView>().Any());
                 CaptureDataGridView grid = All(analyzer).OfType<CaptureDataGridView>().Single();
                 DeviceToolStrip sniffers = All(analyzer).OfType<DeviceToolStrip>().Single();
                 ToolStripDropDownButton protocols = All(analyzer).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripDropDownButton>()).Single(i => i.Text == "Protocols");
@@ -63,13 +53,13 @@ namespace TestTool.Tests
                 Func<RawSnifferFrame> capture = () => new RawSnifferFrame(DeviceAnnce, DeviceAnnce.Length, RFChannel.Channel_15, 0xC0, DateTime.Now, SnifferBands.Band2_4GHzZigbee, SunGhzModes.PhyOqpsk, "2425", true) { FrameSniffer = sniffer };
 
                 analyzer.GetFrame(capture());
-                PumpUntil(() => grid.RowCount == 1);
+                Ui.Pump(() => grid.RowCount == 1);
                 Assert.Equal(new object[] { "ZigBee ZDP", "ZDP", "12 34" }, new[] { grid.Rows[0].Cells[3].Value, grid.Rows[0].Cells[6].Value, grid.Rows[0].Cells[8].Value });
 
                 // APS off takes the profiles above it along; the next frame ends at NWK.
                 ((ToolStripMenuItem)protocols.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "ZigBee APS")).Checked = false;
                 analyzer.GetFrame(capture());
-                PumpUntil(() => grid.RowCount == 2);
+                Ui.Pump(() => grid.RowCount == 2);
                 Assert.Equal(new object[] { "ZigBee NWK", "NWK Data" }, new[] { grid.Rows[1].Cells[3].Value, grid.Rows[1].Cells[6].Value });
                 Assert.Equal("false", PersistenceManager.Instance.GetPersistedData("PROTOCOL_ZigBee ZDP"));
 

@@ -121,17 +121,6 @@ namespace TestTool.Tests
             StaticManagers.ApplicationEnvironmentFolder = folder;
         }
 
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(done());
-        }
-
         /// <summary>
         /// The CET tab in the main window, once its autodetection has found the MAC image on COM7 (and let the port go).
         /// </summary>
@@ -142,7 +131,7 @@ namespace TestTool.Tests
             form.Show();
             cetView view = new cetView();
             view.Show(form.GetDockPanel(), DockState.Document);
-            Pump(() => view.iDeviceTypeList.Items.Any(item => item.COM == "COM7" && item.name == "802_15_MAC"));
+            Ui.Pump(() => view.iDeviceTypeList.Items.Any(item => item.COM == "COM7" && item.name == "802_15_MAC"));
             return view;
         }
 
@@ -183,7 +172,7 @@ namespace TestTool.Tests
                 view.cetTestListHandler.StartCETTest("COM7", test, true, mac);
                 CETTest run = view.cetTestListHandler.CETTestList.Single();
                 Assert.Same(run.detailCETTestControl, view.evderiaCustomListExpertMode.Controls[0]);
-                Pump(() => view.cetTestListHandler.CETTestList.Count == 0);
+                Ui.Pump(() => view.cetTestListHandler.CETTestList.Count == 0);
                 Assert.Equal(GuiTestState.Finished, run.guiTestState);
                 Assert.Equal(20, run.detailCETTestControl.CountPacketsValue);
                 Assert.Equal(iDeviceState.Closed, run.iDeviceEx.iDevice.State);
@@ -209,12 +198,12 @@ namespace TestTool.Tests
 
                 view.cetTestListHandler.StartCETTest("COM7", test, true, mac);
                 CETTest run = view.cetTestListHandler.CETTestList.Single();
-                Pump(() => run.detailCETTestControl.CountPacketsValue > 10);
+                Ui.Pump(() => run.detailCETTestControl.CountPacketsValue > 10);
                 Assert.Equal(GuiTestState.SendingPackets, run.guiTestState);
                 view.cetTestListHandler.Abord_Test("COM7", test);
                 Assert.Equal(GuiTestState.FinishedAndFailed, run.guiTestState);
                 int sent = run.detailCETTestControl.CountPacketsValue;
-                Pump(() => view.cetTestListHandler.CETTestList.Count == 0);
+                Ui.Pump(() => view.cetTestListHandler.CETTestList.Count == 0);
                 Thread.Sleep(200);
                 Application.DoEvents();
                 Assert.InRange(run.detailCETTestControl.CountPacketsValue, sent, sent + 1);

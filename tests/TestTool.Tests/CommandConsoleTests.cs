@@ -32,17 +32,6 @@ namespace TestTool.Tests
             this.board = board;
         }
 
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(done());
-        }
-
         [Fact]
         public void MacrosSavedToAFileLoadBackIntoAnotherTree()
         {
@@ -81,7 +70,7 @@ namespace TestTool.Tests
                 Application.DoEvents();
                 console.OpenSession(null, new DeviceClickedEventArgs("Console Board"));
                 CmdConsoleDevView view = console.GetDockPanel().Documents.OfType<CmdConsoleDevView>().Single();
-                Pump(() => view.cmdConsoleDevice.ztcFramer.LengthFieldSize == 2);
+                Ui.Pump(() => view.cmdConsoleDevice.ztcFramer.LengthFieldSize == 2);
                 List<ZtcFrame> frames = new List<ZtcFrame>();
                 view.cmdConsoleDevice.ztcFramer.ZtcFrameEvent += (s, e) => frames.Add(e.Frame);
 
@@ -96,13 +85,13 @@ namespace TestTool.Tests
                 view.expandableLogCommands.AddMacroCommand(macro, "AspGetPowerLevel.Request", TreeNodeType.File);
                 view.expandableLogCommands.menuItemsRunMacroScript(null, null);
 
-                Pump(() => frames.Count(frame => frame.Direction == DataDirection.RX) == 2);
+                Ui.Pump(() => frames.Count(frame => frame.Direction == DataDirection.RX) == 2);
                 ZtcFrame[] sent = frames.Where(frame => frame.Direction == DataDirection.TX).ToArray();
                 Assert.Equal(new ushort[] { 0x06, 0x1F }, sent.Select(frame => frame.OpCode));
                 Assert.True((sent[1].Time - sent[0].Time).TotalMilliseconds >= 290);
                 // The read-back confirm holds the value set.
                 Assert.Equal(new byte[] { 0x2A }, frames.Last().Data);
-                Pump(() => view.logGrid.GetAllItems().Any(item => item.GetValue().StartsWith("RX: AspGetPowerLevel.Confirm")));
+                Ui.Pump(() => view.logGrid.GetAllItems().Any(item => item.GetValue().StartsWith("RX: AspGetPowerLevel.Confirm")));
                 console.Close();
                 form.Close();
             });

@@ -29,17 +29,6 @@ namespace TestTool.Tests
             return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
         }
 
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(done());
-        }
-
         [Fact]
         public void OneClientGetsTheWholeImageAndItsProgressReachesDone()
         {
@@ -57,12 +46,12 @@ namespace TestTool.Tests
                     Application.DoEvents();
                     launcher.Form.LoadImage(firmware, EmbeddedChipType.KW41Z, null);
                     DeviceListView list = (DeviceListView)launcher.Form.layoutManager.Ump2PoWM5.IG2aMtjvPi();
-                    Pump(() => list.testToolDeviceList.DevicesKeys.Contains("COM7"));
+                    Ui.Pump(() => list.testToolDeviceList.DevicesKeys.Contains("COM7"), 20);
                     list.deviceClickedInDeviceList("COM7");
                     ToolStripItem notify = All(launcher.Form).OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(item => item.Text == "Notify Clients");
-                    Pump(() => notify.Enabled);
+                    Ui.Pump(() => notify.Enabled, 20);
                     notify.PerformClick();
-                    Pump(() => All(launcher.Form).OfType<ClientUpdateProggresss>().Any(row => row.Controls["label3"].Text == "Completed"));
+                    Ui.Pump(() => All(launcher.Form).OfType<ClientUpdateProggresss>().Any(row => row.Controls["label3"].Text == "Completed"), 20);
                     // The OTA file: the Thread header (56 bytes, the file's size at 52), the image sub-element, the CRC.
                     Assert.Equal(File.ReadAllBytes(firmware), launcher.Form.Image.Skip(62).Take(1000));
                     Assert.Equal(launcher.Form.Image.Length, BitConverter.ToInt32(launcher.Form.Image, 52));

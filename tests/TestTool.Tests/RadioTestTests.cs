@@ -25,17 +25,6 @@ namespace TestTool.Tests
             this.board = board;
         }
 
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(done());
-        }
-
         private RadioTestView OpenView()
         {
             StaticManagers.xmlSpecManager.AddXmlSpecFolder(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml"));
@@ -63,7 +52,7 @@ namespace TestTool.Tests
                 RadioTestView view = OpenView();
                 view.DeviceList_changed(null, new DeviceClickedEventArgs("Radio Board"));
                 IDeviceHandler handler = view.GetIDeviceHandler("Main");
-                Pump(() => handler.iDeviceExt.iDevice.Configuration.LengthSettingValue == 2);
+                Ui.Pump(() => handler.iDeviceExt.iDevice.Configuration.LengthSettingValue == 2);
                 List<ZtcDataPacket> sent = new List<ZtcDataPacket>();
                 handler.MessageSend += (s, e) => sent.Add((ZtcDataPacket)((List<object>)e.Message)[1]);
 
@@ -73,13 +62,13 @@ namespace TestTool.Tests
                 Find<ComboBox>(view, "comboBoxScanRequestType").SelectedIndex = 1;
                 Click(view, "buttonScanRequestSendScanRequest_Click");
 
-                Pump(() => sent.Count == 3);
+                Ui.Pump(() => sent.Count == 3);
                 Assert.Equal(new[] { "ZTC-Ping.Request", "MacSetPIBAttribute.Request", "MacScan.Request" }, sent.Select(packet => packet.Description.XmlName));
                 Assert.Equal(new byte[] { 0x05, 0x48, 0x65, 0x6C, 0x6C, 0x6F }, sent[0].Frame.Data);
                 Assert.Equal(new byte[] { 0x00, 0x0F }, sent[1].Frame.Data);
                 // Active scan of the channels 0x07FFF800 (little-endian), duration 0x02.
                 Assert.Equal(new byte[] { 0x01, 0x00, 0xF8, 0xFF, 0x07, 0x02 }, sent[2].Frame.Data);
-                Pump(() => Find<TextBox>(view, "textBoxSendPing").Text == "Hello" && Find<TextBox>(view, "textBoxSetChannel").Text == "Succeeded");
+                Ui.Pump(() => Find<TextBox>(view, "textBoxSendPing").Text == "Hello" && Find<TextBox>(view, "textBoxSetChannel").Text == "Succeeded");
                 view.Close();
             });
         }
@@ -102,7 +91,7 @@ namespace TestTool.Tests
                 List<string> sent = new List<string>();
                 coordinator.MessageSend += (s, e) => sent.Add(((ZtcDataPacket)((List<object>)e.Message)[1]).Description.XmlName);
 
-                Pump(() => Find<TextBox>(view, "textBoxRxTxStartState").Text == "Tx:3 Scc:3 Err:0");
+                Ui.Pump(() => Find<TextBox>(view, "textBoxRxTxStartState").Text == "Tx:3 Scc:3 Err:0");
                 Click(view, "buttonCoordinatorStop_Click");
                 Assert.Equal("3", Find<TextBox>(view, "textBoxNumberPacketsState").Text);
                 Assert.Equal("0", Find<TextBox>(view, "textBoxPERValue").Text);
@@ -128,8 +117,8 @@ namespace TestTool.Tests
                 view.Show();
                 view.DeviceList_changed(null, new DeviceClickedEventArgs("Radio Board"));
                 IDeviceHandler handler = view.GetIDeviceHandler("Main");
-                Pump(() => handler.iDeviceExt.iDevice.Configuration.LengthSettingValue == 2);
-                Pump(() => view.Controls.Find("label47", true)[0].Text == "Radio Test - Radio Board connected");
+                Ui.Pump(() => handler.iDeviceExt.iDevice.Configuration.LengthSettingValue == 2);
+                Ui.Pump(() => view.Controls.Find("label47", true)[0].Text == "Radio Test - Radio Board connected");
                 List<ZtcDataPacket> sent = new List<ZtcDataPacket>();
                 handler.MessageSend += (s, e) => sent.Add((ZtcDataPacket)((List<object>)e.Message)[1]);
 
@@ -137,11 +126,11 @@ namespace TestTool.Tests
                 start.TriggerObjectEvent += (EventHandler<TriggerObjectEventArgs>)Delegate.CreateDelegate(typeof(EventHandler<TriggerObjectEventArgs>), view, "RunCoordinatorStartSequence");
                 view.commandHandler.SendZtcCommand(handler, "ZTC-ModeSelect.Request", new ZTCParameterList(), new List<TriggerObject> { start });
 
-                Pump(() => sent.Count == 2);
+                Ui.Pump(() => sent.Count == 2);
                 Assert.Equal(new[] { "ZTC-ModeSelect.Request", "MacReset.Request" }, sent.Select(packet => packet.Description.XmlName));
                 // Mode 1 (reset the PIB too).
                 Assert.Equal(new byte[] { 0x01 }, sent[1].Frame.Data);
-                Pump(() => view.logGrid.GetAllItems().Any(item => item.GetValue().StartsWith("RX: MacReset.Confirm")));
+                Ui.Pump(() => view.logGrid.GetAllItems().Any(item => item.GetValue().StartsWith("RX: MacReset.Confirm")));
                 // A second click on the main device closes it.
                 view.DeviceList_changed(null, new DeviceClickedEventArgs("Radio Board"));
                 Assert.Equal(DeviceOpenClosedState.Closed, handler.iDeviceExt.iDevice.State);

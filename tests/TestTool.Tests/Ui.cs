@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -22,6 +23,20 @@ namespace TestTool.Tests
             {
                 throw new Exception("UI thread failed", error);
             }
+        }
+
+        /// <summary>
+        /// Lets the window messages run until done holds, for at most the given seconds, and asserts that it holds.
+        /// </summary>
+        public static void Pump(Func<bool> done, int seconds = 10)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(done());
         }
     }
 }
