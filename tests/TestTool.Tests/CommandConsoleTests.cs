@@ -98,6 +98,25 @@ namespace TestTool.Tests
         }
 
         [Fact]
+        public void ParameterTooltipShowsWhenTheMouseRestsOnTheValueBox()
+        {
+            ZtcFrameDescription ping = ZtcSpecLoader.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml", "RadioTest.xml")).GetZtcFrameDescription("ZTC-Ping.Request").Clone();
+            Ui.Run(() =>
+            {
+                TextBoxParameter editor = new TextBoxParameter(new ParameterControl(), ping.GetZtcParameters()[0], 0, false);
+                Form form = new Form();
+                form.Controls.Add(editor.textBox);
+                form.Show();
+                Ui.Pump(() => editor.textBox.Visible);
+                Cursor.Position = editor.textBox.PointToScreen(new System.Drawing.Point(5, 5));
+                Ui.Pump(() => ToolTipEx.ToolTip != null);
+                Control tip = (Control)typeof(ToolTip).GetField("tooltip_window", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ToolTipEx.ToolTip);
+                Ui.Pump(() => tip.Visible, 3);
+                form.Close();
+            });
+        }
+
+        [Fact]
         public void ParameterEditorKeepsAValueToItsSize()
         {
             ZtcFrameDescription set = ZtcSpecLoader.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml", "RadioTest.xml")).GetZtcFrameDescription("AspSetXtalTrim.Request").Clone();

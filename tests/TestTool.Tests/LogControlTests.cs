@@ -51,6 +51,25 @@ namespace TestTool.Tests
         }
 
         [Fact]
+        public void CountNotificationsStopWithTheClosedGrid()
+        {
+            Ui.Run(() =>
+            {
+                ExpandableDataGridView grid = new ExpandableDataGridView(new ExpandableList());
+                Form form = new Form();
+                form.Controls.Add(grid);
+                form.Show();
+                form.Close();
+                // 100 count changes raise the refresh at once on the adding thread, here not the window's.
+                Exception error = null;
+                Thread thread = new Thread(() => { try { for (int i = 0; i < 100; i++) grid.EventManagerCountChanged.AddEvent(); } catch (Exception e) { error = e; } });
+                thread.Start();
+                thread.Join();
+                Assert.Null(error);
+            });
+        }
+
+        [Fact]
         public void FindExpandsTheFrameAndSelectsTheMatchingField()
         {
             Ui.Run(() =>

@@ -116,8 +116,12 @@ namespace MainApplication.Persistence
             int instanceCount = 0;
             foreach (Process process in Process.GetProcesses())
             {
-                if (process.ProcessName.ToLower().Contains("test tool"))
-                    instanceCount++;
+                try
+                {
+                    if (process.ProcessName.ToLower().Contains("test tool"))
+                        instanceCount++;
+                }
+                catch (InvalidOperationException) {} // ended since the listing: not counted
             }
             if (instanceCount <= 1)
             {

@@ -638,9 +638,9 @@ namespace GeneralLib.CommandConsole.GUI
             ToolTipEx.ToolTip = new ToolTip
                                     {
                                         ToolTipTitle = ZtcParameterTarget.XmlName,
-                                        AutoPopDelay = 0,
-                                        InitialDelay = 0,
-                                        ReshowDelay = 0,
+                                        AutoPopDelay = 5000,
+                                        InitialDelay = 1,
+                                        ReshowDelay = 1,
                                         ShowAlways = true
                                     };
             String shortInfo = ZtcParameterTarget.GetShortInfo(0);

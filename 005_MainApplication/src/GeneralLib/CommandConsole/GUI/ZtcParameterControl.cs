@@ -223,13 +223,13 @@ namespace GeneralLib.CommandConsole.GUI
 
         private void ToolTipController_Popup(object sender, EventArgs e)
         {
-            // A new tooltip is built on each popup and titled with the parameter's XML name; zero
-            // delays make it show at once.
+            // A new tooltip is built on each popup and titled with the parameter's XML name; delays of
+            // 1 ms (Mono's timer takes no 0) make it show at once.
             ToolTipEx.ToolTip = new ToolTip();
             ToolTipEx.ToolTip.ToolTipTitle = this.ZtcParameterTarget.XmlName;
-            ToolTipEx.ToolTip.AutoPopDelay = 0;
-            ToolTipEx.ToolTip.InitialDelay = 0;
-            ToolTipEx.ToolTip.ReshowDelay = 0;
+            ToolTipEx.ToolTip.AutoPopDelay = 5000;
+            ToolTipEx.ToolTip.InitialDelay = 1;
+            ToolTipEx.ToolTip.ReshowDelay = 1;
             ToolTipEx.ToolTip.ShowAlways = true;
 
         }

@@ -472,7 +472,8 @@ namespace MainApplication.GUI.LogControl
             {
                 //no need to update log control from any thread other than the main thread
                 MethodInvoker method = new MethodInvoker(DataGridView_RefreshCount);
-                BeginInvoke(method);
+                if (IsHandleCreated)
+                    BeginInvoke(method);
             }
             else
             {
@@ -979,6 +980,8 @@ namespace MainApplication.GUI.LogControl
             {
                 this.components.Dispose();
             }
+            if (disposing)
+                UnsubscribeCaseMonitor();
             base.Dispose(disposing);
         }
 

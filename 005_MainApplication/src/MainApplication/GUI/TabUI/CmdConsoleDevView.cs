@@ -318,6 +318,7 @@ namespace MainApplication.GUI.TabUI
             CommandPainter commandPainter = new CommandPainter();
             commandPainter.activeXmlFile = ActiveXmlFile;
             commandPainter.ShowDialog(this);
+            commandPainter.Dispose();
             logGrid.Invalidate();
         }
 

@@ -119,9 +119,9 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
             tolTipControl = new ToolTip();
 
             // Set up the delays for the ToolTip.
-            tolTipControl.AutoPopDelay = 0;
-            tolTipControl.InitialDelay = 0;
-            tolTipControl.ReshowDelay = 0;
+            tolTipControl.AutoPopDelay = 5000;
+            tolTipControl.InitialDelay = 1;
+            tolTipControl.ReshowDelay = 1;
             // Force the ToolTip text to be displayed whether or not the form is active.
             tolTipControl.ShowAlways = true;
         }
