@@ -36,10 +36,11 @@ namespace TestTool.Tests
         public void MacrosSavedToAFileLoadBackIntoAnotherTree()
         {
             string file = Path.Combine(Path.GetTempPath(), "macros" + Guid.NewGuid().ToString("N") + ".xml");
+            string own = Path.Combine(Path.GetTempPath(), "macros" + Guid.NewGuid().ToString("N") + ".xml");
             Ui.Run(() =>
             {
                 CustomListTreeView tree = new CustomListTreeView();
-                tree.ztcSpecLoader = new ZtcXml.ZtcScriptLoader(file);
+                tree.ztcSpecLoader = new ZtcXml.ZtcScriptLoader(own);
                 TreeNode macro = new TreeNode("Xtal") { Tag = new TreeNodeTag(TreeNodeType.Folder, true, 1, null) };
                 tree.Add(macro);
                 tree.AddMacroCommand(macro, "AspSetXtalTrim.Request 02 95 08 01 00 2A B6", TreeNodeType.File);
@@ -52,8 +53,16 @@ namespace TestTool.Tests
                 loaded.GetTotalNodes(loaded.Nodes[0], ref text, "", true);
                 Assert.Equal("Xtal|\tAspSetXtalTrim.Request 02 95 08 01 00 2A B6|\tDelay 300|", text.ToString().Replace(Environment.NewLine, "|"));
                 Assert.Equal(new[] { TreeNodeType.Folder, TreeNodeType.File }, new[] { loaded.Nodes[0], loaded.Nodes[0].Nodes[1] }.Select(node => TreeNodeTag.GetTreeNodeTag(node).TreeNodeType).ToArray());
+
+                // The copy saved elsewhere does not become the file the tree keeps itself in.
+                string saved = File.ReadAllText(file);
+                tree.Nodes[0].Nodes[1].Remove();
+                tree.SaveXmlTree();
+                Assert.Equal(saved, File.ReadAllText(file));
+                Assert.DoesNotContain("Delay 300", File.ReadAllText(own));
             });
             File.Delete(file);
+            File.Delete(own);
         }
 
         [Fact]
@@ -92,6 +101,16 @@ namespace TestTool.Tests
                 // The read-back confirm holds the value set.
                 Assert.Equal(new byte[] { 0x2A }, frames.Last().Data);
                 Ui.Pump(() => view.logGrid.GetAllItems().Any(item => item.GetValue().StartsWith("RX: AspGetPowerLevel.Confirm")));
+
+                // The log's own actions on the session's tool strip: Find (in sight at the window's width) and Copy.
+                ToolStrip strip = view.Controls.OfType<ToolStrip>().Single();
+                ToolStripTextBox search = strip.Items.OfType<ToolStripTextBox>().Single();
+                Assert.True(search.Width >= 100 && search.Placement == ToolStripItemPlacement.Main);
+                search.Text = "Value";
+                strip.Items.Cast<ToolStripItem>().Single(item => item.Text == "Find").PerformClick();
+                Assert.StartsWith("Value", view.logGrid.GetVisibleItem(view.logGrid.SelectedRows[0].Index).GetValue());
+                strip.Items.Cast<ToolStripItem>().Single(item => item.Text == "Copy").PerformClick();
+                Assert.Contains("RX: AspGetPowerLevel.Confirm", Clipboard.GetText());
                 console.Close();
                 form.Close();
             });

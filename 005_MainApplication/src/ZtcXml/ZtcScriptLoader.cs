@@ -53,8 +53,9 @@ namespace ZtcXml
         }
 
         /// <summary>
-        /// Writes the tree to fileName, which becomes the file saved to; skipValidation is taken
-        /// for symmetry with Load, as a tree has nothing to check before writing.
+        /// Writes the tree to fileName; the file the tree keeps itself in stays as it is (a copy
+        /// saved elsewhere does not move it). skipValidation is taken for symmetry with Load, as
+        /// a tree has nothing to check before writing.
         /// </summary>
         public void Save(string fileName, bool skipValidation)
         {
@@ -66,7 +67,6 @@ namespace ZtcXml
             if (!string.IsNullOrEmpty(folder))
                 Directory.CreateDirectory(folder);
             document.Save(fileName);
-            FilePathWrite = fileName;
         }
 
         private static ZtcStringTree NewRoot()

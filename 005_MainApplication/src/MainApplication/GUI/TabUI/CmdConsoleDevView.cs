@@ -374,8 +374,13 @@ namespace MainApplication.GUI.TabUI
             toolStripComboBoxSpec.DropDownStyle = ComboBoxStyle.DropDownList;
             toolStripComboBoxSpec.ToolTipText = "Command spec";
             toolStripComboBoxSpec.SelectedIndexChanged += toolStripComboBoxSpec_SelectedIndexChanged;
-            toolStripButton1.DisplayStyle = ToolStripItemDisplayStyle.Image;
+            // Mono sizes the box by its text; an empty one would be 1 pixel wide.
+            toolStripTextBoxSearch.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
+            toolStripTextBoxSearch.Overflow = ToolStripItemOverflow.Never;
+            toolStripButton1.DisplayStyle = ToolStripItemDisplayStyle.Text;
             toolStripButton1.Image = (System.Drawing.Image)resources.GetObject("toolStripButton1.Image");
+            toolStripButton1.Text = "Find";
+            toolStripButton1.Overflow = ToolStripItemOverflow.Never;
             toolStripButton1.ToolTipText = "Find in log";
             toolStripButton1.Click += toolStripButton1_Click;
             toolStrip.Items.AddRange(new ToolStripItem[] {
@@ -390,6 +395,9 @@ namespace MainApplication.GUI.TabUI
                 new ToolStripSeparator(),
                 new ToolStripButton("Colors...", null, toolStripButtonColors_Click),
                 new ToolStripButton("Clear Log", null, delegate { logGrid.CleanData(); }),
+                new ToolStripButton("Copy", null, delegate { logGrid.GetItemListCache().CopyToClipboard(); }),
+                new ToolStripButton("Save Log...", Properties.Resources.SaveImage(), delegate { logGrid.GetItemListCache().SaveToFile(); }),
+                new ToolStripButton("Print...", null, delegate { logGrid.GetItemListCache().Print(); }),
                 toolStripTextBoxSearch,
                 toolStripButton1 });
             treeViewCommands.Dock = DockStyle.Fill;
