@@ -1,5 +1,7 @@
 // Stands in for the missing DockPanelSuite theme package: the tab strip of a document or tool window pane.
-// A click on a tab activates its content and a middle click closes it (both done by DockPaneStripBase).
+// A click on a tab activates its content (done by DockPaneStripBase) and a middle click closes it on release: closed on the
+// press, as DockPaneStripBase does, the pane closing with its last tab takes the release, which Mono then drops and so
+// keeps the middle button down in every later click (a tool strip takes no click with it).
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -24,6 +26,23 @@ namespace WeifenLuo.WinFormsUI.Docking
         protected override int MeasureHeight()
         {
             return System.Math.Max(Font.Height, IconSize) + 8;
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Middle)
+            {
+                base.OnMouseDown(e);
+            }
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button == MouseButtons.Middle && HitTest(e.Location) >= 0)
+            {
+                TryCloseTab(HitTest(e.Location));
+            }
         }
 
         protected override void OnRefreshChanges()
