@@ -302,6 +302,9 @@ namespace MainApplication.GUI.Dashboard
             DataGridViewColumn col = new DataGridViewTextBoxColumn();
             col.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             col.Resizable = DataGridViewTriState.False;
+            // Mono's grid begins an edit on a click on the current cell or on a key whatever the
+            // EditMode; it begins none in a read-only column.
+            col.ReadOnly = true;
             col.DefaultCellStyle = this.deviceNameCellStyle;
             base.Columns.Add(col);
             this.AllowDrop = true;
