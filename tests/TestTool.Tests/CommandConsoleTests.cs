@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -14,7 +17,9 @@ using Galmevan.ZigBee.Ztc;
 using GeneralLib.CommandConsole.GUI;
 using MainApplication;
 using MainApplication.CommandConsole;
+using MainApplication.CommandConsole.GUI;
 using MainApplication.GUI;
+using MainApplication.GUI.Dashboard;
 using MainApplication.GUI.LogControl;
 using MainApplication.GUI.TabUI;
 using RunScripts;
@@ -133,6 +138,76 @@ namespace TestTool.Tests
                 Ui.Pump(() => tip.Visible, 3);
                 form.Close();
             });
+        }
+
+        [Fact]
+        public void DeviceListOpensAgainAfterASessionTabIsClosedAndKeepsItsNames()
+        {
+            Ui.Run(() =>
+            {
+                MainForm form = new MainForm();
+                form.Show();
+                CmdConsole console = new CmdConsole();
+                console.Show(form.GetDockPanel(), DockState.Document);
+                Application.DoEvents();
+                CmdConsoleDeviceListView list = console.GetDockPanel().Contents.OfType<CmdConsoleDeviceListView>().Single();
+                DeviceListDataGridView grid = list.deviceListDataGridView;
+                grid.CurrentCell = grid.Rows[grid.deviceItems.IndexOf("COM7")].Cells[0];
+                ToolStrip strip = list.Controls.OfType<ToolStrip>().Single();
+                Point open = strip.Items[0].Bounds.Location + new Size(8, 8);
+                Func<int> sessions = () => console.GetDockPanel().Documents.OfType<CmdConsoleDevView>().Count();
+                Click(strip, open, 1);
+                Ui.Pump(() => sessions() == 1);
+                // The middle click on the session's tab closes it.
+                Click(console.GetDockPanel().Documents.OfType<CmdConsoleDevView>().Single().Pane.Controls.OfType<DockPaneStripBase>().Single(), new Point(8, 8), 2);
+                Ui.Pump(() => sessions() == 0);
+                Click(strip, open, 1);
+                Ui.Pump(() => sessions() == 1);
+                // A click on the current row begins no edit of the device's name.
+                Rectangle row = grid.GetCellDisplayRectangle(0, grid.CurrentCell.RowIndex, false);
+                Click(grid, new Point(row.X + 40, row.Y + 8), 1);
+                Assert.False(grid.IsCurrentCellInEditMode);
+                console.Close();
+                form.Close();
+            });
+        }
+
+        [StructLayout(LayoutKind.Sequential, Size = 192)]
+        private struct XButtonEvent
+        {
+            public int type;
+            public IntPtr serial;
+            public int send_event;
+            public IntPtr display, window, root, subwindow, time;
+            public int x, y, x_root, y_root, state, button, same_screen;
+        }
+
+        [DllImport("libX11")]
+        private static extern int XWarpPointer(IntPtr display, IntPtr source, IntPtr window, int sourceX, int sourceY, uint sourceWidth, uint sourceHeight, int x, int y);
+
+        [DllImport("libX11")]
+        private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, ref XButtonEvent e);
+
+        /// <summary>
+        /// Moves the pointer to a point of the control, then presses and releases a mouse button there (1 left, 2 middle)
+        /// as the X server sends them, the messages run after each; the release goes nowhere once the press closed the
+        /// control.
+        /// </summary>
+        private static void Click(Control control, Point point, int button)
+        {
+            IntPtr display = (IntPtr)Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms").GetField("DisplayHandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            XWarpPointer(display, IntPtr.Zero, control.Handle, 0, 0, 0, 0, point.X, point.Y);
+            // 0: the move alone, 4: ButtonPress, 5: ButtonRelease.
+            foreach (int type in new[] { 0, 4, 5 })
+            {
+                if (type != 0 && !control.IsDisposed)
+                {
+                    XButtonEvent e = new XButtonEvent { type = type, display = display, window = control.Handle, time = (IntPtr)Environment.TickCount, x = point.X, y = point.Y, button = button, same_screen = 1 };
+                    XSendEvent(display, control.Handle, false, IntPtr.Zero, ref e);
+                }
+                DateTime until = DateTime.Now.AddMilliseconds(200);
+                Ui.Pump(() => DateTime.Now > until);
+            }
         }
 
         [Fact]
