@@ -337,9 +337,8 @@ namespace RadioTest
             // 
             // tabControlRadioTest
             // 
-            this.tabControlRadioTest.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tabControlRadioTest.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
             this.tabControlRadioTest.Controls.Add(this.tabPageTestSetupDevice);
             this.tabControlRadioTest.Controls.Add(this.tabPageMemory);
             this.tabControlRadioTest.Controls.Add(this.tabPagePacketErrorRatePER_FSCI);
