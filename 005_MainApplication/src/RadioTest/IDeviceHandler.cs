@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using Galmevan.TestTool.IO.General;
 using Galmevan.Zigbee.TestTool.TestToolDevicesList;
 using Galmevan.ZigBee;
 using Galmevan.ZigBee.General;
 using Galmevan.ZigBee.Ztc;
+using MainApplication.Cet.CET_GUI;
 
 namespace RadioTest
 {
@@ -77,9 +79,10 @@ namespace RadioTest
             ztcXmlDecoder = new ZtcXmlDecoder(ztcFramer);
             ztcXmlDecoder.SetZtcSpec(spec);
             ztcXmlDecoder.ZtcDataPacketReceived += OnZtcDataPacketReceived;
-            if (device.State == DeviceOpenClosedState.Closed)
+            if (device.State == DeviceOpenClosedState.Closed && device.Open())
             {
-                device.Open();
+                // The device's length detection answers its probe first, so the first frame goes out in the board's length.
+                Thread.Sleep(IDeviceListAutodetectMonitor.ReplyTimeout);
             }
         }
 
