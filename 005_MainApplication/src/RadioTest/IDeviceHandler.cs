@@ -51,7 +51,7 @@ namespace RadioTest
 
         public IDeviceExt iDeviceExt;
 
-        private XmlSpecFile xmlSpecFile;
+        internal XmlSpecFile xmlSpecFile;
         private ZtcFramer ztcFramer;
         private ZtcXmlDecoder ztcXmlDecoder;
 

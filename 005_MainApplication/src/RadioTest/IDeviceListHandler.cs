@@ -215,6 +215,18 @@ namespace RadioTest
                 }
             }
 
+            // One device, one framer: a device held already in the same spec is shared under this description too.
+            foreach (IDeviceHandler held in GetAllhandlers())
+            {
+                if (held.iDeviceExt.iDevice != null && held.iDeviceExt.iDevice.Name.ToLower() == target.ToLower() && held.xmlSpecFile == activeXmlFile)
+                {
+                    semaphore.WaitOne();
+                    Items.Add(description, held);
+                    semaphore.Release();
+                    return held;
+                }
+            }
+
             // Normally true at this point; the null branch is reached only if another thread adds
             // the same description between the removal and this check, and then nothing is
             // connected.
@@ -312,18 +324,15 @@ namespace RadioTest
             name = name.ToLower();
             foreach (string key in Items.Keys)
             {
-                // A handler is returned only when both its key and its iDeviceExt.Name match the
-                // name, ignoring case.
+                // A handler is returned when its key matches the name, ignoring case (a shared handler keeps the
+                // name it was made under).
                 if (key.ToLower() == name)
                 {
                     IDeviceHandler iDeviceHandler = Items[key];
                     if (iDeviceHandler != null 
                         && iDeviceHandler.iDeviceExt != null)
                     {
-                        if (iDeviceHandler.iDeviceExt.Name.ToLower() == name)
-                        {
-                            return iDeviceHandler;
-                        }
+                        return iDeviceHandler;
                     }
                 }
             }

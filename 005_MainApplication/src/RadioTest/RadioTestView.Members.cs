@@ -336,7 +336,8 @@ namespace RadioTest
             IDeviceHandler main = GetIDeviceHandler("Main");
             bool close = main != null && main.iDeviceExt.iDevice != null && main.iDeviceExt.iDevice.Name == e.deviceName
                 && main.iDeviceExt.iDevice.State == DeviceOpenClosedState.Opened;
-            commandHandler.iDeviceListHandler.Disconnect("Main");
+            // The main device's handler may be shared under other descriptions; they all let it go.
+            commandHandler.iDeviceListHandler.DisconnectIDevice(main != null ? main.iDeviceExt.iDevice : null);
             iDeviceHandlerMain = null;
             if (!close)
             {
