@@ -107,6 +107,32 @@ namespace TestTool.Tests
         }
 
         [Fact]
+        public void FirstStartAsDeviceOnAPortJustOpenedRunsTheStepsOnceAndTheMainDeviceThereLogsEachFrameOnce()
+        {
+            Ui.Run(() =>
+            {
+                RadioTestView view = OpenView();
+                Func<string, int> logged = text => view.logGrid.GetAllItems().Count(item => item.GetValue().StartsWith(text));
+                Find<TabControl>(view, "tabControlRadioTest").SelectedIndex = 2;
+                Find<ComboBox>(view, "comboBoxEndDevicePorts").SelectedItem = "COM7";
+                Click(view, "buttonStartAsDevice_Click");
+
+                // Mode select, reset, channel, short address, extended address and power level, each answered once.
+                Ui.Pump(() => logged("RX: AspSetPowerLevel.Confirm") == 1);
+                Assert.Equal(new[] { 1, 1, 1, 2, 1 }, new[] { "TX: ZTC-ModeSelect.Request", "RX: ZTC-ModeSelect.Confirm", "RX: MacReset.Confirm",
+                    "RX: MacSetPIBAttribute.Confirm", "RX: ZTC-WriteExtAddr.Confirm" }.Select(logged));
+                // The same port as the main device: one framer, so the ping's confirm is logged once.
+                view.DeviceList_changed(null, new DeviceClickedEventArgs("COM7"));
+                Click(view, "buttonSendPing_Click");
+                Ui.Pump(() => logged("RX: ZTC-Ping.Confirm") > 0);
+                Thread.Sleep(300);
+                Application.DoEvents();
+                Assert.Equal(1, logged("RX: ZTC-Ping.Confirm"));
+                view.Close();
+            });
+        }
+
+        [Fact]
         public void ModeSelectConfirmFromTheBoardMovesTheCoordinatorStartOnToTheReset()
         {
             StaticManagers.xmlSpecManager.AddXmlSpecFolder(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xml"));
