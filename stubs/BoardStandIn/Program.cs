@@ -146,7 +146,7 @@ namespace BoardStandIn
 
         /// <summary>
         /// Takes the first whole frame (sync 0x02, op group, op code, length, data, XOR of all after the sync) off the
-        /// received bytes; bytes that start no valid frame are dropped.
+        /// received bytes; bytes before a sync and a frame with a wrong checksum are dropped.
         /// </summary>
         static Frame NextSerialFrame(List<byte> received)
         {
@@ -176,7 +176,8 @@ namespace BoardStandIn
                 }
                 if (xor != 0)
                 {
-                    received.RemoveAt(0);
+                    // A board drops the whole frame its length gave and takes the next one.
+                    received.RemoveRange(0, total);
                     continue;
                 }
                 Frame frame = new Frame(received[1], received[2], received.GetRange(3 + lengthSize, length).ToArray());

@@ -106,6 +106,9 @@ namespace TestTool.Tests
                 Assert.True(SpinWait.SpinUntil(() => device.Configuration.LengthSettingValue == 2, 6000));
                 ZtcFrame reply = Exchange(device);
                 Assert.Equal(new object[] { (ushort)0x0C, new byte[] { 0x00, 0x01, 0x02 } }, new object[] { reply.OpCode, reply.Data });
+                // A frame with a wrong checksum is dropped, and the next good one answered.
+                device.Send(new byte[] { 0x02, 0xA3, 0x38, 0x02, 0x00, 0x02, 0xBB, 0xCC, 0xA0 });
+                Assert.Equal((ushort)0x0C, Exchange(device).OpCode);
             }
             finally
             {

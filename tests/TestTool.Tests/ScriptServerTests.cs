@@ -107,8 +107,17 @@ api.StopDevice(board)
             list.AddRange(new List<ScriptSelectorRowItem> { new ScriptSelectorRowItem("/scripts/b.py", "1", suite, true), new ScriptSelectorRowItem("/scripts/c.py", "1", suite, true) });
             Func<string[]> rows = () => Enumerable.Range(0, list.RowCount).Select(i => list[i].ScriptName).ToArray();
 
+            string kept = File.Exists(ListScriptSelectorRowItems.DefaultPath) ? File.ReadAllText(ListScriptSelectorRowItems.DefaultPath) : null;
             list.Interchange(1, 0);
             Assert.Equal(new[] { "suite.tstx", "b.py", "c.py", "single.py" }, rows());
+            // The move is kept for the next start.
+            ListScriptSelectorRowItems restarted = new ListScriptSelectorRowItems();
+            restarted.DeserializeList(ListScriptSelectorRowItems.DefaultPath);
+            Assert.Equal(rows(), Enumerable.Range(0, restarted.RowCount).Select(i => restarted[i].ScriptName).ToArray());
+            if (kept != null)
+                File.WriteAllText(ListScriptSelectorRowItems.DefaultPath, kept);
+            else
+                File.Delete(ListScriptSelectorRowItems.DefaultPath);
             suite.NodeExpansionState = Galmevan.ZigBee.ScriptServer.GUI.SuiteExpansionState.Collapsed;
             list.Collapse(suite);
             Assert.Equal(new[] { "suite.tstx", "single.py" }, rows());

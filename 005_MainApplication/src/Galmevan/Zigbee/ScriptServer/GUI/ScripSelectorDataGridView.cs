@@ -194,7 +194,9 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
         /// </summary>
         private void ScripSelectorDataGridView_MouseMove(object sender, MouseEventArgs e)
         {
-            if (!dragPressed)
+            // Only with the button held: Mono ends its drag at the release and then passes on a
+            // move, which would start a second drag that takes the first one's drop.
+            if (!dragPressed || e.Button != MouseButtons.Left)
             {
                 return;
             }

@@ -145,7 +145,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
 
         /// <summary>
         /// Moves the rows (a suite with its scripts) before the row to, or after it and its
-        /// scripts when moving down.
+        /// scripts when moving down, and keeps the list.
         /// </summary>
         public void Interchange(List<int> indices, int to)
         {
@@ -168,6 +168,7 @@ namespace Galmevan.ZigBee.ScriptServer.General
                 items.InsertRange(index, block);
             }
             Refresh();
+            SerializeList();
         }
 
         /// <summary>
