@@ -31,8 +31,9 @@ namespace TestTool.Tests
 
         public void Dispose()
         {
-            Directory.Delete(StaticManagers.ApplicationEnvironmentFolder, true);
+            string used = StaticManagers.ApplicationEnvironmentFolder;
             StaticManagers.ApplicationEnvironmentFolder = folder;
+            Directory.Delete(used, true);
         }
 
         [Fact]
@@ -117,8 +118,9 @@ namespace TestTool.Tests
 
         public void Dispose()
         {
-            Directory.Delete(StaticManagers.ApplicationEnvironmentFolder, true);
+            string used = StaticManagers.ApplicationEnvironmentFolder;
             StaticManagers.ApplicationEnvironmentFolder = folder;
+            Directory.Delete(used, true);
         }
 
         /// <summary>

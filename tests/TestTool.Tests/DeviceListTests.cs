@@ -65,8 +65,9 @@ namespace TestTool.Tests
             finally
             {
                 DeviceConfigurationManager.Instance.deleteFromTCPList("Board TCP");
-                Directory.Delete(StaticManagers.ApplicationEnvironmentFolder, true);
+                string used = StaticManagers.ApplicationEnvironmentFolder;
                 StaticManagers.ApplicationEnvironmentFolder = folder;
+                Directory.Delete(used, true);
             }
         }
     }

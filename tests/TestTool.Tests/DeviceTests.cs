@@ -64,8 +64,9 @@ namespace TestTool.Tests
             kill(process.Id, 15);
             process.WaitForExit(10000);
             AwaitPort("COM7", false);
-            Directory.Delete(StaticManagers.ApplicationEnvironmentFolder, true);
+            string used = StaticManagers.ApplicationEnvironmentFolder;
             StaticManagers.ApplicationEnvironmentFolder = folder;
+            Directory.Delete(used, true);
         }
     }
 

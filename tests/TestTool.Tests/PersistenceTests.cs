@@ -46,8 +46,9 @@ namespace TestTool.Tests
             }
             finally
             {
-                Directory.Delete(StaticManagers.ApplicationEnvironmentFolder, true);
+                string used = StaticManagers.ApplicationEnvironmentFolder;
                 StaticManagers.ApplicationEnvironmentFolder = folder;
+                Directory.Delete(used, true);
             }
         }
 
