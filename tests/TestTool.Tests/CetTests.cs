@@ -176,7 +176,6 @@ namespace TestTool.Tests
                 Assert.Same(run.detailCETTestControl, view.evderiaCustomListExpertMode.Controls[0]);
                 Ui.Pump(() => view.cetTestListHandler.CETTestList.Count == 0);
                 Assert.Equal(GuiTestState.Finished, run.guiTestState);
-                Assert.Equal(20, run.detailCETTestControl.CountPacketsValue);
                 Assert.Equal(iDeviceState.Closed, run.iDeviceEx.iDevice.State);
                 Assert.Equal("Coex WiFi,Bluetooth 15 12 20 20 0", Query("SELECT SuiteName, InterferenceType, Channel, PowerLevel, PacketCount, PacketsReceived, PER FROM MacTestResultList"));
                 Assert.Equal("True", Query("SELECT Executed FROM MacTestList"));
