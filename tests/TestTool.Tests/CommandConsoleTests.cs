@@ -70,6 +70,18 @@ namespace TestTool.Tests
             File.Delete(own);
         }
 
+        /// <summary>
+        /// The Command Console tab in the shown main window.
+        /// </summary>
+        private static CmdConsole OpenConsole(MainForm form)
+        {
+            form.Show();
+            CmdConsole console = new CmdConsole();
+            console.Show(form.GetDockPanel(), DockState.Document);
+            Application.DoEvents();
+            return console;
+        }
+
         [Fact]
         public void MacroDelayLineWaitsBetweenTheSendsOfASession()
         {
@@ -78,10 +90,7 @@ namespace TestTool.Tests
             Ui.Run(() =>
             {
                 MainForm form = new MainForm();
-                form.Show();
-                CmdConsole console = new CmdConsole();
-                console.Show(form.GetDockPanel(), DockState.Document);
-                Application.DoEvents();
+                CmdConsole console = OpenConsole(form);
                 console.OpenSession(null, new DeviceClickedEventArgs("Console Board"));
                 CmdConsoleDevView view = console.GetDockPanel().Documents.OfType<CmdConsoleDevView>().Single();
                 Ui.Pump(() => view.cmdConsoleDevice.ztcFramer.LengthFieldSize == 2);
@@ -146,10 +155,7 @@ namespace TestTool.Tests
             Ui.Run(() =>
             {
                 MainForm form = new MainForm();
-                form.Show();
-                CmdConsole console = new CmdConsole();
-                console.Show(form.GetDockPanel(), DockState.Document);
-                Application.DoEvents();
+                CmdConsole console = OpenConsole(form);
                 CmdConsoleDeviceListView list = console.GetDockPanel().Contents.OfType<CmdConsoleDeviceListView>().Single();
                 DeviceListDataGridView grid = list.deviceListDataGridView;
                 grid.CurrentCell = grid.Rows[grid.deviceItems.IndexOf("COM7")].Cells[0];
