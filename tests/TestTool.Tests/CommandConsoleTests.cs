@@ -114,7 +114,15 @@ namespace TestTool.Tests
                 Assert.True((sent[1].Time - sent[0].Time).TotalMilliseconds >= 290);
                 // The read-back confirm holds the value set.
                 Assert.Equal(new byte[] { 0x2A }, frames.Last().Data);
-                Ui.Pump(() => view.logGrid.GetAllItems().Any(item => item.GetValue().StartsWith("RX: AspGetPowerLevel.Confirm")));
+                Func<int> confirmRow = () => Enumerable.Range(0, view.logGrid.RowCount).Where(i => view.logGrid.GetVisibleItem(i).GetValue().StartsWith("RX: AspGetPowerLevel.Confirm")).DefaultIfEmpty(-1).Single();
+                Ui.Pump(() => confirmRow() >= 0);
+
+                // A double click on the confirm expands it and begins no edit of the read-only log.
+                int confirm = confirmRow();
+                Rectangle row = view.logGrid.GetCellDisplayRectangle(0, confirm, false);
+                Click(view.logGrid, new Point(row.X + 100, row.Y + 5), 1, 2);
+                Assert.Equal(ExpansionState.Expanded, view.logGrid.GetVisibleItem(confirm).State);
+                Assert.False(view.logGrid.IsCurrentCellInEditMode);
 
                 // The log's own actions on the session's tool strip: Find (in sight at the window's width) and Copy.
                 ToolStrip strip = view.Controls.OfType<ToolStrip>().Single();
@@ -123,6 +131,8 @@ namespace TestTool.Tests
                 search.Text = "Value";
                 strip.Items.Cast<ToolStripItem>().Single(item => item.Text == "Find").PerformClick();
                 Assert.StartsWith("Value", view.logGrid.GetVisibleItem(view.logGrid.SelectedRows[0].Index).GetValue());
+                Click(view.logGrid, new Point(row.X + 100, row.Y + 5), 1, 2);
+                Assert.Equal(ExpansionState.Collapsed, view.logGrid.GetVisibleItem(confirm).State);
                 strip.Items.Cast<ToolStripItem>().Single(item => item.Text == "Copy").PerformClick();
                 Assert.Contains("RX: AspGetPowerLevel.Confirm", Clipboard.GetText());
                 console.Close();
@@ -196,19 +206,20 @@ namespace TestTool.Tests
 
         /// <summary>
         /// Moves the pointer to a point of the control, then presses and releases a mouse button there (1 left, 2 middle)
-        /// as the X server sends them, the messages run after each; the release goes nowhere once the press closed the
-        /// control.
+        /// as the X server sends them, once or twice in one double click's time, the messages run after each; the
+        /// release goes nowhere once the press closed the control.
         /// </summary>
-        private static void Click(Control control, Point point, int button)
+        private static void Click(Control control, Point point, int button, int clicks = 1)
         {
             IntPtr display = (IntPtr)Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms").GetField("DisplayHandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             XWarpPointer(display, IntPtr.Zero, control.Handle, 0, 0, 0, 0, point.X, point.Y);
+            int time = Environment.TickCount;
             // 0: the move alone, 4: ButtonPress, 5: ButtonRelease.
-            foreach (int type in new[] { 0, 4, 5 })
+            foreach (int type in new[] { 0 }.Concat(Enumerable.Repeat(new[] { 4, 5 }, clicks).SelectMany(pair => pair)))
             {
                 if (type != 0 && !control.IsDisposed)
                 {
-                    XButtonEvent e = new XButtonEvent { type = type, display = display, window = control.Handle, time = (IntPtr)Environment.TickCount, x = point.X, y = point.Y, button = button, same_screen = 1 };
+                    XButtonEvent e = new XButtonEvent { type = type, display = display, window = control.Handle, time = (IntPtr)time, x = point.X, y = point.Y, button = button, same_screen = 1 };
                     XSendEvent(display, control.Handle, false, IntPtr.Zero, ref e);
                 }
                 DateTime until = DateTime.Now.AddMilliseconds(200);

@@ -1021,6 +1021,7 @@ namespace MainApplication.GUI.LogControl
             this.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
             this.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.MultiSelect = true;
+            this.ReadOnly = true;
             this.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
