@@ -120,7 +120,7 @@ namespace TestTool.Tests
                 // A double click on the confirm expands it and begins no edit of the read-only log.
                 int confirm = confirmRow();
                 Rectangle row = view.logGrid.GetCellDisplayRectangle(0, confirm, false);
-                Click(view.logGrid, new Point(row.X + 100, row.Y + 5), 1, 2);
+                Ui.Click(view.logGrid, new Point(row.X + 100, row.Y + 5), 1, 2);
                 Assert.Equal(ExpansionState.Expanded, view.logGrid.GetVisibleItem(confirm).State);
                 Assert.False(view.logGrid.IsCurrentCellInEditMode);
 
@@ -131,7 +131,7 @@ namespace TestTool.Tests
                 search.Text = "Value";
                 strip.Items.Cast<ToolStripItem>().Single(item => item.Text == "Find").PerformClick();
                 Assert.StartsWith("Value", view.logGrid.GetVisibleItem(view.logGrid.SelectedRows[0].Index).GetValue());
-                Click(view.logGrid, new Point(row.X + 100, row.Y + 5), 1, 2);
+                Ui.Click(view.logGrid, new Point(row.X + 100, row.Y + 5), 1, 2);
                 Assert.Equal(ExpansionState.Collapsed, view.logGrid.GetVisibleItem(confirm).State);
                 strip.Items.Cast<ToolStripItem>().Single(item => item.Text == "Copy").PerformClick();
                 Assert.Contains("RX: AspGetPowerLevel.Confirm", Clipboard.GetText());
@@ -172,59 +172,20 @@ namespace TestTool.Tests
                 ToolStrip strip = list.Controls.OfType<ToolStrip>().Single();
                 Point open = strip.Items[0].Bounds.Location + new Size(8, 8);
                 Func<int> sessions = () => console.GetDockPanel().Documents.OfType<CmdConsoleDevView>().Count();
-                Click(strip, open, 1);
+                Ui.Click(strip, open, 1);
                 Ui.Pump(() => sessions() == 1);
                 // The middle click on the session's tab closes it.
-                Click(console.GetDockPanel().Documents.OfType<CmdConsoleDevView>().Single().Pane.Controls.OfType<DockPaneStripBase>().Single(), new Point(8, 8), 2);
+                Ui.Click(console.GetDockPanel().Documents.OfType<CmdConsoleDevView>().Single().Pane.Controls.OfType<DockPaneStripBase>().Single(), new Point(8, 8), 2);
                 Ui.Pump(() => sessions() == 0);
-                Click(strip, open, 1);
+                Ui.Click(strip, open, 1);
                 Ui.Pump(() => sessions() == 1);
                 // A click on the current row begins no edit of the device's name.
                 Rectangle row = grid.GetCellDisplayRectangle(0, grid.CurrentCell.RowIndex, false);
-                Click(grid, new Point(row.X + 40, row.Y + 8), 1);
+                Ui.Click(grid, new Point(row.X + 40, row.Y + 8), 1);
                 Assert.False(grid.IsCurrentCellInEditMode);
                 console.Close();
                 form.Close();
             });
-        }
-
-        [StructLayout(LayoutKind.Sequential, Size = 192)]
-        private struct XButtonEvent
-        {
-            public int type;
-            public IntPtr serial;
-            public int send_event;
-            public IntPtr display, window, root, subwindow, time;
-            public int x, y, x_root, y_root, state, button, same_screen;
-        }
-
-        [DllImport("libX11")]
-        private static extern int XWarpPointer(IntPtr display, IntPtr source, IntPtr window, int sourceX, int sourceY, uint sourceWidth, uint sourceHeight, int x, int y);
-
-        [DllImport("libX11")]
-        private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, ref XButtonEvent e);
-
-        /// <summary>
-        /// Moves the pointer to a point of the control, then presses and releases a mouse button there (1 left, 2 middle)
-        /// as the X server sends them, once or twice in one double click's time, the messages run after each; the
-        /// release goes nowhere once the press closed the control.
-        /// </summary>
-        private static void Click(Control control, Point point, int button, int clicks = 1)
-        {
-            IntPtr display = (IntPtr)Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms").GetField("DisplayHandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            XWarpPointer(display, IntPtr.Zero, control.Handle, 0, 0, 0, 0, point.X, point.Y);
-            int time = Environment.TickCount;
-            // 0: the move alone, 4: ButtonPress, 5: ButtonRelease.
-            foreach (int type in new[] { 0 }.Concat(Enumerable.Repeat(new[] { 4, 5 }, clicks).SelectMany(pair => pair)))
-            {
-                if (type != 0 && !control.IsDisposed)
-                {
-                    XButtonEvent e = new XButtonEvent { type = type, display = display, window = control.Handle, time = (IntPtr)time, x = point.X, y = point.Y, button = button, same_screen = 1 };
-                    XSendEvent(display, control.Handle, false, IntPtr.Zero, ref e);
-                }
-                DateTime until = DateTime.Now.AddMilliseconds(200);
-                Ui.Pump(() => DateTime.Now > until);
-            }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -128,8 +129,14 @@ api.StopDevice(board)
         }
 
         [Fact]
-        public void MainWindowOpensTheScriptServer()
+        public void MainWindowOpensTheScriptServerWhereAPressedScriptIsDraggedAboveAnother()
         {
+            string kept = File.Exists(ListScriptSelectorRowItems.DefaultPath) ? File.ReadAllText(ListScriptSelectorRowItems.DefaultPath) : null;
+            ListScriptSelectorRowItems list = new ListScriptSelectorRowItems();
+            list.AddItem(new ScriptSelectorRowItem("/scripts/first.py"));
+            list.AddItem(new ScriptSelectorRowItem("/scripts/second.py"));
+            list.AddItem(new ScriptSelectorRowItem("/scripts/third.py"));
+            list.SerializeList();
             Ui.Run(() =>
             {
                 MainForm form = new MainForm();
@@ -137,9 +144,32 @@ api.StopDevice(board)
                 Application.DoEvents();
                 form.Controls.OfType<ToolStrip>().Single(strip => !(strip is MenuStrip)).Items.Cast<ToolStripItem>().Single(item => item.Text == "Script Server").PerformClick();
                 Application.DoEvents();
-                Assert.Equal("Script Server", form.GetDockPanel().Documents.OfType<Galmevan.ZigBee.ScriptServer.GUI.View>().Single().Text);
+                Galmevan.ZigBee.ScriptServer.GUI.View view = form.GetDockPanel().Documents.OfType<Galmevan.ZigBee.ScriptServer.GUI.View>().Single();
+                Assert.Equal("Script Server", view.Text);
+                // With first.py selected, as the list opens, second.py is pressed, moved onto first.py and released.
+                Galmevan.ZigBee.ScriptServer.GUI.ScripSelectorDataGridView grid = Descendants(view).OfType<Galmevan.ZigBee.ScriptServer.GUI.ScripSelectorDataGridView>().Single();
+                Assert.True(grid.Rows[0].Selected);
+                Rectangle first = grid.GetRowDisplayRectangle(0, false), second = grid.GetRowDisplayRectangle(1, false);
+                Ui.Drag(grid, new Point(first.X + 40, second.Y + second.Height / 2), new Point(first.X + 40, first.Y + first.Height / 2));
+                // A press on one of several selected rows moves them all: first.py and third.py go above second.py.
+                grid.Rows[1].Selected = grid.Rows[2].Selected = true;
+                Rectangle third = grid.GetRowDisplayRectangle(2, false);
+                Ui.Drag(grid, new Point(first.X + 40, third.Y + third.Height / 2), new Point(first.X + 40, first.Y + first.Height / 2));
                 form.Close();
             });
+            ListScriptSelectorRowItems restarted = new ListScriptSelectorRowItems();
+            restarted.DeserializeList(ListScriptSelectorRowItems.DefaultPath);
+            string[] order = Enumerable.Range(0, restarted.RowCount).Select(i => restarted[i].ScriptName).ToArray();
+            if (kept != null)
+                File.WriteAllText(ListScriptSelectorRowItems.DefaultPath, kept);
+            else
+                File.Delete(ListScriptSelectorRowItems.DefaultPath);
+            Assert.Equal(new[] { "first.py", "third.py", "second.py" }, order);
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
         }
     }
 }

@@ -190,7 +190,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
         /// <summary>
         /// A drag starts on the first move after a left press over a row. The selection saved at
         /// press time is restored before the drag begins, because the press itself may have reduced
-        /// it to one row. The first selected row is recorded as the source.
+        /// it to one row. The pressed row, recorded at the press, is the source.
         /// </summary>
         private void ScripSelectorDataGridView_MouseMove(object sender, MouseEventArgs e)
         {
@@ -210,7 +210,6 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                         Row.Selected = true;
                     }
                 }
-                draggingFrom = SelectedRows[0].Index;
                 draggingOver = SelectedRows[0].Index;
                 this.DoDragDrop("", DragDropEffects.Move);
 
@@ -243,12 +242,16 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                 if (e.Button == MouseButtons.Left)
                 {
                     Point p = new Point(e.X, e.Y);
-                    if (getRowFromCoordinates(p) >= 0)
+                    int row = getRowFromCoordinates(p);
+                    if (row >= 0)
                     {
                         if (RowCount > 1)
                         {
                             dragPressed = true;
-                            lastRows = SelectedRows;
+                            // Mono raises MouseDown before the grid selects the pressed row: the
+                            // selection is kept only when it holds that row.
+                            lastRows = Rows[row].Selected ? SelectedRows : null;
+                            draggingFrom = row;
                         }
                     }
                 }
