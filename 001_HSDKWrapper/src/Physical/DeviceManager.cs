@@ -215,9 +215,9 @@ namespace HSDKWrapper.Physical
                         break;
 
                     case DeviceNotificationEvent.DeviceRemoved:
-                        // Struct equality compares every field, State included, so only an entry
-                        // identical in all fields is removed.
-                        this.deviceStates.Remove(state);
+                        // Entries are matched by OS device name only, whatever availability the
+                        // notification reports.
+                        this.deviceStates.RemoveAll(s => String.Equals(s.DeviceName, state.DeviceName));
                         // A device removed while in use is re-added as DeviceError, so it stays
                         // listed.
                         if (state.State == DeviceManager.Availability.InUse)
