@@ -208,6 +208,7 @@ namespace HSDKWrapper.Physical
         public void Subscribe(NativeObjectRepresentation subscriber, Callback call)
         {
             // The native return code is dropped, so a failed attach is not reported.
+            subscribersCallbacks.Add(call);
             AttachToPhysicalDevice(NativePointer, subscriber.NativePointer, call);
         }
 
@@ -230,6 +231,7 @@ namespace HSDKWrapper.Physical
         /// </summary>
         public void Subscribe(object subscriber, Callback call)
         {
+            subscribersCallbacks.Add(call);
             AttachToPhysicalDevice(NativePointer, (IntPtr)subscriber, call);
         }
 
