@@ -284,6 +284,14 @@ namespace ComPortCommandLine
                 {
                     return null;
                 }
+                catch (OverflowException)
+                {
+                    return null;
+                }
+                catch (ArgumentException)
+                {
+                    return null;
+                }
             }
             return bytes;
         }
