@@ -77,6 +77,7 @@ namespace CET
             // An empty typed suite name falls back to "New Suite".
             if (suiteName.Length == 0) suiteName = "New Suite";
             string selectedProtocol = comboBoxProtocols.Text;
+            bool anyFailed = false;
 
             // Protocol names are compared case-insensitively, so "Abc" and "abc" select the same
             // tests.
@@ -84,11 +85,15 @@ namespace CET
             {
                 if (item.GetValueString("ProtocolName").ToLower() == selectedProtocol.ToLower())
                 {
-                    // The return value is ignored, so a failed insert for one test does not stop
-                    // the rest or tell the user.
-                    InsertTestIntoSuite(item, suiteName, true);
+                    // A failed insert for one test does not stop the rest; the user is told
+                    // after all tests have been tried.
+                    if (!InsertTestIntoSuite(item, suiteName, true))
+                        anyFailed = true;
                 }
             }
+
+            if (anyFailed)
+                MessageBox.Show("One or more tests could not be added to the suite.", "Add Test To Suite", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             this.Close();
         }
@@ -146,10 +151,11 @@ namespace CET
             // column name, matching the parameter names added below.
             query = query.Replace(",)", ")");
 
+            SQLiteCommand command = null;
             try
             {
                 DatabaseContext.Instance.GetConnection().Open();
-                SQLiteCommand command = new SQLiteCommand(query, DatabaseContext.Instance.Connection);
+                command = new SQLiteCommand(query, DatabaseContext.Instance.Connection);
 
                 // Parameters come from a copy of the protocol's parameter list, so each
                 // placeholder in the query gets exactly one value in the same name order.
@@ -180,6 +186,13 @@ namespace CET
             catch (Exception)
             {
                 return false;
+            }
+            finally
+            {
+                if (command != null)
+                    command.Dispose();
+                if (DatabaseContext.Instance.Connection != null)
+                    DatabaseContext.Instance.Connection.Close();
             }
 
             return true;
