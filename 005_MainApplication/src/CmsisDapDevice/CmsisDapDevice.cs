@@ -457,9 +457,20 @@ namespace CmsisDapDevice
             // afterwards, whatever the result.
             State = Galmevan.TestTool.IO.General.DeviceOpenClosedState.Opened;
 
-            string scriptOutput = RunWriteImageScript(imagePath);
-
-            State = Galmevan.TestTool.IO.General.DeviceOpenClosedState.Closed;
+            string scriptOutput;
+            try
+            {
+                scriptOutput = RunWriteImageScript(imagePath);
+            }
+            catch (Exception)
+            {
+                OnBdmMessage(new BDMDeviceMessageEventArgs("Error: Unable to start the write script"));
+                return;
+            }
+            finally
+            {
+                State = Galmevan.TestTool.IO.General.DeviceOpenClosedState.Closed;
+            }
 
             // Success is detected only by this exact sentence appearing anywhere in the script
             // output; the process exit code is not checked.
