@@ -291,7 +291,7 @@ namespace CustomControls
                 {
                     if (i >= 0)
                     {
-                        if (textFormated != "" || (i < 4 && data[i].ToString().Length == 3)) { textFormated += "."; }
+                        if (textFormated != "") { textFormated += "."; }
                         if (i >= data.Length) { break; }
                         textFormated += data[i].ToString();
                     }
