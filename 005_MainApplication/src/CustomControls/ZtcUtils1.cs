@@ -64,10 +64,10 @@ public static class ZtcUtils1
                 }
                 else
                 {
-                    // With no space, indexOffset is 0 and the first character is still dropped.
+                    // With no space, the payload is left empty.
                     indexOffset = commandName.IndexOf(' ');
                     if (indexOffset < 0)
-                        indexOffset = 0;
+                        indexOffset = commandName.Length - 1;
 
                     if (indexOffset < 0)
                         indexOffset = 0;
