@@ -507,10 +507,10 @@ namespace RENTAVIA
 
                 // The frame is rebuilt with its header so it can be fed back through the framer
                 // like received data.
-                byte[] rawData = ztcFrameDescription.GetBytesArrayWithHeader(ztcFramer.LengthFieldSize, true, false, virtualInterfaceId);
-
                 if (ztcFramer != null)
                 {
+                    byte[] rawData = ztcFrameDescription.GetBytesArrayWithHeader(ztcFramer.LengthFieldSize, true, false, virtualInterfaceId);
+
                     // The rebuilt frame goes back through the framer, so it reaches the log
                     // through the decoder event rather than directly.
                     ztcFramer.InjectZtcFrame(new RawDataFrame(rawData), directionData, false);
@@ -861,11 +861,13 @@ namespace RENTAVIA
                 {
                     foreach (ExpandableListItem child in commands.Children)
                     {
-                        stringBuilder.AppendLine(GetTabs(tabs + 1) + child.GetValue());
-
                         if (child.Children != null && child.Children.Count != 0)
                         {
                             ScanAndGetExpandableListItem(child, ref stringBuilder, tabs + 1, MirorSave, copyAll);
+                        }
+                        else
+                        {
+                            stringBuilder.AppendLine(GetTabs(tabs + 1) + child.GetValue());
                         }
                     }
                 }
