@@ -593,9 +593,8 @@ namespace RENTAVIA
                 // on a closed device does nothing until the framer is cleared.
                 if (this.ztcFramer == null)
                 {
-                    // The framer is stored before the open attempt, so if Open returns false the
-                    // framer stays set with no frame handler attached and later clicks on this
-                    // closed device are ignored.
+                    // The framer is stored before the open attempt and is cleared again if Open
+                    // returns false, so a later click on this closed device can retry.
                     this.SetZtcFramer(new ZtcFramer((IRawDataServer)(device as IRawDataDevice)) { 
                         SpecType = SpecType.CB
                     });
@@ -616,6 +615,10 @@ namespace RENTAVIA
                         // removes the same handler before dropping the framer, and attaching it
                         // twice would deliver each frame twice.
                         this.ztcFramer.ZtcFrameEvent += new EventHandler<ZtcFrameReceivedEventArgs>(this.OnFrameReceived);
+                    }
+                    else
+                    {
+                        this.SetZtcFramer(null);
                     }
                 }
             }
