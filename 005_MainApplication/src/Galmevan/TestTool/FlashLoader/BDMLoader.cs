@@ -280,6 +280,8 @@ namespace Galmevan.TestTool.FlashLoader
                                     return;
                                 // Boot slot indexes are parsed only for a .bin image combined with
                                 // a bootloader; otherwise only the two start addresses are used.
+                                try
+                                {
                                 if (System.IO.Path.GetExtension(e.FilePath) == ".bin" && this.flashLoaderSessionView.pathToBootloaderFile != "")
                                 {
                                     start = newForm.FirstImageAddressStart;
@@ -287,8 +289,8 @@ namespace Galmevan.TestTool.FlashLoader
                                     idx1 = newForm.FirstImageBootIndex;
                                     idx2 = newForm.SecondImageBootIndex;
                                     // The address text is parsed as hexadecimal, so "4000" gives
-                                    // 16384. Text that is empty or not hex throws FormatException,
-                                    // and that exception is not caught here.
+                                    // 16384. Text that is empty or not hex throws an exception,
+                                    // and the upload is then aborted with a status message.
                                     int Start = (int)Convert.ToUInt32(start, 16);
                                     this.flashLoaderSessionView.firstImageOffset = Start;
                                     int Start2 = (int)Convert.ToUInt32(start2, 16);
@@ -312,6 +314,12 @@ namespace Galmevan.TestTool.FlashLoader
                                     this.flashLoaderSessionView.pathToBootloaderFile = newForm.BootloaderFilePath;
                                     this.flashLoaderSessionView.pathToFirstImageFile = newForm.FirstImageFilePath;
                                     this.flashLoaderSessionView.pathToSecondImageFile = newForm.SecondImageFilePath;
+                                }
+                                }
+                                catch (Exception)
+                                {
+                                    flashLoaderSessionView.setStatus("Invalid image address or boot index.");
+                                    return;
                                 }
                             }
                         }
