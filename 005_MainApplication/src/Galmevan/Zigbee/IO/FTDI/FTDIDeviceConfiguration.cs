@@ -61,7 +61,12 @@ namespace Galmevan.ZigBee.IO.FTDI
 
         IDeviceConfiguration IDeviceConfiguration.Clone()
         {
-            return this;
+            return new FTDIDeviceConfiguration(COM, deviceId)
+            {
+                Name = Name,
+                LengthSetting = LengthSetting,
+                LengthSettingValue = LengthSettingValue
+            };
         }
     }
 }
