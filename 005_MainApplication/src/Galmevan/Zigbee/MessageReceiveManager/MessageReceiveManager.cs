@@ -147,12 +147,15 @@ namespace Galmevan.Zigbee.MessageReceiveManager
         }
 
         /// <summary>
-        /// This method does not lock _Receivers, while the worker enumerates and indexes that list
+        /// This method locks _Receivers, as the worker enumerates and indexes that list
         /// under its lock.
         /// </summary>
         public void RegisterReceiver(IReceiver receiver)
         {
-            _Receivers.Add(receiver);
+            lock (_Receivers)
+            {
+                _Receivers.Add(receiver);
+            }
         }
 
         /// <summary>
