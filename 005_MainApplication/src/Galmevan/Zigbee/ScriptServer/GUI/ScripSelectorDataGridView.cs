@@ -544,7 +544,15 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
             doc.XmlResolver = null;
             if (File.Exists(path))
             {
-                doc.LoadXml(File.ReadAllText(path));
+                try
+                {
+                    doc.LoadXml(File.ReadAllText(path));
+                }
+                catch (XmlException)
+                {
+                    MessageBox.Show("Wrong XML Format");
+                    return null;
+                }
                 XmlNode results = doc.LastChild;
                 XmlNodeList nodesList = results.ChildNodes;
                 foreach (XmlNode testsuiteXML in results.ChildNodes)
@@ -762,7 +770,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                             
                             ScriptSelectorRowItem suite = new ScriptSelectorRowItem(file, "1");
                             ItemList.AddItem(suite);
-                            List<String> innerList = FindSuiteParts(file);
+                            List<String> innerList = FindSuiteParts(file) ?? new List<String>();
                             List<ScriptSelectorRowItem> newItems = new List<ScriptSelectorRowItem>();
                             foreach (string path in innerList)
                             {
@@ -812,7 +820,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                                 case ".tst":
                                     ScriptSelectorRowItem suite = new ScriptSelectorRowItem(file, "1");
                                     ItemList.AddItem(suite);
-                                    List<String> innerList = FindSuiteParts(file);
+                                    List<String> innerList = FindSuiteParts(file) ?? new List<String>();
                                     List<ScriptSelectorRowItem> newItems = new List<ScriptSelectorRowItem>();
                                     foreach (string path in innerList)
                                     {
@@ -1113,6 +1121,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                             // top-level row follows, the target stays on the suite row.
                             if (ItemList[draggingTo].NodeExpansionState == SuiteExpansionState.Expanded && draggingFrom < draggingTo)
                             {
+                                ScriptSelectorRowItem targetSuite = ItemList[draggingTo];
                                 for (int i = draggingTo + 1; i < ItemList.RowCount; i++)
                                 {
                                     if (ItemList[i].Parent == null)
@@ -1122,7 +1131,7 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                                     }
                                 }
                                 
-                                ItemList[draggingFrom].Parent = ItemList[draggingTo];
+                                ItemList[draggingFrom].Parent = targetSuite;
                                 rearanged = true;
                             }
                             ItemList.Interchange(draggingFrom, draggingTo);
@@ -1150,6 +1159,11 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                             ok = false;
                             break;
                         }
+                        if (ItemList[Row.Index].Parent != ItemList[draggingTo].Parent && ItemList[Row.Index].NodeExpansionState != SuiteExpansionState.None)
+                        {
+                            ok = false;
+                            break;
+                        }
                         l.Add(Row.Index);
                     }
                     if (ok)
@@ -1171,8 +1185,8 @@ namespace Galmevan.ZigBee.ScriptServer.GUI
                             if (ItemList[Row.Index].Parent != ItemList[draggingTo].Parent)
                             {
                                 // A suite in the selection may not change parent. Finding one
-                                // aborts the whole move. Parents already reassigned for earlier
-                                // rows in this loop are not restored.
+                                // aborts the whole move. The selection is checked for this
+                                // before any parent is reassigned.
                                 if (ItemList[Row.Index].NodeExpansionState != SuiteExpansionState.None)
                                 {
                                     ok = false;
