@@ -41,8 +41,9 @@ namespace Galmevan.ZigBee.ScriptServer.General
                 fsLog = new FileStream(PathLog, System.IO.FileMode.OpenOrCreate);
                 swLog = new StreamWriter(fsLog);
             }
-            catch
+            catch (Exception ed)
             {
+                MessageBox.Show("Log could not be saved Error:" + ed.Message);
             }
         }
 
@@ -94,6 +95,10 @@ namespace Galmevan.ZigBee.ScriptServer.General
             {
                 // The line is flushed at once so the result file stays current even if the script
                 // stops early.
+                if (swRes == null)
+                {
+                    return;
+                }
                 swRes.Write(s + Environment.NewLine);
                 swRes.Flush();
             }
@@ -107,6 +112,10 @@ namespace Galmevan.ZigBee.ScriptServer.General
             try
             {
                 // No line break is added here, unlike WriteResult, so callers supply their own.
+                if (swLog == null)
+                {
+                    return;
+                }
                 swLog.Write(s);
                 swLog.Flush();
             } catch(ObjectDisposedException)
@@ -118,8 +127,14 @@ namespace Galmevan.ZigBee.ScriptServer.General
         {
             try
             {
-                swRes.Close();
-                swLog.Close();
+                if (swRes != null)
+                {
+                    swRes.Close();
+                }
+                if (swLog != null)
+                {
+                    swLog.Close();
+                }
             }
             catch (ObjectDisposedException)
             {
