@@ -576,13 +576,14 @@ namespace Galmevan.ZigBee.TestTool.IO.General
 
             if( tcpList!=null )
             {
-                // The search must find the name after the leading "TCPIPList" key, so an index of
-                // 0 is ignored. For "TCPIPList~devA~devB", removing "devB" finds index 15 and
-                // removes 5 characters from 14, dropping "~devB".
-                int index = tcpList.IndexOf(name);
+                // The name must match a whole element after the leading "TCPIPList" key, so element
+                // 0 is never searched. For "TCPIPList~devA~devB", removing "devB" drops "~devB".
+                List<string> names = new List<string>(tcpList.Split('~'));
+                int index = names.IndexOf(name, 1);
                 if( index > 0 )
                 {
-                    tcpList = tcpList.Remove(index-1, name.Length + 1);
+                    names.RemoveAt(index);
+                    tcpList = string.Join("~", names.ToArray());
                     PersistenceManager.Instance.PersistData("TCPIPList", tcpList);
                 }
             }
@@ -636,7 +637,7 @@ namespace Galmevan.ZigBee.TestTool.IO.General
                     save = true;
                     str = "TCPIPList" + "~" + configuration.Name;
                 }
-                else if( !str.Contains(configuration.Name))
+                else if( Array.IndexOf(str.Split('~'), configuration.Name, 1) < 0 )
                 {
                     save = true;
                     str = str + "~" + configuration.Name;
@@ -698,14 +699,14 @@ namespace Galmevan.ZigBee.TestTool.IO.General
         {
 
             // The entry is replaced under the sender's Name. For a serial device, the persisted
-            // text under that name is then set to just the baud rate.
+            // text under that name is then rewritten with its full saved record.
             m_UserConfigurations[(sender as IDeviceConfiguration).Name] = sender as IDeviceConfiguration;
 
             // persist data in the selected device context
             if (sender is SerialComDeviceConfiguration)
             {
                 PersistenceManager.Instance.PersistData((sender as SerialComDeviceConfiguration).Name, 
-                    (sender as SerialComDeviceConfiguration).Baudrate.ToString());
+                    buildSerialSavedInfos(sender as SerialComDeviceConfiguration));
             }
 
         }
