@@ -480,7 +480,8 @@ namespace GeneralLib.CommandConsole.GUI
                 // otherwise.
                 byte[] tempZtcParameterOldDataBytes = (o as ZtcParameter).Data;
 
-                if (textBox.ContentType == CustomControls.ContentType.Bite)
+                if (textBox.ContentType == CustomControls.ContentType.Bite &&
+                    ZtcParameterTarget.ParamDataType != ZtcXml.Data.ParamDataType.Bite)
                 {
                     tempZtcParameterOldDataBytes = CustomControls.ZtcUtils.ByteArrayToBitArray(tempZtcParameterOldDataBytes);
                 }
