@@ -29,9 +29,9 @@ namespace GeneralLib.CommandConsole.GUI
         /// </summary>
         public void Add(MainApplication.GUI.LogControl.ZtcStringTree item, DateTime dateTime, String portName, String panID, bool includeDetails)
         {
-            this.dataGridViewLogView.Rows.Add();
-            // Rows.Add() appends at the end, so the last index is the new row.
-            DataGridViewRow row = this.dataGridViewLogView.Rows[this.dataGridViewLogView.Rows.Count - 1];
+            int rowIndex = this.dataGridViewLogView.Rows.Add();
+            // Rows.Add() returns the index of the new row, which sits before any new-row placeholder.
+            DataGridViewRow row = this.dataGridViewLogView.Rows[rowIndex];
             row.Cells[0].Value = this.GetValue(item, dateTime, portName, panID, includeDetails);
             row.Tag = item;
             foreach (MainApplication.GUI.LogControl.ZtcStringTree child in item.Children)
