@@ -21,9 +21,9 @@ namespace ImageFiles
             m_FilePath = filePath;
             Kind(kindOfPatch);
 
-            // The extension match is case-sensitive, so ".BIN" or ".SREC" falls to the default
+            // The extension match ignores case; any other extension falls to the default
             // branch and is read as plain binary.
-            switch (Path.GetExtension(m_FilePath))
+            switch (Path.GetExtension(m_FilePath)?.ToLowerInvariant())
             {
                 case ".srec":
                     Data(Crc32Calculator.SrecFileReader.ReadSRECFile2Data(filePath));
