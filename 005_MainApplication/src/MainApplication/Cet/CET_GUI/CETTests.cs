@@ -99,7 +99,7 @@ namespace MainApplication.Cet.CET_GUI
         /// <param name="key">Nombre del parámetro</param>
         public bool GetParameterBoolProperty(string key)
         {
-            if (GetValueString(key).ToLower() == "true")
+            if (GetValueString(key).ToLower() == "true" || GetValueString(key).ToLower() == "true yes")
                 return true;
             else
                 return false;
@@ -237,10 +237,9 @@ namespace MainApplication.Cet.CET_GUI
         {
             try 
             {
-                // Boolean.Parse rejects the "True YES" and "False NO" text that GetValueString
-                // returns for Boolean values and for the flag keys, so those cases reach the catch
-                // and return false.
-                return Boolean.Parse(GetValueString(key));
+                // The " YES" and " NO" suffixes that GetValueString adds for Boolean values and for
+                // the flag keys are removed before Boolean.Parse reads the text.
+                return Boolean.Parse(GetValueString(key).Replace(" YES", "").Replace(" NO", ""));
             }
             catch
             { }
