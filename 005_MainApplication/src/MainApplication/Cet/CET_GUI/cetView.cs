@@ -360,8 +360,7 @@ namespace MainApplication.Cet.CET_GUI
                 System.Text.ASCIIEncoding asCII = new System.Text.ASCIIEncoding();
                 // Builds the last header column letter from the property count. For example, 3
                 // properties give 65+2, which is 'C', so the header range is A8:C8.
-                byte[] arrayLetter = { (byte)(65 + (testProperties.Count - 1)) };
-                string letter = asCII.GetChars(arrayLetter)[0].ToString();
+                string letter = GetExcelColumnLetter(testProperties.Count - 1);
                 Excel.Range header1 = xlWorkSheet.get_Range("A8", letter + "8");
                 header1.Value2 = headerText;
                 header1.Font.Bold = true;
@@ -420,8 +419,7 @@ namespace MainApplication.Cet.CET_GUI
 
                 for (int i = 0; i < testPropertiesDescription.Count; i++)
                 {
-                    arrayLetter[0] = (byte)(65 + i);
-                    letter = asCII.GetChars(arrayLetter)[0].ToString();
+                    letter = GetExcelColumnLetter(i);
                     // Sets each column width to its header text length plus one. For example, a
                     // header of "Name" gives a width of 5.
                     xlWorkSheet.get_Range(letter + (i + 1).ToString(), letter + (i + 1).ToString()).ColumnWidth = headerText[i].ToString().Length + 1;
@@ -452,7 +450,7 @@ namespace MainApplication.Cet.CET_GUI
                     // column is 'A' plus count-1. For example, 60 data rows and 4 properties give
                     // A8:D68.
                     int lastLineForTheRange = (int.Parse(firstCell.Substring(1)) + lineNumber - 1);
-                    char lastColumnLetter = Convert.ToChar(Convert.ToInt32(firstCell[0]) + columnNumber);
+                    string lastColumnLetter = GetExcelColumnLetter(columnNumber);
                     string lastCell = string.Format("{0}{1}", lastColumnLetter, lastLineForTheRange);
 
                     Excel.Range range1 = xlWorkSheet.get_Range(firstCell, lastCell); //A8:D68 for example
@@ -529,6 +527,23 @@ namespace MainApplication.Cet.CET_GUI
                                         + date.Hour.ToString() + "-" + date.Minute.ToString() + "-" + date.Second.ToString();
 
             return nowString;
+        }
+
+        /// <summary>
+        /// Converts a zero-based column index to its Excel column letters, for example 0 gives "A"
+        /// and 26 gives "AA".
+        /// </summary>
+        private string GetExcelColumnLetter(int columnIndex)
+        {
+            string letters = "";
+            int n = columnIndex + 1;
+            while (n > 0)
+            {
+                int rem = (n - 1) % 26;
+                letters = (char)('A' + rem) + letters;
+                n = (n - 1) / 26;
+            }
+            return letters;
         }
         #endregion
 
