@@ -467,17 +467,19 @@ namespace MainApplication.CommandConsole
             // An empty path means the dialog gave no file, and nothing is written.
             if(saveFileString != "")
             {
+                bool old = AllowTreeNodeEvent;
                 try
                 {
                     // Tree events are turned off while saving so the save raises no change events;
-                    // if SaveXmlTree throws, the catch below leaves them turned off.
-                    bool old = AllowTreeNodeEvent;
+                    // if SaveXmlTree throws, the catch below turns them back on and shows the error.
                     AllowTreeNodeEvent = false;
                     SaveXmlTree(saveFileString, true);
                     AllowTreeNodeEvent = old;
                 }
-                catch(Exception)
+                catch(Exception ex)
                 {
+                    AllowTreeNodeEvent = old;
+                    MessageBox.Show(ex.Message, "Save Macro File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }	
             }		
         }
@@ -534,22 +536,24 @@ namespace MainApplication.CommandConsole
             string openFileString = BrowseFile();
             if (openFileString != "")
             {
+                bool old = AllowTreeNodeEvent;
                 try
                 {
                     // The command view is cleared before the tree is replaced, so it does not keep
                     // showing a node from the old tree.
                     parentCmdConsoleDevice.cmdConsoleDevView.ShowCommand("");
-                    bool old = AllowTreeNodeEvent;
                     AllowTreeNodeEvent = false;
                     // The loaded tree is written back at once to the loader's write path, so that
-                    // file always matches the file just loaded. Any error drops out quietly, with
-                    // tree events left turned off.
+                    // file always matches the file just loaded. Any error is shown to the user,
+                    // with tree events turned back on.
                     LoadXmlTree(openFileString, true);
                     SaveXmlTree(ztcSpecLoader.FilePathWrite, true);
                     AllowTreeNodeEvent = old;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    AllowTreeNodeEvent = old;
+                    MessageBox.Show(ex.Message, "Load Macro File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 // Formatting runs even when loading failed, so the tree is restyled whatever it
                 // now holds.
@@ -588,8 +592,10 @@ namespace MainApplication.CommandConsole
                     FormatTreeView();
                     AllowTreeNodeEvent = old;
                 }
-                catch
-                {}
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Add Macro File", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             this.ResumeLayout();
         }
@@ -954,9 +960,12 @@ namespace MainApplication.CommandConsole
                 GetTotalNodes(treeNode, ref totalStringBuilder, "", false);
                 StringBuilder.AppendLine(totalStringBuilder.ToString());
             }
-            // Clipboard.SetText throws on an empty string, which happens when the selection holds
-            // only empty folders.
-            Clipboard.SetText(StringBuilder.ToString());
+            // Clipboard.SetText throws on an empty string, so nothing is copied when there is no
+            // text to copy.
+            if (StringBuilder.Length != 0)
+            {
+                Clipboard.SetText(StringBuilder.ToString());
+            }
         }
 
         /// <summary>
