@@ -175,12 +175,14 @@ namespace MainApplication.CommandConsole.GUI
         #region Private Methods
 
         /// <summary>
-        /// ShowDialog's result is not checked, so closing the dialog still applies
-        /// colorDialog.Color, which is the colour it last held.
+        /// The chosen colour is applied only when the colour dialog is closed with OK.
         /// </summary>
         private void ButtonForeColor_Click(object sender, EventArgs e)
         {
-            colorDialog.ShowDialog();
+            if (colorDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             SelectedForeGroundColor = colorDialog.Color;
             panelForeColor.BackColor = colorDialog.Color;
             textBoxOpGroup.ForeColor = this.SelectedForeGroundColor;
@@ -189,7 +191,10 @@ namespace MainApplication.CommandConsole.GUI
 
         private void ButtonBackGround_Click(object sender, EventArgs e)
         {
-            colorDialog.ShowDialog();
+            if (colorDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             panelBackGround.BackColor = colorDialog.Color;
             SelectedBackGroundColor = colorDialog.Color;
             textBoxOpGroup.BackColor = this.SelectedBackGroundColor;
