@@ -167,10 +167,10 @@ namespace MainApplication.CommandConsole
             if (node != null)
             {
                 int allowedDepth = TV_GetMaxChildrenLevel(node);
-                // A limit of -1 means unlimited. The "currentDepth != 0" term makes this clause
-                // true for any depth above zero, so in practice only the ancestors' recursion and
-                // the tree-wide MaxChildrenLevel at the root can refuse a drop.
-                return (allowedDepth == -1 || currentDepth <= allowedDepth || currentDepth != 0) &&
+                // A limit of -1 means unlimited. Otherwise the depth below this node must not
+                // exceed its limit, and the ancestors and the tree-wide MaxChildrenLevel at the
+                // root are checked as well.
+                return (allowedDepth == -1 || currentDepth <= allowedDepth) &&
                     IsTreeViewAllowedDepth(node.Parent, currentDepth + 1);
             }
             else
@@ -538,14 +538,15 @@ namespace MainApplication.CommandConsole
 
                                 if (targetNode.Parent != null)
                                 {
-                                    // Adding i keeps the multi-selection in its original order.
+                                    // Each insert pushes the target down by one, so inserting at
+                                    // its current Index keeps the multi-selection in order.
                                     // Because the dragged node was just removed, Index may have
                                     // shifted if it sat above the target in the same collection.
-                                    targetNode.Parent.Nodes.Insert(targetNode.Index + i, dragNode);
+                                    targetNode.Parent.Nodes.Insert(targetNode.Index, dragNode);
                                 }
                                 else
                                 {
-                                    this.Nodes.Insert(targetNode.Index + i, dragNode);
+                                    this.Nodes.Insert(targetNode.Index, dragNode);
                                 }
                             }
                             break;
