@@ -299,11 +299,12 @@ namespace MainApplication.CommandConsole
 
 
                     // Repeated saves to the file last loaded, within 4000 ms of the previous save,
-                    // are dropped.
+                    // are put off and retried by a new delayed save event.
                     if ((delay < 4000) && lastFileName == fileName)
                     {
                         lockThread.Release();
                         IsBussy = false;
+                        saveTreeEvent.AddEvent();
                         return;
                     }
 
