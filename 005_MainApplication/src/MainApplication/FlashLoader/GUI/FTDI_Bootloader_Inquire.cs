@@ -403,7 +403,16 @@ namespace MainApplication.FlashLoader.GUI
                 buttonSecondImagePath.Enabled = true;
                 textBoxSecondImageAddressStart.Enabled = true;
                 labelSecondImageAddress.Enabled = true;
-                textBoxSecondImageAddressStart.Text = "0x6000";
+                // With a bootloader the first image sits at 0x6000, so the second goes to 0x55000.
+                if (radioButtonBootloaderYes.Checked)
+                {
+                    textBoxFirstImageAddressStart.Text = "0x6000";
+                    textBoxSecondImageAddressStart.Text = "0x55000";
+                }
+                else
+                {
+                    textBoxSecondImageAddressStart.Text = "0x6000";
+                }
 
                 radioButtonSecondImageBootFirst.Enabled = true;
 
