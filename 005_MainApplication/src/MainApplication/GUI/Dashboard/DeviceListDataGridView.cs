@@ -590,9 +590,9 @@ namespace MainApplication.GUI.Dashboard
                             }
                             // The type filter compares against the previous row's configuration
                             // type, which is read only when a previous row exists.
-                            if (this.userDefinedFilter.OrderSFC.ConstraintListField.Contains(configuration.Type))
+                            if ((configuration != null) && this.userDefinedFilter.OrderSFC.ConstraintListField.Contains(configuration.Type))
                             {
-                                if ((e.RowIndex == 0) || (configuration.Type != configuration2.Type))
+                                if ((e.RowIndex == 0) || (configuration2 == null) || (configuration.Type != configuration2.Type))
                                 {
                                     this.groupHeaders[e.RowIndex] = configuration.Type + " devices";
                                     base.Rows[e.RowIndex].Height = (int)(ef.Height * 1.5f);
@@ -603,7 +603,7 @@ namespace MainApplication.GUI.Dashboard
                                     base.Rows[e.RowIndex].Height = (int)ef.Height;
                                 }
                             }
-                            else if ((e.RowIndex > 0) && this.userDefinedFilter.OrderSFC.ConstraintListField.Contains(configuration2.Type))
+                            else if ((e.RowIndex > 0) && (configuration2 != null) && this.userDefinedFilter.OrderSFC.ConstraintListField.Contains(configuration2.Type))
                             {
                                 this.groupHeaders[e.RowIndex] = "Other devices";
                                 base.Rows[e.RowIndex].Height = (int)(ef.Height * 1.5f);
