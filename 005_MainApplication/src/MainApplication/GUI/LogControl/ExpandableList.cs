@@ -161,18 +161,18 @@ namespace MainApplication.GUI.LogControl
 
             for (int i = 0; i < AllItems.Count; i++)
             {
+                // Set only by a child match, so the scan stops on the next pass after a child is
+                // found.
+                if (doBreak)
+                {
+                    break;
+                }
                 // A top-level match needs the same key and the same text, ignoring case. It does
                 // not stop the scan, so a later top-level match replaces an earlier one.
                 if (this.manager.GetElement(VisibleItems[index]).UniqueKey == this.manager.GetElement(AllItems[i]).UniqueKey &&
                     this.manager.GetElement(VisibleItems[index]).GetValue().ToLower() == this.manager.GetElement(AllItems[i]).GetValue().ToLower())
                 {
                     a = i;
-                }
-                // Set only by a child match, so the scan stops on the next pass after a child is
-                // found.
-                if (doBreak)
-                {
-                    break;
                 }
                 for (int j = 0; j < this.manager.GetElement(AllItems[i]).Children.Count; j++)
                 {
@@ -612,6 +612,11 @@ namespace MainApplication.GUI.LogControl
         }
         private void AddItemToVisible(ExpandableListItem item)
         {
+            // A flattened child already shown through its parent is not added again.
+            if (item.TreeLevel > 0 && VisibleItems.Contains(item.UniqueKey))
+            {
+                return;
+            }
             VisibleItems.Add(item.UniqueKey);
             AddVisTree(item);
         }
