@@ -409,8 +409,7 @@ namespace MainApplication.IO.OSBDM
                     return false;
 
                 // The next block starts at 1040, not 1023, so bytes 1023 to 1039 of the image are
-                // never written. It also means an image shorter than 1040 bytes never ends the
-                // loop below.
+                // never written. An image of 1040 bytes or fewer has nothing more to write.
                 uint begin = 1040;
                 // Progress doubles as the flash address of the next block, so it must advance by
                 // exactly the length of each block.
@@ -429,6 +428,9 @@ namespace MainApplication.IO.OSBDM
                     // 300000 = 50.
                     OnBDMWrittingProgressStageChanged(new BDMDeviceProgressStageEventArgs(getPercentage((uint)dataArray.Length * (uint)numOfDeviceInUse, (uint)currentDeviceIndex * (uint)dataArray.Length + progress)));//用于画progress bar的
                 }//mode programmer
+
+                if (dataArray.Length <= begin)
+                    return true;
 
                  //bytesArrayTemp array creation for check if everything is set to FF
                 bytesArray = new byte[0x1F40];
