@@ -274,12 +274,12 @@ namespace MainApplication.Otap.Temp
                 {
                     if (!VerifyStartAddress(textBoxSecondFile))
                         return;
-                }
 
-                string s = textBoxSecondFile.Text;
-                if (s.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
-                    s = s.Substring(2);
-                secondFileStartAddress = uint.Parse(s, System.Globalization.NumberStyles.HexNumber);
+                    string s = textBoxSecondFile.Text;
+                    if (s.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
+                        s = s.Substring(2);
+                    secondFileStartAddress = uint.Parse(s, System.Globalization.NumberStyles.HexNumber);
+                }
             }
 
             
