@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Threading;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using PrivaLio.app;
 using PrivaLio.app.controls;
@@ -586,7 +587,7 @@ namespace PrivaLio
 							for(int i = 0; i < irr; i++) {
 								sbw.Append(".");
 							}
-							strange = Convert.ToString(subpM.Value[1], 2);
+							strange = Convert.ToString(subpM.Value[0] | (subpM.Value[1] << 8), 2);
 							sbw.Append(strange.PadLeft(subpM.End - subpM.Start, '0'));
 							iii = (subpM.Start - startBitFrom);
 							for(int i = 0; i < iii; i++) {
@@ -793,10 +794,10 @@ namespace PrivaLio
             byte[] fontData = new byte[fontStream.Length];
             fontStream.Read(fontData, 0, (int)fontStream.Length);
             fontStream.Close();
-            // The byte array is pinned only while AddMemoryFont reads it.
-            fixed (byte* fontPointer = fontData) {
-                fontCollection.AddMemoryFont((IntPtr)fontPointer, fontData.Length);
-            }
+            // The font data is copied to unmanaged memory that stays valid for the font collection.
+            IntPtr fontPointer = Marshal.AllocCoTaskMem(fontData.Length);
+            Marshal.Copy(fontData, 0, fontPointer, fontData.Length);
+            fontCollection.AddMemoryFont(fontPointer, fontData.Length);
         }
         private void OnAboutClicked(object sender, EventArgs e) {
             MainApplication.AboutBox aboutForm = new MainApplication.AboutBox();
