@@ -283,6 +283,7 @@ namespace PrivaLio.protocol
                     }
                 }
 
+                int childStart = decodedFrame.Cursor;
                 LoadField(rawFrame, child, decodedFrame, frame, footerLen);
                 foreach (ProtocolField tmpfield in field.SubFields)
                 {
@@ -302,6 +303,7 @@ namespace PrivaLio.protocol
                     {
                         idx = field.SubFields.IndexOf(child);
                         child.ClonedField = false;
+                        decodedFrame.Cursor = childStart;
                         decodedFrame.Valid = true;
                         break;
                     }
@@ -486,12 +488,9 @@ namespace PrivaLio.protocol
                     CopyBitsFastHelper(decodedFrame, matchedField, length);
                 else
                 {
-                    if (decodedFrame.RawFrame.MacFrame.Length >= (decodedFrame.Cursor + length) / 8)
+                    if (decodedFrame.RawFrame.MacFrame.Length * 8 >= decodedFrame.Cursor + length)
                     {
-                        for (int k = 0; k < length / 8; k++)
-                        {
-                            matchedField.Value[k] = decodedFrame.RawFrame.MacFrame[decodedFrame.Cursor / 8 + k];
-                        }
+                        CopyBitsHelper(decodedFrame, matchedField, length);
                     }
                     else
                     {
@@ -816,6 +815,8 @@ namespace PrivaLio.protocol
                 MatchedFieldLength mLen = decodedFrame.MatchedFieldLenghts[i];
                 if (mLen.Field == field && mLen.Length != -1)
                 {
+                    if (mLen.LengthMultiplier > 0)
+                        return mLen.Length * mLen.LengthMultiplier;
                     return mLen.Length;
                 }
             }
