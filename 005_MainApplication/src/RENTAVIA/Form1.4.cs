@@ -184,9 +184,8 @@ namespace RENTAVIA
 
                         detailsBox.Text += "  Source Address: ";
                         // addressIndex is where the destination address mode is read. Modes 0 and
-                        // unrecognised values use index 10, mode 1 uses 12 and mode 2 uses 14.
-                        // Mode 3 matches no branch, so the index stays at 0 and the destination
-                        // mode is read from the first byte.
+                        // unrecognised values use index 10, mode 1 uses 12, mode 2 uses 14 and
+                        // mode 3, with its eight-byte address, uses 18.
                         Byte addressIndex = 0;
 
                         if (payload[9] == 0)
@@ -221,6 +220,18 @@ namespace RENTAVIA
                             detailsBox.Text += "  EndPoint: 0x" + endPoint.ToString("X4");
                             detailsBox.Text += "\n";
                             addressIndex = 14;
+                        }
+                        else if (payload[9] == 3)
+                        {
+                            UInt64 extendedAddress = 0;
+                            for (int idx = 0; idx < 8; idx++)
+                            {
+                                extendedAddress <<= 8;
+                                extendedAddress |= payload[10 + idx];
+                            }
+                            detailsBox.Text += extendedAddress.ToString("X16");
+                            detailsBox.Text += "\n";
+                            addressIndex = 18;
                         }
                         else if (payload[9] != 3)
                         {
@@ -517,6 +528,7 @@ namespace RENTAVIA
                     {
                         UInt64 deviceExtAddress = 0;
                         UInt64 key = 0;
+                        UInt64 keyLow = 0;
                         UInt64 hostExtAddress = 0;
                         UInt64 extPanId = 0;
                         UInt32 mic = 0;
@@ -530,12 +542,18 @@ namespace RENTAVIA
                             deviceExtAddress |= payload[idx];
                         }
 
-                        // Sixteen key bytes are shifted through a 64-bit variable. Each shift
-                        // drops the top byte, so only bytes 16 to 23 remain when it is printed.
-                        for (int idx = 0; idx < 16; idx++)
+                        // Sixteen key bytes are read as two 64-bit halves: bytes 8 to 15 into
+                        // key and bytes 16 to 23 into keyLow.
+                        for (int idx = 0; idx < 8; idx++)
                         {
                             key <<= 8;
                             key |= payload[8 + idx];
+                        }
+
+                        for (int idx = 0; idx < 8; idx++)
+                        {
+                            keyLow <<= 8;
+                            keyLow |= payload[16 + idx];
                         }
 
                         for (int idx = 0; idx < 4; idx++)
@@ -575,7 +593,7 @@ namespace RENTAVIA
                         detailsBox.Text += "\n";
                         detailsBox.Text += "  Device Extended Address: " + deviceExtAddress.ToString("X8");
                         detailsBox.Text += "\n";
-                        detailsBox.Text += "  Key: " + key.ToString("X8");
+                        detailsBox.Text += "  Key: " + key.ToString("X16") + keyLow.ToString("X16");
                         detailsBox.Text += "\n";
                         detailsBox.Text += "  Mic: " + mic.ToString("X4");
                         detailsBox.Text += "\n";
@@ -1273,24 +1291,24 @@ namespace RENTAVIA
                         // upward never end the loop and run until indexing throws.
                         for (byte i = 0; i < entryCount; i++)
                         {
-                            UInt16 shortAddress = payload[5 + i * 8];
+                            UInt16 shortAddress = payload[5 + i * 10];
                             shortAddress <<= 8;
-                            shortAddress |= payload[6 + i * 8];
-                            UInt64 extendedAddress = payload[7 + i * 8];
+                            shortAddress |= payload[6 + i * 10];
+                            UInt64 extendedAddress = payload[7 + i * 10];
                             extendedAddress <<= 8;
-                            extendedAddress |= payload[8 + i * 8];
+                            extendedAddress |= payload[8 + i * 10];
                             extendedAddress <<= 8;
-                            extendedAddress |= payload[9 + i * 8];
+                            extendedAddress |= payload[9 + i * 10];
                             extendedAddress <<= 8;
-                            extendedAddress |= payload[10 + i * 8];
+                            extendedAddress |= payload[10 + i * 10];
                             extendedAddress <<= 8;
-                            extendedAddress |= payload[11 + i * 8];
+                            extendedAddress |= payload[11 + i * 10];
                             extendedAddress <<= 8;
-                            extendedAddress |= payload[12 + i * 8];
+                            extendedAddress |= payload[12 + i * 10];
                             extendedAddress <<= 8;
-                            extendedAddress |= payload[13 + i * 8];
+                            extendedAddress |= payload[13 + i * 10];
                             extendedAddress <<= 8;
-                            extendedAddress |= payload[14 + i * 8];
+                            extendedAddress |= payload[14 + i * 10];
                             detailsBox.Text += "  Entry " + i;
                             detailsBox.Text += ": 0x" + shortAddress.ToString("X4");
                             detailsBox.Text += " 0x" + extendedAddress.ToString("X8");
@@ -1540,11 +1558,11 @@ namespace RENTAVIA
                             detailsBox.Text += "  Scene Data: ";
                             detailsBox.Text += "\n      ";
 
-                            // The scene data loop continues from the name length in i, not from 0.
+                            // The scene data loop counts extLength bytes from 0.
                             // Bytes are printed from index 15 + i.
-                            for (; i < extLength; i++)
+                            for (int j = 0; j < extLength; j++)
                             {
-                                detailsBox.Text += "0x" + payload[15 + i].ToString("X2") + " ";
+                                detailsBox.Text += "0x" + payload[15 + i + j].ToString("X2") + " ";
                             }
                         }
 
@@ -2372,16 +2390,16 @@ namespace RENTAVIA
                     detailsBox.Text += "\n";
                     detailsBox.Text += "  Status: 0x" + payload[1].ToString("X2");
                     detailsBox.Text += "\n";
-                    // Each field keeps only three bits and is shown as four binary digits.
+                    // Each field keeps four bits and is shown as four binary digits.
                     // Example: 0x15 gives a level of 0101 from the low nibble and 0001 from bits
-                    // 4-6.
-                    detailsBox.Text += "  Power Source Level: " + System.Convert.ToString(payload[2] & 0x7, 2).PadLeft(4, '0');
+                    // 4-7.
+                    detailsBox.Text += "  Power Source Level: " + System.Convert.ToString(payload[2] & 0xF, 2).PadLeft(4, '0');
                     detailsBox.Text += "\n";
-                    detailsBox.Text += "  Current Power Source: " + System.Convert.ToString((payload[2] >> 4) & 0x7, 2).PadLeft(4, '0');
+                    detailsBox.Text += "  Current Power Source: " + System.Convert.ToString((payload[2] >> 4) & 0xF, 2).PadLeft(4, '0');
                     detailsBox.Text += "\n";
-                    detailsBox.Text += "  Available Power Source: " + System.Convert.ToString(payload[3] & 0x7, 2).PadLeft(4, '0');
+                    detailsBox.Text += "  Available Power Source: " + System.Convert.ToString(payload[3] & 0xF, 2).PadLeft(4, '0');
                     detailsBox.Text += "\n";
-                    detailsBox.Text += "  Current Power Mode: " + System.Convert.ToString((payload[3] >> 4) & 0x7, 2).PadLeft(4, '0');
+                    detailsBox.Text += "  Current Power Mode: " + System.Convert.ToString((payload[3] >> 4) & 0xF, 2).PadLeft(4, '0');
                     detailsBox.Text += "\n";
                     break;
 
