@@ -105,10 +105,11 @@ namespace RadioTest
             foreach (string key in Items.Keys)
             {
                 IDeviceHandler iDeviceHandler = Items[key];
-                // A handler whose iDeviceExt.iDevice is null makes this comparison throw, unlike
-                // the overload taking an IDevice, which checks it.
+                // A handler whose iDeviceExt.iDevice is null is skipped, as in the overload
+                // taking an IDevice.
                 if (iDeviceHandler != null
                     && iDeviceHandler.iDeviceExt != null
+                    && iDeviceHandler.iDeviceExt.iDevice != null
                     && iDeviceHandler.iDeviceExt.iDevice.Name.ToLower() == name)
                 {
                     DisconnectIDeviceHandler(iDeviceHandler);
