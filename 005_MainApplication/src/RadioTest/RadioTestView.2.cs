@@ -778,9 +778,9 @@ namespace RadioTest
 
                             byte[] valData3 = outputList3.GetItem(val3);
 
-                            // Guards only the empty case; a one-byte value still reaches
-                            // valData3[1] and throws, because index 1 is read on the next line.
-                            if (valData3.Length == 0)
+                            // A value shorter than two bytes is skipped, because index 1 is read
+                            // on the next line.
+                            if (valData3.Length < 2)
                                 break;
 
                             // The second byte holds both levels: the high nibble goes to one track
