@@ -79,9 +79,9 @@ namespace RadioTest
             bool match = false;
 
             // Every dependency key is checked against a fresh clone filled from the received
-            // parameter, and match holds only the result of the last key and value pair whose
-            // lengths are equal. Pairs of unequal length or with a null value leave match as it
-            // was.
+            // parameter, and only values with the same name are compared. A pair of equal length
+            // that differs ends the check with false. Pairs of unequal length or with a null
+            // value leave match as it was.
             foreach (string key in triggerObject.dependency.Items.Keys)
             {
                 byte[] value = triggerObject.dependency.Items[key];
@@ -97,7 +97,7 @@ namespace RadioTest
                     {
                         byte[] newValue = tempParameters.Items[newKey];
 
-                        if (value != null && newValue != null && value.Length == newValue.Length)
+                        if (newKey == key && value != null && newValue != null && value.Length == newValue.Length)
                         {
                             match = true;
                             // All bytes are compared even after a mismatch; a single differing
@@ -108,6 +108,10 @@ namespace RadioTest
                                 {
                                     match = false;
                                 }
+                            }
+                            if (!match)
+                            {
+                                return false;
                             }
                         }
                     }
@@ -331,6 +335,10 @@ namespace RadioTest
                                 currentMain = m + currentChild + 1;
                                 break;
                             }
+                        }
+                        if (currentMain != -1)
+                        {
+                            break;
                         }
                     }
                 }
@@ -566,13 +574,16 @@ namespace RadioTest
                 {
                     foreach (ExpandableListItem child in commands.Children)
                     {
-                        // Each child line is written here, and the recursive call writes that
-                        // child again as a parent line with its port and timestamp prefix, so
-                        // children that have their own children appear twice.
-                        stringBuilder.AppendLine(this.GetTabs(tabs + 1) + child.GetValue());
+                        // A child without children is written here; a child with its own
+                        // children is written by the recursive call as a parent line with its
+                        // port and timestamp prefix.
                         if (child.Children.Count != 0)
                         {
                             this.ScanAndGetExpandableListItem(child, ref stringBuilder, tabs + 1, MirorSave);
+                        }
+                        else
+                        {
+                            stringBuilder.AppendLine(this.GetTabs(tabs + 1) + child.GetValue());
                         }
                     }
                 }
