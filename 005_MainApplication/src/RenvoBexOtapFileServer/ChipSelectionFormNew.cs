@@ -84,7 +84,7 @@ namespace RenvoBexOtapFileServer
                 radioButton9.Checked = true;
                 radioButton9.Visible = true;
                 radioButton8.Visible = true;
-                radioButton10.Visible = false;
+                radioButton10.Visible = true;
                 radioButton1.Visible = false;
                 radioButton2.Visible = false;
                 rbKW35.Visible = false;
@@ -252,13 +252,13 @@ namespace RenvoBexOtapFileServer
                             radioButton9.Location.Y
                             );
                         // rbKW35 is positioned from the already shifted radioButton2. radioButton2
-                        // is then moved onto rbKW35's X, so both share one spot on the top row.
+                        // is then placed to the right of rbKW35 on the top row.
                         rbKW35.Location = new Point(
                             radioButton2.Location.X - 60,
                             radioButton9.Location.Y
                             );
                         radioButton2.Location = new Point(
-                            rbKW35.Location.X,
+                            rbKW35.Location.X + 60,
                             radioButton9.Location.Y
                             );
 
@@ -492,6 +492,17 @@ namespace RenvoBexOtapFileServer
                 if (oType == OTAImageType.OTAThread)
                 {
                     Selectedprocesor = EmbeddedChipType.K32W061;
+                }
+                else if (oType == OTAImageType.OTAMac)
+                {
+                    if (checkBox1.Checked == true)
+                    {
+                        Selectedprocesor = EmbeddedChipType.KW40Z160KinetisParsedImage;
+                    }
+                    else
+                    {
+                        Selectedprocesor = EmbeddedChipType.KW40Z160FullImage;
+                    }
                 }
                 else
                 {
