@@ -257,8 +257,12 @@ namespace RenvoBexOtapFileServer
         {
             OpenFile(path_to_file);
             Dictionary<UInt64, SRecord> dict = MatchFile();
-            imageData = BuildImage(dict);
-            fileReader.Close();
+            imageData = (dict == null) ? new byte[0] : BuildImage(dict);
+            if (fileReader != null)
+            {
+                fileReader.Close();
+                fileReader = null;
+            }
             return imageData;
         }
 
@@ -300,11 +304,11 @@ namespace RenvoBexOtapFileServer
                 while (line != null)
                 {
                     SRecord record = ParseRecord(line);
-                    // S5 records are kept by address, but the image builders ignore them.
+                    // S5 records carry a count rather than an address, and the image builders
+                    // ignore them, so they are not kept.
                     if (record.Type == RecordType.S1 ||
                             record.Type == RecordType.S2 ||
-                            record.Type == RecordType.S3 ||
-                            record.Type == RecordType.S5)
+                            record.Type == RecordType.S3)
                     {
                         try
                         {
@@ -338,8 +342,7 @@ namespace RenvoBexOtapFileServer
                     SRecord record = ParseRecord(line);
                     if (record.Type == RecordType.S1 ||
                             record.Type == RecordType.S2 ||
-                            record.Type == RecordType.S3 ||
-                            record.Type == RecordType.S5)
+                            record.Type == RecordType.S3)
                     {
                         try
                         {
