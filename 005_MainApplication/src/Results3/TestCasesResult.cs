@@ -154,7 +154,7 @@ namespace Summaries
            "</tr>" +
            "<tr>" +
            "<td><b>Total execution time</b></td>" +
-           "<td BGCOLOR=\"#C0C0C0\"><font color=\"#000000\">"+ noResultTestsResults.ToString() + "(min)</td>" +
+           "<td BGCOLOR=\"#C0C0C0\"><font color=\"#000000\">"+ "0" + "(min)</td>" +
            "</tr>" +
            "</table>";
            return a;
