@@ -106,6 +106,7 @@ namespace SerialPortUi
             // A 1 ms interval makes the animation step as fast as the timer allows. The 30-pixel
             // step size sets its pace.
             ResizeTimer.Interval = 1;
+            ResizeTimer.SynchronizingObject = this;
 
             ResizeTimer.Elapsed += new System.Timers.ElapsedEventHandler(this.ResizeTimerElapsed);
         }
@@ -121,8 +122,8 @@ namespace SerialPortUi
         }
 
         /// <summary>
-        /// This runs on a System.Timers thread, so height changes are marshalled to the UI thread
-        /// with BeginInvoke. Each tick grows the form by 30 in step 2 or shrinks it by 30 in step
+        /// The timer's SynchronizingObject is this form, so this runs on the UI thread, and height
+        /// changes are queued with BeginInvoke. Each tick grows the form by 30 in step 2 or shrinks it by 30 in step
         /// 3, then re-runs the step logic to decide when to stop.
         /// </summary>
         private void ResizeTimerElapsed(object obj, System.Timers.ElapsedEventArgs e)
@@ -363,12 +364,24 @@ namespace SerialPortUi
             Boolean ack = this.UsePowerSafeMode.Checked;
             Boolean AVTVer = this.AckSentCheckBox.Checked;
             Boolean AVTPib = this.AckReceivedCheckBox.Checked;
-            UInt32 AckDelay = System.Convert.ToUInt32(this.AckDelayTextBox.Text);
-            UInt32 AckRetry = System.Convert.ToUInt32(this.AckRetryTextBox.Text);
+            UInt32 AckDelay;
+            if (!UInt32.TryParse(this.AckDelayTextBox.Text, out AckDelay))
+            {
+                this.AckDelayTextBox.Focus();
+                this.deviceNameErrorProvider.SetError(this.AckDelayTextBox, "Not valid number");
+                return;
+            }
+            UInt32 AckRetry;
+            if (!UInt32.TryParse(this.AckRetryTextBox.Text, out AckRetry))
+            {
+                this.AckRetryTextBox.Focus();
+                this.deviceNameErrorProvider.SetError(this.AckRetryTextBox, "Not valid number");
+                return;
+            }
           
             // The ack delay is clamped to 1..10000 and the retry count to 1..10 rather than
-            // rejected. For example, 0 becomes 1 and 50000 becomes 10000. These boxes get no
-            // format check, so non-numeric text throws here.
+            // rejected. For example, 0 becomes 1 and 50000 becomes 10000. Text that is not an
+            // unsigned number is rejected above with a message.
             if (AckDelay < 1)
                 AckDelay = 1;
             if (AckDelay > 10000)
@@ -512,10 +525,10 @@ namespace SerialPortUi
                 return false;
             
             // Accepts a "0x"-prefixed hex string of at most six characters, such as "0x11" or
-            // "0x2000". The pattern is anchored only at the end, so a valid hex tail after other
-            // text still matches. The Convert.ToUInt16(..., 16) call in SaveButton_Click accepts
+            // "0x2000". The pattern is anchored at both ends, so no other text may precede the
+            // prefix. The Convert.ToUInt16(..., 16) call in SaveButton_Click accepts
             // the same "0x" prefix.
-            return Regex  .IsMatch(str, @"0x([0-9a-fA-F]+)$");
+            return Regex  .IsMatch(str, @"^0x([0-9a-fA-F]+)$");
         }
 
                private bool IsValidUnsignedNumber(string str)
@@ -530,10 +543,10 @@ namespace SerialPortUi
                 return true;
 
             // The pattern is anchored only at the end, so any string that ends in a digit run
-            // starting with 1-9 passes, for example "12". The length cap of ten characters limits
-            // the value to ten digits, but such a value can still exceed UInt32.MaxValue
-            // (4294967295), in which case Convert.ToUInt32 throws.
-            return Regex.IsMatch(str, @"([1-9]([0-9]*)$)"); 
+            // starting with 1-9 passes the pattern, for example "12". The parse check then
+            // rejects text that is not a number and values above UInt32.MaxValue (4294967295).
+            uint parsedValue;
+            return Regex.IsMatch(str, @"([1-9]([0-9]*)$)") && UInt32.TryParse(str, out parsedValue); 
            
         }
         private void DisplayWarning()
