@@ -153,7 +153,7 @@ namespace Test_form_creatio
                     {
                         this.sw.Start();
                     }
-                    else if (sw.IsRunning)
+                    else if (sw.IsRunning && value > 0)
                     {
                         // Projects the total run from the rate so far and subtracts the time
                         // already spent. For example, 30 s elapsed at 25% gives 120 s in all, so
