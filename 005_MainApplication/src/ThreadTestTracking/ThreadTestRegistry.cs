@@ -40,10 +40,16 @@ namespace ThreadTestTracking
         /// </summary>
         public static void ExecuteForCurrentThread (DeviceApi testtool_api)
         {
-            // This lookup does not take the lock used by Register and Unregister.
-            if (GetSessions().ContainsKey(Thread.CurrentThread.ManagedThreadId))
+            // This lookup takes the lock used by Register and Unregister.
+            ExecuteScripts session;
+            bool found;
+            lock (ThreadTestRegistry.sessionsByThread)
             {
-                testtool_api.UM5ax7ZXX(GetSessions()[Thread.CurrentThread.ManagedThreadId]);
+                found = GetSessions().TryGetValue(Thread.CurrentThread.ManagedThreadId, out session);
+            }
+            if (found)
+            {
+                testtool_api.UM5ax7ZXX(session);
                 return;
             }
 
