@@ -60,7 +60,7 @@ namespace X87cTNKnk1VePrrfcZC
 			{
 				digest[(int)j] = 0;
 			}
-			for (j = 0; j < 16; j += 1)
+			for (j = 0; j < 16 && j < length; j += 1)
 			{
 				array2[(int)j] = data[(int)j];
 			}
