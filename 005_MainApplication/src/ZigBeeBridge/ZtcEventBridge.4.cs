@@ -437,7 +437,7 @@ namespace ZigBeeBridge
             this.OnImageVersionReceived(new TokenEventArgs(data));
         }
 
-        public event System.EventHandler<TokenEventArgs> FileVersionPoliciesReceived
+        public event System.EventHandler<RecordEventArgs> FileVersionPoliciesReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
