@@ -78,7 +78,7 @@ namespace USB_Application
         }
 
         // Estructura del Device Control Block
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
         internal struct Dcb 
         {
             /// <summary>
@@ -253,18 +253,18 @@ namespace USB_Application
             /// Properties take no space in the layout, so this field directly follows Flags in the
             /// marshalled struct.
             /// </summary>
-            private uint wReserved;
+            private ushort wReserved;
             internal ushort XonLim;
             internal ushort XoffLim;
             internal byte ByteSize;
-            internal Parity Parity;
-            internal StopBits StopBits;
+            internal byte Parity;
+            internal byte StopBits;
             internal char XonChar;
             internal char XoffChar;
             internal char ErrorChar;
             internal char EofChar;
             internal char EvtChar;
-            private uint wReserved1;
+            private ushort wReserved1;
         }
 
         // Para las funciones SetCommState y GetCommState de la API Win32
@@ -415,9 +415,11 @@ namespace USB_Application
                 FileOptions.None, 
                 IntPtr.Zero);
 
-            // Serial ports open exclusively, so CreateFile needs SP closed. A new Dcb is all zero,
-            // so every field not set below reaches SetCommState as zero.
+            // Serial ports open exclusively, so CreateFile needs SP closed. The current state is
+            // read first, so every field not set below keeps the port's present value.
             Dcb DCB = new Dcb();
+            DCB.DCBLength = (uint)Marshal.SizeOf(typeof(Dcb));
+            GetCommState(FD.ToInt32(), ref DCB);
 
             DCB.RtsControl = RtsControl.Enable;
             DCB.BaudRate = 9600;

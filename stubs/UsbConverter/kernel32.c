@@ -1,5 +1,5 @@
-/* Stands in for the kernel32 calls of 006_USBApplication's SerialController (CreateFile, SetCommState,
- * DeviceIoControl, CloseHandle; mapped in place of kernel32.dll by USBApplication.exe.config). DeviceIoControl
+/* Stands in for the kernel32 calls of 006_USBApplication's SerialController (CreateFile, GetCommState,
+ * SetCommState, DeviceIoControl, CloseHandle; mapped in place of kernel32.dll by USBApplication.exe.config). DeviceIoControl
  * passes the IOCTL to the converter stand-in (usbconverter.c) behind the port, through the abstract Unix socket
  * "UsbConverter:<real path of the port>". Handles are small numbers, since the caller narrows them to int. */
 #define _GNU_SOURCE
@@ -15,7 +15,11 @@
 
 #define MAX_HANDLES 16
 
+#define DCB_SIZE 28
+
 static char *handles[MAX_HANDLES];
+/* Each port's device control block (the Win32 DCB layout), as the last SetCommState left it. */
+static unsigned char states[MAX_HANDLES][DCB_SIZE];
 
 static char *device(intptr_t h)
 {
@@ -29,13 +33,33 @@ intptr_t CreateFile(const char *filename, int access, int sharing, void *securit
     if (strncmp(filename, "\\\\.\\", 4) == 0) filename += 4;
     if (!realpath(filename, path)) return -1;
     for (intptr_t h = 1; h < MAX_HANDLES; h++)
-        if (!handles[h]) { handles[h] = strdup(path); return h; }
+        if (!handles[h])
+        {
+            /* A port opens at 9600 baud, 8N1, binary, XON 0x11 and XOFF 0x13. */
+            uint32_t head[3] = {DCB_SIZE, 9600, 1};
+            memset(states[h], 0, DCB_SIZE);
+            memcpy(states[h], head, sizeof head);
+            states[h][18] = 8;
+            states[h][21] = 0x11;
+            states[h][22] = 0x13;
+            handles[h] = strdup(path);
+            return h;
+        }
     return -1;
+}
+
+int GetCommState(int h, void *dcb)
+{
+    if (!device(h)) return 0;
+    memcpy(dcb, states[h], DCB_SIZE);
+    return 1;
 }
 
 int SetCommState(int h, void *dcb)
 {
-    return device(h) != NULL;
+    if (!device(h)) return 0;
+    memcpy(states[h], dcb, DCB_SIZE);
+    return 1;
 }
 
 int DeviceIoControl(intptr_t h, uint32_t code, unsigned char *in, int inSize, unsigned char *out, int outSize,
