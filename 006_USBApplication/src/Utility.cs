@@ -44,9 +44,10 @@ namespace USB_Application
             // Digits only, and leading zeros are accepted, so "020" passes as 20.
             if (Regex.IsMatch(num, @"\A\b[\d0-9]+\b\Z"))
             {
-                // && binds tighter than ||, so the test is 20–500 inclusive or exactly 0. Very
-                // long digit strings throw OverflowException from Convert.ToInt32.
-                if (Convert.ToInt32(num) >= this.MinConsumption && Convert.ToInt32(num) <= this.MaxConsumption || Convert.ToInt32(num) == 0x00)
+                // && binds tighter than ||, so the test is 20–500 inclusive or exactly 0. Digit
+                // strings too long for an int are rejected.
+                int value;
+                if (int.TryParse(num, out value) && (value >= this.MinConsumption && value <= this.MaxConsumption || value == 0x00))
                 {
                     return true;
                 }
