@@ -837,6 +837,11 @@ namespace JLinkDevices
                 written = 1040U;
                 address = 1040U;
                 this.OnBdmImageWrittingStageChanged(new BDMDeviceProgressStageEventArgs(this.GetProgress((uint)image.Length, address)));
+                // An image of 1040 bytes or fewer has nothing more to write.
+                if (image.Length <= written)
+                {
+                    return true;
+                }
             }
             buffer = new byte[8000];
             // Each chunk is 8000 bytes, and the last one is whatever is left. For example, 20000
