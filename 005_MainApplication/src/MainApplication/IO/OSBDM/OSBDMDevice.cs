@@ -209,7 +209,7 @@ namespace MainApplication.IO.OSBDM
                                 //获取(类*.s19)待烧写image文件的包含文件内容的byte数组(比如S3 record类型内容的数组)
                                 byte[] imageBytes = new byte[0];
                                 //待烧写文件
-                                if (Path.GetExtension(pathToFile) == ".srec")
+                                if (Path.GetExtension(pathToFile).ToLowerInvariant() == ".srec")
                                 {
                                     //特别处理（来自renvobex2.0.7.1） （参考代码：BDMResetManager中的otap传输）
                                     FileMatch fileMatch = new FileMatch(EmbeddedChipType.KinetisFullImage);
