@@ -270,7 +270,7 @@ namespace ZigBeeBridge
             this.Framer.Send(0x4F, 3, ZtcData.GetBytes());
         }
 
-        public event EventHandler<ImageVersionNotifications.FailureEventArgs> ImageVersionReceived2 { 
+        public event EventHandler<ImageFileNotifications.UpdateEventArgs> ImageVersionReceived2 { 
             add { eventSet.Add(ImageVersionKey, value); } 
             remove { eventSet.Remove(ImageVersionKey, value); } 
         }
