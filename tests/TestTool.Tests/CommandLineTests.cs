@@ -30,5 +30,17 @@ namespace TestTool.Tests
             Assert.Equal(new object[] { false, new List<string>(), new List<string>(), new List<string>(), "", new List<string>() },
                 Parse(false, "run", "script=\"a.py\"", "args=\"\"", "sniffer=\"\""));
         }
+
+        /// <summary>
+        /// An unrecognised prompt line goes to the byte conversion; a piece too big for a byte or
+        /// an empty piece is no byte list, so the console shows its commands instead of dying.
+        /// </summary>
+        [Fact]
+        public void PromptLineThatIsNoByteListConvertsToNothing()
+        {
+            MethodInfo bytes = typeof(ConsoleCommandProcessor).GetMethod("BytesFromString", BindingFlags.NonPublic | BindingFlags.Static);
+            Assert.Null(bytes.Invoke(null, new object[] { new[] { "A3", "100" } }));
+            Assert.Null(bytes.Invoke(null, new object[] { new[] { "A3:" } }));
+        }
     }
 }
