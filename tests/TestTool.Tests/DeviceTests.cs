@@ -193,6 +193,54 @@ namespace TestTool.Tests
         }
 
         [Fact]
+        public void SerialConfigurationChangedAfterSavingComesBackWholeAfterRestart()
+        {
+            SerialComDeviceConfiguration saved = new SerialComDeviceConfiguration("COM9", "COM9", 115200, ZTCLengthSetting.Auto, 0, BoardTypeFromDriverDeduction.Unknown);
+            new DeviceConfigurationManager().updateConfiguration("COM9", saved);
+            try
+            {
+                // The dialog's change reaches the store through the manager's subscription.
+                saved.UpdateSerialConfiguration("Board", 57600, ZTCLengthSetting.Two, false, Parity.EVEN, StopBits.TWOSTOPBITS, DataBits.SEVEN, true, true, true, true, true,
+                    DTRControl.HANDSHAKE, RTSControl.TOGGLE, 0x100, 0x80, 5, 6, 7, 8, 9, true, true, false, true, 200, 4);
+
+                DeviceConfigurationManager restarted = new DeviceConfigurationManager();
+                Assert.True(restarted.contains("COM9"));
+                Assert.Equal(DeviceConfigurationManager.buildSerialSavedInfos(saved), DeviceConfigurationManager.buildSerialSavedInfos((SerialComDeviceConfiguration)restarted.getConfiguration("COM9")));
+            }
+            finally
+            {
+                PersistenceManager.Instance.DeletePersistedData("COM9");
+            }
+        }
+
+        [Fact]
+        public void TcpNameContainedInAnotherIsStoredAndDeletedOnItsOwn()
+        {
+            string list = PersistenceManager.Instance.GetPersistedData("TCPIPList");
+            try
+            {
+                DeviceConfigurationManager manager = new DeviceConfigurationManager();
+                manager.updateConfiguration("devAB", new TCPIPDeviceConfiguration("devAB", "127.0.0.1", 5001));
+                manager.updateConfiguration("devA", new TCPIPDeviceConfiguration("devA", "127.0.0.1", 5002));
+                Assert.NotNull(new DeviceConfigurationManager().getConfiguration("devA"));
+
+                manager.deleteFromTCPList("devA");
+                DeviceConfigurationManager restarted = new DeviceConfigurationManager();
+                Assert.Null(restarted.getConfiguration("devA"));
+                Assert.Equal("127.0.0.1:5001", restarted.getConfiguration("devAB")?.GetConfigurationText());
+            }
+            finally
+            {
+                if (list == null)
+                    PersistenceManager.Instance.DeletePersistedData("TCPIPList");
+                else
+                    PersistenceManager.Instance.PersistData("TCPIPList", list);
+                PersistenceManager.Instance.DeletePersistedData("devA");
+                PersistenceManager.Instance.DeletePersistedData("devAB");
+            }
+        }
+
+        [Fact]
         public void RefusedTcpConnectionFailsTheOpen()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
