@@ -110,6 +110,12 @@ namespace TestTool.Tests
                 .Concat(BitConverter.GetBytes(0x1000000)).Concat(BitConverter.GetBytes(16)).Concat(cm0).ToArray();
             Assert.Equal(expected, System.IO.File.ReadAllBytes(options.Label()));
             Assert.Equal(new[] { "elftosb.exe" }, Directory.GetFiles(options.Identifier()).Select(Path.GetFileName));
+
+            // An upper-case extension names an S-record file too.
+            SingleCoreProtection upper = new SingleCoreProtection();
+            Assert.True(upper.CreateImage(new ImageFile(Save("combined.SREC", System.IO.File.ReadAllBytes(srec)), FileType2.Combined)));
+            Assert.True(upper.SignImage(options, ref hash, upper.GetSecurityFileName(options)));
+            Assert.Equal(expected, System.IO.File.ReadAllBytes(options.Label()));
         }
 
         [Fact]
@@ -123,6 +129,11 @@ namespace TestTool.Tests
             Assert.True(match.SaveImageToBinaryFile(dir));
             byte[] expected = a.Concat(Enumerable.Repeat((byte)0xFF, 16)).Concat(b).ToArray();
             Assert.Equal(expected, System.IO.File.ReadAllBytes(Path.Combine(dir, "Image.bin")));
+
+            // An S5 count record (count 2 reads like address 0) does not clash with the record at 0.
+            string counted = Save("counted.s19", Encoding.ASCII.GetBytes(
+                Srec("S1", 0x0000, 2, a) + Srec("S1", 0x0020, 2, b) + Srec("S5", 2, 2, new byte[0]) + Srec("S9", 0, 2, new byte[0])));
+            Assert.Equal(expected, new FileMatch(EmbeddedChipType.KinetisFullImage).ExtractDataFromFile(counted));
 
             string bad = Save("bad.s19", Encoding.ASCII.GetBytes(Srec("S1", 0x0000, 2, a, 1)));
             Assert.False(new FileMatch(EmbeddedChipType.KinetisFullImage).TestS19(bad));
