@@ -58,12 +58,12 @@ namespace TestTool.Tests
             return data;
         }
 
-        // A 12000-byte image as S3 records from address 0; 0x3FF-0x40F (the flash configuration field, which the
-        // loader paths leave out) stays erased.
-        private string Image(out byte[] image)
+        // A 12000-byte (or the given multiple of 32) image as S3 records from address 0; 0x3FF-0x40F (the flash
+        // configuration field, which the loader paths leave out) stays erased.
+        private string Image(out byte[] image, int length = 12000)
         {
-            image = Bytes(12000, 2);
-            for (int i = 0x3FF; i < 0x410; i++)
+            image = Bytes(length, 2);
+            for (int i = 0x3FF; i < Math.Min(0x410, length); i++)
             {
                 image[i] = 0xFF;
             }
@@ -129,6 +129,55 @@ namespace TestTool.Tests
             byte[] written = File.ReadAllBytes(flash);
             Assert.Equal(image, written.Take(image.Length));
             Assert.All(written.Skip(image.Length), b => Assert.Equal(0xFF, b));
+        }
+
+        [Fact]
+        public void OsbdmImageShorterThanTheFirstBlocksLandsInTheTargetsFlash()
+        {
+            DeviceIdentity found = (DeviceIdentity)Assert.Single(OsbdmDeviceList.GetInstance().DevicesInfo);
+            OSBDMDevice probe = new OSBDMDevice(found.DeviceNumber, found.DeviceIdentifier);
+
+            List<string> events = Write(probe, Image(out byte[] image, 320));
+            Assert.Equal("Firmware update complete. Please unplug the board.", events.Last());
+            Assert.DoesNotContain(events, e => e.StartsWith("Error: "));
+            byte[] written = File.ReadAllBytes(flash);
+            Assert.Equal(image, written.Take(image.Length));
+            Assert.All(written.Skip(image.Length), b => Assert.Equal(0xFF, b));
+        }
+
+        [Fact]
+        public void CmsisDapWriteWithoutTheScriptInterpreterIsReported()
+        {
+            // CMSISDAP/Python27/python.exe is looked up from the working directory; the fresh folder has none.
+            string working = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                CmsisDapDevice.CmsisDapDevice probe = new CmsisDapDevice.CmsisDapDevice("XXXX0001");
+                Assert.Equal(new[] { "50", "Start writing flash memory ", "Error: Unable to start the write script" }, Write(probe, Image(out byte[] image)));
+                Assert.True(SpinWait.SpinUntil(() => probe.State == Galmevan.TestTool.IO.General.DeviceOpenClosedState.Closed, 5000));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = working;
+            }
+        }
+
+        [Fact]
+        public void FtdiSecondImageWithABootloaderGoesAfterTheFirst()
+        {
+            Ui.Run(() =>
+            {
+                using (FTDI_Bootloader_Inquire dialog = new FTDI_Bootloader_Inquire())
+                {
+                    dialog.Show();
+                    RadioButton Radio(string name) => (RadioButton)typeof(FTDI_Bootloader_Inquire).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
+                    Radio("radioButtonBootloaderYes").Checked = true;
+                    Radio("radioButtonSecondImageYes").Checked = true;
+                    Assert.Equal(("0x6000", "0x55000"), (dialog.FirstImageAddressStart, dialog.SecondImageAddressStart));
+                    dialog.Close();
+                }
+            });
         }
 
         // Opens the flash loader in the main window, runs the action on it, and closes the tab and the window.
