@@ -69,6 +69,20 @@ namespace TestTool.Tests
         }
 
         [Fact]
+        public void ClientRestartingAtZeroPercentShowsItsProgress()
+        {
+            Ui.Run(() =>
+            {
+                // As OtapServerForm.OnClientProgress: the row of a client that had half the image, then asks again from 0.
+                ClientUpdateProggresss row = new ClientUpdateProggresss(0x1234, false);
+                row.UpdateProgressBar = 50;
+                Thread.Sleep(20);
+                row.UpdateProgressBar = 0;
+                Assert.Equal(0.ToString("N2") + "%", row.Controls.Find("label3", true)[0].Text);
+            });
+        }
+
+        [Fact]
         public void BlockRequestPastTheImageEndIsAnsweredWithAbort()
         {
             OtapServerEmulator emulator = new OtapServerEmulator(null);
