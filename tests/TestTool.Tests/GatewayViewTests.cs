@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using Galmevan.ZigBee;
 using Galmevan.ZigBee.Ztc;
+using MainApplication.GUI.LogControl;
 using Xunit;
 
 namespace TestTool.Tests
@@ -143,6 +144,26 @@ namespace TestTool.Tests
                 Assert.Equal("Please enter a hexadecimal value between 0 and FFFF Expected 16-bit Hex value", view.ErrorNotifier.GetError(cluster));
                 // A 16-or-64-bit box takes the value as 64-bit once it is out of the 16-bit range.
                 Assert.True(view.controlsValidating(destination));
+            });
+        }
+
+        [Fact]
+        public void CopiedLogWritesAFieldWithFieldsOfItsOwnOnce()
+        {
+            Ui.Run(() =>
+            {
+                RENTAVIA.Form1 view = View();
+                // A logged frame whose decoded field holds a field of its own, as the log copy and save scan it.
+                ExpandableListItem frame = new ExpandableListItem("RX: Beacon", ExpansionState.Expanded, DateTime.Now, "");
+                ExpandableListItem descriptor = new ExpandableListItem("Descriptor", ExpansionState.Expanded, DateTime.Now, "");
+                descriptor.Children.Add(new ExpandableListItem("Channel: 0x0B", ExpansionState.None, DateTime.Now, ""));
+                frame.Children.Add(descriptor);
+                StringBuilder text = new StringBuilder();
+                view.ScanAndGetExpandableListItem(frame, ref text, 0, false, true);
+
+                string[] lines = text.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Single(lines, line => line.EndsWith("Descriptor"));
+                Assert.Equal("\t\tChannel: 0x0B", lines.Last());
             });
         }
     }

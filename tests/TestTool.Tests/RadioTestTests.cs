@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Galmevan.TestTool.IO.General;
@@ -10,6 +11,7 @@ using Galmevan.Zigbee.TestTool.GUI.DeviceList;
 using Galmevan.ZigBee.TestTool.IO.General;
 using Galmevan.ZigBee.TestTool.IO.TCPIP;
 using Galmevan.ZigBee.Ztc;
+using MainApplication.GUI.LogControl;
 using RadioTest;
 using RunScripts;
 using Xunit;
@@ -160,6 +162,27 @@ namespace TestTool.Tests
                 // A second click on the main device closes it.
                 view.DeviceList_changed(null, new DeviceClickedEventArgs("Radio Board"));
                 Assert.Equal(DeviceOpenClosedState.Closed, handler.iDeviceExt.iDevice.State);
+                view.Close();
+            });
+        }
+
+        [Fact]
+        public void SavedLogWritesAFieldWithFieldsOfItsOwnOnce()
+        {
+            Ui.Run(() =>
+            {
+                RadioTestView view = OpenView();
+                // A logged frame whose decoded field holds a field of its own, as Save and Copy scan it.
+                ExpandableListItem frame = new ExpandableListItem("RX: MacBeaconNotify.Indication", ExpansionState.Expanded, DateTime.Now, "COM7");
+                ExpandableListItem descriptor = new ExpandableListItem("PanDescriptor", ExpansionState.Expanded, DateTime.Now, "COM7");
+                descriptor.Children.Add(new ExpandableListItem("LogicalChannel: 0x0B", ExpansionState.None, DateTime.Now, "COM7"));
+                frame.Children.Add(descriptor);
+                StringBuilder text = new StringBuilder();
+                view.ScanAndGetExpandableListItem(frame, ref text, 0, false);
+
+                string[] lines = text.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Single(lines, line => line.EndsWith("PanDescriptor"));
+                Assert.Equal("\t\tLogicalChannel: 0x0B", lines.Last());
                 view.Close();
             });
         }
