@@ -70,6 +70,28 @@ namespace TestTool.Tests
             File.Delete(own);
         }
 
+        [Fact]
+        public void EditSoonAfterTheLastAutoSaveStillReachesTheMacroFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "macros" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<Macros><Folder name=\"Xtal\" /></Macros>");
+            Ui.Run(() =>
+            {
+                CustomListTreeView tree = new CustomListTreeView();
+                DateTime made = DateTime.Now;
+                tree.LoadXmlTree(file, false);
+                TreeNode macro = tree.Nodes[0];
+                // The first edit comes over 4 s after the tree was made, so it is saved at once.
+                Ui.Pump(() => DateTime.Now > made.AddSeconds(4.2));
+                tree.AddMacroCommand(macro, "Delay 100", TreeNodeType.File);
+                Ui.Pump(() => File.ReadAllText(file).Contains("Delay 100"));
+                // The second, within a second of that save, is put off until the 4 s have passed.
+                tree.AddMacroCommand(macro, "Delay 200", TreeNodeType.File);
+                Ui.Pump(() => File.ReadAllText(file).Contains("Delay 200"), 6);
+            });
+            File.Delete(file);
+        }
+
         /// <summary>
         /// The Command Console tab in the shown main window.
         /// </summary>
