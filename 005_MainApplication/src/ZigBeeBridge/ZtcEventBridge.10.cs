@@ -87,7 +87,7 @@ namespace ZigBeeBridge {
             // The packet comes from the bind entry of the frame catalog. Its parameter names must
             // match the ones set below exactly, since values are looked up by name string. The
             // same names are read back in HandleBindRequest.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().SJSh402s5i.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().SJSh402s5i.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.czs);
             packet.SetParamValueAsUInt64("SrcAddr", request.czt);
             packet.SetParamValueAsByte("SrcEndPoint", request.tCsSditaD);
@@ -149,7 +149,7 @@ namespace ZigBeeBridge {
 
             // The unbind packet has the same parameter names and widths as bind. Only the catalog
             // entry and the second Send value tell the two apart.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().dSGhTtZUQM.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().dSGhTtZUQM.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.czv);
             packet.SetParamValueAsUInt64("SrcAddr", request.czw);
             packet.SetParamValueAsByte("SrcEndPoint", request.tCsSditaD);
@@ -202,7 +202,7 @@ namespace ZigBeeBridge {
         {
 
             // Writes the two 16-bit fields that HandlePowerDescriptorRequest reads back.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().OZkhmOh7uk.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().OZkhmOh7uk.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.czy);
             packet.SetParamValueAsUInt16("NwkAddressOfInterest", request.czz);
             Framer.Send((UInt16)162, (UInt16)0x0003, packet.GetBytes());
@@ -248,7 +248,7 @@ namespace ZigBeeBridge {
         internal void SendNodeDescriptorRequest(NodeDescriptorRequestArgs request)
         {
 
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().X6LhMH3y4d.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().X6LhMH3y4d.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.daa);
             packet.SetParamValueAsUInt16("NwkAddressOfInterest", request.dab);
             Framer.Send((UInt16)162, (UInt16)0x0002, packet.GetBytes());
@@ -297,7 +297,7 @@ namespace ZigBeeBridge {
         {
 
             // Builds the permit joining frame with DestAddress and the one-byte duration.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().r1ChAovpsq.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().r1ChAovpsq.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.dac);
             packet.SetParamValueAsByte("permitDuration", request.dad);
             Framer.Send((UInt16)162, (UInt16)0x0079, packet.GetBytes());
@@ -343,7 +343,7 @@ namespace ZigBeeBridge {
         {
 
             // Writes only the single byte that HandleRoutingCheckRequest reads.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().S5ThHIKsni.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().S5ThHIKsni.GetNewZtcPacket();
             packet.SetParamValueAsByte("CheckNeighborTableForRouting", request.dae);
             Framer.Send((UInt16)162, (UInt16)0x00FE, packet.GetBytes());
         }
@@ -390,7 +390,7 @@ namespace ZigBeeBridge {
         {
 
             // Sends both the 16-bit NWKAddr and the 64-bit IEEEAddr of the announced device.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().akthPALkeL.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().akthPALkeL.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.daf);
             packet.SetParamValueAsUInt16("NWKAddr", request.dag);
             packet.SetParamValueAsUInt64("IEEEAddr", request.tCsSditaD);
@@ -442,7 +442,7 @@ namespace ZigBeeBridge {
             // The parameter names for this frame are "IEEEAddress" and "NWKAddress". They differ
             // from the "IEEEAddr" and "NWKAddr" used by device announce, so names must not be
             // copied between regions.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().bzl.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().bzl.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.dah);
             packet.SetParamValueAsUInt64("IEEEAddress", request.dai);
             packet.SetParamValueAsByte("RequestType", request.tCsSditaD);
@@ -495,7 +495,7 @@ namespace ZigBeeBridge {
         {
 
             // Writes the four fields read by HandleIeeeAddressRequest, in the same widths.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().aYRhKEcqee.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().aYRhKEcqee.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.daj);
             packet.SetParamValueAsUInt16("NWKAddress", request.dak);
             packet.SetParamValueAsByte("RequestType", request.tCsSditaD);
@@ -543,7 +543,7 @@ namespace ZigBeeBridge {
         {
 
             // Builds the active endpoint frame from the two 16-bit fields.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().x56hWMmPyM.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().x56hWMmPyM.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.dal);
             packet.SetParamValueAsUInt16("NWKAddress", request.dam);
             Framer.Send((UInt16)162, (UInt16)0x0005, packet.GetBytes());
@@ -592,7 +592,7 @@ namespace ZigBeeBridge {
 
             // Writes the child table fields. Any listing past one frame is paged through
             // startIndex.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().IqjhfiSsWj.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().IqjhfiSsWj.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.dan);
             packet.SetParamValueAsUInt16("NWKAddress", request.dao);
             packet.SetParamValueAsByte("startIndex", request.tCsSditaD);
@@ -639,7 +639,7 @@ namespace ZigBeeBridge {
         {
 
             // Builds the device info frame from the two 16-bit fields.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().c11hz3rjw0.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().c11hz3rjw0.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.dap);
             packet.SetParamValueAsUInt16("NWKAddress", request.daq);
             Framer.Send((UInt16)162, (UInt16)0x0010, packet.GetBytes());
@@ -688,7 +688,7 @@ namespace ZigBeeBridge {
 
             // Writes the target address, NWKAddress and the one-byte endpoint whose descriptor is
             // asked for.
-            Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().bzo.GetNewZtcPacket();
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().bzo.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("DestAddress", request.dar);
             packet.SetParamValueAsUInt16("NWKAddress", request.das);
             packet.SetParamValueAsByte("endPoint", request.tCsSditaD);

@@ -95,7 +95,7 @@ namespace ZigBeeBridge
         {
             // Each request takes a fresh packet from the frame catalog entry, so values set here
             // never carry over into the next send of the same request.
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().V23kIuEdZ5.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().V23kIuEdZ5.GetNewZtcPacket();
 
             // Parameters are set and read by name, so each string must match the frame spec's
             // spelling exactly. The send and parse methods for one message use the same names and
@@ -161,7 +161,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendScanRequest(ScanRequestData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().SINkw2BS6t.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().SINkw2BS6t.GetNewZtcPacket();
 
             packet.SetParamValueAsUInt16("DestAddress", request.xoJa3BI57);
             // The channel set is written as a 32-bit value, while the duration and start index are
@@ -224,7 +224,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendDeviceListRequest(ChannelData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().u2wkL3fDAy.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().u2wkL3fDAy.GetNewZtcPacket();
 
             packet.SetParamValueAsUInt16("DestAddress", request.xoJa3BI57);
             // The start index is one byte, so a list can be paged from index 0 to 255 at most.
@@ -281,7 +281,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendNeighborListRequest(MessageData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().ow4ktYgLUF.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ow4ktYgLUF.GetNewZtcPacket();
 
             // Neighbor, router, join, network update, energy scan and track messages use the field
             // names QuPani57d, HT3lcIWp5 and so on, while the earlier messages use xoJa3BI57 and
@@ -337,7 +337,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendRouterListRequest(PacketData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().P12kDBd19D.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().P12kDBd19D.GetNewZtcPacket();
 
             packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
             packet.SetParamValueAsByte("StartIndex", request.HT3lcIWp5);
@@ -390,7 +390,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendDeviceAddressRequest(DeviceAddressRequestData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().HBgkG2YFQ9.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().HBgkG2YFQ9.GetNewZtcPacket();
 
             packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
             // The device address is a 64-bit value, unlike the 16-bit destination address set just
@@ -448,7 +448,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendJoinRequest(JoinRequestData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().jy9kUY2yVt.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().jy9kUY2yVt.GetNewZtcPacket();
 
             packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
             // Written as a 64-bit value. The capability byte follows it in this packet.
@@ -506,7 +506,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendNetworkUpdateRequest(NetworkUpdateRequestData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().F2gkynLy06.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().F2gkynLy06.GetNewZtcPacket();
 
             packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
             packet.SetParamValueAsUInt32("ScanChannels", request.HT3lcIWp5);
@@ -580,7 +580,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendScanResultNotification(EnergyScanResultData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().PmLkp2vXpC.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().PmLkp2vXpC.GetNewZtcPacket();
 
             packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
             // The status enum is narrowed to one byte here, and ParseEnergyScan casts it back
@@ -654,7 +654,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendTrackRequest(EventData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().Q4fkQ9iU9a.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Q4fkQ9iU9a.GetNewZtcPacket();
 
             packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
             // Track is sent as a single byte taken directly from the request.
@@ -711,7 +711,7 @@ namespace ZigBeeBridge
             // The key pair set request is built from HT3lcIWp5.vZyaMvYcc for the pair fields and
             // from HT3lcIWp5 itself for the two trailing values. All eight parameters are always
             // written.
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().TVvki257P4.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().TVvki257P4.GetNewZtcPacket();
 
             // The attribute enum is narrowed to one byte.
             packet.SetParamValueAsByte("AIBAttribute", (Byte)request.QuPani57d);

@@ -44,7 +44,7 @@ namespace ZigBeeBridge
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void SendNwkSecurityMaterial(ContextData data)
 		{
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().b3okO70xAv.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().b3okO70xAv.GetNewZtcPacket();
 
 
 			// The attribute enum is narrowed to one byte through int; an enum value above 255
@@ -142,7 +142,7 @@ namespace ZigBeeBridge
 		{
 			// Each Send method takes a new packet from the frame catalog, so no parameter values
 			// carry over from an earlier request.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().QeekgmJoaM.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().QeekgmJoaM.GetNewZtcPacket();
 
 
 			// Parameters are set by name, and each name must match the frame spec exactly as
@@ -251,7 +251,7 @@ namespace ZigBeeBridge
 		{
 			// This frame has the same header fields as the data request, but its payload uses the
 			// ZbdataMSGDataFormat names, which have no error code or attribute fields.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().mTmkjKZaB4.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().mTmkjKZaB4.GetNewZtcPacket();
 
 
 			packet.SetParamValueAsByte("SrcEndPoint", request.QuPani57d);
@@ -346,7 +346,7 @@ namespace ZigBeeBridge
 		{
 			// The transaction count goes first, followed by the same header and MSG payload fields
 			// as the MSG request.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().h0fkol689E.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().h0fkol689E.GetNewZtcPacket();
 			
 			// NoOfTransactions is a single byte, so at most 255 can be requested.
 			packet.SetParamValueAsByte("NoOfTransactions",request.QuPani57d);
@@ -468,7 +468,7 @@ namespace ZigBeeBridge
 			// In the packet test frame, the address and packet count are 16 bits, and the packet
 			// length and interval are one byte each, so a length or interval above 255 cannot be
 			// expressed.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().cag.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().cag.GetNewZtcPacket();
 			
 			packet.SetParamValueAsUInt16("Network_Address", request.QuPani57d);
 			packet.SetParamValueAsByte("PacketLength", request.HT3lcIWp5);
@@ -533,7 +533,7 @@ namespace ZigBeeBridge
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void SendNetworkParamRequest(JobData request)
 		{
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().pRHksbJ0dv.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().pRHksbJ0dv.GetNewZtcPacket();
 			
 			// Here PacketLength is written as 16 bits, unlike the one-byte field of the same name
 			// in the packet test frame; each width follows its own frame spec.
@@ -595,7 +595,7 @@ namespace ZigBeeBridge
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void SendNetworkAddressRequest(NetworkAddressMessage request)
 		{
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().ZSTxaEKfsU.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ZSTxaEKfsU.GetNewZtcPacket();
 			
 			// Only the 16-bit network address is sent in this frame.
 			packet.SetParamValueAsUInt16("Network_Address", request.QuPani57d);
@@ -657,7 +657,7 @@ namespace ZigBeeBridge
 		{
 			// Like the network address request, this frame carries only the 16-bit network
 			// address, but it uses its own catalog entry.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().KQnxc6bFSk.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().KQnxc6bFSk.GetNewZtcPacket();
 			
 			packet.SetParamValueAsUInt16("Network_Address", request.QuPani57d);
 			

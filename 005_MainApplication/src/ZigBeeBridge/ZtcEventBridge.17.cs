@@ -13,7 +13,7 @@ internal partial class ZtcEventBridge {
         // Each Send method fills the packet by parameter name, so every name string must match the
         // frame definition exactly or that field is not written; the order of the Set calls does
         // not fix the byte layout.
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().ew9DX8bqVw.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().ew9DX8bqVw.GetNewZtcPacket();
         packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
         packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
         packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
@@ -73,7 +73,7 @@ internal partial class ZtcEventBridge {
 
     internal void SendStatusNotification(StatusNotificationArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().pZeD2OuLZW.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().pZeD2OuLZW.GetNewZtcPacket();
         packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
         packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
         packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
@@ -115,7 +115,7 @@ internal partial class ZtcEventBridge {
 
     internal void SendConnectControlUpdate(ConnectControlUpdateArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().PaZDR7GWb8.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().PaZDR7GWb8.GetNewZtcPacket();
         packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
         packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
         packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
@@ -162,7 +162,7 @@ internal partial class ZtcEventBridge {
 
     internal void SendManagerAddress(ManagerAddressArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().QpjDuAD5Pj.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().QpjDuAD5Pj.GetNewZtcPacket();
         packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
         packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
         packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
@@ -206,7 +206,7 @@ internal partial class ZtcEventBridge {
     /// </summary>
     internal void SendPartitionThreshold(PartitionThresholdArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().ZCZDC2bdl7.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().ZCZDC2bdl7.GetNewZtcPacket();
         packet.SetParamValueAsByte("PartitionThreshold", args.Id8a2YOqi);
         Framer.Send(112, 184, packet.GetBytes());
     }
@@ -234,7 +234,7 @@ internal partial class ZtcEventBridge {
 
     internal void SendFragmentPresence(FragmentPresenceArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().F2ADecV5oy.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().F2ADecV5oy.GetNewZtcPacket();
         packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
         // DstEndPoint is written as one byte here, while DestEndPoint in the group 112 frames is a
         // different parameter name.
@@ -264,7 +264,7 @@ internal partial class ZtcEventBridge {
 
     internal void SendHandleChange(Balance args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().bwSD3C0JHO.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().bwSD3C0JHO.GetNewZtcPacket();
         packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
         packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
         // OldHandle and NewHandle are both 16-bit and are set in that order, matching the order
@@ -296,7 +296,7 @@ internal partial class ZtcEventBridge {
 
     internal void SendObjectHandle(ObjectHandleArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().bKbr7xHyIE.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().bKbr7xHyIE.GetNewZtcPacket();
         packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
         packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
         packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
@@ -324,7 +324,7 @@ internal partial class ZtcEventBridge {
 
     internal void SendAttributeRequest(AttributeRequestArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().N9frSxgMWG.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().N9frSxgMWG.GetNewZtcPacket();
         packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
         packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
         packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
@@ -354,7 +354,7 @@ internal partial class ZtcEventBridge {
 
     internal void SendAttributeValue(AttributeValueArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().aryrE6q6sU.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().aryrE6q6sU.GetNewZtcPacket();
         packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
         packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
         packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
@@ -400,7 +400,7 @@ internal partial class ZtcEventBridge {
     /// </summary>
     internal void SendAttributeEnable(AttributeControlData args)
     {
-        ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().IMArFy1oKc.GetNewZtcPacket();
+        ZtcDataPacket packet = FrameCatalog.GetInstance().IMArFy1oKc.GetNewZtcPacket();
         packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
         packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
         packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);

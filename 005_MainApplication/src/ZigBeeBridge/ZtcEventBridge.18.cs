@@ -38,7 +38,7 @@ namespace ZigBeeBridge
         {
             // A new packet is taken from the catalog entry for this message type. Using the wrong
             // entry gives a packet whose parameter names do not match the ones set below.
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().WMvrItBEge.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().WMvrItBEge.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.Id8a2YOqi);
             ztcDataPacket.SetParamValueAsByte("DstEndPoint", message.aV9lTLmGO);
             ztcDataPacket.SetParamValueAsByte("SendUnknownConfigurationResponse", message.nspSnpaWe);
@@ -86,7 +86,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendScanReport(ScanReportData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().qgfrw1TYae.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().qgfrw1TYae.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.HqHa8GLHR);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", message.edulAA0na);
             ztcDataPacket.SetParamValueAsUInt16("InvokeId", message.I0VSQ9bia);
@@ -127,7 +127,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendDeviceAddress(DeviceAddressData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().lNnrLjehHP.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().lNnrLjehHP.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.HqHa8GLHR);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", message.edulAA0na);
             // DstAddr and Reason are 16-bit values, while DstEndPont is a single byte.
@@ -172,7 +172,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendAddressRequest(AddressRequestData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().Nv6rtABWJ6.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().Nv6rtABWJ6.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.HqHa8GLHR);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", message.edulAA0na);
             ztcDataPacket.SetParamValueAsUInt16("DstAddr", message.I0VSQ9bia);
@@ -213,7 +213,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendNetworkConfiguration(Metric message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().RA5rDAHB6Z.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().RA5rDAHB6Z.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsUInt16("ShortAddress", message.HqHa8GLHR);
             ztcDataPacket.SetParamValueAsUInt64("ExtendedPANId", message.edulAA0na);
             ztcDataPacket.SetParamValueAsUInt64("APSUseExtendedPANId", message.I0VSQ9bia);
@@ -303,7 +303,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendNetworkStatus(NetworkStatusData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().R9wrG7KScI.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().R9wrG7KScI.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
             this.Framer.Send(80, 4, ztcDataPacket.GetBytes());
         }
@@ -335,7 +335,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendDeviceStatus(AddedItemData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().onCrUVbwD4.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().onCrUVbwD4.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
             this.Framer.Send(164, 231, ztcDataPacket.GetBytes());
         }
@@ -364,7 +364,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendSeed(IRemovedItem message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().Nw7ryX7Ah4.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().Nw7ryX7Ah4.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsUInt16("Seed", message.HqHa8GLHR);
             this.Framer.Send(164, 208, ztcDataPacket.GetBytes());
         }
@@ -395,7 +395,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendResultStatus(ResultStatusData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().MqUrpDcaqS.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().MqUrpDcaqS.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
             this.Framer.Send(164, 192, ztcDataPacket.GetBytes());
         }
@@ -425,7 +425,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendChannelStatus(ChannelStatusData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().OQWrQl4KO9.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().OQWrQl4KO9.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
             this.Framer.Send(164, 193, ztcDataPacket.GetBytes());
         }
@@ -455,7 +455,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendStatusUpdate(ReceivedMessage message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().XlsrofeMY1.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().XlsrofeMY1.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
             this.Framer.Send(164, 232, ztcDataPacket.GetBytes());
         }

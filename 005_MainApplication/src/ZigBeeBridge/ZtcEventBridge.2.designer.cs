@@ -15,7 +15,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceState(DeviceStateRequest data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().IdxGucwA76.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().IdxGucwA76.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
 
@@ -52,7 +52,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceStateUpdate(DeviceStateUpdateData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().bXJGCxKNZQ.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().bXJGCxKNZQ.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
 
@@ -89,7 +89,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNwkAddressList(NwkAddressListData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().cdt.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().cdt.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",data.K1ZaRUKI5);
             packet.SetParamValueAsByte("Counter",data.isolxgG6Q);
@@ -130,7 +130,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendChannelStatusA4_11(ChannelStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().KUXG3Q9FlT.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().KUXG3Q9FlT.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",data.K1ZaRUKI5);
 
@@ -167,7 +167,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendChannelChange(ChannelData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().L2047vy2rc.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().L2047vy2rc.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
             packet.SetParamValueAsByte("Channel",data.isolxgG6Q);
@@ -206,7 +206,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNetworkState(NetworkStateData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().w1V4SB2mk3.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().w1V4SB2mk3.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
 
@@ -243,7 +243,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceList(DeviceListData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().iDr4EATw6c.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().iDr4EATw6c.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",data.K1ZaRUKI5);
             packet.SetParamValueAsByte("Counter",data.isolxgG6Q);
@@ -284,7 +284,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendJoinStatus(JoinStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().mmk4FKKWDM.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().mmk4FKKWDM.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
 
@@ -321,7 +321,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendResetStatus(ResetStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().cdw.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().cdw.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",(byte)(int)data.XwkabINHC);
 
@@ -358,7 +358,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendRebootStatus(RebootStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().NDc4wf2OQv.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NDc4wf2OQv.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",(byte)(int)data.XwkabINHC);
 
@@ -395,7 +395,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendBytesWritten(BytesWrittenData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().axx4LcOAYr.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().axx4LcOAYr.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("NumberOfBytesWritten",data.XwkabINHC);
 
@@ -432,7 +432,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDataRead(DataReadData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().u274tv9rBJ.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().u274tv9rBJ.GetNewZtcPacket();
 
             packet.SetParamValueAsByteArray("ReadData",data.XwkabINHC);
 
@@ -469,7 +469,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendEcho(EchoData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().YEt4DPpgG9.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().YEt4DPpgG9.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("EchoLength",data.XwkabINHC);
             packet.SetParamValueAsByteArray("EchoData",data.dT8ldr4Xx);
@@ -508,7 +508,7 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendAckStatus(AckStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().Ge24GtY025.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Ge24GtY025.GetNewZtcPacket();
 
             packet.SetParamValueAsByte("Status",data.XwkabINHC);
 

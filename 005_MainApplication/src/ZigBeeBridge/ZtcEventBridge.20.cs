@@ -46,7 +46,7 @@ namespace ZigBeeBridge
         {
             // Each send asks the catalog for a fresh packet, so no parameter value carries over
             // from an earlier request.
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().OEHVM0TFLY.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().OEHVM0TFLY.GetNewZtcPacket();
             packet.SetParamValueAsUInt16("MessageAddress", request.dhl);
             packet.SetParamValueAsByte("Status", request.E1XlfAxXD);
             packet.SetParamValueAsByte("OpcodeGroup", request.m4CSXEFLi);
@@ -85,7 +85,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendDeviceModeRequest(BFcag7vF2Ttakur7YWg.LoginInfo info)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().gcsVA6hk0A.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().gcsVA6hk0A.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)info.dhm);
             Framer.Send(164, 0, packet.GetBytes());
         }
@@ -114,7 +114,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendRadioConfigRequest(RHOFRNvQ7p6s1R18yKg.LogoutInfo request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().TgvVH66Coy.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().TgvVH66Coy.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)request.dhn);
             packet.SetParamValueAsByte("UARTTxBlocking", request.E1XlfAxXD);
             // The handler mode enums are cast to byte, so any mode value above 255 would be cut
@@ -171,7 +171,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendSapIdRequest(QsPovMvL8mfZB4Ifxqn.DeviceAttachInfo request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().Dx6VP7h0t6.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().Dx6VP7h0t6.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)request.dhq);
             packet.SetParamValueAsByte("SapID", (byte)request.E1XlfAxXD);
             Framer.Send(164, 4, packet.GetBytes());
@@ -201,7 +201,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendStackStatusRequest(dPJP1svKoGMZYraXQq6.DeviceDetachInfo request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().FfJVnSpfjM.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().FfJVnSpfjM.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", request.dhr);
             Framer.Send(164, 5, packet.GetBytes());
         }
@@ -225,7 +225,7 @@ namespace ZigBeeBridge
         }
         internal void SendNetworkStateRequest(lV65Qnv1aphO74cGwbF.NetworkStatePayload request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().MINVK1b0kg.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().MINVK1b0kg.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", request.dhs);
             Framer.Send(164, 6, packet.GetBytes());
         }
@@ -249,7 +249,7 @@ namespace ZigBeeBridge
         }
         internal void SendNodeInfoRequest(L7bIonvrXGixxkn19Nk.FinishedTask request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().sYkVWudDQv.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().sYkVWudDQv.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", request.dht);
             Framer.Send(164, 7, packet.GetBytes());
         }
@@ -273,7 +273,7 @@ namespace ZigBeeBridge
         }
         internal void SendPowerRequest(SMHJTOv3YKJrgthjps2.CommandInfo request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().xjlVfOICgn.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().xjlVfOICgn.GetNewZtcPacket();
             // The power, permit join and link packets use a lowercase "status" parameter name
             // while the others use "Status"; each Send and Parse pair must use the same spelling
             // as its packet definition.
@@ -300,7 +300,7 @@ namespace ZigBeeBridge
         }
         internal void SendPermitJoinRequest(KyBM6XvznEm7Rtxs6TS.PermitJoinPayload request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().LknVzlERHP.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().LknVzlERHP.GetNewZtcPacket();
             packet.SetParamValueAsByte("status", request.dhv);
             Framer.Send(164, 11, packet.GetBytes());
         }
@@ -324,7 +324,7 @@ namespace ZigBeeBridge
         }
         internal void SendApsLinkRequest(mp5mTsMaLSWKtnEsZYX.ApsLinkPayload request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().tPmGlirJ9K.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().tPmGlirJ9K.GetNewZtcPacket();
             packet.SetParamValueAsByte("status", request.dhw);
             Framer.Send(164, 15, packet.GetBytes());
         }
@@ -353,7 +353,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendApsKeyRequest(emwyYmMSPmptAuZjgBS.ApsKeyPayload request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().ONpGJKA0Jp.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().ONpGJKA0Jp.GetNewZtcPacket();
             packet.SetParamValueAsUInt64("DeviceIEEEAddress", request.dhx);
             packet.SetParamValueAsByte("ApsKeyType", (byte)request.E1XlfAxXD);
             packet.SetParamValueAsUInt32("IncomingFrameCounter", request.m4CSXEFLi);
@@ -392,7 +392,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendApsSetStatusRequest(XyuymIMJwT9hvMlh0KW.ApsSetStatusData request)
         {
-            var  packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().hsjGvL7biM.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().hsjGvL7biM.GetNewZtcPacket();
             packet.SetParamValueAsByte("ApsSetStatus", (byte)request.dhy);
             Framer.Send(164, 62, packet.GetBytes());
         }

@@ -59,7 +59,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendApsSetStatus(ApsStatusData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().vGBG0ou6sd.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().vGBG0ou6sd.GetNewZtcPacket();
             packet.SetParamValueAsByte("ApsSetStatus", (byte)parameters.dhz);
             // The two bytes passed first pick which frame the device sees. Together with the
             // catalog entry above, they must stay paired for the reply to be recognised.
@@ -100,7 +100,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendActiveEndpoints(ActiveEndpointsData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().R6uG6MMuHv.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().R6uG6MMuHv.GetNewZtcPacket();
             packet.SetParamValueAsByte("status", (byte)parameters.K1ZaRUKI5);
             packet.SetParamValueAsByte("ActiveEndPoints", parameters.isolxgG6Q);
             Framer.Send(0xA4, 0x0C, packet.GetBytes());
@@ -139,7 +139,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendStatusAndWindowSize(WindowSizeData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().IIrGhFJbGy.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().IIrGhFJbGy.GetNewZtcPacket();
             packet.SetParamValueAsByte("status", (byte)parameters.K1ZaRUKI5);
             packet.SetParamValueAsByte("WindowSize", parameters.isolxgG6Q);
             Framer.Send(0xA4, 0x09, packet.GetBytes());
@@ -178,7 +178,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendSimpleDescriptor(SimpleDescriptorData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().cdn.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().cdn.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
             packet.SetParamValueAsByte("EndPoint", parameters.isolxgG6Q);
             // Profile and device ids are 16-bit fields. Values above 65535 cannot be represented
@@ -240,7 +240,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendEndpointList(EndpointListData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().qQ5Gd4AM4X.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().qQ5Gd4AM4X.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
             // ListLength is sent as given and is not derived from the array, so a caller that
             // trims or grows the list must update it too.
@@ -285,7 +285,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendStatusReport(DeviceStatusData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().gkqGVuOeGr.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().gkqGVuOeGr.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
             Framer.Send(0xA4, 0xE4, packet.GetBytes());
         }
@@ -322,7 +322,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendSizeAndIdList(SizeAndIdData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().m0WGZeHDMI.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().m0WGZeHDMI.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", parameters.K1ZaRUKI5);
             packet.SetParamValueAsByte("Count", parameters.isolxgG6Q);
             // Count and the nested array are written separately. Each inner array is one entry,
@@ -369,7 +369,7 @@ namespace ZigBeeBridge {
         #region Headers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendHeaders(HeadersData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().cdo.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().cdo.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", parameters.K1ZaRUKI5);
             packet.SetParamValueAsByte("NumberOfPages", parameters.isolxgG6Q);
             // NumberOfPages is taken from the caller as is and is not derived from the number of
@@ -445,7 +445,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceAddressA4_D2(DeviceAddressData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().nBPGYQyDhd.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().nBPGYQyDhd.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
             // The cast to ulong keeps the full 64 bits of the address field.
             packet.SetParamValueAsUInt64("DeviceAddr", (ulong)parameters.isolxgG6Q);
@@ -486,7 +486,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendConfigAttribConfirm(ConfigAttribConfirmData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().h7RG12utSK.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().h7RG12utSK.GetNewZtcPacket();
             packet.SetParamValueAsByte("ConfigAttribConfirm", (byte)parameters.K1ZaRUKI5);
             // This frame uses a different leading byte from the other sends in this class. Keep
             // the pair as written, because the device distinguishes frames by both values.
@@ -525,7 +525,7 @@ namespace ZigBeeBridge {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNodeStatus(NodeStatusData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().CM4GX8I2Ad.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().CM4GX8I2Ad.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", parameters.K1ZaRUKI5);
             Framer.Send(0xA4, 0xDB, packet.GetBytes());
         }
@@ -534,7 +534,7 @@ namespace ZigBeeBridge {
         #region StatusResponse
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendRoutingStatus(RoutingStatusData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().iiOG2Wv9L6.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().iiOG2Wv9L6.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
             Framer.Send(0xA4, 0xDC, packet.GetBytes());
         }
@@ -571,7 +571,7 @@ namespace ZigBeeBridge {
         #region StatusUpdated
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendPermitJoinStatus(DeviceStateData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().G4NGR8sX63.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().G4NGR8sX63.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
             Framer.Send(0xA4, 0xDF, packet.GetBytes());
         }

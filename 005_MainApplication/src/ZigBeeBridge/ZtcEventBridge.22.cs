@@ -15,7 +15,7 @@ namespace ZigBeeBridge
             // Each call takes a fresh packet from the catalog entry for this message. No state is
             // carried over from an earlier send, so every field this message uses must be set
             // again here.
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().Aei4UIYa3j.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().Aei4UIYa3j.GetNewZtcPacket();
             data.SetParamValueAsUInt16("Value",a.XwkabINHC);
             // The first two arguments pick the message on the device side, and the device reads
             // the payload by that pair. Every other message in this region uses group 132, but
@@ -63,7 +63,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendAssociateIndication(u4ISDGbas2cT7RHJ5ak.AssociateArgs a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().blT4yEqvYM.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().blT4yEqvYM.GetNewZtcPacket();
             // DeviceAddress here is the 64-bit extended address. The matching confirm returns a
             // 16-bit short address instead.
             data.SetParamValueAsUInt64("DeviceAddress",a.XwkabINHC);
@@ -103,7 +103,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendAssociateConfirm(w8PiLkbSIeUjL54ytfr.AssociateConfirmArgs a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().vpe4p2MdEG.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().vpe4p2MdEG.GetNewZtcPacket();
             data.SetParamValueAsUInt16("AssocShortAddress",a.XwkabINHC);
             // The (byte) cast keeps only the low 8 bits if the enum's underlying type is wider.
             // Any member above 255 would go out truncated.
@@ -136,7 +136,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendDisassociateIndication(gfB2CSbJ2eJV33Lhr9M.DisassociateArgs a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().ekA4QYgItA.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().ekA4QYgItA.GetNewZtcPacket();
             data.SetParamValueAsUInt64("DeviceAddress",a.XwkabINHC);
             data.SetParamValueAsByte("SecurityUse",a.dT8ldr4Xx);
             data.SetParamValueAsByte("ACLEntry",a.gwWS8frWg);
@@ -173,7 +173,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendSyncLossIndication(RbPfGMb9gkl6tBJyDlv.SyncLossArgs a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().Yno4iuk1pL.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().Yno4iuk1pL.GetNewZtcPacket();
             data.SetParamValueAsByte("Status",(byte)a.XwkabINHC);
             Framer.Send(132,3,data.GetBytes());
         }
@@ -202,7 +202,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendBeaconNotifyIndication(iz.BeaconNotifyArgs a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().cdz.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().cdz.GetNewZtcPacket();
             data.SetParamValueAsByte("BSN",a.XwkabINHC);
             data.SetParamValueAsByte("PendAddrSpec",a.dT8ldr4Xx);
             data.SetParamValueAsByte("sduLength",a.gwWS8frWg);
@@ -278,7 +278,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendPibAttributeConfirm(WgXfG4b0o8MU3vr5InW.PibAttributeArgs a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().fLa4gNphrh.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().fLa4gNphrh.GetNewZtcPacket();
             data.SetParamValueAsByte("Status",(byte)a.XwkabINHC);
             data.SetParamValueAsByte("PIBAttribute",(byte)a.dT8ldr4Xx);
             // DataLength is a separate 16-bit field from the value bytes. Nothing here ties it to
@@ -318,7 +318,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendGtsIndication(TWJpCfbkdRGL4eljxdO.ConfigValue a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().oWy4jqTv9n.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().oWy4jqTv9n.GetNewZtcPacket();
             // This message carries a 16-bit short address in DeviceAddress. The association,
             // disassociation and orphan messages write a 64-bit extended address under a similar
             // name, so the two are not interchangeable.
@@ -356,7 +356,7 @@ namespace ZigBeeBridge
         {
             // GTS characteristics are passed as one raw byte. This code does not split out or
             // check the bits inside it.
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().cea.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().cea.GetNewZtcPacket();
             data.SetParamValueAsByte("Status",(byte)a.XwkabINHC);
             data.SetParamValueAsByte("GTSCharacteristics",a.dT8ldr4Xx);
             Framer.Send(132,7,data.GetBytes());
@@ -386,7 +386,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendOrphanIndication(JPfl5ab55XupyXrdyGC.OrphanArgs a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().NH74bg7Etj.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().NH74bg7Etj.GetNewZtcPacket();
             // The orphan's address is the 64-bit extended form. Only the address and the two
             // security bytes are carried.
             data.SetParamValueAsUInt64("OrphanAddress",a.XwkabINHC);
@@ -419,7 +419,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendPollConfirm(SToL9pb8LblCfUH1TmA.PollConfirmArgs a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().cec.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().cec.GetNewZtcPacket();
             data.SetParamValueAsByte("Status",(byte)a.XwkabINHC);
             // The poll confirm carries only a status byte, so the packet holds no other field to
             // set.
@@ -448,7 +448,7 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendRxEnableConfirm(NaGu3dbhIUUus7Kmj2p.RxEnableArgs a)
         {
-            ZtcDataPacket data = FrameCatalog.P0JBGEWSwH().YsIZaOC2x2.GetNewZtcPacket();
+            ZtcDataPacket data = FrameCatalog.GetInstance().YsIZaOC2x2.GetNewZtcPacket();
             data.SetParamValueAsByte("Status",(byte)a.XwkabINHC);
             // Like the poll confirm, this message is a single status byte under opcode 10.
             Framer.Send(132,10,data.GetBytes());

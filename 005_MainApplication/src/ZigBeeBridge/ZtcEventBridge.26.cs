@@ -24,7 +24,7 @@ namespace ZigBeeBridge {
 		internal void SendDataBlock(dv.DataBlockMessage a) {
 			// Field names passed to SetParamValueAs* must match the names in the catalog entry
 			// exactly, and the setter type must match the field width declared there.
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().uskqNHXooP.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().uskqNHXooP.GetNewZtcPacket();
 			b.SetParamValueAsByte ("BlockNumber", a.UtEaiuqPI);
 			b.SetParamValueAsByte ("MoreBlocks", a.OLul4Lk1l);
 			b.SetParamValueAsByte ("iDataLen", a.ubySwluwC);
@@ -71,7 +71,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendAssignedConfirm(py1RKiyPThHKwFrmZTu.AssignedConfirmMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().RlMq5w3akn.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().RlMq5w3akn.GetNewZtcPacket();
 			b.SetParamValueAsByte ("AssignedConfirmID", a.UtEaiuqPI);
 			Framer.Send(157, 3, b.GetBytes());
 		}
@@ -101,7 +101,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendDeviceStatus(Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().KGIqkB9XlZ.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().KGIqkB9XlZ.GetNewZtcPacket();
 			// The status enum is cast down to a byte on the wire; enum values above 255 would be
 			// truncated silently.
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
@@ -135,7 +135,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendStage(b2a7wwyEHVNYorcTuTZ.SnapshotState a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().otKq9LQSSw.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().otKq9LQSSw.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
 			// Stage, Level, Mode, Health and Profile share a one-byte Status layout and differ
 			// only in catalog entry and opcode (157/17 to 157/21), so a copied method must get
@@ -168,7 +168,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendLevel(gd.LevelMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().yeqqrIF3m6.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().yeqqrIF3m6.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
 			Framer.Send(157, 18, b.GetBytes());
 		}
@@ -198,7 +198,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendMode(T8YdaIyI1GVuorSP3w5.MessageBody a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().Jbsq4y8YmR.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().Jbsq4y8YmR.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
 			Framer.Send(157, 19, b.GetBytes());
 		}
@@ -228,7 +228,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendHealth(VtyOQ2yvbnHQafMR5Em.HealthMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().simqTH9phi.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().simqTH9phi.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
 			Framer.Send(157, 20, b.GetBytes());
 		}
@@ -258,7 +258,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendProfile(uUtiSaybO5sLsI2Enrb.ProfileMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().cfn.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().cfn.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
 			Framer.Send(157, 21, b.GetBytes());
 		}
@@ -288,7 +288,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendBindRequest(aj.BindRequestMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().RdSqMem3yu.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().RdSqMem3yu.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
 			// SrcAddr and DstAddr are written as 64-bit values whatever DstAddrMode says; the mode
 			// byte tells the receiver how much of DstAddr to read.
@@ -336,7 +336,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendRoute(SbTxjNyFnNgXYNOvqSu.ProfileSettings a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().VNgqAeMfGC.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().VNgqAeMfGC.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
 			// Route shares the one-byte Status layout but sits in group 152 at opcode 204.
 			Framer.Send(152, 204, b.GetBytes());
@@ -367,7 +367,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendGroupAdd(kKyVtFyQg04e2CVdiAM.GroupAddMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().sdYqHVStoh.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().sdYqHVStoh.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
 			// GroupId is 16 bits wide; Endpoint is a single byte.
 			b.SetParamValueAsUInt16 ("GroupId", a.OLul4Lk1l);
@@ -402,7 +402,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendGroupRemove(ygFGL8yLobm4VrEw90i.GroupRemoveMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().HNdqPId1sK.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().HNdqPId1sK.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
 			b.SetParamValueAsUInt16 ("GroupId", a.OLul4Lk1l);
 			b.SetParamValueAsByte ("Endpoint", a.ubySwluwC);
@@ -438,7 +438,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendEndpointStatus(CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().cfo.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().cfo.GetNewZtcPacket();
 			// This message type stores its status and endpoint in fields named differently from
 			// the others, so those names cannot be copied from the neighbouring methods.
 			b.SetParamValueAsByte ("Status", (byte)a.vULaJLZuN);
@@ -461,7 +461,7 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendBindEntry(dz.ApsDataIndicationInfo a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().o92qK9FliC.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().o92qK9FliC.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.vULaJLZuN);
 			b.SetParamValueAsUInt64 ("SrcAddr", a.WxFlrjAY6);
 			b.SetParamValueAsByte ("SrcEndpoint", a.RG4STBtNs);

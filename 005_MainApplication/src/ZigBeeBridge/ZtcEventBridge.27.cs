@@ -41,7 +41,7 @@ namespace ZigBeeBridge
         internal void SendTableRequest(R3MWYYyrZgjTX3grwL8.CursorPosition a) {
             // A fresh packet is taken from the catalog's template for each send, so fields set
             // here don't leak into later requests.
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().D5yqW7aNiQ.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().D5yqW7aNiQ.GetNewZtcPacket();
             // The enum is widened to int and then narrowed to byte. In the default unchecked
             // context, any value above 255 keeps only its low 8 bits and raises no error. For
             // example, 0x1A5 is sent as 0xA5.
@@ -90,7 +90,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendStatusRequest(H21H7jy3HfD8ntVAUTa.EntryDetails a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().gSNqfJFIld.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().gSNqfJFIld.GetNewZtcPacket();
             b.SetParamValueAsByte("Status", (byte)((int)a.vULaJLZuN));
             Framer.Send(164, 33, b.GetBytes());
         }
@@ -113,7 +113,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendAddressStatus(wAXIlFyzECK4NQg0b08.AddressStatusInfo a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().cfr.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().cfr.GetNewZtcPacket();
             b.SetParamValueAsUInt64("Address", a.vULaJLZuN);
             b.SetParamValueAsByte("Status", (byte)((int)a.WxFlrjAY6));
             // Address status, address confirm, key establishment, device announce, child address,
@@ -141,7 +141,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendAddressConfirm(fi.AddressConfirmInfo a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().ciVyljQ8oC.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().ciVyljQ8oC.GetNewZtcPacket();
             b.SetParamValueAsUInt64("Address", a.vULaJLZuN);
             b.SetParamValueAsByte("Status", (byte)((int)a.WxFlrjAY6));
             Framer.Send(152, 192, b.GetBytes());
@@ -166,7 +166,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendKeyEstablishmentMethod(byLdGkOSTgDwmoj5GQa.KeyEstablishmentInfo a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().rruyJNqtuM.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().rruyJNqtuM.GetNewZtcPacket();
             b.SetParamValueAsUInt64("InitiatorAddress", a.vULaJLZuN);
             b.SetParamValueAsByte("KeyEstablishmentMethod", (byte)((int)a.WxFlrjAY6));
             Framer.Send(152, 214, b.GetBytes());
@@ -192,7 +192,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceAnnounce(EfCVYfOJHUkH776wKPL.DeviceAnnounceInfo a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().DCuyvfScyI.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().DCuyvfScyI.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.vULaJLZuN);
             // "DeviceAddres" and "DeviceShortAddres" are the parameter names exactly as the frame
             // defines them. A lookup under any other spelling won't find the parameter, so keep
@@ -224,7 +224,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendChildAddress(XHNZ2xO9AwnGD8ZJlnb.BufferChunk a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().IYMy0XZO2s.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().IYMy0XZO2s.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.vULaJLZuN);
             b.SetParamValueAsUInt64("ChildAddress", a.WxFlrjAY6);
             Framer.Send(152, 216, b.GetBytes());
@@ -249,7 +249,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendKeyRequest(c6BWi9OAMOTyRA9QSBJ.KeyBinding a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().fCIy6dJRbp.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().fCIy6dJRbp.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.vULaJLZuN);
             // KeyType goes out as one byte after the int cast, and the handler below reads the
             // same byte back into the enum. The two directions use the same width.
@@ -278,7 +278,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendKeySeqNumber(VIROQOO03D8JoTRGSmY.KeySeqInfo a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().RDlyhfokWP.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().RDlyhfokWP.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.vULaJLZuN);
             // KeySeqNumber is already a byte and goes out without a cast, so it covers the full
             // range from 0 to 255.
@@ -305,7 +305,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendTransportKey(ZpajxLOk8DUT0P9pFrT.GaugeReading a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().nVSyxL1DTf.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().nVSyxL1DTf.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.vULaJLZuN);
             b.SetParamValueAsByte("KeyType", (byte)((int)a.WxFlrjAY6));
             // The transport-key frame carries the fields of every key variant at once, whatever
@@ -358,7 +358,7 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendImageBlock(NrAauNOHHjX2hpltFot.BlockDataInfo a) {
-            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.P0JBGEWSwH().K2gydcgMU0.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().K2gydcgMU0.GetNewZtcPacket();
             // BlockNumber and MoreBlocks are single bytes, so one request can name a block
             // numbered from 0 to 255.
             b.SetParamValueAsByte("BlockNumber", a.vULaJLZuN);

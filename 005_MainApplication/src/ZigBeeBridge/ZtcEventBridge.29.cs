@@ -46,7 +46,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().VZqy3qXpN2.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().VZqy3qXpN2.GetNewZtcPacket();
 
             // The cast to Byte keeps only the low byte of the enum value, so status codes must fit
             // in 0 to 255 to survive the round trip.
@@ -123,7 +123,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().Qy3m7IgGxR.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().Qy3m7IgGxR.GetNewZtcPacket();
 
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* status */
 
@@ -177,7 +177,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().sdSmSaVUqa.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().sdSmSaVUqa.GetNewZtcPacket();
 
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* status */
             // The address goes on the wire as 16 bits under the name NwkAddress, which is the name
@@ -239,7 +239,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().MEwmELinZK.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().MEwmELinZK.GetNewZtcPacket();
 
             // Carries only a status and the 16-bit address of the node of interest.
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
@@ -289,7 +289,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().d40mFkEsbQ.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().d40mFkEsbQ.GetNewZtcPacket();
 
             // Status, address, endpoint count and endpoint list make up the whole frame.
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
@@ -351,7 +351,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().hcQmIXhmrw.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().hcQmIXhmrw.GetNewZtcPacket();
 
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
             ztcPacket.SetParamValueAsUInt16("NwkAddress", request.WKGlw1t3S); /* NwkAddrOfInterest */
@@ -415,7 +415,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().bpumwKPplN.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().bpumwKPplN.GetNewZtcPacket();
 
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
             ztcPacket.SetParamValueAsUInt16("NwkAddress", request.WKGlw1t3S); /* NwkAddrOfInterest */
@@ -472,7 +472,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().cga.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().cga.GetNewZtcPacket();
 
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
             ztcPacket.SetParamValueAsUInt16("NWKAddrOfInterest", request.WKGlw1t3S); /* NWKAddrOfInterest */
@@ -551,7 +551,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().ijYmtdlApt.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().ijYmtdlApt.GetNewZtcPacket();
 
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
             ztcPacket.SetParamValueAsByte("NetworkCount", request.WKGlw1t3S); /* NetworkCount */
@@ -611,7 +611,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().cvGmGZ9ZQU.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().cvGmGZ9ZQU.GetNewZtcPacket();
 
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
             ztcPacket.SetParamValueAsByte("RoutingTableEntries", request.WKGlw1t3S); /* RoutingTableEntries */
@@ -673,7 +673,7 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().px3mDHinf3.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().px3mDHinf3.GetNewZtcPacket();
 
             ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
             ztcPacket.SetParamValueAsByte("NeighborTableEntries", request.WKGlw1t3S); /* NeighborTableEntries */

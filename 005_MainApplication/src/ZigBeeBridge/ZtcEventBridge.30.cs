@@ -58,7 +58,7 @@ namespace ZigBeeBridge
 		{
 			// Each send takes a fresh packet from its own catalog entry, so parameters never leak
 			// between frames.
-			ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().CLZYBmwNjg.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameCatalog.GetInstance().CLZYBmwNjg.GetNewZtcPacket();
 
 			//set parameters
 			packet.SetParamValueAsUInt64("Address", status.I1EaCpqIl);
@@ -104,7 +104,7 @@ namespace ZigBeeBridge
 		{
             // The packet template decides which parameter names are valid. The names set below
             // must exist in it.
-            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().UjsYNW0Q0V.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().UjsYNW0Q0V.GetNewZtcPacket();
 
 			//set parameters
 			packet.SetParamValueAsUInt64("SrcAddress", info.I1EaCpqIl);
@@ -151,7 +151,7 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendChildAddressAssigned(ChildAddressInfo info)
 		{
-            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().gciY5pmMxb.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().gciY5pmMxb.GetNewZtcPacket();
 
 			//set parameters
 			packet.SetParamValueAsUInt64("SrcAddress", info.I1EaCpqIl);
@@ -190,7 +190,7 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendPartnerKeyRequest(Model33 request)
 		{
-            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().SbFYkrFenR.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().SbFYkrFenR.GetNewZtcPacket();
 
 			//set parameters
 			packet.SetParamValueAsUInt64("SrcAddress", request.I1EaCpqIl);
@@ -231,7 +231,7 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendKeySequenceNumber(KeySequenceInfo info)
 		{
-            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().hjDY9NwjwC.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().hjDY9NwjwC.GetNewZtcPacket();
 
 			//set parameters
 			packet.SetParamValueAsUInt64("SrcAddress", info.I1EaCpqIl);
@@ -272,7 +272,7 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendTransportKey(Model35 key)
 		{
-            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().QWZYrcPO5B.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().QWZYrcPO5B.GetNewZtcPacket();
 
 			//set parameters
 			packet.SetParamValueAsUInt64("SrcAddress", key.I1EaCpqIl);
@@ -341,7 +341,7 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendChallengeA0_F6(ChallengeInfo challenge)
 		{
-            ZtcDataPacket packet = FrameCatalog.P0JBGEWSwH().cgl.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().cgl.GetNewZtcPacket();
 
 			//set parameters
 			packet.SetParamValueAsUInt64("InitiatorAddress", challenge.I1EaCpqIl);
@@ -381,7 +381,7 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal void SendDeviceStatusA0_F7(DeviceStatusInfo info)
 		{
-            ZtcDataPacket dPkt = FrameCatalog.P0JBGEWSwH().cgn.GetNewZtcPacket();
+            ZtcDataPacket dPkt = FrameCatalog.GetInstance().cgn.GetNewZtcPacket();
 
 			//set parameters
 			dPkt.SetParamValueAsUInt64("Address", info.gMFayDxb6);
@@ -422,7 +422,7 @@ namespace ZigBeeBridge
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal void SendTransmitCounters(Customer2 ipargs)
         {
-            ZtcDataPacket fpm_pkt = FrameCatalog.P0JBGEWSwH().OEkYmqeJpX.GetNewZtcPacket();
+            ZtcDataPacket fpm_pkt = FrameCatalog.GetInstance().OEkYmqeJpX.GetNewZtcPacket();
 
             //set parameters
             fpm_pkt.SetParamValueAsByte("TxAttempts", ipargs.gMFayDxb6);
@@ -462,7 +462,7 @@ namespace ZigBeeBridge
         {
             // Only the packet template is sent; the frame carries no values taken from the
             // request.
-            ZtcDataPacket tpm_pkt = FrameCatalog.P0JBGEWSwH().cgo.GetNewZtcPacket();
+            ZtcDataPacket tpm_pkt = FrameCatalog.GetInstance().cgo.GetNewZtcPacket();
 
             // This frame is sent with 163 as its first number, unlike the 160 used by the other
             // frames in this class.

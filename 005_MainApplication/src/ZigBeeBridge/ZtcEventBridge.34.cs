@@ -14,7 +14,7 @@ namespace ZigBeeBridge {
         /// out for one frame under another frame's numbers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendStatus(vifkO4eyZw3k3nykygI.StatusRequestData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().qf6AELmb5u.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Vd4aGW6Wk); Framer.Send(112, 176, zpkt.GetBytes()); }
+        internal void SendStatus(vifkO4eyZw3k3nykygI.StatusRequestData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().qf6AELmb5u.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Vd4aGW6Wk); Framer.Send(112, 176, zpkt.GetBytes()); }
         /// <summary>
         /// Handlers are stored in eventSet under a key rather than in a delegate field. Add, remove
         /// and raise must all use the same key, or subscribers will never be called or never be
@@ -41,7 +41,7 @@ namespace ZigBeeBridge {
         /// this relies on the enum's values fitting in one byte.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendDataConfirmStatus(MNhYPNeFEp562JjeJGc.DataConfirmData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().iCrAFZH3wR.GetNewZtcPacket(); zpkt.SetParamValueAsByte("msduHandle", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("Status", (byte)par.r6Yls90Iw); Framer.Send(166, 1, zpkt.GetBytes()); }
+        internal void SendDataConfirmStatus(MNhYPNeFEp562JjeJGc.DataConfirmData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().iCrAFZH3wR.GetNewZtcPacket(); zpkt.SetParamValueAsByte("msduHandle", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("Status", (byte)par.r6Yls90Iw); Framer.Send(166, 1, zpkt.GetBytes()); }
         /// <summary>
         /// The key is shared with OnDataConfirmed. Renaming the key in one place but not the other
         /// silently disconnects the event.
@@ -71,7 +71,7 @@ namespace ZigBeeBridge {
         /// step.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendDataIndication(NDNsF0eQAkXQ3ljF4nB.DataIndicationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().LywAIcXJ0t.GetNewZtcPacket(); zpkt.SetParamValueAsByte("SrcAddrMode", (byte)par.Vd4aGW6Wk); zpkt.SetParamValueAsUInt16("SrcPanId", par.r6Yls90Iw); zpkt.SetParamValueAsUInt64("SrcAddress", par.dll); zpkt.SetParamValueAsByte("DstAddrMode", (byte)par.gf0Onx1OD); zpkt.SetParamValueAsUInt16("DstPanId", par.qZ6JSGpLi); zpkt.SetParamValueAsUInt64("DstAddress", par.ef1hcwyge); zpkt.SetParamValueAsUInt16("ProfileId", par.NHt8AY9HW); zpkt.SetParamValueAsUInt16("ClusterId", par.jdfxDWTj2); zpkt.SetParamValueAsByte("asduLength", par.tAgcZW32v); zpkt.SetParamValueAsByteArray("asdu", par.dlm); zpkt.SetParamValueAsByte("LinkQuality", par.Ex6YiMT4M); Framer.Send(166, 2, zpkt.GetBytes()); }
+        internal void SendDataIndication(NDNsF0eQAkXQ3ljF4nB.DataIndicationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().LywAIcXJ0t.GetNewZtcPacket(); zpkt.SetParamValueAsByte("SrcAddrMode", (byte)par.Vd4aGW6Wk); zpkt.SetParamValueAsUInt16("SrcPanId", par.r6Yls90Iw); zpkt.SetParamValueAsUInt64("SrcAddress", par.dll); zpkt.SetParamValueAsByte("DstAddrMode", (byte)par.gf0Onx1OD); zpkt.SetParamValueAsUInt16("DstPanId", par.qZ6JSGpLi); zpkt.SetParamValueAsUInt64("DstAddress", par.ef1hcwyge); zpkt.SetParamValueAsUInt16("ProfileId", par.NHt8AY9HW); zpkt.SetParamValueAsUInt16("ClusterId", par.jdfxDWTj2); zpkt.SetParamValueAsByte("asduLength", par.tAgcZW32v); zpkt.SetParamValueAsByteArray("asdu", par.dlm); zpkt.SetParamValueAsByte("LinkQuality", par.Ex6YiMT4M); Framer.Send(166, 2, zpkt.GetBytes()); }
         /// <summary>
         /// Same keyed storage, and the key must match the one in OnDataIndicated.
         /// </summary>
@@ -99,7 +99,7 @@ namespace ZigBeeBridge {
         /// and the number pair differ, so the two frames are kept apart on the wire.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendResponse(XoKenteLpKQS2xRKXbx.ResponseData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().ORtAwF0DhY.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Vd4aGW6Wk); Framer.Send(112, 184, zpkt.GetBytes()); }
+        internal void SendResponse(XoKenteLpKQS2xRKXbx.ResponseData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().ORtAwF0DhY.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Vd4aGW6Wk); Framer.Send(112, 184, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnResponseReceived.
         /// </summary>
@@ -121,7 +121,7 @@ namespace ZigBeeBridge {
         /// checked against anything sent after it.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendFragmentInfo(AEt1B4eKGhlghdZerDi.FragmentInfoData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().vwNAL0yGc4.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsByte("ObjectCount", par.dln); Framer.Send(181, 176, zpkt.GetBytes()); }
+        internal void SendFragmentInfo(AEt1B4eKGhlghdZerDi.FragmentInfoData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().vwNAL0yGc4.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsByte("ObjectCount", par.dln); Framer.Send(181, 176, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnFragmentInfoReceived.
         /// </summary>
@@ -142,7 +142,7 @@ namespace ZigBeeBridge {
         /// Same byte narrowing of the status enum as in the other fragment and attribute senders.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendFragmentStatus(CQb1Fae1tkgQY4j74RW.FragmentStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().He9AtXREXv.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsByte("Status", (byte)par.dlo); Framer.Send(181, 177, zpkt.GetBytes()); }
+        internal void SendFragmentStatus(CQb1Fae1tkgQY4j74RW.FragmentStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().He9AtXREXv.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsByte("Status", (byte)par.dlo); Framer.Send(181, 177, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnFragmentStatusReceived.
         /// </summary>
@@ -166,7 +166,7 @@ namespace ZigBeeBridge {
         /// as given.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAttributeTypes(TaUca2erUUxcyMUv3Ng.AttributeTypesData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().dQaAD7oH1O.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlp); zpkt.SetParamValueAsByte("AttrCount", par.gf0Onx1OD); zpkt.SetParamValueAsUInt16Array("AttributeTypes", par.qZ6JSGpLi); Framer.Send(181, 178, zpkt.GetBytes()); }
+        internal void SendAttributeTypes(TaUca2erUUxcyMUv3Ng.AttributeTypesData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().dQaAD7oH1O.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlp); zpkt.SetParamValueAsByte("AttrCount", par.gf0Onx1OD); zpkt.SetParamValueAsUInt16Array("AttributeTypes", par.qZ6JSGpLi); Framer.Send(181, 178, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAttributeTypesReceived.
         /// </summary>
@@ -190,7 +190,7 @@ namespace ZigBeeBridge {
         /// receiver sees the mismatch.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAttributeValue(NvMWw9e3h2j5rNZUBlP.AttributeValueData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().cip.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlq); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("AttrEnabled", par.qZ6JSGpLi); zpkt.SetParamValueAsByte("ValueLen", par.ef1hcwyge); zpkt.SetParamValueAsByteArray("Value", par.NHt8AY9HW); Framer.Send(181, 179, zpkt.GetBytes()); }
+        internal void SendAttributeValue(NvMWw9e3h2j5rNZUBlP.AttributeValueData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().cip.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlq); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("AttrEnabled", par.qZ6JSGpLi); zpkt.SetParamValueAsByte("ValueLen", par.ef1hcwyge); zpkt.SetParamValueAsByteArray("Value", par.NHt8AY9HW); Framer.Send(181, 179, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAttributeValueReceived.
         /// </summary>
@@ -212,7 +212,7 @@ namespace ZigBeeBridge {
         /// flag, endpoint, handle, type.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAttributeStatus(JU4H8Wezkqc4jaMRKX6.AttributeStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().WTsAUFOKuM.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlr); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("Status", (byte)par.qZ6JSGpLi); Framer.Send(181, 180, zpkt.GetBytes()); }
+        internal void SendAttributeStatus(JU4H8Wezkqc4jaMRKX6.AttributeStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().WTsAUFOKuM.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlr); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("Status", (byte)par.qZ6JSGpLi); Framer.Send(181, 180, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAttributeStatusReceived.
         /// </summary>
@@ -235,7 +235,7 @@ namespace ZigBeeBridge {
         /// so the two are not interchangeable on the wire.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAttributeResult(cf.AttributeResultData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().AeBAyte3gr.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dls); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("Status", (byte)par.qZ6JSGpLi); Framer.Send(181, 181, zpkt.GetBytes()); }
+        internal void SendAttributeResult(cf.AttributeResultData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().AeBAyte3gr.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dls); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("Status", (byte)par.qZ6JSGpLi); Framer.Send(181, 181, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAttributeResultReceived.
         /// </summary>
@@ -258,7 +258,7 @@ namespace ZigBeeBridge {
         /// wrong width for that name.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAssociation(MGhP3ULSFxdGRbwOQwi.AssociationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().GaNApFUglr.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsUInt16("SourceAddress", par.r6Yls90Iw); zpkt.SetParamValueAsByte("SrcEndPoint", par.dlt); zpkt.SetParamValueAsByte("DstEndPoint", par.gf0Onx1OD); zpkt.SetParamValueAsUInt16("Choice", par.qZ6JSGpLi); zpkt.SetParamValueAsUInt16("Length", par.ef1hcwyge); zpkt.SetParamValueAsUInt32("AssociationVersion", par.NHt8AY9HW); zpkt.SetParamValueAsByte("DataProtoList", par.jdfxDWTj2); Framer.Send(182, 226, zpkt.GetBytes()); }
+        internal void SendAssociation(MGhP3ULSFxdGRbwOQwi.AssociationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().GaNApFUglr.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsUInt16("SourceAddress", par.r6Yls90Iw); zpkt.SetParamValueAsByte("SrcEndPoint", par.dlt); zpkt.SetParamValueAsByte("DstEndPoint", par.gf0Onx1OD); zpkt.SetParamValueAsUInt16("Choice", par.qZ6JSGpLi); zpkt.SetParamValueAsUInt16("Length", par.ef1hcwyge); zpkt.SetParamValueAsUInt32("AssociationVersion", par.NHt8AY9HW); zpkt.SetParamValueAsByte("DataProtoList", par.jdfxDWTj2); Framer.Send(182, 226, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAssociationReceived.
         /// </summary>

@@ -39,7 +39,7 @@ namespace ZigBeeBridge
         {
             // A fresh packet comes from the catalog on each call, so values from an earlier send
             // never carry over into this one.
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().TE5AQXQJFN.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().TE5AQXQJFN.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
             ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlu);
@@ -104,7 +104,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendAssociationVersion(AssociationVersionData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().V7IAimvXDi.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().V7IAimvXDi.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
             ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlv);
@@ -161,7 +161,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendAssociationConfirm(AssociationConfirmData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().WBXAORt2sc.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().WBXAORt2sc.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
             ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlw);
@@ -213,7 +213,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendObjectInvokeResponse(ObjectInvokeResponseData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().pNVAgKhII2.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().pNVAgKhII2.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
             ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlx);
@@ -275,7 +275,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendObjectInvokeRequest(ObjectInvokeRequestData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().cis.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().cis.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
             ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlz);
@@ -328,7 +328,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendFragment(FragmentData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().FswAoTyYcD.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().FswAoTyYcD.GetNewZtcPacket();
             // FragmentData uses the field hqva81PNB for this flag, while the association and
             // invoke data types use Vd4aGW6Wk.
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
@@ -371,7 +371,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendFragmentConfirm(FragmentConfirmData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().rxQAbh2QOu.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().rxQAbh2QOu.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
             ztcDataPacket.SetParamValueAsByte("FragmentData", data.dmc);
             Framer.Send(182, 253, ztcDataPacket.GetBytes());
@@ -407,7 +407,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendRorsIndication(RorsIndicationData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().vr1AsVXGJL.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().vr1AsVXGJL.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
             ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.dmd);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dme);
@@ -465,7 +465,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendRorsConfirm(RorsConfirmData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().KrpXaCUHMm.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().KrpXaCUHMm.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
             ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.dmg);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dmh);
@@ -518,7 +518,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendActionCommand(ActionCommandData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.P0JBGEWSwH().PCvXcutSQZ.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().PCvXcutSQZ.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
             ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.dmj);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dmk);

@@ -37,7 +37,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendResetRequest(l.Rrac3Oot23aVQEcmEIJ a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().Hjx0WKLkrU.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Hjx0WKLkrU.GetNewZtcPacket();
             // The reset type is narrowed to byte, so only its low 8 bits are sent.
             packet.SetParamValueAsByte("ResetType", (byte)a.x96al88Wg);
             Framer.Send(163, 6, packet.GetBytes());
@@ -82,7 +82,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendDeviceReset(fl.DeviceResetInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().VS80fdh4Xi.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().VS80fdh4Xi.GetNewZtcPacket();
             Framer.Send(163, 8, packet.GetBytes());
         }
 
@@ -115,7 +115,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendEndPointConfig(GHM5tOok0TrZX703Sgt.DeviceData a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().eWA0zeMBja.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().eWA0zeMBja.GetNewZtcPacket();
             packet.SetParamValueAsByte("EPNumber", a.x96al88Wg);
             Framer.Send(163, 10, packet.GetBytes());
         }
@@ -149,7 +149,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendEndPointRemove(PObYb5oHipCJvDogIKR.EndPointRemoveInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().j5LIlxWjjj.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().j5LIlxWjjj.GetNewZtcPacket();
             packet.SetParamValueAsByte("EPNumber", a.x96al88Wg);
             Framer.Send(163, 9, packet.GetBytes());
         }
@@ -184,7 +184,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendStatusRequest(n7bum0o5Q1yC3YW9Ohn.StatusInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().ENfIJ7V95p.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ENfIJ7V95p.GetNewZtcPacket();
             Framer.Send(163, 18, packet.GetBytes());
         }
 
@@ -220,7 +220,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendActiveEndPoint(iHRFFso8dGQ1Sba94yo.ActiveEndPointInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().pFrIvRQJ82.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().pFrIvRQJ82.GetNewZtcPacket();
             packet.SetParamValueAsByte("EndPoint", a.x96al88Wg);
             Framer.Send(163, 13, packet.GetBytes());
         }
@@ -251,7 +251,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendNodeListRequest(RLidTkohoY86EUecEfD.HandlerData a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().lwiI0n8SwN.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().lwiI0n8SwN.GetNewZtcPacket();
             Framer.Send(163, 14, packet.GetBytes());
         }
 
@@ -280,7 +280,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendConfigurationRequest(HPvYLxoVLXC1FrtCVAG.ConfigurationInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().Uf4I6iOAJd.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Uf4I6iOAJd.GetNewZtcPacket();
             Framer.Send(163, 16, packet.GetBytes());
         }
 
@@ -309,7 +309,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendValueRequest(VmQOtModhItvLPCZQ1F.CursorData a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().xgeIhJSoEf.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().xgeIhJSoEf.GetNewZtcPacket();
             Framer.Send(163, 22, packet.GetBytes());
         }
 
@@ -341,7 +341,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendStateRequest(nU9ySfonpbhMZg3PakM.ClientData a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().Ge5IxhNqrQ.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Ge5IxhNqrQ.GetNewZtcPacket();
             Framer.Send(163, 2, packet.GetBytes());
         }
 
@@ -410,7 +410,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendCounterRequest(DxZEqXouCY8xr2RNdiS.CounterInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().eKqIdyAHeZ.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().eKqIdyAHeZ.GetNewZtcPacket();
             Framer.Send(163, 12, packet.GetBytes());
         }
 
@@ -422,7 +422,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendStackConfig(VsLQ4boP4rOYR7Gh6hv.StackConfig a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().fy5IVWuZoC.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().fy5IVWuZoC.GetNewZtcPacket();
             // Parameter names are matched as strings against the frame definition, so a renamed
             // field in the catalog is not caught at compile time.
             packet.SetParamValueAsByte("UARTTxBlocking", a.FdEaf2Xok);
@@ -501,7 +501,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendDiagnosticsRequest(yxmDCioNwDXpy7dldj1.DiagnosticsInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().ZaOIZMbY4I.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ZaOIZMbY4I.GetNewZtcPacket();
             Framer.Send(163, 229, packet.GetBytes());
         }
 
@@ -540,7 +540,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendAuxiliaryRequest(StackMessages.AuxiliaryInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().fynIqdxL3L.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().fynIqdxL3L.GetNewZtcPacket();
             Framer.Send(163, 230, packet.GetBytes());
         }
 	}

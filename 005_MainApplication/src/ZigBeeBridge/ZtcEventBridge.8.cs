@@ -20,7 +20,7 @@ protected  void HandleFragAckMask(ElteTec.Ztc.ZtcDataPacket a)  {
 internal void SendMaxLen(IpV93gEkPxeTk6n7DBI.MaxLenPayload a) {
             // A fresh packet comes from the catalog on every call, so no state from an earlier
             // send carries over.
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().mLy5UIwodS.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().mLy5UIwodS.GetNewZtcPacket();
 			pkt.SetParamValueAsByte("maxLen", a.i5JaFAgPv);
 				// Send takes two codes: the first picks the command group and the second picks the
 				// command within it. The frame-size, window and delay commands share group 156,
@@ -45,7 +45,7 @@ protected  void HandleMaxLen(ElteTec.Ztc.ZtcDataPacket a)  {
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendWindowSize(mYoLXREHvQgDahtmMxZ.Payload20 a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().rNW5yi4ZQx.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().rNW5yi4ZQx.GetNewZtcPacket();
 			pkt.SetParamValueAsByte("windowSize", a.i5JaFAgPv);
 				Framer.Send((UInt16)156, (UInt16)20, pkt.GetBytes());
 		  }
@@ -66,7 +66,7 @@ protected  void HandleWindowSize(ElteTec.Ztc.ZtcDataPacket a)  {
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendInterframeDelay(qESxq3E5HYgVEGyfW8K.InterframeDelayPayload a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().A6g5pS1DPk.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().A6g5pS1DPk.GetNewZtcPacket();
 			pkt.SetParamValueAsByte("interframeDelay", a.i5JaFAgPv);
 				Framer.Send((UInt16)156, (UInt16)21, pkt.GetBytes());
 		  }
@@ -87,7 +87,7 @@ protected  void HandleInterframeDelay(ElteTec.Ztc.ZtcDataPacket a)  {
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendBind(KiSKkiE8HRbKqdBvuLQ.BindingPayload a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().Hil5Q27hL0.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().Hil5Q27hL0.GetNewZtcPacket();
 			// Parameter names must match the spelling in the frame catalog exactly, including
 			// case. The order of Set calls does not set the byte order, because the packet lays
 			// fields out by its own definition.
@@ -125,7 +125,7 @@ protected  void HandleBinding(ElteTec.Ztc.ZtcDataPacket a)  {
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendUnbind(it.Payload23 a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().Jqa5iXTrlp.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().Jqa5iXTrlp.GetNewZtcPacket();
 			pkt.SetParamValueAsUInt64("SrcAddr", a.cyt);
 			pkt.SetParamValueAsByte("SrcEndPoint", a.rd1lXemfH);
 			pkt.SetParamValueAsUInt16("ClusterId", a.cyu);
@@ -156,7 +156,7 @@ protected  void HandleBindingRemoved(ElteTec.Ztc.ZtcDataPacket a)  {
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendAddGroup(Rq488QEVRjmb9dH2cRD.GroupAddPayload a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().cfl5OBckrl.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().cfl5OBckrl.GetNewZtcPacket();
 			// GroupId is 16 bits and EndPoint is 8 bits. Values above those widths must be
 			// narrowed by the caller, because the payload types fix them.
 			pkt.SetParamValueAsUInt16("GroupId", a.cyv);
@@ -181,7 +181,7 @@ protected  void HandleGroupAdded(ElteTec.Ztc.ZtcDataPacket a)  {
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendRemoveGroup(iY6qscEdMXEuwIqU6q6.GroupRemovePayload a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().QKA5gussgx.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().QKA5gussgx.GetNewZtcPacket();
 			pkt.SetParamValueAsUInt16("GroupId", a.cyw);
 			pkt.SetParamValueAsByte("EndPoint", a.rd1lXemfH);
 				Framer.Send((UInt16)153, (UInt16)233, pkt.GetBytes());
@@ -204,7 +204,7 @@ protected  void HandleGroupRemoved(ElteTec.Ztc.ZtcDataPacket a)  {
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendEndPoint(bTuPIMEnULWAQRVA4DE.EndPointPayload a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().lK15j8LqAZ.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().lK15j8LqAZ.GetNewZtcPacket();
 			pkt.SetParamValueAsByte("EndPoint", a.cyx);
 				Framer.Send((UInt16)153, (UInt16)234, pkt.GetBytes());
 		  }
@@ -225,7 +225,7 @@ protected  void HandleEndPoint(ElteTec.Ztc.ZtcDataPacket a)  {
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendKeyEstablishment(ZyksDLEu8pQ2UblEKj3.KeyEstablishmentPayload a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().HqN5o8y47j.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().HqN5o8y47j.GetNewZtcPacket();
 			pkt.SetParamValueAsUInt64("ResponderAddress", a.cyy);
 			// The enum is narrowed to a byte for the wire, which assumes every member fits in
 			// 0..255.
@@ -258,7 +258,7 @@ protected  void HandleKeyEstablishment(ElteTec.Ztc.ZtcDataPacket a)  {
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendDeviceAnnounce(PRAfkqEP4pQerRX8mfA.DeviceAnnouncePayload a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().bze.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().bze.GetNewZtcPacket();
 			// DestAddress and DeviceAddress are both 64-bit. DeviceShortAddress carries the 16-bit
 			// form separately.
 			pkt.SetParamValueAsUInt64("DestAddress", a.cza);
@@ -295,7 +295,7 @@ protected  void HandleDeviceAnnounce3(ElteTec.Ztc.ZtcDataPacket a)  {
 			/// </summary>
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal void SendSecurityKeys(x9CjjGENyowh1xJ5oi6.Payload29 a) {
-            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.P0JBGEWSwH().ilG5swy4mQ.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().ilG5swy4mQ.GetNewZtcPacket();
 			pkt.SetParamValueAsByte("KeyType", (byte) a.czc);
 			pkt.SetParamValueAsUInt64("TrustcentermasterKeyDestAddress", a.rd1lXemfH.vZyaMvYcc.UKcaG59tI);
 			pkt.SetParamValueAsUInt64("TrustcentermasterKeyaParentAddr", a.rd1lXemfH.vZyaMvYcc.RRrlNvkZ5);

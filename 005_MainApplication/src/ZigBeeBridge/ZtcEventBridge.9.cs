@@ -53,7 +53,7 @@ x9CjjGENyowh1xJ5oi6.Payload29 e = new x9CjjGENyowh1xJ5oi6.Payload29();
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendParentChild(cKHXl3EEnYtECB5u4fS.ParentChildAddresses info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().IcAhaMX9oW.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().IcAhaMX9oW.GetNewZtcPacket();
     packet.SetParamValueAsUInt64 ("ParentAddress", info.czd) ;
     packet.SetParamValueAsUInt64 ("ChildAddress", info.rd1lXemfH) ;
     // The two numbers are the code pair for this command. The matching parse path relies on the
@@ -95,7 +95,7 @@ cKHXl3EEnYtECB5u4fS.ParentChildAddresses e = new cKHXl3EEnYtECB5u4fS.ParentChild
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendChallenge(ZvIwTDEcGErbSSaLXgq.ChallengeRequest info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().gkwhcWmL56.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().gkwhcWmL56.GetNewZtcPacket();
     // This key string must stay byte-for-byte identical to the one ParseChallenge2 reads.
     // Parameters are looked up by exact name, so correcting the spelling in only one place would
     // drop the partner address.
@@ -134,7 +134,7 @@ ZvIwTDEcGErbSSaLXgq.ChallengeRequest e = new ZvIwTDEcGErbSSaLXgq.ChallengeReques
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendKeyRequest(LubwxLEIuNXJH8EQZyx.KeyRequestInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().eveh8Dw23I.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().eveh8Dw23I.GetNewZtcPacket();
     packet.SetParamValueAsUInt64 ("DestAddress", info.czg) ;
     // KeyType is sent as one byte. The parse side casts it back to the request-type enum
     // unchecked.
@@ -169,7 +169,7 @@ LubwxLEIuNXJH8EQZyx.KeyRequestInfo e = new LubwxLEIuNXJH8EQZyx.KeyRequestInfo();
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendKeySequence(cp.KeySequenceInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().bzf.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().bzf.GetNewZtcPacket();
     packet.SetParamValueAsUInt64 ("DestAddress", info.czi) ;
     // The sequence number is one byte on the wire, so it runs from 0 to 255.
     packet.SetParamValueAsByte ("KeySeqNumber", info.rd1lXemfH) ;
@@ -201,7 +201,7 @@ cp.KeySequenceInfo e = new cp.KeySequenceInfo();
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendAcceptance(RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().nuEhNkQSMF.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().nuEhNkQSMF.GetNewZtcPacket();
     packet.SetParamValueAsUInt64 ("InitiatorAddress", info.czj) ;
     packet.SetParamValueAsByte ("Accept", info.rd1lXemfH) ;
     Framer.Send(153,208, packet.GetBytes());
@@ -239,7 +239,7 @@ RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo e = new RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo();
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendTableEntryPage(JvHHlhEyh2CaeR8INq3.TableEntryPageInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().bzh.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().bzh.GetNewZtcPacket();
     packet.SetParamValueAsByte ("iId", (byte) info.czk) ;
     packet.SetParamValueAsByte ("iIndex", info.rd1lXemfH) ;
     packet.SetParamValueAsByte ("iEntries", info.czl) ;
@@ -281,7 +281,7 @@ JvHHlhEyh2CaeR8INq3.TableEntryPageInfo e = new JvHHlhEyh2CaeR8INq3.TableEntryPag
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendSecurityTable(UQW3bIEFJApljgUn9e1.SecurityTableInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().syjhkOUAAm.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().syjhkOUAAm.GetNewZtcPacket();
     packet.SetParamValueAsByte ("iId", (byte) info.czm) ;
     packet.SetParamValueAsByte ("iIndex", info.rd1lXemfH) ;
     packet.SetParamValueAsByte ("iEntries", info.czn) ;
@@ -382,7 +382,7 @@ UQW3bIEFJApljgUn9e1.SecurityTableInfo e = new UQW3bIEFJApljgUn9e1.SecurityTableI
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendReset(v0skkvEQOWD1qJjMTA3.ResetInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().bzi.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().bzi.GetNewZtcPacket();
     packet.SetParamValueAsByte ("ResetType", (byte) info.czr) ;
     // ResetType is the only parameter. Its byte value is cast straight back to the enum in
     // ParseReset.
@@ -417,7 +417,7 @@ v0skkvEQOWD1qJjMTA3.ResetInfo e = new v0skkvEQOWD1qJjMTA3.ResetInfo();
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendPlainRequest(wNdcppELt4hj5KHsBjN.PlainRequestInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.P0JBGEWSwH().Q5WhrSSXJJ.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Q5WhrSSXJJ.GetNewZtcPacket();
     Framer.Send(0,16, packet.GetBytes());
     }
 

@@ -22,7 +22,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDataSet(global::DataSetMessages.DataSetMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().SJ9IYwLU3L.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().SJ9IYwLU3L.GetNewZtcPacket();
             b.SetParamValueAsByte("DataSet", a.FdEaf2Xok);
             this.Framer.Send(163, 228, b.GetBytes());
         }
@@ -48,7 +48,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendEndPointDescription(global::EndPointMessages.EndPointDescriptionMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().bJaI1MHF1n.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().bJaI1MHF1n.GetNewZtcPacket();
             b.SetParamValueAsByte("EndPointDescriptionEndPoint", a.FdEaf2Xok.vZyaMvYcc);
             b.SetParamValueAsUInt16("EndPointDescriptionApplicationProfileId", a.FdEaf2Xok.e5clun96s);
             b.SetParamValueAsUInt16("EndPointDescriptionApplicationDeviceId", a.FdEaf2Xok.M2rRSS5t7);
@@ -86,7 +86,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendEndPointWindow(global::WindowMessages.WindowSizeMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().FhOIXFH09N.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().FhOIXFH09N.GetNewZtcPacket();
             b.SetParamValueAsByte("EndPoint", a.FdEaf2Xok);
             b.SetParamValueAsByte("WindowSize", a.F9NlSuq8n);
             this.Framer.Send(163, 15, b.GetBytes());
@@ -110,7 +110,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendIeeeAddress2(global::IeeeAddressMessages.IeeeAddressMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().bxw.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().bxw.GetNewZtcPacket();
             b.SetParamValueAsUInt64("IEEE_Address", a.FdEaf2Xok);
             this.Framer.Send(163, 59, b.GetBytes());
         }
@@ -132,7 +132,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendApsKey(global::ApsKeyMessages.ApsKeyMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().wbWIRKtg40.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().wbWIRKtg40.GetNewZtcPacket();
             b.SetParamValueAsUInt64("IEEE_Address", a.FdEaf2Xok);
             b.SetParamValueAsByte("Key_Type", a.F9NlSuq8n);
             b.SetParamValueAsByteArray("Aps_Key", a.TXySjViCk);
@@ -158,7 +158,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceAddress(global::DeviceAddressMessages.DeviceAddressMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().bxx.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().bxx.GetNewZtcPacket();
             b.SetParamValueAsUInt64("IEEE_Address", a.FdEaf2Xok);
             this.Framer.Send(163, 63, b.GetBytes());
         }
@@ -180,7 +180,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendRejoin(global::RejoinMessages.RejoinMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().LvbICOYnUv.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().LvbICOYnUv.GetNewZtcPacket();
             this.Framer.Send(163, 210, b.GetBytes());
         }
 
@@ -204,7 +204,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNodeStatus(global::NodeStatusMessages.NodeStatusMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().b6BIeJpBDV.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().b6BIeJpBDV.GetNewZtcPacket();
             this.Framer.Send(163, 224, b.GetBytes());
         }
 
@@ -224,7 +224,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendChannel(global::ChannelMessages.ChannelMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().bxy.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().bxy.GetNewZtcPacket();
             b.SetParamValueAsByte("Channel", a.FdEaf2Xok);
             this.Framer.Send(163, 19, b.GetBytes());
         }
@@ -246,7 +246,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNeighborTable(global::NeighborTableMessages.NeighborTableMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().JOYN7JjKbo.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().JOYN7JjKbo.GetNewZtcPacket();
             b.SetParamValueAsByte("Counter", a.xN1asK9jk);
             b.SetParamValueAsUInt16Array("ListOfNwkAddresses", a.epolMZ5Xu);
             b.SetParamValueAsByteArray("ListOfLQI", a.FEfSo0S3q);
@@ -272,7 +272,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendAuthorizedDevices(global::AuthorizedDevicesMessages.AuthorizedDevicesMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().LLYNSm9lPg.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().LLYNSm9lPg.GetNewZtcPacket();
             b.SetParamValueAsByte("Counter", a.xN1asK9jk);
             b.SetParamValueAsByteArrayArray("AuthorizedDevices", a.epolMZ5Xu);
             this.Framer.Send(163, 23, b.GetBytes());
@@ -296,7 +296,7 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendRemoveDevice(global::RemoveDeviceMessages.RemoveDeviceMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.P0JBGEWSwH().qdQNECPPCl.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().qdQNECPPCl.GetNewZtcPacket();
             b.SetParamValueAsByte("RemoveAll", a.xN1asK9jk);
             b.SetParamValueAsUInt64("DeviceToRemove", a.epolMZ5Xu);
             this.Framer.Send(163, 24, b.GetBytes());
