@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using CBq3u5KAj9eWVd6de8I;
 using DeviceDiscovery;
 using DeviceModels;
 using Galmevan.TestTool.FlashLoader;

@@ -14,8 +14,7 @@ using Org.BouncyCastle.Math;
 using OtaThreadImages;
 using RenvoBexOtapFileServer;
 using RenvoBexOtapFileServer.Otap;
-using sv8d8sKzUPR54DBSHnb;
-using X87cTNKnk1VePrrfcZC;
+using ImageSigning;
 using Xunit;
 
 namespace TestTool.Tests

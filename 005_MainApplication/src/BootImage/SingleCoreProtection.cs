@@ -3,15 +3,10 @@ using System.Linq;
 using System.Text;
 using System.IO;
 
-using am;
-using bx;
 using ImageFiles;
 using ImageModel;
-using Kr0uOvKcHlru5aMYkAp;
-using LddrT8KPuNkhSFeX0lo;
-using Q3qjUuKEp464aD7xlVG;
-using scsqUEWk8qhAN0M10Es;
-using sv8d8sKzUPR54DBSHnb;
+using ImageBuilding;
+using ImageTools;
 
 namespace BootImage
 {

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using AcmpInterop;
-using CBq3u5KAj9eWVd6de8I;
 using Galmevan.TestTool.IO.General;
 using Galmevan.ZigBee.General;
 using Galmevan.ZigBee.TestTool.IO.General;

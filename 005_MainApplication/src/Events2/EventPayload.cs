@@ -1,4 +1,4 @@
-namespace uWb7sbla1VgJtw2E8ab
+namespace Events2
 {
 	/// <summary>
 	/// The payload an Events2.ValueEventArgs carries.

@@ -1,5 +1,4 @@
 using System;
-using uWb7sbla1VgJtw2E8ab;
 
 namespace Events2
 {

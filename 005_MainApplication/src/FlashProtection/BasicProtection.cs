@@ -1,12 +1,8 @@
 using System;
 
-using am;
-using bx;
 using ImageFiles;
 using ImageModel;
-using LddrT8KPuNkhSFeX0lo;
-using Q3qjUuKEp464aD7xlVG;
-using sv8d8sKzUPR54DBSHnb;
+using ImageBuilding;
 
 
 

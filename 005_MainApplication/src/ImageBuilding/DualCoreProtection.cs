@@ -4,14 +4,9 @@ using System.Text;
 using System.IO;
 using System.Windows.Forms;
 
-using am;
-using bx;
 using ImageFiles;
 using ImageModel;
-using LddrT8KPuNkhSFeX0lo;
-using Q3qjUuKEp464aD7xlVG;
-using scsqUEWk8qhAN0M10Es;
-using sv8d8sKzUPR54DBSHnb;
+using ImageTools;
 
 namespace ImageBuilding
 {

@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.IO;
-using sv8d8sKzUPR54DBSHnb;
-using scsqUEWk8qhAN0M10Es;
+using ImageTools;
 
 namespace ImageFiles
 {

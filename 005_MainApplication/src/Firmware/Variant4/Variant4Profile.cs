@@ -4,11 +4,7 @@ using Firmware.Variant3;
 using Firmware.Variant6;
 using Firmware.Variant5;
 using ImageModel;
-using Q3qjUuKEp464aD7xlVG;
-using bx;
-using am;
-using LddrT8KPuNkhSFeX0lo;
-using sv8d8sKzUPR54DBSHnb;
+using ImageBuilding;
 using ImageFiles;
 
 namespace Firmware.Variant4

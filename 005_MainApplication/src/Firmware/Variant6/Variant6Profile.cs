@@ -5,11 +5,7 @@ using Firmware.Variant3;
 using Firmware.Variant5;
 using ImageModel;
 using Firmware.Variant1;
-using Q3qjUuKEp464aD7xlVG;
-using bx;
-using am;
-using LddrT8KPuNkhSFeX0lo;
-using sv8d8sKzUPR54DBSHnb;
+using ImageBuilding;
 using ImageFiles;
 
 namespace Firmware.Variant6

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CBq3u5KAj9eWVd6de8I;
 using DeviceDiscovery;
 using DeviceFilterComparers;
 using DeviceModels;

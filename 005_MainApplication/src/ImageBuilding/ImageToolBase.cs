@@ -1,13 +1,11 @@
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
-using bx;
 using ImageFiles;
-using LddrT8KPuNkhSFeX0lo;
 using ImageModel;
-using scsqUEWk8qhAN0M10Es;
+using ImageTools;
 
-namespace Q3qjUuKEp464aD7xlVG
+namespace ImageBuilding
 {
 	internal abstract class ImageToolBase
 	{
@@ -46,13 +44,13 @@ namespace Q3qjUuKEp464aD7xlVG
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public bx.ImageBuffer GetImage()
+		public ImageModel.ImageBuffer GetImage()
 		{
 			return this.image;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void SetImage(bx.ImageBuffer image)
+		public void SetImage(ImageModel.ImageBuffer image)
 		{
 			this.image = image;
 		}
@@ -91,7 +89,7 @@ namespace Q3qjUuKEp464aD7xlVG
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public byte[] TrimImage(bx.ImageBuffer buffer, bool skipOffset)
+		public byte[] TrimImage(ImageModel.ImageBuffer buffer, bool skipOffset)
 		{
 			byte b2 = 255;
 			if (buffer.GetFillMode() == ErasureMode.Zeroed)
@@ -261,7 +259,7 @@ namespace Q3qjUuKEp464aD7xlVG
 
 		private string[] toolFileNames;
 
-		private bx.ImageBuffer image;
+		private ImageModel.ImageBuffer image;
 
 		private bool signed;
 

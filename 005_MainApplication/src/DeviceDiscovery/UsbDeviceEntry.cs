@@ -1,6 +1,6 @@
 using Galmevan.TestTool.IO.General;
 
-namespace CBq3u5KAj9eWVd6de8I
+namespace DeviceDiscovery
 {
     /// <summary>
     /// One USB port found by UsbDeviceInfoList: its number in enumeration order and its name.

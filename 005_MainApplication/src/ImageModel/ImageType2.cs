@@ -1,4 +1,4 @@
-namespace am
+namespace ImageModel
 {
     /// <summary>
     /// Kind of an image buffer; only Block2K and Block4K give ImageBuffer a block size.

@@ -1,4 +1,4 @@
-namespace sv8d8sKzUPR54DBSHnb
+namespace ImageFiles
 {
     /// <summary>
     /// Kind of an image file; each image tool takes only the kinds it knows.

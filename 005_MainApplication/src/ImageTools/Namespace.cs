@@ -1,4 +1,4 @@
 // Imported by the image tool files; none of their types live here.
-namespace scsqUEWk8qhAN0M10Es
+namespace ImageTools
 {
 }

@@ -1,4 +1,4 @@
-namespace LddrT8KPuNkhSFeX0lo
+namespace ImageModel
 {
     /// <summary>
     /// How an image buffer starts: left as allocated, erased to 0xFF or zeroed.

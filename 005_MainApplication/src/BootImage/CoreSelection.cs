@@ -1,4 +1,4 @@
-namespace Kr0uOvKcHlru5aMYkAp
+namespace BootImage
 {
     /// <summary>
     /// Cores of a single-core-flash target whose flash an unbounded protection mask covers.

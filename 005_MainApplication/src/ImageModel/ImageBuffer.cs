@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
-using LddrT8KPuNkhSFeX0lo;
-using am;
 
-namespace bx
+namespace ImageModel
 {
 	/// <summary>
 	/// Holds one flash image covering startIndex through endIndex inclusive, plus its block type

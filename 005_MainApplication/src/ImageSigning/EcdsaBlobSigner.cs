@@ -8,7 +8,7 @@ using Org.BouncyCastle.Security;
 using Org.BouncyCastle.Math;
 using System.Runtime.CompilerServices;
 
-namespace X87cTNKnk1VePrrfcZC
+namespace ImageSigning
 {
 	/// <summary>
 	/// Computes a 16-byte AES block-chained digest over a buffer and signs it with ECDSA on the
