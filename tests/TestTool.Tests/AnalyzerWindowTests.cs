@@ -49,7 +49,7 @@ namespace TestTool.Tests
                 // Frames count only from the analyzer's own sniffers.
                 MC1322xSniffer sniffer = new MC1322xSniffer("COM98", 115200);
                 sniffers.AddSniffer(sniffer);
-                sniffers.fGLnr3v1G.Add(sniffer);
+                sniffers.ActiveSniffers.Add(sniffer);
                 Func<RawSnifferFrame> capture = () => new RawSnifferFrame(DeviceAnnce, DeviceAnnce.Length, RFChannel.Channel_15, 0xC0, DateTime.Now, SnifferBands.Band2_4GHzZigbee, SunGhzModes.PhyOqpsk, "2425", true) { FrameSniffer = sniffer };
 
                 analyzer.GetFrame(capture());

@@ -120,8 +120,8 @@ namespace TestTool.Tests
             else
             {
                 UsbDeviceEntry port = (UsbDeviceEntry)Assert.Single(UsbDeviceInfoList.GetInstance().DevicesInfo);
-                Assert.Equal("USB1 : FlashTarget simulated probe", port.P85aueqLB);
-                probe = new BDMDevice(port.P85aueqLB, port.LoXl6lspO);
+                Assert.Equal("USB1 : FlashTarget simulated probe", port.Name);
+                probe = new BDMDevice(port.Name, port.Number);
             }
 
             Assert.Equal(expected, Write(probe, Image(out byte[] image)));

@@ -45,7 +45,7 @@ namespace TestTool.Tests
                     launcher.Document.Show(main.GetDockPanel());
                     Application.DoEvents();
                     launcher.Form.LoadImage(firmware, EmbeddedChipType.KW41Z, null);
-                    DeviceListView list = (DeviceListView)launcher.Form.layoutManager.Ump2PoWM5.IG2aMtjvPi();
+                    DeviceListView list = (DeviceListView)launcher.Form.layoutManager.dockedPanes.LastDockedPane();
                     Ui.Pump(() => list.testToolDeviceList.DevicesKeys.Contains("COM7"), 20);
                     list.deviceClickedInDeviceList("COM7");
                     ToolStripItem notify = All(launcher.Form).OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(item => item.Text == "Notify Clients");

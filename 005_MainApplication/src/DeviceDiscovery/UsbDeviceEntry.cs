@@ -7,13 +7,13 @@ namespace DeviceDiscovery
     /// </summary>
     internal class UsbDeviceEntry : IDeviceInfo
     {
-        public string P85aueqLB;
-        public uint LoXl6lspO;
+        public string Name;
+        public uint Number;
 
         public UsbDeviceEntry(uint number, string name)
         {
-            this.LoXl6lspO = number;
-            this.P85aueqLB = name;
+            this.Number = number;
+            this.Name = name;
         }
     }
 }

@@ -62,8 +62,8 @@ namespace DeviceDiscovery
     {
       foreach (UsbDeviceEntry entry in this.devices)
       {
-        // Matches on P85aueqLB only; the number is ignored here.
-        if (entry.P85aueqLB.CompareTo(name) == 0)
+        // Matches on Name only; the number is ignored here.
+        if (entry.Name.CompareTo(name) == 0)
           return true;
       }
       return false;
@@ -133,14 +133,14 @@ namespace DeviceDiscovery
             ++num;
           }
         }
-        // An old entry counts as gone unless both P85aueqLB and its number match, so a port that
+        // An old entry counts as gone unless both Name and its number match, so a port that
         // only moved position reports DevicesRemoved.
         foreach (UsbDeviceEntry old in this.devices)
         {
           bool flag = true;
           foreach (UsbDeviceEntry @new in newDevices)
           {
-            if (@new.P85aueqLB.CompareTo(old.P85aueqLB) == 0 && (int) @new.LoXl6lspO == (int) old.LoXl6lspO)
+            if (@new.Name.CompareTo(old.Name) == 0 && (int) @new.Number == (int) old.Number)
             {
               flag = false;
               break;
@@ -152,14 +152,14 @@ namespace DeviceDiscovery
             break;
           }
         }
-        // Added is judged by P85aueqLB alone; combined with a removal this gives
+        // Added is judged by Name alone; combined with a removal this gives
         // DevicesRemovedAndAdded.
         foreach (UsbDeviceEntry @new in newDevices)
         {
           bool flag = true;
           foreach (UsbDeviceEntry entry in this.devices)
           {
-            if (@new.P85aueqLB.CompareTo(entry.P85aueqLB) == 0)
+            if (@new.Name.CompareTo(entry.Name) == 0)
             {
               flag = false;
               break;

@@ -31,7 +31,7 @@ namespace EmbeddedResources
         /// <summary>
         /// The text of a resource embedded in the program.
         /// </summary>
-        public static string fEZXnX5Nj(string resource)
+        public static string ReadResourceText(string resource)
         {
             using (StreamReader reader = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream(resource)))
             {

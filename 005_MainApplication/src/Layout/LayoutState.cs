@@ -18,7 +18,7 @@ namespace Layout
         /// <summary>
         /// The pane docked last; null while none is.
         /// </summary>
-        internal DockContent IG2aMtjvPi()
+        internal DockContent LastDockedPane()
         {
             return panes.Count == 0 ? null : panes[panes.Count - 1];
         }
@@ -26,7 +26,7 @@ namespace Layout
         /// <summary>
         /// Closes the docked panes and forgets them.
         /// </summary>
-        internal void YNKadkN5Si()
+        internal void CloseAll()
         {
             DockContent[] docked = panes.ToArray();
             panes.Clear();

@@ -108,7 +108,7 @@ namespace PrivaLio
         {
             try
             {
-                if (deviceToolStrip.fGLnr3v1G.Contains(rxMessage.FrameSniffer))
+                if (deviceToolStrip.ActiveSniffers.Contains(rxMessage.FrameSniffer))
                 {
                     ThreadPool.QueueUserWorkItem(DecodeFrame, rxMessage);
                 }
@@ -127,7 +127,7 @@ namespace PrivaLio
             {
                 // Only one frame is decoded and inserted at a time, even though frames are queued
                 // on several pool threads.
-                lock (I68abprKV8)
+                lock (decodeLock)
                 {
                     DecodeFrameToList(rxMessage as RawSnifferFrame, captureGrid);
                 }
@@ -309,7 +309,7 @@ namespace PrivaLio
         /// are queued for it.
         /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e) {
-            foreach (GeneralSniffer sniffer in this.deviceToolStrip.fGLnr3v1G) {
+            foreach (GeneralSniffer sniffer in this.deviceToolStrip.ActiveSniffers) {
                 sniffer.Stop();
             }
             base.OnFormClosing(e);
@@ -361,8 +361,8 @@ namespace PrivaLio
                     cApExtAdr = "00 00 00 00 00 00 00 00 00 00 00 00 00 00 00 00";
                 }
                 // The text is assigned only when it changes.
-                if(this.Zyexth99tc.Text != cApExtAdr) {
-                    this.Zyexth99tc.Text = cApExtAdr;
+                if(this.keyTextBox.Text != cApExtAdr) {
+                    this.keyTextBox.Text = cApExtAdr;
                 }
             }
             if((sender as CaptureDataGridView).SelectedRows.Count > 0) {
@@ -770,11 +770,11 @@ namespace PrivaLio
             }
         }
         /// <summary>
-        /// The timer is added to KFKaNninGH and ticks every 200 ms on the UI thread.
+        /// The timer is added to timers and ticks every 200 ms on the UI thread.
         /// </summary>
         private void StartRefreshTimer() {
             System.Windows.Forms.Timer refreshTimer = new System.Windows.Forms.Timer();
-            KFKaNninGH.Add(refreshTimer);
+            timers.Add(refreshTimer);
             refreshTimer.Tick += new EventHandler(OnRefreshTick);
             refreshTimer.Interval = 200;
             refreshTimer.Enabled = true;

@@ -20,13 +20,13 @@ namespace PrivaLio
     public partial class FbaForm : DockContent, SnifferRxListener, SnifferListListener
     {
         //one frame decoded and inserted at a time
-        private object I68abprKV8 = new object();
+        private object decodeLock = new object();
 
         //the window's timers, stopped when it closes
-        private List<System.Windows.Forms.Timer> KFKaNninGH = new List<System.Windows.Forms.Timer>();
+        private List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
 
         //key of the selected frame
-        private TexTBoxSecurityKey Zyexth99tc;
+        private TexTBoxSecurityKey keyTextBox;
 
         private delegate void PopulateProtocolViewDelegate();
 
@@ -133,13 +133,13 @@ namespace PrivaLio
             decodeTree.Font = defaultFont;
             decodeTree.HideSelection = false;
             decodeTree.AfterSelect += new TreeViewEventHandler(OnDecodeNodeSelected);
-            Zyexth99tc = new TexTBoxSecurityKey();
-            Zyexth99tc.ReadOnly = true;
-            Zyexth99tc.MinimumSize = new Size(300, 0);
+            keyTextBox = new TexTBoxSecurityKey();
+            keyTextBox.ReadOnly = true;
+            keyTextBox.MinimumSize = new Size(300, 0);
             treeToolStrip = new ToolStripEx();
             treeToolStrip.GripStyle = ToolStripGripStyle.Hidden;
             treeToolStrip.Dock = DockStyle.Top;
-            treeToolStrip.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("Key", Resources.KeyImage()), new ToolStripControlHost(Zyexth99tc) });
+            treeToolStrip.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("Key", Resources.KeyImage()), new ToolStripControlHost(keyTextBox) });
             commandTextBox = new TextBox();
             commandTextBox.Dock = DockStyle.Fill;
             commandTextBox.Multiline = true;
@@ -174,7 +174,7 @@ namespace PrivaLio
             statusTimer.Interval = 500;
             statusTimer.Tick += new EventHandler(OnStatusTick);
             statusTimer.Enabled = true;
-            KFKaNninGH.Add(statusTimer);
+            timers.Add(statusTimer);
 
             Controls.Add(toolStripContainer);
             Controls.Add(statusStrip);
@@ -256,9 +256,9 @@ namespace PrivaLio
         public void RefreshList(List<GeneralSniffer> sniffers)
         {
             List<GeneralSniffer> active;
-            lock (deviceToolStrip.fGLnr3v1G)
+            lock (deviceToolStrip.ActiveSniffers)
             {
-                active = new List<GeneralSniffer>(deviceToolStrip.fGLnr3v1G);
+                active = new List<GeneralSniffer>(deviceToolStrip.ActiveSniffers);
             }
             activeSniffer = active.Find(s => s.State == SnifferState.Started);
             for (int channel = 11; channel < channelItems.Length; channel++)
@@ -285,7 +285,7 @@ namespace PrivaLio
         private void OnStopClicked(object sender, EventArgs e)
         {
             pauseButton.Checked = false;
-            foreach (GeneralSniffer sniffer in new List<GeneralSniffer>(deviceToolStrip.fGLnr3v1G))
+            foreach (GeneralSniffer sniffer in new List<GeneralSniffer>(deviceToolStrip.ActiveSniffers))
             {
                 deviceToolStrip.StopSniffersOnChannel(sniffer.Channel);
             }
@@ -297,7 +297,7 @@ namespace PrivaLio
         /// </summary>
         private void OnPauseClicked(object sender, EventArgs e)
         {
-            List<GeneralSniffer> sniffers = new List<GeneralSniffer>(deviceToolStrip.fGLnr3v1G);
+            List<GeneralSniffer> sniffers = new List<GeneralSniffer>(deviceToolStrip.ActiveSniffers);
             if (pauseButton.Checked)
             {
                 sniffers.ForEach(s => s.Stop());
@@ -432,7 +432,7 @@ namespace PrivaLio
                     listenerMultiplexer.SnifferRxListeners.Remove(this);
                 }
             }
-            KFKaNninGH.ForEach(t => t.Dispose());
+            timers.ForEach(t => t.Dispose());
         }
     }
 }

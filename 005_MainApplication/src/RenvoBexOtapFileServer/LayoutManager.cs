@@ -8,17 +8,17 @@ namespace RenvoBexOtapFileServer
     /// </summary>
     internal class LayoutManager
     {
-        internal readonly Layout.LayoutState Ump2PoWM5;
+        internal readonly Layout.LayoutState dockedPanes;
 
         internal LayoutManager(Layout.LayoutState layoutState)
         {
-            Ump2PoWM5 = layoutState;
+            dockedPanes = layoutState;
         }
 
         internal void Show(DockContent pane, DockPanel dockPanel, DockState dockState)
         {
             pane.Show(dockPanel, dockState);
-            Ump2PoWM5.Add(pane);
+            dockedPanes.Add(pane);
         }
     }
 }

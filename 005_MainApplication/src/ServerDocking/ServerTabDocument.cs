@@ -30,12 +30,12 @@ namespace ServerDocking
         protected override void OnClosing(CancelEventArgs cancelEventArgs)
         {
             OtapServerForm form = ServerForm;
-            // The close call on line 35 runs only when a form is attached and the IG2aMtjvPi()
+            // The close call on line 35 runs only when a form is attached and the LastDockedPane()
             // check returns non-null. A tab that closes before ServerForm is assigned skips it and
             // closes normally.
-            if ((form != null) && (form.layoutManager.Ump2PoWM5.IG2aMtjvPi() != null))
+            if ((form != null) && (form.layoutManager.dockedPanes.LastDockedPane() != null))
             {
-                ServerForm.layoutManager.Ump2PoWM5.YNKadkN5Si();
+                ServerForm.layoutManager.dockedPanes.CloseAll();
             }
             // The base OnClosing call comes after that cleanup, so the cleanup has already run
             // when the tab closes.

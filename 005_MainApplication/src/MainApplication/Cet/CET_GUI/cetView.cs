@@ -1256,7 +1256,7 @@ namespace MainApplication.Cet.CET_GUI
             // The descriptor is a flat walk of elements. State (current protocol, current
             // parameter, and whether it belongs to tests or results) decides where each value
             // goes, so element order in the file matters.
-            XmlTextReader xmlTextReader = new XmlTextReader(new System.IO.StringReader(EmbeddedResources.HostServices.fEZXnX5Nj("MainApplication.TablesDescriptor.xml")));
+            XmlTextReader xmlTextReader = new XmlTextReader(new System.IO.StringReader(EmbeddedResources.HostServices.ReadResourceText("MainApplication.TablesDescriptor.xml")));
             int protocolIndex = 0;
             int parameterIndex = 0;
             int indexTestResult = 0;

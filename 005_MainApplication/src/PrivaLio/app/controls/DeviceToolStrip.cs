@@ -38,7 +38,7 @@ namespace PrivaLio.app.controls
         /// <summary>
         /// The sniffers this analyzer captures with; frames of other sniffers are not shown.
         /// </summary>
-        internal List<GeneralSniffer> fGLnr3v1G
+        internal List<GeneralSniffer> ActiveSniffers
         {
             get { return grid.activeSniffers; }
         }

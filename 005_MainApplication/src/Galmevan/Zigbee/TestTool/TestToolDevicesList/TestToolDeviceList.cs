@@ -135,7 +135,7 @@ namespace Galmevan.Zigbee.TestTool.TestToolDevicesList
                 }
                 foreach (UsbDeviceEntry info in UsbDeviceInfoList.GetInstance().DevicesInfo)
                 {
-                    entries.Add(Entry(getDevice(info.P85aueqLB) ?? Add(new BDMDevice(info.P85aueqLB, info.LoXl6lspO))));
+                    entries.Add(Entry(getDevice(info.Name) ?? Add(new BDMDevice(info.Name, info.Number))));
                 }
                 foreach (DeviceIdentity info in OsbdmDeviceList.GetInstance().DevicesInfo)
                 {
