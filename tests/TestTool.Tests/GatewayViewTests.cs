@@ -77,8 +77,8 @@ namespace TestTool.Tests
                 Attach(view, server).ZtcFrameEvent += (s, e) => Call(view, "OnFrameReceived", s, e);
                 Control page = Controls(view).Single(c => c.Text == "ZDO Bind");
                 Get<ComboBox>(view, "addressModeCombo").SelectedIndex = 3;
-                foreach (string[] box in new[] { new[] { "Hex64Box217", "0011223344556677" }, new[] { "Hex8Box65", "01" }, new[] { "requestHex16Box", "0006" },
-                    new[] { "Hex16Or64Box79", "8899AABBCCDDEEFF" }, new[] { "Hex8Box80", "02" } })
+                foreach (string[] box in new[] { new[] { "bindTargetAddressTextBox", "0011223344556677" }, new[] { "bindTargetEndpointTextBox", "01" }, new[] { "requestHex16Box", "0006" },
+                    new[] { "bindDestinationAddressTextBox", "8899AABBCCDDEEFF" }, new[] { "bindDestinationEndpointTextBox", "02" } })
                 {
                     Controls(page).Single(c => c.Name == box[0]).Text = box[1];
                 }
@@ -122,8 +122,8 @@ namespace TestTool.Tests
 
                 ZtcFramerTests.MemoryRawDataServer server = new ZtcFramerTests.MemoryRawDataServer();
                 Attach(view, server);
-                Get<TextBox>(view, "textBox214").Text = "1234";
-                Call(view, "HandleCommand1537Click", null, EventArgs.Empty);
+                Get<TextBox>(view, "outgoingFrameCounterTextBox").Text = "1234";
+                Call(view, "restoreNetworkRecoveryButton_Click", null, EventArgs.Empty);
 
                 byte[] restored = record.Take(28).Concat(new byte[] { 0x00, 0x00, 0x12, 0x34 }).ToArray();
                 Assert.Equal(new byte[] { 0x02, 0x06, 0x01, 0x00, 0x20, 0x01 }.Concat(restored).Concat(new byte[] { 0x03 }), server.Sent.Single());
@@ -136,8 +136,8 @@ namespace TestTool.Tests
             Ui.Run(() =>
             {
                 RENTAVIA.Form1 view = View();
-                TextBox cluster = Get<TextBox>(view, "Hex16Box94");
-                TextBox destination = Get<TextBox>(view, "Hex16Or64Box95");
+                TextBox cluster = Get<TextBox>(view, "unbindClusterTextBox");
+                TextBox destination = Get<TextBox>(view, "unbindDestinationAddressTextBox");
                 cluster.Text = destination.Text = "10000";
 
                 Assert.False(view.controlsValidating(cluster));

@@ -17,16 +17,16 @@ namespace RENTAVIA
             // IsNullOrWhiteSpace treats null, empty and whitespace-only text alike. A box holding
             // only spaces or tabs is therefore overwritten by the hint, and the typed whitespace
             // is lost.
-            if (string.IsNullOrWhiteSpace(Hex8Box200.Text))
+            if (string.IsNullOrWhiteSpace(managementLqiStartIndexTextBox.Text))
             {
                 // The colour is set before the text, so anything reacting to the Text change
                 // already sees the grey hint colour. Grey is the only marker telling a hint apart
                 // from a typed value.
-                Hex8Box200.ForeColor = Color.Gray;
+                managementLqiStartIndexTextBox.ForeColor = Color.Gray;
                 // The hint is stored in Text itself, so afterwards Text is never empty. Code that
                 // reads this box gets the hint string unless it checks for the grey colour or the
                 // exact hint text first.
-                Hex8Box200.Text = "Start Idx (8-bit Hex)";
+                managementLqiStartIndexTextBox.Text = "Start Idx (8-bit Hex)";
             }
         }
 
@@ -39,14 +39,14 @@ namespace RENTAVIA
         {
             // A non-blank value is left untouched, colour included. Running this handler again on
             // a box that already shows its hint does nothing, because the hint text is not blank.
-            if (string.IsNullOrWhiteSpace(Hex16Box66.Text))
+            if (string.IsNullOrWhiteSpace(readAttributeTargetTextBox.Text))
             {
                 // Setting the grey colour only happens together with the hint text, never on its
                 // own.
-                Hex16Box66.ForeColor = Color.Gray;
+                readAttributeTargetTextBox.ForeColor = Color.Gray;
                 // This same target hint text is used by several boxes on this form. Code that
                 // compares Text against it therefore cannot tell which box it came from.
-                Hex16Box66.Text = "Target (16-bit Hex)";
+                readAttributeTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
@@ -57,10 +57,10 @@ namespace RENTAVIA
         void ShowSrcEpHint(object a, EventArgs b)
         {
             // Whitespace-only input is treated the same as no input here.
-            if (string.IsNullOrWhiteSpace(Hex8Box67.Text))
+            if (string.IsNullOrWhiteSpace(readAttributeSourceEndpointTextBox.Text))
             {
-                Hex8Box67.ForeColor = Color.Gray;
-                Hex8Box67.Text = "Src EP (8-bit Hex)";
+                readAttributeSourceEndpointTextBox.ForeColor = Color.Gray;
+                readAttributeSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -71,10 +71,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDstEpHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box68.Text))
+            if (string.IsNullOrWhiteSpace(readAttributeDestinationEndpointTextBox.Text))
             {
-                Hex8Box68.ForeColor = Color.Gray;
-                Hex8Box68.Text = "Dst EP (8-bit Hex)";
+                readAttributeDestinationEndpointTextBox.ForeColor = Color.Gray;
+                readAttributeDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -84,10 +84,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowClusterHint5(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box69.Text))
+            if (string.IsNullOrWhiteSpace(readAttributeClusterTextBox.Text))
             {
-                Hex16Box69.ForeColor = Color.Gray;
-                Hex16Box69.Text = "Cluster (16-bit Hex)";
+                readAttributeClusterTextBox.ForeColor = Color.Gray;
+                readAttributeClusterTextBox.Text = "Cluster (16-bit Hex)";
             }
         }
 
@@ -98,20 +98,20 @@ namespace RENTAVIA
         void ShowAttribCountHint(object a, EventArgs b)
         {
             // Whitespace-only text counts as empty and is replaced.
-            if (string.IsNullOrWhiteSpace(Hex8Box71.Text))
+            if (string.IsNullOrWhiteSpace(readAttributeAttributeCountTextBox.Text))
             {
-                Hex8Box71.ForeColor = Color.Gray;
-                Hex8Box71.Text = "Attrib Count";
+                readAttributeAttributeCountTextBox.ForeColor = Color.Gray;
+                readAttributeAttributeCountTextBox.Text = "Attrib Count";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowAttribHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box70.Text))
+            if (string.IsNullOrWhiteSpace(readAttributeAttributeIdTextBox.Text))
             {
-                Hex16Box70.ForeColor = Color.Gray;
-                Hex16Box70.Text = "Attrib (16-bit Hex)";
+                readAttributeAttributeIdTextBox.ForeColor = Color.Gray;
+                readAttributeAttributeIdTextBox.Text = "Attrib (16-bit Hex)";
             }
         }
 
@@ -121,60 +121,60 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowManuIdHint128(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box128.Text))
+            if (string.IsNullOrWhiteSpace(readAttributeManufacturerIdTextBox.Text))
             {
-                Hex16Box128.ForeColor = Color.Gray;
-                Hex16Box128.Text = "Manu ID (16-bit Hex)";
+                readAttributeManufacturerIdTextBox.ForeColor = Color.Gray;
+                readAttributeManufacturerIdTextBox.Text = "Manu ID (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowTargetHint2(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box116.Text))
+            if (string.IsNullOrWhiteSpace(writeAttributeTargetTextBox.Text))
             {
-                Hex16Box116.ForeColor = Color.Gray;
-                Hex16Box116.Text = "Target (16-bit Hex)";
+                writeAttributeTargetTextBox.ForeColor = Color.Gray;
+                writeAttributeTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowSrcEpHint115(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box115.Text))
+            if (string.IsNullOrWhiteSpace(writeAttributeSourceEndpointTextBox.Text))
             {
-                Hex8Box115.ForeColor = Color.Gray;
-                Hex8Box115.Text = "Src EP (8-bit Hex)";
+                writeAttributeSourceEndpointTextBox.ForeColor = Color.Gray;
+                writeAttributeSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDstEpHint114(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box114.Text))
+            if (string.IsNullOrWhiteSpace(writeAttributeDestinationEndpointTextBox.Text))
             {
-                Hex8Box114.ForeColor = Color.Gray;
-                Hex8Box114.Text = "Dst EP (8-bit Hex)";
+                writeAttributeDestinationEndpointTextBox.ForeColor = Color.Gray;
+                writeAttributeDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowClusterHint2(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box113.Text))
+            if (string.IsNullOrWhiteSpace(writeAttributeClusterTextBox.Text))
             {
-                Hex16Box113.ForeColor = Color.Gray;
-                Hex16Box113.Text = "Cluster (16-bit Hex)";
+                writeAttributeClusterTextBox.ForeColor = Color.Gray;
+                writeAttributeClusterTextBox.Text = "Cluster (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowAttribHint2(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box117.Text))
+            if (string.IsNullOrWhiteSpace(writeAttributeAttributeIdTextBox.Text))
             {
-                Hex16Box117.ForeColor = Color.Gray;
-                Hex16Box117.Text = "Attrib (16-bit Hex)";
+                writeAttributeAttributeIdTextBox.ForeColor = Color.Gray;
+                writeAttributeAttributeIdTextBox.Text = "Attrib (16-bit Hex)";
             }
         }
 
@@ -184,10 +184,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowTypeHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box127.Text))
+            if (string.IsNullOrWhiteSpace(writeAttributeTypeTextBox.Text))
             {
-                Hex8Box127.ForeColor = Color.Gray;
-                Hex8Box127.Text = "Type (8-bit Hex)";
+                writeAttributeTypeTextBox.ForeColor = Color.Gray;
+                writeAttributeTypeTextBox.Text = "Type (8-bit Hex)";
             }
         }
 
@@ -198,62 +198,62 @@ namespace RENTAVIA
         void ShowDataHint(object a, EventArgs b)
         {
             // Blank means null, empty or whitespace only.
-            if (string.IsNullOrWhiteSpace(textBox120.Text))
+            if (string.IsNullOrWhiteSpace(writeAttributeDataTextBox.Text))
             {
-                textBox120.ForeColor = Color.Gray;
+                writeAttributeDataTextBox.ForeColor = Color.Gray;
                 // This literal is the exact text the box will show, and code comparing against the
                 // hint must use the same string.
-                textBox120.Text = "Data)";
+                writeAttributeDataTextBox.Text = "Data)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowManuIdHint2(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box129.Text))
+            if (string.IsNullOrWhiteSpace(writeAttributeManufacturerIdTextBox.Text))
             {
-                Hex16Box129.ForeColor = Color.Gray;
-                Hex16Box129.Text = "Manu ID (16-bit Hex)";
+                writeAttributeManufacturerIdTextBox.ForeColor = Color.Gray;
+                writeAttributeManufacturerIdTextBox.Text = "Manu ID (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowTargetHint3(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box72.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingTargetTextBox.Text))
             {
-                Hex16Box72.ForeColor = Color.Gray;
-                Hex16Box72.Text = "Target (16-bit Hex)";
+                configureReportingTargetTextBox.ForeColor = Color.Gray;
+                configureReportingTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowSrcEpHint32(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box73.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingSourceEndpointTextBox.Text))
             {
-                Hex8Box73.ForeColor = Color.Gray;
-                Hex8Box73.Text = "Src EP (8-bit Hex)";
+                configureReportingSourceEndpointTextBox.ForeColor = Color.Gray;
+                configureReportingSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDstEpHint32(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box75.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingDestinationEndpointTextBox.Text))
             {
-                Hex8Box75.ForeColor = Color.Gray;
-                Hex8Box75.Text = "Dst EP (8-bit Hex)";
+                configureReportingDestinationEndpointTextBox.ForeColor = Color.Gray;
+                configureReportingDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowClusterHint3(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box74.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingClusterTextBox.Text))
             {
-                Hex16Box74.ForeColor = Color.Gray;
-                Hex16Box74.Text = "Cluster (16-bit Hex)";
+                configureReportingClusterTextBox.ForeColor = Color.Gray;
+                configureReportingClusterTextBox.Text = "Cluster (16-bit Hex)";
             }
         }
 
@@ -263,20 +263,20 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowAttribTypeHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box78.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingAttributeTypeTextBox.Text))
             {
-                Hex8Box78.ForeColor = Color.Gray;
-                Hex8Box78.Text = "Attrib Type";
+                configureReportingAttributeTypeTextBox.ForeColor = Color.Gray;
+                configureReportingAttributeTypeTextBox.Text = "Attrib Type";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowAttribHint3(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box77.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingAttributeIdTextBox.Text))
             {
-                Hex16Box77.ForeColor = Color.Gray;
-                Hex16Box77.Text = "Attrib (16-bit Hex)";
+                configureReportingAttributeIdTextBox.ForeColor = Color.Gray;
+                configureReportingAttributeIdTextBox.Text = "Attrib (16-bit Hex)";
             }
         }
 
@@ -286,20 +286,20 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowMinIntervalHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box76.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingMinIntervalTextBox.Text))
             {
-                Hex16Box76.ForeColor = Color.Gray;
-                Hex16Box76.Text = "Min Intv (16-bit Hex)";
+                configureReportingMinIntervalTextBox.ForeColor = Color.Gray;
+                configureReportingMinIntervalTextBox.Text = "Min Intv (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowMaxIntervalHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box112.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingMaxIntervalTextBox.Text))
             {
-                Hex16Box112.ForeColor = Color.Gray;
-                Hex16Box112.Text = "Max Intv (16-bit Hex)";
+                configureReportingMaxIntervalTextBox.ForeColor = Color.Gray;
+                configureReportingMaxIntervalTextBox.Text = "Max Intv (16-bit Hex)";
             }
         }
 
@@ -309,10 +309,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowTimeoutHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box111.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingTimeoutTextBox.Text))
             {
-                Hex16Box111.ForeColor = Color.Gray;
-                Hex16Box111.Text = "TimeOut (16-bit Hex)";
+                configureReportingTimeoutTextBox.ForeColor = Color.Gray;
+                configureReportingTimeoutTextBox.Text = "TimeOut (16-bit Hex)";
             }
         }
 
@@ -322,60 +322,60 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowChangeHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box110.Text))
+            if (string.IsNullOrWhiteSpace(configureReportingChangeTextBox.Text))
             {
-                Hex8Box110.ForeColor = Color.Gray;
-                Hex8Box110.Text = "Change (8-bit Hex)";
+                configureReportingChangeTextBox.ForeColor = Color.Gray;
+                configureReportingChangeTextBox.Text = "Change (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowTargetHint4(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box130.Text))
+            if (string.IsNullOrWhiteSpace(readReportingConfigTargetTextBox.Text))
             {
-                Hex16Box130.ForeColor = Color.Gray;
-                Hex16Box130.Text = "Target (16-bit Hex)";
+                readReportingConfigTargetTextBox.ForeColor = Color.Gray;
+                readReportingConfigTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowSrcEpHint4(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box132.Text))
+            if (string.IsNullOrWhiteSpace(readReportingConfigSourceEndpointTextBox.Text))
             {
-                Hex8Box132.ForeColor = Color.Gray;
-                Hex8Box132.Text = "Src EP (8-bit Hex)";
+                readReportingConfigSourceEndpointTextBox.ForeColor = Color.Gray;
+                readReportingConfigSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDstEpHint4(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box131.Text))
+            if (string.IsNullOrWhiteSpace(readReportingConfigDestinationEndpointTextBox.Text))
             {
-                Hex8Box131.ForeColor = Color.Gray;
-                Hex8Box131.Text = "Dst EP (8-bit Hex)";
+                readReportingConfigDestinationEndpointTextBox.ForeColor = Color.Gray;
+                readReportingConfigDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowClusterHint4(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box133.Text))
+            if (string.IsNullOrWhiteSpace(readReportingConfigClusterTextBox.Text))
             {
-                Hex16Box133.ForeColor = Color.Gray;
-                Hex16Box133.Text = "Cluster (16-bit Hex)";
+                readReportingConfigClusterTextBox.ForeColor = Color.Gray;
+                readReportingConfigClusterTextBox.Text = "Cluster (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowAttribHint4(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box134.Text))
+            if (string.IsNullOrWhiteSpace(readReportingConfigAttributeIdTextBox.Text))
             {
-                Hex16Box134.ForeColor = Color.Gray;
-                Hex16Box134.Text = "Attrib (16-bit Hex)";
+                readReportingConfigAttributeIdTextBox.ForeColor = Color.Gray;
+                readReportingConfigAttributeIdTextBox.Text = "Attrib (16-bit Hex)";
             }
         }
 
@@ -428,42 +428,42 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowTargetHint6(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box107.Text))
+            if (string.IsNullOrWhiteSpace(discoverAttributesTargetTextBox.Text))
             {
-                Hex16Box107.ForeColor = Color.Gray;
-                Hex16Box107.Text = "Target (16-bit Hex)";
+                discoverAttributesTargetTextBox.ForeColor = Color.Gray;
+                discoverAttributesTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowSrcEpHint62(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box106.Text))
+            if (string.IsNullOrWhiteSpace(discoverAttributesSourceEndpointTextBox.Text))
             {
-                Hex8Box106.ForeColor = Color.Gray;
-                Hex8Box106.Text = "Src EP (8-bit Hex)";
+                discoverAttributesSourceEndpointTextBox.ForeColor = Color.Gray;
+                discoverAttributesSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDstEpHint6(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box105.Text))
+            if (string.IsNullOrWhiteSpace(discoverAttributesDestinationEndpointTextBox.Text))
             {
-                Hex8Box105.ForeColor = Color.Gray;
-                Hex8Box105.Text = "Dst EP (8-bit Hex)";
+                discoverAttributesDestinationEndpointTextBox.ForeColor = Color.Gray;
+                discoverAttributesDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowClusterHint6(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box104.Text))
+            if (string.IsNullOrWhiteSpace(discoverAttributesClusterTextBox.Text))
             {
-                Hex16Box104.ForeColor = Color.Gray;
+                discoverAttributesClusterTextBox.ForeColor = Color.Gray;
                 // This literal is shown as written, and any comparison against this box's hint
                 // must match it character for character.
-                Hex16Box104.Text = "Cluster (16-bit Hex)";
+                discoverAttributesClusterTextBox.Text = "Cluster (16-bit Hex)";
             }
         }
 
@@ -474,10 +474,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowAttribHint5(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box216.Text))
+            if (string.IsNullOrWhiteSpace(discoverAttributesStartAttributeIdTextBox.Text))
             {
-                Hex8Box216.ForeColor = Color.Gray;
-                Hex8Box216.Text = "Attrib (16-bit Hex)";
+                discoverAttributesStartAttributeIdTextBox.ForeColor = Color.Gray;
+                discoverAttributesStartAttributeIdTextBox.Text = "Attrib (16-bit Hex)";
             }
         }
 
@@ -487,30 +487,30 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowMaxIdsHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box103.Text))
+            if (string.IsNullOrWhiteSpace(discoverAttributesMaxIdsTextBox.Text))
             {
-                Hex8Box103.ForeColor = Color.Gray;
-                Hex8Box103.Text = "Max ID's (8-Bit Hex)";
+                discoverAttributesMaxIdsTextBox.ForeColor = Color.Gray;
+                discoverAttributesMaxIdsTextBox.Text = "Max ID's (8-Bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowRadiusHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box135.Text))
+            if (string.IsNullOrWhiteSpace(manyToOneRouteRequestRadiusTextBox.Text))
             {
-                Hex8Box135.ForeColor = Color.Gray;
-                Hex8Box135.Text = "Radius (8-bit Hex)";
+                manyToOneRouteRequestRadiusTextBox.ForeColor = Color.Gray;
+                manyToOneRouteRequestRadiusTextBox.Text = "Radius (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowTargetHint7(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box136.Text))
+            if (string.IsNullOrWhiteSpace(networkUpdateTargetTextBox.Text))
             {
-                Hex16Box136.ForeColor = Color.Gray;
-                Hex16Box136.Text = "Target (16-bit Hex)";
+                networkUpdateTargetTextBox.ForeColor = Color.Gray;
+                networkUpdateTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
@@ -521,30 +521,30 @@ namespace RENTAVIA
         void ShowChanMaskHint(object a, EventArgs b)
         {
             // A blank mask box gets the hint back rather than a default value such as zero.
-            if (string.IsNullOrWhiteSpace(Hex32Box137.Text))
+            if (string.IsNullOrWhiteSpace(networkUpdateChannelMaskTextBox.Text))
             {
-                Hex32Box137.ForeColor = Color.Gray;
-                Hex32Box137.Text = "ChanMask (32-bit Hex)";
+                networkUpdateChannelMaskTextBox.ForeColor = Color.Gray;
+                networkUpdateChannelMaskTextBox.Text = "ChanMask (32-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDurationHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box138.Text))
+            if (string.IsNullOrWhiteSpace(networkUpdateDurationTextBox.Text))
             {
-                Hex8Box138.ForeColor = Color.Gray;
-                Hex8Box138.Text = "Duration (8-bit Hex)";
+                networkUpdateDurationTextBox.ForeColor = Color.Gray;
+                networkUpdateDurationTextBox.Text = "Duration (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowCountHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box139.Text))
+            if (string.IsNullOrWhiteSpace(networkUpdateCountTextBox.Text))
             {
-                Hex8Box139.ForeColor = Color.Gray;
-                Hex8Box139.Text = "Count (8-bit Hex)";
+                networkUpdateCountTextBox.ForeColor = Color.Gray;
+                networkUpdateCountTextBox.Text = "Count (8-bit Hex)";
             }
         }
 
@@ -554,50 +554,50 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowNwkManAddrHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box147.Text))
+            if (string.IsNullOrWhiteSpace(networkUpdateManagerAddressTextBox.Text))
             {
-                Hex16Box147.ForeColor = Color.Gray;
-                Hex16Box147.Text = "NwkMan Addr (16-bit Hex)";
+                networkUpdateManagerAddressTextBox.ForeColor = Color.Gray;
+                networkUpdateManagerAddressTextBox.Text = "NwkMan Addr (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowTargetHint8(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box140.Text))
+            if (string.IsNullOrWhiteSpace(discoverCommandsTargetTextBox.Text))
             {
-                Hex16Box140.ForeColor = Color.Gray;
-                Hex16Box140.Text = "Target (16-bit Hex)";
+                discoverCommandsTargetTextBox.ForeColor = Color.Gray;
+                discoverCommandsTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowSrcEpHint72(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box142.Text))
+            if (string.IsNullOrWhiteSpace(discoverCommandsSourceEndpointTextBox.Text))
             {
-                Hex8Box142.ForeColor = Color.Gray;
-                Hex8Box142.Text = "Src EP (8-bit Hex)";
+                discoverCommandsSourceEndpointTextBox.ForeColor = Color.Gray;
+                discoverCommandsSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDstEpHint7(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box141.Text))
+            if (string.IsNullOrWhiteSpace(discoverCommandsDestinationEndpointTextBox.Text))
             {
-                Hex8Box141.ForeColor = Color.Gray;
-                Hex8Box141.Text = "Dst EP (8-bit Hex)";
+                discoverCommandsDestinationEndpointTextBox.ForeColor = Color.Gray;
+                discoverCommandsDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowClusterHint7(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box143.Text))
+            if (string.IsNullOrWhiteSpace(discoverCommandsClusterTextBox.Text))
             {
-                Hex16Box143.ForeColor = Color.Gray;
-                Hex16Box143.Text = "Cluster (16-bit Hex)";
+                discoverCommandsClusterTextBox.ForeColor = Color.Gray;
+                discoverCommandsClusterTextBox.Text = "Cluster (16-bit Hex)";
             }
         }
 
@@ -607,60 +607,60 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowCmdIdHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box144.Text))
+            if (string.IsNullOrWhiteSpace(discoverCommandsCommandIdTextBox.Text))
             {
-                Hex8Box144.ForeColor = Color.Gray;
-                Hex8Box144.Text = "Cmd ID (8-bit Hex)";
+                discoverCommandsCommandIdTextBox.ForeColor = Color.Gray;
+                discoverCommandsCommandIdTextBox.Text = "Cmd ID (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowManuIdHint3(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box145.Text))
+            if (string.IsNullOrWhiteSpace(discoverCommandsManufacturerIdTextBox.Text))
             {
-                Hex16Box145.ForeColor = Color.Gray;
-                Hex16Box145.Text = "Manu ID (16-bit Hex)";
+                discoverCommandsManufacturerIdTextBox.ForeColor = Color.Gray;
+                discoverCommandsManufacturerIdTextBox.Text = "Manu ID (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowMaxCmdsHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box146.Text))
+            if (string.IsNullOrWhiteSpace(discoverCommandsMaxCommandsTextBox.Text))
             {
-                Hex8Box146.ForeColor = Color.Gray;
-                Hex8Box146.Text = "Max Cmds (8-bit Hex)";
+                discoverCommandsMaxCommandsTextBox.ForeColor = Color.Gray;
+                discoverCommandsMaxCommandsTextBox.Text = "Max Cmds (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowTargetHint9(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box205.Text))
+            if (string.IsNullOrWhiteSpace(rawApsDataTargetTextBox.Text))
             {
-                Hex16Box205.ForeColor = Color.Gray;
-                Hex16Box205.Text = "Target (16-bit Hex)";
+                rawApsDataTargetTextBox.ForeColor = Color.Gray;
+                rawApsDataTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowSrcEpHint82(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box204.Text))
+            if (string.IsNullOrWhiteSpace(rawApsDataSourceEndpointTextBox.Text))
             {
-                Hex8Box204.ForeColor = Color.Gray;
-                Hex8Box204.Text = "Src EP (8-bit Hex)";
+                rawApsDataSourceEndpointTextBox.ForeColor = Color.Gray;
+                rawApsDataSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDstEpHint82(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box203.Text))
+            if (string.IsNullOrWhiteSpace(rawApsDataDestinationEndpointTextBox.Text))
             {
-                Hex8Box203.ForeColor = Color.Gray;
-                Hex8Box203.Text = "Dst EP (8-bit Hex)";
+                rawApsDataDestinationEndpointTextBox.ForeColor = Color.Gray;
+                rawApsDataDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -670,30 +670,30 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowProfileHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box208.Text))
+            if (string.IsNullOrWhiteSpace(rawApsDataProfileTextBox.Text))
             {
-                Hex16Box208.ForeColor = Color.Gray;
-                Hex16Box208.Text = "Profile (16-bit Hex)";
+                rawApsDataProfileTextBox.ForeColor = Color.Gray;
+                rawApsDataProfileTextBox.Text = "Profile (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowClusterHint8(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box202.Text))
+            if (string.IsNullOrWhiteSpace(rawApsDataClusterTextBox.Text))
             {
-                Hex16Box202.ForeColor = Color.Gray;
-                Hex16Box202.Text = "Cluster (16-bit Hex)";
+                rawApsDataClusterTextBox.ForeColor = Color.Gray;
+                rawApsDataClusterTextBox.Text = "Cluster (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowRadiusHint2(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box206.Text))
+            if (string.IsNullOrWhiteSpace(rawApsDataRadiusTextBox.Text))
             {
-                Hex8Box206.ForeColor = Color.Gray;
-                Hex8Box206.Text = "Radius (8-bit Hex)";
+                rawApsDataRadiusTextBox.ForeColor = Color.Gray;
+                rawApsDataRadiusTextBox.Text = "Radius (8-bit Hex)";
             }
         }
 
@@ -703,10 +703,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowSecurityModeHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box207.Text))
+            if (string.IsNullOrWhiteSpace(rawApsDataSecurityModeTextBox.Text))
             {
-                Hex8Box207.ForeColor = Color.Gray;
-                Hex8Box207.Text = "Security Mode (8-bit Hex)";
+                rawApsDataSecurityModeTextBox.ForeColor = Color.Gray;
+                rawApsDataSecurityModeTextBox.Text = "Security Mode (8-bit Hex)";
             }
         }
 
@@ -734,10 +734,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowAddressHint(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(textBox263.Text))
+            if (string.IsNullOrWhiteSpace(oobCommissioningDataAddressTextBox.Text))
             {
-                textBox263.ForeColor = Color.Gray;
-                textBox263.Text = "Address (64-bit Hex)";
+                oobCommissioningDataAddressTextBox.ForeColor = Color.Gray;
+                oobCommissioningDataAddressTextBox.Text = "Address (64-bit Hex)";
             }
         }
 
@@ -764,10 +764,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowAddressHint22(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(textBox261.Text))
+            if (string.IsNullOrWhiteSpace(installCodeAddressTextBox.Text))
             {
-                textBox261.ForeColor = Color.Gray;
-                textBox261.Text = "Address (64-bit Hex)";
+                installCodeAddressTextBox.ForeColor = Color.Gray;
+                installCodeAddressTextBox.Text = "Address (64-bit Hex)";
             }
         }
 
@@ -792,72 +792,72 @@ namespace RENTAVIA
         {
             // Each DIO mask box is checked on its own. Clearing one mask box does not affect the
             // others.
-            if (string.IsNullOrWhiteSpace(Hex32Box219.Text))
+            if (string.IsNullOrWhiteSpace(dioInputMaskTextBox.Text))
             {
-                Hex32Box219.ForeColor = Color.Gray;
+                dioInputMaskTextBox.ForeColor = Color.Gray;
                 // All seven DIO mask boxes share this exact hint string, so the text alone does
                 // not identify which box it came from.
-                Hex32Box219.Text = "DIO Mask (32-bit Hex)";
+                dioInputMaskTextBox.Text = "DIO Mask (32-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDioMaskHint2(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex32Box218.Text))
+            if (string.IsNullOrWhiteSpace(dioOutputMaskTextBox.Text))
             {
-                Hex32Box218.ForeColor = Color.Gray;
-                Hex32Box218.Text = "DIO Mask (32-bit Hex)";
+                dioOutputMaskTextBox.ForeColor = Color.Gray;
+                dioOutputMaskTextBox.Text = "DIO Mask (32-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDioMaskHint3(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex32Box224.Text))
+            if (string.IsNullOrWhiteSpace(dioOnMaskTextBox.Text))
             {
-                Hex32Box224.ForeColor = Color.Gray;
-                Hex32Box224.Text = "DIO Mask (32-bit Hex)";
+                dioOnMaskTextBox.ForeColor = Color.Gray;
+                dioOnMaskTextBox.Text = "DIO Mask (32-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDioMaskHint4(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex32Box223.Text))
+            if (string.IsNullOrWhiteSpace(dioOffMaskTextBox.Text))
             {
-                Hex32Box223.ForeColor = Color.Gray;
-                Hex32Box223.Text = "DIO Mask (32-bit Hex)";
+                dioOffMaskTextBox.ForeColor = Color.Gray;
+                dioOffMaskTextBox.Text = "DIO Mask (32-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDioMaskHint5(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex32Box222.Text))
+            if (string.IsNullOrWhiteSpace(ipnRequestPinTextBox.Text))
             {
-                Hex32Box222.ForeColor = Color.Gray;
-                Hex32Box222.Text = "DIO Mask (32-bit Hex)";
+                ipnRequestPinTextBox.ForeColor = Color.Gray;
+                ipnRequestPinTextBox.Text = "DIO Mask (32-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDioMaskHint6(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex32Box221.Text))
+            if (string.IsNullOrWhiteSpace(ipnPriorityPinTextBox.Text))
             {
-                Hex32Box221.ForeColor = Color.Gray;
-                Hex32Box221.Text = "DIO Mask (32-bit Hex)";
+                ipnPriorityPinTextBox.ForeColor = Color.Gray;
+                ipnPriorityPinTextBox.Text = "DIO Mask (32-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ShowDioMaskHint7(object a, EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex32Box225.Text))
+            if (string.IsNullOrWhiteSpace(ipnGrantPinTextBox.Text))
             {
-                Hex32Box225.ForeColor = Color.Gray;
-                Hex32Box225.Text = "DIO Mask (32-bit Hex)";
+                ipnGrantPinTextBox.ForeColor = Color.Gray;
+                ipnGrantPinTextBox.Text = "DIO Mask (32-bit Hex)";
             }
         }
     }

@@ -29,36 +29,36 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendFullStatusReport(byte mode, ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte flags, byte status, byte dataType, ushort word1, ushort word2, ushort word3, ushort word4, ulong reportValue)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[30];
-			byte htxreqDataLen = 0;
+			byte[] request = null;
+			request = new byte[30];
+			byte requestLength = 0;
 			
 			// Every multi-byte field in these frames is written high byte first. For example,
 			// address 0x1234 becomes 12 34.
-			htxweb[htxreqDataLen++] = mode;
-			htxweb[htxreqDataLen++] = (byte)((address >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((address >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = sourceEndpoint;
-			htxweb[htxreqDataLen++] = destinationEndpoint;
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = flags;
+			request[requestLength++] = mode;
+			request[requestLength++] = (byte)((address >> 8) & 0xFF);
+			request[requestLength++] = (byte)((address >> 0) & 0xFF);
+			request[requestLength++] = sourceEndpoint;
+			request[requestLength++] = destinationEndpoint;
+			request[requestLength++] = (byte)((clusterId >> 8) & 0xFF);
+			request[requestLength++] = (byte)((clusterId >> 0) & 0xFF);
+			request[requestLength++] = flags;
 			// Bytes 8 to 10 are always zero and byte 11 is always 0x01, whatever the caller
 			// passes.
-			htxweb[htxreqDataLen++] = 0;
-			htxweb[htxreqDataLen++] = 0;
-			htxweb[htxreqDataLen++] = 0;
-			htxweb[htxreqDataLen++] = 0x01;
-			htxweb[htxreqDataLen++] = status;
-			htxweb[htxreqDataLen++] = dataType;
-			htxweb[htxreqDataLen++] = (byte)((word1 >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((word1 >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((word2 >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((word2 >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((word3 >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((word3 >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((word4 >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((word4 >> 0) & 0xFF);
+			request[requestLength++] = 0;
+			request[requestLength++] = 0;
+			request[requestLength++] = 0;
+			request[requestLength++] = 0x01;
+			request[requestLength++] = status;
+			request[requestLength++] = dataType;
+			request[requestLength++] = (byte)((word1 >> 8) & 0xFF);
+			request[requestLength++] = (byte)((word1 >> 0) & 0xFF);
+			request[requestLength++] = (byte)((word2 >> 8) & 0xFF);
+			request[requestLength++] = (byte)((word2 >> 0) & 0xFF);
+			request[requestLength++] = (byte)((word3 >> 8) & 0xFF);
+			request[requestLength++] = (byte)((word3 >> 0) & 0xFF);
+			request[requestLength++] = (byte)((word4 >> 8) & 0xFF);
+			request[requestLength++] = (byte)((word4 >> 0) & 0xFF);
 			
 			// Only data types 0x20 to 0x2F carry value bytes. Any other type sends just the 22
 			// header bytes, and reportValue is ignored.
@@ -69,68 +69,68 @@ namespace RENTAVIA
 				switch( dataType ){
 				case 0x20:
 				case 0x28:
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x00) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x00) & 0xFF);
 				break;
 				case 0x21:
 				case 0x29:
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x08) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x00) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x08) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x00) & 0xFF);
 				break;
 				case 0x22:
 				case 0x2A:
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x10) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x08) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x00) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x10) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x08) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x00) & 0xFF);
 				break;
 				case 0x23:
 				case 0x2B:
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x18) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x10) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x08) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x00) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x18) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x10) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x08) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x00) & 0xFF);
 				break;
 				case 0x24:
 				case 0x2C:
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x20) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x18) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x10) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x08) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x00) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x20) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x18) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x10) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x08) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x00) & 0xFF);
 				break;
 				case 0x25:
 				case 0x2D:
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x28) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x20) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x18) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x10) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x08) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x00) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x28) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x20) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x18) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x10) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x08) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x00) & 0xFF);
 				break;
 				case 0x26:
 				case 0x2E:
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x30) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x28) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x20) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x18) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x10) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x08) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x00) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x30) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x28) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x20) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x18) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x10) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x08) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x00) & 0xFF);
 				break;
 				case 0x27:
 				case 0x2F:
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x38) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x30) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x28) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x20) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x18) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x10) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x08) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((reportValue >> 0x00) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x38) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x30) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x28) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x20) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x18) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x10) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x08) & 0xFF);
+				request[requestLength++] = (byte)((reportValue >> 0x00) & 0xFF);
 				break;
 				}// switch()
 			}// if(dataType)
 			
-			SendFrame(288,htxreqDataLen,htxweb);
+			SendFrame(288,requestLength,request);
 			return;
 		}//SendFullStatusReport(byte mode, ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte flags, byte status, byte dataType, ushort word1, ushort word2, ushort word3, ushort word4, ulong reportValue)
 
@@ -143,31 +143,31 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendModeFrame(byte mode, ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte flags, byte option, byte command, ushort attributeId, byte value, byte variant)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[13];
-			byte htxreqDataLen = 0;
+			byte[] request = null;
+			request = new byte[13];
+			byte requestLength = 0;
 			
-			htxweb[htxreqDataLen++] = mode;
-			htxweb[htxreqDataLen++] = (byte)((address >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((address >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = sourceEndpoint;
-			htxweb[htxreqDataLen++] = destinationEndpoint;
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = flags;
-			htxweb[htxreqDataLen++] = option;
-			htxweb[htxreqDataLen++] = command;
-			htxweb[htxreqDataLen++] = (byte)((attributeId >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((attributeId >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = value;
+			request[requestLength++] = mode;
+			request[requestLength++] = (byte)((address >> 8) & 0xFF);
+			request[requestLength++] = (byte)((address >> 0) & 0xFF);
+			request[requestLength++] = sourceEndpoint;
+			request[requestLength++] = destinationEndpoint;
+			request[requestLength++] = (byte)((clusterId >> 8) & 0xFF);
+			request[requestLength++] = (byte)((clusterId >> 0) & 0xFF);
+			request[requestLength++] = flags;
+			request[requestLength++] = option;
+			request[requestLength++] = command;
+			request[requestLength++] = (byte)((attributeId >> 8) & 0xFF);
+			request[requestLength++] = (byte)((attributeId >> 0) & 0xFF);
+			request[requestLength++] = value;
 			
 			// variant 0 selects command 336, and any other value selects 352.
 			if(variant == 0)
 			{
-				SendFrame(336,htxreqDataLen,htxweb);
+				SendFrame(336,requestLength,request);
 				return;
 			}
-			SendFrame(352,htxreqDataLen,htxweb);
+			SendFrame(352,requestLength,request);
 			return;
 		}//SendModeFrame(byte mode, ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte flags, byte option, byte command, ushort attributeId, byte value, byte variant)
 
@@ -180,37 +180,37 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendHexPayload(byte mode, ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, ushort profileId, byte flags, byte command, string hexText)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[12];
-			byte htxreqDataLen = 0;
+			byte[] request = null;
+			request = new byte[12];
+			byte requestLength = 0;
 			string hexDigits = "";
 			
-			htxweb[htxreqDataLen++] = mode;
-			htxweb[htxreqDataLen++] = (byte)((address >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((address >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = sourceEndpoint;
-			htxweb[htxreqDataLen++] = destinationEndpoint;
+			request[requestLength++] = mode;
+			request[requestLength++] = (byte)((address >> 8) & 0xFF);
+			request[requestLength++] = (byte)((address >> 0) & 0xFF);
+			request[requestLength++] = sourceEndpoint;
+			request[requestLength++] = destinationEndpoint;
 			// The profile word comes before the cluster word here, unlike the other frames that
 			// carry only a cluster.
-			htxweb[htxreqDataLen++] = (byte)((profileId >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((profileId >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = flags;
-			htxweb[htxreqDataLen++] = command;
+			request[requestLength++] = (byte)((profileId >> 8) & 0xFF);
+			request[requestLength++] = (byte)((profileId >> 0) & 0xFF);
+			request[requestLength++] = (byte)((clusterId >> 8) & 0xFF);
+			request[requestLength++] = (byte)((clusterId >> 0) & 0xFF);
+			request[requestLength++] = flags;
+			request[requestLength++] = command;
 			hexDigits = hexText.Replace(" ","");
 			hexDigits = hexDigits.Replace(":","");
 			// The count byte holds the number of payload bytes, not digits. It is taken before the
 			// loop, so it matches the bytes appended only when the digit count is even.
-			htxweb[htxreqDataLen++] = (byte)(hexDigits.Length / 2);
+			request[requestLength++] = (byte)(hexDigits.Length / 2);
 			for(int i = 0; i < hexDigits.Length; i += 2)
 			{
 				// The buffer grows by one byte before each write, so a payload of any length fits
 				// without presizing.
-				Array.Resize(ref htxweb,htxreqDataLen+1);
-				htxweb[htxreqDataLen++] = Convert.ToByte(hexDigits.ToCharArray()[i].ToString() + hexDigits.ToCharArray()[i+1].ToString() ,16);
+				Array.Resize(ref request,requestLength+1);
+				request[requestLength++] = Convert.ToByte(hexDigits.ToCharArray()[i].ToString() + hexDigits.ToCharArray()[i+1].ToString() ,16);
 			}
-			SendFrame(1328,htxreqDataLen,htxweb);
+			SendFrame(1328,requestLength,request);
 			return;
 		}//SendHexPayload(byte mode, ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, ushort profileId, byte flags, byte command, string hexText)
 
@@ -222,34 +222,34 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendRangeCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort firstWord, ushort secondWord, byte firstByte, byte secondByte, ushort thirdWord, byte lastByte, byte variant)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[14];
-			byte htxreqDataLen = 0x0E;
+			byte[] request = null;
+			request = new byte[14];
+			byte requestLength = 0x0E;
 			
 			// A leading 0x02 is constant in this and most later frames, occupying the slot where
 			// other frames take a mode argument.
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			htxweb[5] = (byte)((firstWord >> 8) & 0xFF);
-			htxweb[6] = (byte)((firstWord >> 0) & 0xFF);
-			htxweb[7] = (byte)((secondWord >> 8) & 0xFF);
-			htxweb[8] = (byte)((secondWord >> 0) & 0xFF);
-			htxweb[9] = firstByte;
-			htxweb[10] = secondByte;
-			htxweb[11] = (byte)((thirdWord >> 8) & 0xFF);
-			htxweb[12] = (byte)((thirdWord >> 0) & 0xFF);
-			htxweb[13] = lastByte;
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			request[5] = (byte)((firstWord >> 8) & 0xFF);
+			request[6] = (byte)((firstWord >> 0) & 0xFF);
+			request[7] = (byte)((secondWord >> 8) & 0xFF);
+			request[8] = (byte)((secondWord >> 0) & 0xFF);
+			request[9] = firstByte;
+			request[10] = secondByte;
+			request[11] = (byte)((thirdWord >> 8) & 0xFF);
+			request[12] = (byte)((thirdWord >> 0) & 0xFF);
+			request[13] = lastByte;
 			
 			// variant 0 selects command 320, and any other value selects 321.
 			if(variant == 0)
 			{
-				SendFrame(320,htxreqDataLen,htxweb);
+				SendFrame(320,requestLength,request);
 				return;
 			}
-			SendFrame(321,htxreqDataLen,htxweb);
+			SendFrame(321,requestLength,request);
 			return;
 		}//SendRangeCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort firstWord, ushort secondWord, byte firstByte, byte secondByte, ushort thirdWord, byte lastByte, byte variant)
 
@@ -261,30 +261,30 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendIdentifiedHexData(ulong identifier, string hexText)
 		{
-			byte[] htxweb = null;
+			byte[] request = null;
 			// The fixed 24-byte buffer leaves room for at most 16 payload bytes, which is 32 hex
 			// digits after stripping. More than that throws before anything is sent.
-			htxweb = new byte[24];
-			byte htxreqDataLen = 0;
+			request = new byte[24];
+			byte requestLength = 0;
 			string hexDigits = "";
 			
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 56) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 48) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 40) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 32) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 24) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 16) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 8) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 0) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 56) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 48) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 40) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 32) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 24) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 16) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 8) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 0) & 0xff);
 			hexDigits = hexText.Replace(" ","");
 			hexDigits = hexDigits.Replace(":","");
 			// The same even-digit rule applies as in SendHexPayload. An odd or non-hex digit count
 			// throws.
 			for(int i = 0; i < hexDigits.Length; i += 2)
 			{
-				htxweb[htxreqDataLen++] = Convert.ToByte(hexDigits.ToCharArray()[i].ToString() + hexDigits.ToCharArray()[i+1].ToString(),16);
+				request[requestLength++] = Convert.ToByte(hexDigits.ToCharArray()[i].ToString() + hexDigits.ToCharArray()[i+1].ToString(),16);
 			}
-			SendFrame(41,htxreqDataLen,htxweb);
+			SendFrame(41,requestLength,request);
 			return;
 		}//SendIdentifiedHexData(ulong identifier, string hexText)
 
@@ -296,26 +296,26 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendIdentifiedHexCommand(ulong identifier, string hexText)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[24];
-			byte htxreqDataLen = 0;
+			byte[] request = null;
+			request = new byte[24];
+			byte requestLength = 0;
 			string hexDigits = "";
 			
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 56) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 48) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 40) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 32) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 24) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 16) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 8) & 0xff);
-			htxweb[htxreqDataLen++] = (byte)((identifier >> 0) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 56) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 48) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 40) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 32) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 24) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 16) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 8) & 0xff);
+			request[requestLength++] = (byte)((identifier >> 0) & 0xff);
 			hexDigits = hexText.Replace(" ","");
 			hexDigits = hexDigits.Replace(":","");
 			for(int i = 0; i < hexDigits.Length; i += 2)
 			{
-				htxweb[htxreqDataLen++] = Convert.ToByte(hexDigits.ToCharArray()[i].ToString() + hexDigits.ToCharArray()[i+1].ToString(),16);
+				request[requestLength++] = Convert.ToByte(hexDigits.ToCharArray()[i].ToString() + hexDigits.ToCharArray()[i+1].ToString(),16);
 			}
-			SendFrame(47,htxreqDataLen,htxweb);
+			SendFrame(47,requestLength,request);
 			return;
 		}//SendIdentifiedHexCommand(ulong identifier, string hexText)
 
@@ -327,25 +327,25 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendSetpointCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte flags, byte command, ushort attributeId, byte dataType, ushort value)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[14];
-			byte htxreqDataLen = 0;
+			byte[] request = null;
+			request = new byte[14];
+			byte requestLength = 0;
 			
-			htxweb[htxreqDataLen++] = 0x02;
-			htxweb[htxreqDataLen++] = (byte)((address >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((address >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = sourceEndpoint;
-			htxweb[htxreqDataLen++] = destinationEndpoint;
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = flags;
-			htxweb[htxreqDataLen++] = command;
-			htxweb[htxreqDataLen++] = (byte)((attributeId >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((attributeId >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = dataType;
-			htxweb[htxreqDataLen++] = (byte)((value >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((value >> 0) & 0xFF);
-			SendFrame(256,htxreqDataLen,htxweb);
+			request[requestLength++] = 0x02;
+			request[requestLength++] = (byte)((address >> 8) & 0xFF);
+			request[requestLength++] = (byte)((address >> 0) & 0xFF);
+			request[requestLength++] = sourceEndpoint;
+			request[requestLength++] = destinationEndpoint;
+			request[requestLength++] = (byte)((clusterId >> 8) & 0xFF);
+			request[requestLength++] = (byte)((clusterId >> 0) & 0xFF);
+			request[requestLength++] = flags;
+			request[requestLength++] = command;
+			request[requestLength++] = (byte)((attributeId >> 8) & 0xFF);
+			request[requestLength++] = (byte)((attributeId >> 0) & 0xFF);
+			request[requestLength++] = dataType;
+			request[requestLength++] = (byte)((value >> 8) & 0xFF);
+			request[requestLength++] = (byte)((value >> 0) & 0xFF);
+			SendFrame(256,requestLength,request);
 			return;
 		}//SendSetpointCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte flags, byte command, ushort attributeId, byte dataType, ushort value)
 
@@ -357,16 +357,16 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendShortCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, byte command)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[6];
+			byte[] request = null;
+			request = new byte[6];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			htxweb[5] = command;
-			SendFrame(240,6,htxweb);
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			request[5] = command;
+			SendFrame(240,6,request);
 			return;
 		}//SendShortCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, byte command)
 
@@ -378,22 +378,22 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendTimestampCommand(ushort address, ulong timestamp, byte firstByte, byte secondByte)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[12];
+			byte[] request = null;
+			request = new byte[12];
 			
-			htxweb[0] = (byte)((address >> 8) & 0xff);
-			htxweb[1] = (byte)((address >> 0) & 0xff);
-			htxweb[2] = (byte)((timestamp >> 56) & 0xff);
-			htxweb[3] = (byte)((timestamp >> 48) & 0xff);
-			htxweb[4] = (byte)((timestamp >> 40) & 0xff);
-			htxweb[5] = (byte)((timestamp >> 32) & 0xff);
-			htxweb[6] = (byte)((timestamp >> 24) & 0xff);
-			htxweb[7] = (byte)((timestamp >> 16) & 0xff);
-			htxweb[8] = (byte)((timestamp >> 8) & 0xff);
-			htxweb[9] = (byte)((timestamp >> 0) & 0xff);
-			htxweb[10] = firstByte;
-			htxweb[11] = secondByte;
-			SendFrame(64,12,htxweb);
+			request[0] = (byte)((address >> 8) & 0xff);
+			request[1] = (byte)((address >> 0) & 0xff);
+			request[2] = (byte)((timestamp >> 56) & 0xff);
+			request[3] = (byte)((timestamp >> 48) & 0xff);
+			request[4] = (byte)((timestamp >> 40) & 0xff);
+			request[5] = (byte)((timestamp >> 32) & 0xff);
+			request[6] = (byte)((timestamp >> 24) & 0xff);
+			request[7] = (byte)((timestamp >> 16) & 0xff);
+			request[8] = (byte)((timestamp >> 8) & 0xff);
+			request[9] = (byte)((timestamp >> 0) & 0xff);
+			request[10] = firstByte;
+			request[11] = secondByte;
+			SendFrame(64,12,request);
 			return;
 		}//SendTimestampCommand(ushort address, ulong timestamp, byte firstByte, byte secondByte)
 
@@ -405,16 +405,16 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendPairCommand(ushort firstAddress, ushort secondAddress, byte firstByte, byte secondByte)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[6];
+			byte[] request = null;
+			request = new byte[6];
 			
-			htxweb[0] = (byte)((firstAddress >> 8) & 0xFF);
-			htxweb[1] = (byte)((firstAddress >> 0) & 0xFF);
-			htxweb[2] = (byte)((secondAddress >> 8) & 0xFF);
-			htxweb[3] = (byte)((secondAddress >> 0) & 0xFF);
-			htxweb[4] = firstByte;
-			htxweb[5] = secondByte;
-			SendFrame(65,6,htxweb);
+			request[0] = (byte)((firstAddress >> 8) & 0xFF);
+			request[1] = (byte)((firstAddress >> 0) & 0xFF);
+			request[2] = (byte)((secondAddress >> 8) & 0xFF);
+			request[3] = (byte)((secondAddress >> 0) & 0xFF);
+			request[4] = firstByte;
+			request[5] = secondByte;
+			SendFrame(65,6,request);
 			return;
 		}//SendPairCommand(ushort firstAddress, ushort secondAddress, byte firstByte, byte secondByte)
 
@@ -426,30 +426,30 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendTextMessage(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte command, byte textLength, string text)
 		{
-			byte[] htxweb = null;
+			byte[] request = null;
 			// With 9 header bytes in a 16-byte buffer, at most 7 characters fit. A longer text
 			// throws in the copy loop.
-			htxweb = new byte[16];
-			byte htxreqDataLen = 0;
+			request = new byte[16];
+			byte requestLength = 0;
 			
-			htxweb[htxreqDataLen++] = 0x02;
-			htxweb[htxreqDataLen++] = (byte)((address >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((address >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = sourceEndpoint;
-			htxweb[htxreqDataLen++] = destinationEndpoint;
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((clusterId >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = command;
-			htxweb[htxreqDataLen++] = textLength;
+			request[requestLength++] = 0x02;
+			request[requestLength++] = (byte)((address >> 8) & 0xFF);
+			request[requestLength++] = (byte)((address >> 0) & 0xFF);
+			request[requestLength++] = sourceEndpoint;
+			request[requestLength++] = destinationEndpoint;
+			request[requestLength++] = (byte)((clusterId >> 8) & 0xFF);
+			request[requestLength++] = (byte)((clusterId >> 0) & 0xFF);
+			request[requestLength++] = command;
+			request[requestLength++] = textLength;
 			char[] arry = text.ToCharArray();
 			for (int i=0;i<text.ToCharArray().Length;i++)
 			{				
 				// Each character is cast to its low 8 bits, so only single-byte characters survive
 				// unchanged.
-				htxweb[htxreqDataLen+i]=(byte)(arry[i]);				
+				request[requestLength+i]=(byte)(arry[i]);				
 			}
-			htxreqDataLen+=(byte)(textLength);
-			SendFrame(96,htxreqDataLen,htxweb);
+			requestLength+=(byte)(textLength);
+			SendFrame(96,requestLength,request);
 			return;
 		}//SendTextMessage(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte command, byte textLength, string text)
 
@@ -457,17 +457,17 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendWordCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort value)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[7];
+			byte[] request = null;
+			request = new byte[7];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			htxweb[5] = (byte)((value >> 8) & 0xFF);
-			htxweb[6] = (byte)((value >> 0) & 0xFF);
-			SendFrame(97,7,htxweb);
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			request[5] = (byte)((value >> 8) & 0xFF);
+			request[6] = (byte)((value >> 0) & 0xFF);
+			SendFrame(97,7,request);
 			return;
 		}//SendWordCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort value)
 
@@ -475,17 +475,17 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendLevelCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort level)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[7];
+			byte[] request = null;
+			request = new byte[7];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			htxweb[5] = (byte)((level >> 8) & 0xFF);
-			htxweb[6] = (byte)((level >> 0) & 0xFF);
-			SendFrame(99,7,htxweb);
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			request[5] = (byte)((level >> 8) & 0xFF);
+			request[6] = (byte)((level >> 0) & 0xFF);
+			SendFrame(99,7,request);
 			return;
 		}//SendLevelCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort level)
 
@@ -496,15 +496,15 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendByteCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[5];
+			byte[] request = null;
+			request = new byte[5];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			SendFrame(100,5,htxweb);
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			SendFrame(100,5,request);
 			return;
 		}//SendByteCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint)
 
@@ -516,24 +516,24 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendArrayData(ushort address, byte sourceEndpoint, byte destinationEndpoint, byte count, ushort[] values)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[6];
-			byte htxreqDataLen = 0;
+			byte[] request = null;
+			request = new byte[6];
+			byte requestLength = 0;
 			
-			htxweb[htxreqDataLen++] = 0x02;
-			htxweb[htxreqDataLen++] = (byte)((address >> 8) & 0xFF);
-			htxweb[htxreqDataLen++] = (byte)((address >> 0) & 0xFF);
-			htxweb[htxreqDataLen++] = sourceEndpoint;
-			htxweb[htxreqDataLen++] = destinationEndpoint;
-			htxweb[htxreqDataLen++] = count;
+			request[requestLength++] = 0x02;
+			request[requestLength++] = (byte)((address >> 8) & 0xFF);
+			request[requestLength++] = (byte)((address >> 0) & 0xFF);
+			request[requestLength++] = sourceEndpoint;
+			request[requestLength++] = destinationEndpoint;
+			request[requestLength++] = count;
 			for(byte i=0;i < count;i++)
 			{
 				// The buffer grows two bytes per entry, just ahead of each word.
-				Array.Resize(ref htxweb,htxreqDataLen+2);
-				htxweb[htxreqDataLen++] = (byte)((values[i] >> 8) & 0xFF);
-				htxweb[htxreqDataLen++] = (byte)((values[i] >> 0) & 0xFF);
+				Array.Resize(ref request,requestLength+2);
+				request[requestLength++] = (byte)((values[i] >> 8) & 0xFF);
+				request[requestLength++] = (byte)((values[i] >> 0) & 0xFF);
 			}
-			SendFrame(98,htxreqDataLen,htxweb);
+			SendFrame(98,requestLength,request);
 			return;
 		}//SendArrayData(ushort address, byte sourceEndpoint, byte destinationEndpoint, byte count, ushort[] values)
 
@@ -541,17 +541,17 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendWordAddressCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort value)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[8];
+			byte[] request = null;
+			request = new byte[8];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			htxweb[5] = (byte)((value >> 8) & 0xFF);
-			htxweb[6] = (byte)((value >> 0) & 0xFF);
-			SendFrame(101,7,htxweb);
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			request[5] = (byte)((value >> 8) & 0xFF);
+			request[6] = (byte)((value >> 0) & 0xFF);
+			SendFrame(101,7,request);
 			return;
 		}//SendWordAddressCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort value)
 
@@ -559,22 +559,22 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendExtendedCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort firstWord, byte mode, ushort secondWord)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[10];
+			byte[] request = null;
+			request = new byte[10];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
 			// The mode byte sits before both words here, so the order differs from the parameter
 			// list.
-			htxweb[5] = mode;
-			htxweb[6] = (byte)((firstWord >> 8) & 0xFF);
-			htxweb[7] = (byte)((firstWord >> 0) & 0xFF);
-			htxweb[8] = (byte)((secondWord >> 8) & 0xFF);
-			htxweb[9] = (byte)((secondWord >> 0) & 0xFF);
-			SendFrame(186,10,htxweb);
+			request[5] = mode;
+			request[6] = (byte)((firstWord >> 8) & 0xFF);
+			request[7] = (byte)((firstWord >> 0) & 0xFF);
+			request[8] = (byte)((secondWord >> 8) & 0xFF);
+			request[9] = (byte)((secondWord >> 0) & 0xFF);
+			SendFrame(186,10,request);
 			return;
 		}//SendExtendedCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort firstWord, byte mode, ushort secondWord)
 
@@ -585,16 +585,16 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendRelayCommand(ushort address, byte firstByte, byte secondByte, byte thirdByte, byte fourthByte)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[6];
+			byte[] request = null;
+			request = new byte[6];
 			
-			htxweb[0] = (byte)((address >> 8) & 0xFF);
-			htxweb[1] = (byte)((address >> 0) & 0xFF);
-			htxweb[2] = firstByte;
-			htxweb[3] = secondByte;
-			htxweb[4] = thirdByte;
-			htxweb[5] = fourthByte;
-			SendFrame(146,6,htxweb);
+			request[0] = (byte)((address >> 8) & 0xFF);
+			request[1] = (byte)((address >> 0) & 0xFF);
+			request[2] = firstByte;
+			request[3] = secondByte;
+			request[4] = thirdByte;
+			request[5] = fourthByte;
+			SendFrame(146,6,request);
 			return;
 		}//SendRelayCommand(ushort address, byte firstByte, byte secondByte, byte thirdByte, byte fourthByte)
 
@@ -624,19 +624,19 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendScheduleCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, byte firstByte, byte secondByte, ushort value)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[9];
+			byte[] request = null;
+			request = new byte[9];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			htxweb[5] = firstByte;
-			htxweb[6] = secondByte;
-			htxweb[7] = (byte)((value >> 8) & 0xFF);
-			htxweb[8] = (byte)((value >> 0) & 0xFF);
-			SendFrame(176,9,htxweb);
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			request[5] = firstByte;
+			request[6] = secondByte;
+			request[7] = (byte)((value >> 8) & 0xFF);
+			request[8] = (byte)((value >> 0) & 0xFF);
+			SendFrame(176,9,request);
 			return;
 		}//SendScheduleCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, byte firstByte, byte secondByte, ushort value)
 
@@ -644,21 +644,21 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendThreePointCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort firstValue, ushort secondValue, ushort thirdValue)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[11];
+			byte[] request = null;
+			request = new byte[11];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			htxweb[5] = (byte)((firstValue >> 8) & 0xFF);
-			htxweb[6] = (byte)((firstValue >> 0) & 0xFF);
-			htxweb[7] = (byte)((secondValue >> 8) & 0xFF);
-			htxweb[8] = (byte)((secondValue >> 0) & 0xFF);
-			htxweb[9] = (byte)((thirdValue >> 8) & 0xFF);
-			htxweb[10] = (byte)((thirdValue >> 0) & 0xFF);
-			SendFrame(183,11,htxweb);
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			request[5] = (byte)((firstValue >> 8) & 0xFF);
+			request[6] = (byte)((firstValue >> 0) & 0xFF);
+			request[7] = (byte)((secondValue >> 8) & 0xFF);
+			request[8] = (byte)((secondValue >> 0) & 0xFF);
+			request[9] = (byte)((thirdValue >> 8) & 0xFF);
+			request[10] = (byte)((thirdValue >> 0) & 0xFF);
+			SendFrame(183,11,request);
 			return;
 		}//SendThreePointCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort firstValue, ushort secondValue, ushort thirdValue)
 
@@ -666,19 +666,19 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendTimerCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, byte mode, ushort duration)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[8];
+			byte[] request = null;
+			request = new byte[8];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
 			// The mode byte precedes the 2-byte duration, high byte first.
-			htxweb[5] = mode;
-			htxweb[6] = (byte)((duration >> 8) & 0xFF);
-			htxweb[7] = (byte)((duration >> 0) & 0xFF);
-			SendFrame(179,8,htxweb);
+			request[5] = mode;
+			request[6] = (byte)((duration >> 8) & 0xFF);
+			request[7] = (byte)((duration >> 0) & 0xFF);
+			SendFrame(179,8,request);
 			return;
 		}//SendTimerCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, byte mode, ushort duration)
 
@@ -686,17 +686,17 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendBlockCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort value)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[7];
+			byte[] request = null;
+			request = new byte[7];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			htxweb[5] = (byte)((value >> 8) & 0xFF);
-			htxweb[6] = (byte)((value >> 0) & 0xFF);
-			SendFrame(112,7,htxweb);
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			request[5] = (byte)((value >> 8) & 0xFF);
+			request[6] = (byte)((value >> 0) & 0xFF);
+			SendFrame(112,7,request);
 			return;
 		}//SendBlockCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort value)
 
@@ -707,15 +707,15 @@ namespace RENTAVIA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SendStopCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint)
 		{
-			byte[] htxweb = null;
-			htxweb = new byte[5];
+			byte[] request = null;
+			request = new byte[5];
 			
-			htxweb[0] = 0x02;
-			htxweb[1] = (byte)((address >> 8) & 0xFF);
-			htxweb[2] = (byte)((address >> 0) & 0xFF);
-			htxweb[3] = sourceEndpoint;
-			htxweb[4] = destinationEndpoint;
-			SendFrame(113,5,htxweb);
+			request[0] = 0x02;
+			request[1] = (byte)((address >> 8) & 0xFF);
+			request[2] = (byte)((address >> 0) & 0xFF);
+			request[3] = sourceEndpoint;
+			request[4] = destinationEndpoint;
+			SendFrame(113,5,request);
 			return;
 		}//SendStopCommand(ushort address, byte sourceEndpoint, byte destinationEndpoint)
 

@@ -15,10 +15,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown01(object sender, MouseEventArgs e)
         {
-            if (Hex16Box134.ForeColor != Color.Black)
+            if (readReportingConfigAttributeIdTextBox.ForeColor != Color.Black)
             {
-                Hex16Box134.ForeColor = Color.Black;
-                Hex16Box134.Text = "";
+                readReportingConfigAttributeIdTextBox.ForeColor = Color.Black;
+                readReportingConfigAttributeIdTextBox.Text = "";
             }
         }
 
@@ -71,10 +71,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown06(object sender, MouseEventArgs e)
         {
-            if (Hex16Box107.ForeColor != Color.Black)
+            if (discoverAttributesTargetTextBox.ForeColor != Color.Black)
             {
-                Hex16Box107.ForeColor = Color.Black;
-                Hex16Box107.Text = "";
+                discoverAttributesTargetTextBox.ForeColor = Color.Black;
+                discoverAttributesTargetTextBox.Text = "";
             }
         }
 
@@ -84,10 +84,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown07(object sender, MouseEventArgs e)
         {
-            if (Hex8Box106.ForeColor != Color.Black)
+            if (discoverAttributesSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box106.ForeColor = Color.Black;
-                Hex8Box106.Text = "";
+                discoverAttributesSourceEndpointTextBox.ForeColor = Color.Black;
+                discoverAttributesSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -96,10 +96,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown08(object sender, MouseEventArgs e)
         {
-            if (Hex8Box105.ForeColor != Color.Black)
+            if (discoverAttributesDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box105.ForeColor = Color.Black;
-                Hex8Box105.Text = "";
+                discoverAttributesDestinationEndpointTextBox.ForeColor = Color.Black;
+                discoverAttributesDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -108,10 +108,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown09(object sender, MouseEventArgs e)
         {
-            if (Hex16Box104.ForeColor != Color.Black)
+            if (discoverAttributesClusterTextBox.ForeColor != Color.Black)
             {
-                Hex16Box104.ForeColor = Color.Black;
-                Hex16Box104.Text = "";
+                discoverAttributesClusterTextBox.ForeColor = Color.Black;
+                discoverAttributesClusterTextBox.Text = "";
             }
         }
 
@@ -119,10 +119,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown10(object sender, MouseEventArgs e)
         {
-            if (Hex8Box216.ForeColor != Color.Black)
+            if (discoverAttributesStartAttributeIdTextBox.ForeColor != Color.Black)
             {
-                Hex8Box216.ForeColor = Color.Black;
-                Hex8Box216.Text = "";
+                discoverAttributesStartAttributeIdTextBox.ForeColor = Color.Black;
+                discoverAttributesStartAttributeIdTextBox.Text = "";
             }
         }
 
@@ -131,10 +131,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown11(object sender, MouseEventArgs e)
         {
-            if (Hex8Box103.ForeColor != Color.Black)
+            if (discoverAttributesMaxIdsTextBox.ForeColor != Color.Black)
             {
-                Hex8Box103.ForeColor = Color.Black;
-                Hex8Box103.Text = "";
+                discoverAttributesMaxIdsTextBox.ForeColor = Color.Black;
+                discoverAttributesMaxIdsTextBox.Text = "";
             }
         }
 
@@ -144,10 +144,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown12(object sender, MouseEventArgs e)
         {
-            if (Hex8Box135.ForeColor != Color.Black)
+            if (manyToOneRouteRequestRadiusTextBox.ForeColor != Color.Black)
             {
-                Hex8Box135.ForeColor = Color.Black;
-                Hex8Box135.Text = "";
+                manyToOneRouteRequestRadiusTextBox.ForeColor = Color.Black;
+                manyToOneRouteRequestRadiusTextBox.Text = "";
             }
         }
 
@@ -156,10 +156,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown13(object sender, MouseEventArgs e)
         {
-            if (Hex16Box136.ForeColor != Color.Black)
+            if (networkUpdateTargetTextBox.ForeColor != Color.Black)
             {
-                Hex16Box136.ForeColor = Color.Black;
-                Hex16Box136.Text = "";
+                networkUpdateTargetTextBox.ForeColor = Color.Black;
+                networkUpdateTargetTextBox.Text = "";
             }
         }
 
@@ -168,10 +168,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown14(object sender, MouseEventArgs e)
         {
-            if (Hex32Box137.ForeColor != Color.Black)
+            if (networkUpdateChannelMaskTextBox.ForeColor != Color.Black)
             {
-                Hex32Box137.ForeColor = Color.Black;
-                Hex32Box137.Text = "";
+                networkUpdateChannelMaskTextBox.ForeColor = Color.Black;
+                networkUpdateChannelMaskTextBox.Text = "";
             }
         }
 
@@ -179,10 +179,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown15(object sender, MouseEventArgs e)
         {
-            if (Hex8Box138.ForeColor != Color.Black)
+            if (networkUpdateDurationTextBox.ForeColor != Color.Black)
             {
-                Hex8Box138.ForeColor = Color.Black;
-                Hex8Box138.Text = "";
+                networkUpdateDurationTextBox.ForeColor = Color.Black;
+                networkUpdateDurationTextBox.Text = "";
             }
         }
 
@@ -191,10 +191,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown16(object sender, MouseEventArgs e)
         {
-            if (Hex8Box139.ForeColor != Color.Black)
+            if (networkUpdateCountTextBox.ForeColor != Color.Black)
             {
-                Hex8Box139.ForeColor = Color.Black;
-                Hex8Box139.Text = "";
+                networkUpdateCountTextBox.ForeColor = Color.Black;
+                networkUpdateCountTextBox.Text = "";
             }
         }
 
@@ -202,10 +202,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown17(object sender, MouseEventArgs e)
         {
-            if (Hex16Box147.ForeColor != Color.Black)
+            if (networkUpdateManagerAddressTextBox.ForeColor != Color.Black)
             {
-                Hex16Box147.ForeColor = Color.Black;
-                Hex16Box147.Text = "";
+                networkUpdateManagerAddressTextBox.ForeColor = Color.Black;
+                networkUpdateManagerAddressTextBox.Text = "";
             }
         }
 
@@ -215,10 +215,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown18(object sender, MouseEventArgs e)
         {
-            if (Hex16Box140.ForeColor != Color.Black)
+            if (discoverCommandsTargetTextBox.ForeColor != Color.Black)
             {
-                Hex16Box140.ForeColor = Color.Black;
-                Hex16Box140.Text = "";
+                discoverCommandsTargetTextBox.ForeColor = Color.Black;
+                discoverCommandsTargetTextBox.Text = "";
             }
         }
 
@@ -227,10 +227,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown19(object sender, MouseEventArgs e)
         {
-            if (Hex8Box142.ForeColor != Color.Black)
+            if (discoverCommandsSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box142.ForeColor = Color.Black;
-                Hex8Box142.Text = "";
+                discoverCommandsSourceEndpointTextBox.ForeColor = Color.Black;
+                discoverCommandsSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -238,10 +238,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown20(object sender, MouseEventArgs e)
         {
-            if (Hex8Box141.ForeColor != Color.Black)
+            if (discoverCommandsDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box141.ForeColor = Color.Black;
-                Hex8Box141.Text = "";
+                discoverCommandsDestinationEndpointTextBox.ForeColor = Color.Black;
+                discoverCommandsDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -250,10 +250,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown21(object sender, MouseEventArgs e)
         {
-            if (Hex16Box143.ForeColor != Color.Black)
+            if (discoverCommandsClusterTextBox.ForeColor != Color.Black)
             {
-                Hex16Box143.ForeColor = Color.Black;
-                Hex16Box143.Text = "";
+                discoverCommandsClusterTextBox.ForeColor = Color.Black;
+                discoverCommandsClusterTextBox.Text = "";
             }
         }
 
@@ -265,10 +265,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown22(object sender, MouseEventArgs e)
         {
-            if (Hex8Box144.ForeColor != Color.Black)
+            if (discoverCommandsCommandIdTextBox.ForeColor != Color.Black)
             {
-                Hex8Box144.ForeColor = Color.Black;
-                Hex8Box144.Text = "";
+                discoverCommandsCommandIdTextBox.ForeColor = Color.Black;
+                discoverCommandsCommandIdTextBox.Text = "";
             }
         }
 
@@ -276,10 +276,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown23(object sender, MouseEventArgs e)
         {
-            if (Hex16Box145.ForeColor != Color.Black)
+            if (discoverCommandsManufacturerIdTextBox.ForeColor != Color.Black)
             {
-                Hex16Box145.ForeColor = Color.Black;
-                Hex16Box145.Text = "";
+                discoverCommandsManufacturerIdTextBox.ForeColor = Color.Black;
+                discoverCommandsManufacturerIdTextBox.Text = "";
             }
         }
 
@@ -288,10 +288,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown24(object sender, MouseEventArgs e)
         {
-            if (Hex8Box146.ForeColor != Color.Black)
+            if (discoverCommandsMaxCommandsTextBox.ForeColor != Color.Black)
             {
-                Hex8Box146.ForeColor = Color.Black;
-                Hex8Box146.Text = "";
+                discoverCommandsMaxCommandsTextBox.ForeColor = Color.Black;
+                discoverCommandsMaxCommandsTextBox.Text = "";
             }
         }
 
@@ -301,10 +301,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown25(object sender, MouseEventArgs e)
         {
-            if (Hex16Box205.ForeColor != Color.Black)
+            if (rawApsDataTargetTextBox.ForeColor != Color.Black)
             {
-                Hex16Box205.ForeColor = Color.Black;
-                Hex16Box205.Text = "";
+                rawApsDataTargetTextBox.ForeColor = Color.Black;
+                rawApsDataTargetTextBox.Text = "";
             }
         }
 
@@ -313,10 +313,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown26(object sender, MouseEventArgs e)
         {
-            if (Hex8Box204.ForeColor != Color.Black)
+            if (rawApsDataSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box204.ForeColor = Color.Black;
-                Hex8Box204.Text = "";
+                rawApsDataSourceEndpointTextBox.ForeColor = Color.Black;
+                rawApsDataSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -324,10 +324,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown27(object sender, MouseEventArgs e)
         {
-            if (Hex8Box203.ForeColor != Color.Black)
+            if (rawApsDataDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box203.ForeColor = Color.Black;
-                Hex8Box203.Text = "";
+                rawApsDataDestinationEndpointTextBox.ForeColor = Color.Black;
+                rawApsDataDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -336,20 +336,20 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown28(object sender, MouseEventArgs e)
         {
-            if (Hex16Box208.ForeColor != Color.Black)
+            if (rawApsDataProfileTextBox.ForeColor != Color.Black)
             {
-                Hex16Box208.ForeColor = Color.Black;
-                Hex16Box208.Text = "";
+                rawApsDataProfileTextBox.ForeColor = Color.Black;
+                rawApsDataProfileTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown29(object sender, MouseEventArgs e)
         {
-            if (Hex16Box202.ForeColor != Color.Black)
+            if (rawApsDataClusterTextBox.ForeColor != Color.Black)
             {
-                Hex16Box202.ForeColor = Color.Black;
-                Hex16Box202.Text = "";
+                rawApsDataClusterTextBox.ForeColor = Color.Black;
+                rawApsDataClusterTextBox.Text = "";
             }
         }
 
@@ -358,10 +358,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown30(object sender, MouseEventArgs e)
         {
-            if (Hex8Box206.ForeColor != Color.Black)
+            if (rawApsDataRadiusTextBox.ForeColor != Color.Black)
             {
-                Hex8Box206.ForeColor = Color.Black;
-                Hex8Box206.Text = "";
+                rawApsDataRadiusTextBox.ForeColor = Color.Black;
+                rawApsDataRadiusTextBox.Text = "";
             }
         }
 
@@ -371,10 +371,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown31(object sender, MouseEventArgs e)
         {
-            if (Hex8Box207.ForeColor != Color.Black)
+            if (rawApsDataSecurityModeTextBox.ForeColor != Color.Black)
             {
-                Hex8Box207.ForeColor = Color.Black;
-                Hex8Box207.Text = "";
+                rawApsDataSecurityModeTextBox.ForeColor = Color.Black;
+                rawApsDataSecurityModeTextBox.Text = "";
             }
         }
 
@@ -393,10 +393,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown33(object sender, MouseEventArgs e)
         {
-            if (textBox263.ForeColor != Color.Black)
+            if (oobCommissioningDataAddressTextBox.ForeColor != Color.Black)
             {
-                textBox263.ForeColor = Color.Black;
-                textBox263.Text = "";
+                oobCommissioningDataAddressTextBox.ForeColor = Color.Black;
+                oobCommissioningDataAddressTextBox.Text = "";
             }
         }
 
@@ -418,10 +418,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown35(object sender, MouseEventArgs e)
         {
-            if (textBox261.ForeColor != Color.Black)
+            if (installCodeAddressTextBox.ForeColor != Color.Black)
             {
-                textBox261.ForeColor = Color.Black;
-                textBox261.Text = "";
+                installCodeAddressTextBox.ForeColor = Color.Black;
+                installCodeAddressTextBox.Text = "";
             }
         }
 
@@ -441,10 +441,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown37(object sender, MouseEventArgs e)
         {
-            if (Hex32Box219.ForeColor != Color.Black)
+            if (dioInputMaskTextBox.ForeColor != Color.Black)
             {
-                Hex32Box219.ForeColor = Color.Black;
-                Hex32Box219.Text = "";
+                dioInputMaskTextBox.ForeColor = Color.Black;
+                dioInputMaskTextBox.Text = "";
             }
         }
 
@@ -452,10 +452,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown38(object sender, MouseEventArgs e)
         {
-            if (Hex32Box218.ForeColor != Color.Black)
+            if (dioOutputMaskTextBox.ForeColor != Color.Black)
             {
-                Hex32Box218.ForeColor = Color.Black;
-                Hex32Box218.Text = "";
+                dioOutputMaskTextBox.ForeColor = Color.Black;
+                dioOutputMaskTextBox.Text = "";
             }
         }
 
@@ -464,10 +464,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown39(object sender, MouseEventArgs e)
         {
-            if (Hex32Box224.ForeColor != Color.Black)
+            if (dioOnMaskTextBox.ForeColor != Color.Black)
             {
-                Hex32Box224.ForeColor = Color.Black;
-                Hex32Box224.Text = "";
+                dioOnMaskTextBox.ForeColor = Color.Black;
+                dioOnMaskTextBox.Text = "";
             }
         }
 
@@ -477,10 +477,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown40(object sender, MouseEventArgs e)
         {
-            if (Hex32Box223.ForeColor != Color.Black)
+            if (dioOffMaskTextBox.ForeColor != Color.Black)
             {
-                Hex32Box223.ForeColor = Color.Black;
-                Hex32Box223.Text = "";
+                dioOffMaskTextBox.ForeColor = Color.Black;
+                dioOffMaskTextBox.Text = "";
             }
         }
 
@@ -489,10 +489,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown41(object sender, MouseEventArgs e)
         {
-            if (Hex32Box222.ForeColor != Color.Black)
+            if (ipnRequestPinTextBox.ForeColor != Color.Black)
             {
-                Hex32Box222.ForeColor = Color.Black;
-                Hex32Box222.Text = "";
+                ipnRequestPinTextBox.ForeColor = Color.Black;
+                ipnRequestPinTextBox.Text = "";
             }
         }
 
@@ -501,10 +501,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown42(object sender, MouseEventArgs e)
         {
-            if (Hex32Box221.ForeColor != Color.Black)
+            if (ipnPriorityPinTextBox.ForeColor != Color.Black)
             {
-                Hex32Box221.ForeColor = Color.Black;
-                Hex32Box221.Text = "";
+                ipnPriorityPinTextBox.ForeColor = Color.Black;
+                ipnPriorityPinTextBox.Text = "";
             }
         }
 
@@ -514,10 +514,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown43(object sender, MouseEventArgs e)
         {
-            if (Hex32Box225.ForeColor != Color.Black)
+            if (ipnGrantPinTextBox.ForeColor != Color.Black)
             {
-                Hex32Box225.ForeColor = Color.Black;
-                Hex32Box225.Text = "";
+                ipnGrantPinTextBox.ForeColor = Color.Black;
+                ipnGrantPinTextBox.Text = "";
             }
         }
 
@@ -525,10 +525,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown44(object sender, MouseEventArgs e)
         {
-            if (Hex16Box220.ForeColor != Color.Black)
+            if (ipnPollPeriodTextBox.ForeColor != Color.Black)
             {
-                Hex16Box220.ForeColor = Color.Black;
-                Hex16Box220.Text = "";
+                ipnPollPeriodTextBox.ForeColor = Color.Black;
+                ipnPollPeriodTextBox.Text = "";
             }
         }
 
@@ -537,10 +537,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown45(object sender, MouseEventArgs e)
         {
-            if (textBox242.ForeColor != Color.Black)
+            if (txPowerTextBox.ForeColor != Color.Black)
             {
-                textBox242.ForeColor = Color.Black;
-                textBox242.Text = "";
+                txPowerTextBox.ForeColor = Color.Black;
+                txPowerTextBox.Text = "";
             }
         }
 
@@ -550,10 +550,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown46(object sender, MouseEventArgs e)
         {
-            if (Hex16Box150.ForeColor != Color.Black)
+            if (fastPollAddressTextBox.ForeColor != Color.Black)
             {
-                Hex16Box150.ForeColor = Color.Black;
-                Hex16Box150.Text = "";
+                fastPollAddressTextBox.ForeColor = Color.Black;
+                fastPollAddressTextBox.Text = "";
             }
         }
 
@@ -561,10 +561,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown47(object sender, MouseEventArgs e)
         {
-            if (Hex8Box149.ForeColor != Color.Black)
+            if (fastPollSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box149.ForeColor = Color.Black;
-                Hex8Box149.Text = "";
+                fastPollSourceEndpointTextBox.ForeColor = Color.Black;
+                fastPollSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -573,10 +573,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown48(object sender, MouseEventArgs e)
         {
-            if (Hex8Box148.ForeColor != Color.Black)
+            if (fastPollDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box148.ForeColor = Color.Black;
-                Hex8Box148.Text = "";
+                fastPollDestinationEndpointTextBox.ForeColor = Color.Black;
+                fastPollDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -585,10 +585,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown49(object sender, MouseEventArgs e)
         {
-            if (Hex16Box53.ForeColor != Color.Black)
+            if (addGroupAddressTextBox.ForeColor != Color.Black)
             {
-                Hex16Box53.ForeColor = Color.Black;
-                Hex16Box53.Text = "";
+                addGroupAddressTextBox.ForeColor = Color.Black;
+                addGroupAddressTextBox.Text = "";
             }
         }
 
@@ -596,10 +596,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown50(object sender, MouseEventArgs e)
         {
-            if (Hex8Box52.ForeColor != Color.Black)
+            if (addGroupSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box52.ForeColor = Color.Black;
-                Hex8Box52.Text = "";
+                addGroupSourceEndpointTextBox.ForeColor = Color.Black;
+                addGroupSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -608,10 +608,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown51(object sender, MouseEventArgs e)
         {
-            if (Hex8Box51.ForeColor != Color.Black)
+            if (addGroupDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box51.ForeColor = Color.Black;
-                Hex8Box51.Text = "";
+                addGroupDestinationEndpointTextBox.ForeColor = Color.Black;
+                addGroupDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -620,10 +620,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown52(object sender, MouseEventArgs e)
         {
-            if (Hex16Box54.ForeColor != Color.Black)
+            if (addGroupGroupIdTextBox.ForeColor != Color.Black)
             {
-                Hex16Box54.ForeColor = Color.Black;
-                Hex16Box54.Text = "";
+                addGroupGroupIdTextBox.ForeColor = Color.Black;
+                addGroupGroupIdTextBox.Text = "";
             }
         }
 
@@ -633,10 +633,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown53(object sender, MouseEventArgs e)
         {
-            if (textBox259.ForeColor != Color.Black)
+            if (addGroupNameLengthTextBox.ForeColor != Color.Black)
             {
-                textBox259.ForeColor = Color.Black;
-                textBox259.Text = "";
+                addGroupNameLengthTextBox.ForeColor = Color.Black;
+                addGroupNameLengthTextBox.Text = "";
             }
         }
 
@@ -644,10 +644,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown54(object sender, MouseEventArgs e)
         {
-            if (textBox258.ForeColor != Color.Black)
+            if (addGroupMaxLengthTextBox.ForeColor != Color.Black)
             {
-                textBox258.ForeColor = Color.Black;
-                textBox258.Text = "";
+                addGroupMaxLengthTextBox.ForeColor = Color.Black;
+                addGroupMaxLengthTextBox.Text = "";
             }
         }
 
@@ -656,10 +656,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown55(object sender, MouseEventArgs e)
         {
-            if (textBox257.ForeColor != Color.Black)
+            if (addGroupGroupNameTextBox.ForeColor != Color.Black)
             {
-                textBox257.ForeColor = Color.Black;
-                textBox257.Text = "";
+                addGroupGroupNameTextBox.ForeColor = Color.Black;
+                addGroupGroupNameTextBox.Text = "";
             }
         }
 
@@ -668,10 +668,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown56(object sender, MouseEventArgs e)
         {
-            if (Hex16Box64.ForeColor != Color.Black)
+            if (viewGroupAddressTextBox.ForeColor != Color.Black)
             {
-                Hex16Box64.ForeColor = Color.Black;
-                Hex16Box64.Text = "";
+                viewGroupAddressTextBox.ForeColor = Color.Black;
+                viewGroupAddressTextBox.Text = "";
             }
         }
 
@@ -681,10 +681,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown57(object sender, MouseEventArgs e)
         {
-            if (Hex8Box63.ForeColor != Color.Black)
+            if (viewGroupSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box63.ForeColor = Color.Black;
-                Hex8Box63.Text = "";
+                viewGroupSourceEndpointTextBox.ForeColor = Color.Black;
+                viewGroupSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -693,10 +693,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown58(object sender, MouseEventArgs e)
         {
-            if (Hex8Box62.ForeColor != Color.Black)
+            if (viewGroupDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box62.ForeColor = Color.Black;
-                Hex8Box62.Text = "";
+                viewGroupDestinationEndpointTextBox.ForeColor = Color.Black;
+                viewGroupDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -704,10 +704,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown59(object sender, MouseEventArgs e)
         {
-            if (Hex16Box61.ForeColor != Color.Black)
+            if (viewGroupGroupIdTextBox.ForeColor != Color.Black)
             {
-                Hex16Box61.ForeColor = Color.Black;
-                Hex16Box61.Text = "";
+                viewGroupGroupIdTextBox.ForeColor = Color.Black;
+                viewGroupGroupIdTextBox.Text = "";
             }
         }
 
@@ -717,10 +717,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown60(object sender, MouseEventArgs e)
         {
-            if (Hex16Box83.ForeColor != Color.Black)
+            if (getGroupMembershipAddressTextBox.ForeColor != Color.Black)
             {
-                Hex16Box83.ForeColor = Color.Black;
-                Hex16Box83.Text = "";
+                getGroupMembershipAddressTextBox.ForeColor = Color.Black;
+                getGroupMembershipAddressTextBox.Text = "";
             }
         }
 
@@ -728,10 +728,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown61(object sender, MouseEventArgs e)
         {
-            if (Hex8Box82.ForeColor != Color.Black)
+            if (getGroupMembershipSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box82.ForeColor = Color.Black;
-                Hex8Box82.Text = "";
+                getGroupMembershipSourceEndpointTextBox.ForeColor = Color.Black;
+                getGroupMembershipSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -740,10 +740,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown62(object sender, MouseEventArgs e)
         {
-            if (Hex8Box81.ForeColor != Color.Black)
+            if (getGroupMembershipDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box81.ForeColor = Color.Black;
-                Hex8Box81.Text = "";
+                getGroupMembershipDestinationEndpointTextBox.ForeColor = Color.Black;
+                getGroupMembershipDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -753,10 +753,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown63(object sender, MouseEventArgs e)
         {
-            if (Hex8Box84.ForeColor != Color.Black)
+            if (getGroupMembershipGroupCountTextBox.ForeColor != Color.Black)
             {
-                Hex8Box84.ForeColor = Color.Black;
-                Hex8Box84.Text = "";
+                getGroupMembershipGroupCountTextBox.ForeColor = Color.Black;
+                getGroupMembershipGroupCountTextBox.Text = "";
             }
         }
 
@@ -764,10 +764,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown64(object sender, MouseEventArgs e)
         {
-            if (Hex16Box88.ForeColor != Color.Black)
+            if (removeGroupAddressTextBox.ForeColor != Color.Black)
             {
-                Hex16Box88.ForeColor = Color.Black;
-                Hex16Box88.Text = "";
+                removeGroupAddressTextBox.ForeColor = Color.Black;
+                removeGroupAddressTextBox.Text = "";
             }
         }
 
@@ -776,10 +776,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown65(object sender, MouseEventArgs e)
         {
-            if (Hex8Box87.ForeColor != Color.Black)
+            if (removeGroupSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box87.ForeColor = Color.Black;
-                Hex8Box87.Text = "";
+                removeGroupSourceEndpointTextBox.ForeColor = Color.Black;
+                removeGroupSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -789,10 +789,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown66(object sender, MouseEventArgs e)
         {
-            if (Hex8Box86.ForeColor != Color.Black)
+            if (removeGroupDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box86.ForeColor = Color.Black;
-                Hex8Box86.Text = "";
+                removeGroupDestinationEndpointTextBox.ForeColor = Color.Black;
+                removeGroupDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -801,10 +801,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown67(object sender, MouseEventArgs e)
         {
-            if (Hex16Box85.ForeColor != Color.Black)
+            if (removeGroupGroupIdTextBox.ForeColor != Color.Black)
             {
-                Hex16Box85.ForeColor = Color.Black;
-                Hex16Box85.Text = "";
+                removeGroupGroupIdTextBox.ForeColor = Color.Black;
+                removeGroupGroupIdTextBox.Text = "";
             }
         }
 
@@ -812,10 +812,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown68(object sender, MouseEventArgs e)
         {
-            if (Hex16Box91.ForeColor != Color.Black)
+            if (removeAllGroupsAddressTextBox.ForeColor != Color.Black)
             {
-                Hex16Box91.ForeColor = Color.Black;
-                Hex16Box91.Text = "";
+                removeAllGroupsAddressTextBox.ForeColor = Color.Black;
+                removeAllGroupsAddressTextBox.Text = "";
             }
         }
 
@@ -824,10 +824,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown69(object sender, MouseEventArgs e)
         {
-            if (Hex8Box90.ForeColor != Color.Black)
+            if (removeAllGroupsSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box90.ForeColor = Color.Black;
-                Hex8Box90.Text = "";
+                removeAllGroupsSourceEndpointTextBox.ForeColor = Color.Black;
+                removeAllGroupsSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -837,10 +837,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown70(object sender, MouseEventArgs e)
         {
-            if (Hex8Box89.ForeColor != Color.Black)
+            if (removeAllGroupsDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box89.ForeColor = Color.Black;
-                Hex8Box89.Text = "";
+                removeAllGroupsDestinationEndpointTextBox.ForeColor = Color.Black;
+                removeAllGroupsDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -848,10 +848,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown71(object sender, MouseEventArgs e)
         {
-            if (Hex16Box159.ForeColor != Color.Black)
+            if (addGroupIfIdentifyingAddressTextBox.ForeColor != Color.Black)
             {
-                Hex16Box159.ForeColor = Color.Black;
-                Hex16Box159.Text = "";
+                addGroupIfIdentifyingAddressTextBox.ForeColor = Color.Black;
+                addGroupIfIdentifyingAddressTextBox.Text = "";
             }
         }
 
@@ -860,10 +860,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown72(object sender, MouseEventArgs e)
         {
-            if (Hex8Box161.ForeColor != Color.Black)
+            if (addGroupIfIdentifyingSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box161.ForeColor = Color.Black;
-                Hex8Box161.Text = "";
+                addGroupIfIdentifyingSourceEndpointTextBox.ForeColor = Color.Black;
+                addGroupIfIdentifyingSourceEndpointTextBox.Text = "";
             }
         }
 
@@ -873,10 +873,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown73(object sender, MouseEventArgs e)
         {
-            if (Hex8Box158.ForeColor != Color.Black)
+            if (addGroupIfIdentifyingDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                Hex8Box158.ForeColor = Color.Black;
-                Hex8Box158.Text = "";
+                addGroupIfIdentifyingDestinationEndpointTextBox.ForeColor = Color.Black;
+                addGroupIfIdentifyingDestinationEndpointTextBox.Text = "";
             }
         }
 
@@ -884,10 +884,10 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearAndRecolorOnMouseDown74(object sender, MouseEventArgs e)
         {
-            if (Hex16Box160.ForeColor != Color.Black)
+            if (addGroupIfIdentifyingGroupIdTextBox.ForeColor != Color.Black)
             {
-                Hex16Box160.ForeColor = Color.Black;
-                Hex16Box160.Text = "";
+                addGroupIfIdentifyingGroupIdTextBox.ForeColor = Color.Black;
+                addGroupIfIdentifyingGroupIdTextBox.Text = "";
             }
         }
 

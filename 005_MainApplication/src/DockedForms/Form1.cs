@@ -654,14 +654,14 @@ namespace RENTAVIA
         {
             ushort num;
             ulong num2;
-            // The field named Hex64Box109 is parsed as a 16-bit value, and Hex64Box108 as a 64-bit
+            // The field named managementLeaveTargetTextBox is parsed as a 16-bit value, and managementLeaveAddressTextBox as a 64-bit
             // value.
-            if (this.TryParseHex16(this.Hex64Box109.Text, out num) && this.TryParseHex64(this.Hex64Box108.Text, out num2))
+            if (this.TryParseHex16(this.managementLeaveTargetTextBox.Text, out num) && this.TryParseHex64(this.managementLeaveAddressTextBox.Text, out num2))
             {
                 // The positions of the two combo boxes are passed as the byte values, so the order
                 // of items added in the setup methods is part of the request encoding; inserting
                 // or reordering an item changes what is sent.
-                this.SendBindRequest(num, num2, (byte) this.bindingTypeCombo.SelectedIndex, (byte) this.comboBox20.SelectedIndex);
+                this.SendBindRequest(num, num2, (byte) this.bindingTypeCombo.SelectedIndex, (byte) this.managementLeaveRemoveChildrenCombo.SelectedIndex);
             }
         }
 
@@ -677,13 +677,13 @@ namespace RENTAVIA
             ulong num3;
             byte num4;
             byte num5;
-            // The field named Hex16Or64Box95 is always parsed with the 64-bit parser, whatever
+            // The field named unbindDestinationAddressTextBox is always parsed with the 64-bit parser, whatever
             // address mode is selected.
-            if (((this.TryParseHex64(this.Hex64Box92.Text, out num) && this.TryParseHex8(this.Hex8Box93.Text, out num4)) && this.TryParseHex16(this.Hex16Box94.Text, out num2)) && (this.TryParseHex64(this.Hex16Or64Box95.Text, out num3) && this.TryParseHex8(this.Hex8Box96.Text, out num5)))
+            if (((this.TryParseHex64(this.unbindTargetAddressTextBox.Text, out num) && this.TryParseHex8(this.unbindTargetEndpointTextBox.Text, out num4)) && this.TryParseHex16(this.unbindClusterTextBox.Text, out num2)) && (this.TryParseHex64(this.unbindDestinationAddressTextBox.Text, out num3) && this.TryParseHex8(this.unbindDestinationEndpointTextBox.Text, out num5)))
             {
                 // The combo index is cast to byte as a mode code, which relies on the item order
-                // in the setup method that filled comboBox18.
-                this.SendDeviceBindRequest(num, num4, num2, (byte) this.comboBox18.SelectedIndex, num3, num5);
+                // in the setup method that filled unbindAddressModeCombo.
+                this.SendDeviceBindRequest(num, num4, num2, (byte) this.unbindAddressModeCombo.SelectedIndex, num3, num5);
             }
         }
 
@@ -699,7 +699,7 @@ namespace RENTAVIA
             ulong num3;
             byte num4;
             byte num5;
-            if (((this.TryParseHex64(this.Hex64Box217.Text, out num) && this.TryParseHex8(this.Hex8Box65.Text, out num4)) && this.TryParseHex16(this.requestHex16Box.Text, out num2)) && (this.TryParseHex64(this.Hex16Or64Box79.Text, out num3) && this.TryParseHex8(this.Hex8Box80.Text, out num5)))
+            if (((this.TryParseHex64(this.bindTargetAddressTextBox.Text, out num) && this.TryParseHex8(this.bindTargetEndpointTextBox.Text, out num4)) && this.TryParseHex16(this.requestHex16Box.Text, out num2)) && (this.TryParseHex64(this.bindDestinationAddressTextBox.Text, out num3) && this.TryParseHex8(this.bindDestinationEndpointTextBox.Text, out num5)))
             {
                 // The selected index of addressModeCombo is sent as the mode byte, so its item
                 // order must match what SendRequest expects.

@@ -30,19 +30,19 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendExtendedPanId(ulong extendedPanId)
         {
-            byte[] htxweb = new byte[8];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, extendedPanId, 8);
-            SendFrame(0x0020, htxreqDataLen, htxweb);
+            byte[] request = new byte[8];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, extendedPanId, 8);
+            SendFrame(0x0020, requestLength, request);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendChannelMask(uint mask)
         {
-            byte[] htxweb = new byte[4];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, mask, 4);
-            SendFrame(0x0021, htxreqDataLen, htxweb);
+            byte[] request = new byte[4];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, mask, 4);
+            SendFrame(0x0021, requestLength, request);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,12 +75,12 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendLinkKey(byte keyState, byte sequenceNumber, byte keyType, byte[] key)
         {
-            byte[] htxweb = new byte[3 + key.Length];
-            htxweb[0] = keyState;
-            htxweb[1] = sequenceNumber;
-            htxweb[2] = keyType;
-            Buffer.BlockCopy(key, 0, htxweb, 3, key.Length);
-            SendFrame(0x0022, (byte)htxweb.Length, htxweb);
+            byte[] request = new byte[3 + key.Length];
+            request[0] = keyState;
+            request[1] = sequenceNumber;
+            request[2] = keyType;
+            Buffer.BlockCopy(key, 0, request, 3, key.Length);
+            SendFrame(0x0022, (byte)request.Length, request);
         }
 
         /// <summary>
@@ -89,11 +89,11 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendNetworkKey(ulong parentAddress, ulong childAddress)
         {
-            byte[] htxweb = new byte[16];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, parentAddress, 8);
-            PutBigEndian(htxweb, ref htxreqDataLen, childAddress, 8);
-            SendFrame(0x0026, htxreqDataLen, htxweb);
+            byte[] request = new byte[16];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, parentAddress, 8);
+            PutBigEndian(request, ref requestLength, childAddress, 8);
+            SendFrame(0x0026, requestLength, request);
         }
 
         /// <summary>
@@ -115,15 +115,15 @@ namespace RENTAVIA
 
         private void SendBinding(ushort type, ulong targetAddress, byte targetEndpoint, ushort clusterId, byte addressMode, ulong destinationAddress, byte destinationEndpoint)
         {
-            byte[] htxweb = new byte[21];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, targetAddress, 8);
-            htxweb[htxreqDataLen++] = targetEndpoint;
-            PutBigEndian(htxweb, ref htxreqDataLen, clusterId, 2);
-            htxweb[htxreqDataLen++] = addressMode;
-            PutBigEndian(htxweb, ref htxreqDataLen, destinationAddress, addressMode == 3 ? 8 : 2);
-            htxweb[htxreqDataLen++] = destinationEndpoint;
-            SendFrame(type, htxreqDataLen, htxweb);
+            byte[] request = new byte[21];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, targetAddress, 8);
+            request[requestLength++] = targetEndpoint;
+            PutBigEndian(request, ref requestLength, clusterId, 2);
+            request[requestLength++] = addressMode;
+            PutBigEndian(request, ref requestLength, destinationAddress, addressMode == 3 ? 8 : 2);
+            request[requestLength++] = destinationEndpoint;
+            SendFrame(type, requestLength, request);
         }
 
         /// <summary>
@@ -162,10 +162,10 @@ namespace RENTAVIA
 
         private void SendAddressed(ushort type, ushort address)
         {
-            byte[] htxweb = new byte[2];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, address, 2);
-            SendFrame(type, htxreqDataLen, htxweb);
+            byte[] request = new byte[2];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, address, 2);
+            SendFrame(type, requestLength, request);
         }
 
         /// <summary>
@@ -193,12 +193,12 @@ namespace RENTAVIA
         private void SendNamedRequest(ushort address, string description)
         {
             byte[] text = Encoding.ASCII.GetBytes(description);
-            byte[] htxweb = new byte[3 + text.Length];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, address, 2);
-            htxweb[htxreqDataLen++] = (byte)text.Length;
-            Buffer.BlockCopy(text, 0, htxweb, htxreqDataLen, text.Length);
-            SendFrame(0x0533, (byte)htxweb.Length, htxweb);
+            byte[] request = new byte[3 + text.Length];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, address, 2);
+            request[requestLength++] = (byte)text.Length;
+            Buffer.BlockCopy(text, 0, request, requestLength, text.Length);
+            SendFrame(0x0533, (byte)request.Length, request);
         }
 
         /// <summary>
@@ -208,21 +208,21 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendGroupTable(ushort address, ushort profileId, byte inputCount, ushort[] inputClusters, byte outputCount, ushort[] outputClusters)
         {
-            byte[] htxweb = new byte[6 + 2 * (inputCount + outputCount)];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, address, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, profileId, 2);
-            htxweb[htxreqDataLen++] = inputCount;
+            byte[] request = new byte[6 + 2 * (inputCount + outputCount)];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, address, 2);
+            PutBigEndian(request, ref requestLength, profileId, 2);
+            request[requestLength++] = inputCount;
             for (int i = 0; i < inputCount; i++)
             {
-                PutBigEndian(htxweb, ref htxreqDataLen, inputClusters[i], 2);
+                PutBigEndian(request, ref requestLength, inputClusters[i], 2);
             }
-            htxweb[htxreqDataLen++] = outputCount;
+            request[requestLength++] = outputCount;
             for (int i = 0; i < outputCount; i++)
             {
-                PutBigEndian(htxweb, ref htxreqDataLen, outputClusters[i], 2);
+                PutBigEndian(request, ref requestLength, outputClusters[i], 2);
             }
-            SendFrame(0x0046, htxreqDataLen, htxweb);
+            SendFrame(0x0046, requestLength, request);
         }
 
         /// <summary>
@@ -231,13 +231,13 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendBindRequest(ushort address, ulong extendedAddress, byte rejoin, byte removeChildren)
         {
-            byte[] htxweb = new byte[12];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, address, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, extendedAddress, 8);
-            htxweb[htxreqDataLen++] = rejoin;
-            htxweb[htxreqDataLen++] = removeChildren;
-            SendFrame(0x0047, htxreqDataLen, htxweb);
+            byte[] request = new byte[12];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, address, 2);
+            PutBigEndian(request, ref requestLength, extendedAddress, 8);
+            request[requestLength++] = rejoin;
+            request[requestLength++] = removeChildren;
+            SendFrame(0x0047, requestLength, request);
         }
 
         /// <summary>
@@ -246,12 +246,12 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendDeviceAddressInfo(ulong extendedAddress, byte rejoin, byte removeChildren)
         {
-            byte[] htxweb = new byte[10];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, extendedAddress, 8);
-            htxweb[htxreqDataLen++] = rejoin;
-            htxweb[htxreqDataLen++] = removeChildren;
-            SendFrame(0x0048, htxreqDataLen, htxweb);
+            byte[] request = new byte[10];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, extendedAddress, 8);
+            request[requestLength++] = rejoin;
+            request[requestLength++] = removeChildren;
+            SendFrame(0x0048, requestLength, request);
         }
 
         /// <summary>
@@ -270,15 +270,15 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendReportInterval(byte addressMode, ushort address, uint channelMask, byte duration, byte count, ushort managerAddress)
         {
-            byte[] htxweb = new byte[11];
-            byte htxreqDataLen = 0;
-            htxweb[htxreqDataLen++] = addressMode;
-            PutBigEndian(htxweb, ref htxreqDataLen, address, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, channelMask, 4);
-            htxweb[htxreqDataLen++] = duration;
-            htxweb[htxreqDataLen++] = count;
-            PutBigEndian(htxweb, ref htxreqDataLen, managerAddress, 2);
-            SendFrame(0x004A, htxreqDataLen, htxweb);
+            byte[] request = new byte[11];
+            byte requestLength = 0;
+            request[requestLength++] = addressMode;
+            PutBigEndian(request, ref requestLength, address, 2);
+            PutBigEndian(request, ref requestLength, channelMask, 4);
+            request[requestLength++] = duration;
+            request[requestLength++] = count;
+            PutBigEndian(request, ref requestLength, managerAddress, 2);
+            SendFrame(0x004A, requestLength, request);
         }
 
         /// <summary>
@@ -295,62 +295,62 @@ namespace RENTAVIA
         /// endpoint: move to level with or without on/off (0x0081), on/off (0x0092), recall scene
         /// (0x00A5), scene membership (0x00A6), fast polling (0x0E00).
         /// </summary>
-        private static byte[] AddressedHeader(int size, byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, out byte htxreqDataLen)
+        private static byte[] AddressedHeader(int size, byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, out byte requestLength)
         {
-            byte[] htxweb = new byte[size];
-            htxreqDataLen = 0;
-            htxweb[htxreqDataLen++] = addressMode;
-            PutBigEndian(htxweb, ref htxreqDataLen, address, 2);
-            htxweb[htxreqDataLen++] = sourceEndpoint;
-            htxweb[htxreqDataLen++] = destinationEndpoint;
-            return htxweb;
+            byte[] request = new byte[size];
+            requestLength = 0;
+            request[requestLength++] = addressMode;
+            PutBigEndian(request, ref requestLength, address, 2);
+            request[requestLength++] = sourceEndpoint;
+            request[requestLength++] = destinationEndpoint;
+            return request;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendEndpointConfig(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, byte withOnOff, byte level, ushort transitionTime)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(9, addressMode, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            htxweb[htxreqDataLen++] = withOnOff;
-            htxweb[htxreqDataLen++] = level;
-            PutBigEndian(htxweb, ref htxreqDataLen, transitionTime, 2);
-            SendFrame(0x0081, htxreqDataLen, htxweb);
+            byte requestLength;
+            byte[] request = AddressedHeader(9, addressMode, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            request[requestLength++] = withOnOff;
+            request[requestLength++] = level;
+            PutBigEndian(request, ref requestLength, transitionTime, 2);
+            SendFrame(0x0081, requestLength, request);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendPermitJoin(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, byte command)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(6, addressMode, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            htxweb[htxreqDataLen++] = command;
-            SendFrame(0x0092, htxreqDataLen, htxweb);
+            byte requestLength;
+            byte[] request = AddressedHeader(6, addressMode, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            request[requestLength++] = command;
+            SendFrame(0x0092, requestLength, request);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendDutyConfig(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort groupId, byte sceneId)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(8, addressMode, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            PutBigEndian(htxweb, ref htxreqDataLen, groupId, 2);
-            htxweb[htxreqDataLen++] = sceneId;
-            SendFrame(0x00A5, htxreqDataLen, htxweb);
+            byte requestLength;
+            byte[] request = AddressedHeader(8, addressMode, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            PutBigEndian(request, ref requestLength, groupId, 2);
+            request[requestLength++] = sceneId;
+            SendFrame(0x00A5, requestLength, request);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendProductConfig(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort groupId)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(7, addressMode, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            PutBigEndian(htxweb, ref htxreqDataLen, groupId, 2);
-            SendFrame(0x00A6, htxreqDataLen, htxweb);
+            byte requestLength;
+            byte[] request = AddressedHeader(7, addressMode, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            PutBigEndian(request, ref requestLength, groupId, 2);
+            SendFrame(0x00A6, requestLength, request);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendEndpointQuery(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(5, addressMode, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            SendFrame(0x0E00, htxreqDataLen, htxweb);
+            byte requestLength;
+            byte[] request = AddressedHeader(5, addressMode, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            SendFrame(0x0E00, requestLength, request);
         }
 
         /// <summary>
@@ -361,18 +361,18 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendPayload(ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte direction, byte manufacturerSpecific, ushort manufacturerId, byte attributeCount, ushort attributeId, byte attributeType, byte[] data, byte dataLength)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(15 + dataLength, 0x02, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            PutBigEndian(htxweb, ref htxreqDataLen, clusterId, 2);
-            htxweb[htxreqDataLen++] = direction;
-            htxweb[htxreqDataLen++] = manufacturerSpecific;
-            PutBigEndian(htxweb, ref htxreqDataLen, manufacturerId, 2);
-            htxweb[htxreqDataLen++] = attributeCount;
-            PutBigEndian(htxweb, ref htxreqDataLen, attributeId, 2);
-            htxweb[htxreqDataLen++] = attributeType;
-            Buffer.BlockCopy(data, 0, htxweb, htxreqDataLen, dataLength);
-            htxreqDataLen += dataLength;
-            SendFrame(0x0110, htxreqDataLen, htxweb);
+            byte requestLength;
+            byte[] request = AddressedHeader(15 + dataLength, 0x02, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            PutBigEndian(request, ref requestLength, clusterId, 2);
+            request[requestLength++] = direction;
+            request[requestLength++] = manufacturerSpecific;
+            PutBigEndian(request, ref requestLength, manufacturerId, 2);
+            request[requestLength++] = attributeCount;
+            PutBigEndian(request, ref requestLength, attributeId, 2);
+            request[requestLength++] = attributeType;
+            Buffer.BlockCopy(data, 0, request, requestLength, dataLength);
+            requestLength += dataLength;
+            SendFrame(0x0110, requestLength, request);
         }
 
         /// <summary>
@@ -383,16 +383,16 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendBindingRequest(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, ushort clusterId, byte direction, byte attributeCount, byte manufacturerSpecific, ushort manufacturerId, byte reportDirection, ushort attributeId)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(16, addressMode, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            PutBigEndian(htxweb, ref htxreqDataLen, clusterId, 2);
-            htxweb[htxreqDataLen++] = direction;
-            htxweb[htxreqDataLen++] = attributeCount;
-            htxweb[htxreqDataLen++] = manufacturerSpecific;
-            PutBigEndian(htxweb, ref htxreqDataLen, manufacturerId, 2);
-            htxweb[htxreqDataLen++] = reportDirection;
-            PutBigEndian(htxweb, ref htxreqDataLen, attributeId, 2);
-            SendFrame(0x0122, htxreqDataLen, htxweb);
+            byte requestLength;
+            byte[] request = AddressedHeader(16, addressMode, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            PutBigEndian(request, ref requestLength, clusterId, 2);
+            request[requestLength++] = direction;
+            request[requestLength++] = attributeCount;
+            request[requestLength++] = manufacturerSpecific;
+            PutBigEndian(request, ref requestLength, manufacturerId, 2);
+            request[requestLength++] = reportDirection;
+            PutBigEndian(request, ref requestLength, attributeId, 2);
+            SendFrame(0x0122, requestLength, request);
         }
 
         /// <summary>
@@ -402,26 +402,26 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendDeviceConfig(byte addressMode, ushort address, uint fileIdentifier, ushort headerVersion, ushort headerLength, ushort fieldControl, ushort manufacturerCode, ushort imageType, uint fileVersion, ushort stackVersion, byte[] headerString, uint imageSize, byte securityCredentialVersion, ulong upgradeDestination, ushort minimumHardwareVersion, ushort maximumHardwareVersion)
         {
-            byte[] htxweb = new byte[72];
-            byte htxreqDataLen = 0;
-            htxweb[htxreqDataLen++] = addressMode;
-            PutBigEndian(htxweb, ref htxreqDataLen, address, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, fileIdentifier, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, headerVersion, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, headerLength, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, fieldControl, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, manufacturerCode, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, imageType, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, fileVersion, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, stackVersion, 2);
-            Buffer.BlockCopy(headerString, 0, htxweb, htxreqDataLen, 32);
-            htxreqDataLen += 32;
-            PutBigEndian(htxweb, ref htxreqDataLen, imageSize, 4);
-            htxweb[htxreqDataLen++] = securityCredentialVersion;
-            PutBigEndian(htxweb, ref htxreqDataLen, upgradeDestination, 8);
-            PutBigEndian(htxweb, ref htxreqDataLen, minimumHardwareVersion, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, maximumHardwareVersion, 2);
-            SendFrame(0x0500, htxreqDataLen, htxweb);
+            byte[] request = new byte[72];
+            byte requestLength = 0;
+            request[requestLength++] = addressMode;
+            PutBigEndian(request, ref requestLength, address, 2);
+            PutBigEndian(request, ref requestLength, fileIdentifier, 4);
+            PutBigEndian(request, ref requestLength, headerVersion, 2);
+            PutBigEndian(request, ref requestLength, headerLength, 2);
+            PutBigEndian(request, ref requestLength, fieldControl, 2);
+            PutBigEndian(request, ref requestLength, manufacturerCode, 2);
+            PutBigEndian(request, ref requestLength, imageType, 2);
+            PutBigEndian(request, ref requestLength, fileVersion, 4);
+            PutBigEndian(request, ref requestLength, stackVersion, 2);
+            Buffer.BlockCopy(headerString, 0, request, requestLength, 32);
+            requestLength += 32;
+            PutBigEndian(request, ref requestLength, imageSize, 4);
+            request[requestLength++] = securityCredentialVersion;
+            PutBigEndian(request, ref requestLength, upgradeDestination, 8);
+            PutBigEndian(request, ref requestLength, minimumHardwareVersion, 2);
+            PutBigEndian(request, ref requestLength, maximumHardwareVersion, 2);
+            SendFrame(0x0500, requestLength, request);
         }
 
         /// <summary>
@@ -430,23 +430,23 @@ namespace RENTAVIA
         /// many image bytes from the offset.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void oxClDqWWuy(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, byte sequenceNumber, byte status, uint fileOffset, uint fileVersion, ushort imageType, ushort manufacturerCode, byte dataSize, byte[] image)
+        private void SendImageBlock(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, byte sequenceNumber, byte status, uint fileOffset, uint fileVersion, ushort imageType, ushort manufacturerCode, byte dataSize, byte[] image)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(22 + dataSize, addressMode, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            htxweb[htxreqDataLen++] = sequenceNumber;
-            htxweb[htxreqDataLen++] = status;
-            PutBigEndian(htxweb, ref htxreqDataLen, fileOffset, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, fileVersion, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, imageType, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, manufacturerCode, 2);
-            htxweb[htxreqDataLen++] = dataSize;
+            byte requestLength;
+            byte[] request = AddressedHeader(22 + dataSize, addressMode, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            request[requestLength++] = sequenceNumber;
+            request[requestLength++] = status;
+            PutBigEndian(request, ref requestLength, fileOffset, 4);
+            PutBigEndian(request, ref requestLength, fileVersion, 4);
+            PutBigEndian(request, ref requestLength, imageType, 2);
+            PutBigEndian(request, ref requestLength, manufacturerCode, 2);
+            request[requestLength++] = dataSize;
             if (image != null)
             {
-                Buffer.BlockCopy(image, (int)fileOffset, htxweb, htxreqDataLen, dataSize);
+                Buffer.BlockCopy(image, (int)fileOffset, request, requestLength, dataSize);
             }
-            htxreqDataLen += dataSize;
-            SendFrame(0x0502, htxreqDataLen, htxweb);
+            requestLength += dataSize;
+            SendFrame(0x0502, requestLength, request);
         }
 
         /// <summary>
@@ -456,14 +456,14 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendHistoryConfig(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, byte notifyType, uint fileVersion, ushort imageType, ushort manufacturerCode, byte queryJitter)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(15, addressMode, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            htxweb[htxreqDataLen++] = notifyType;
-            PutBigEndian(htxweb, ref htxreqDataLen, fileVersion, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, imageType, 2);
-            PutBigEndian(htxweb, ref htxreqDataLen, manufacturerCode, 2);
-            htxweb[htxreqDataLen++] = queryJitter;
-            SendFrame(0x0505, htxreqDataLen, htxweb);
+            byte requestLength;
+            byte[] request = AddressedHeader(15, addressMode, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            request[requestLength++] = notifyType;
+            PutBigEndian(request, ref requestLength, fileVersion, 4);
+            PutBigEndian(request, ref requestLength, imageType, 2);
+            PutBigEndian(request, ref requestLength, manufacturerCode, 2);
+            request[requestLength++] = queryJitter;
+            SendFrame(0x0505, requestLength, request);
         }
 
         /// <summary>
@@ -471,16 +471,16 @@ namespace RENTAVIA
         /// status, current time, request time, block delay.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void coIlIMEpDB(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, byte sequenceNumber, byte status, uint currentTime, uint requestTime, ushort blockDelay)
+        private void SendWaitForData(byte addressMode, ushort address, byte sourceEndpoint, byte destinationEndpoint, byte sequenceNumber, byte status, uint currentTime, uint requestTime, ushort blockDelay)
         {
-            byte htxreqDataLen;
-            byte[] htxweb = AddressedHeader(17, addressMode, address, sourceEndpoint, destinationEndpoint, out htxreqDataLen);
-            htxweb[htxreqDataLen++] = sequenceNumber;
-            htxweb[htxreqDataLen++] = status;
-            PutBigEndian(htxweb, ref htxreqDataLen, currentTime, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, requestTime, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, blockDelay, 2);
-            SendFrame(0x0506, htxreqDataLen, htxweb);
+            byte requestLength;
+            byte[] request = AddressedHeader(17, addressMode, address, sourceEndpoint, destinationEndpoint, out requestLength);
+            request[requestLength++] = sequenceNumber;
+            request[requestLength++] = status;
+            PutBigEndian(request, ref requestLength, currentTime, 4);
+            PutBigEndian(request, ref requestLength, requestTime, 4);
+            PutBigEndian(request, ref requestLength, blockDelay, 2);
+            SendFrame(0x0506, requestLength, request);
         }
 
         /// <summary>
@@ -489,11 +489,11 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendRawCommand(int type, uint firstMask, uint secondMask)
         {
-            byte[] htxweb = new byte[8];
-            byte htxreqDataLen = 0;
-            PutBigEndian(htxweb, ref htxreqDataLen, firstMask, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, secondMask, 4);
-            SendFrame((ushort)type, htxreqDataLen, htxweb);
+            byte[] request = new byte[8];
+            byte requestLength = 0;
+            PutBigEndian(request, ref requestLength, firstMask, 4);
+            PutBigEndian(request, ref requestLength, secondMask, 4);
+            SendFrame((ushort)type, requestLength, request);
         }
 
         /// <summary>
@@ -512,16 +512,16 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendFieldCommand(byte enable, uint requestPin, uint priorityPin, uint grantPin, byte callback, ushort pollPeriod, byte timer)
         {
-            byte[] htxweb = new byte[17];
-            byte htxreqDataLen = 0;
-            htxweb[htxreqDataLen++] = enable;
-            PutBigEndian(htxweb, ref htxreqDataLen, requestPin, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, priorityPin, 4);
-            PutBigEndian(htxweb, ref htxreqDataLen, grantPin, 4);
-            htxweb[htxreqDataLen++] = callback;
-            PutBigEndian(htxweb, ref htxreqDataLen, pollPeriod, 2);
-            htxweb[htxreqDataLen++] = timer;
-            SendFrame(0x0809, htxreqDataLen, htxweb);
+            byte[] request = new byte[17];
+            byte requestLength = 0;
+            request[requestLength++] = enable;
+            PutBigEndian(request, ref requestLength, requestPin, 4);
+            PutBigEndian(request, ref requestLength, priorityPin, 4);
+            PutBigEndian(request, ref requestLength, grantPin, 4);
+            request[requestLength++] = callback;
+            PutBigEndian(request, ref requestLength, pollPeriod, 2);
+            request[requestLength++] = timer;
+            SendFrame(0x0809, requestLength, request);
         }
     }
 }

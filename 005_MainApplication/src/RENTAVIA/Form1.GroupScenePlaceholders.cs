@@ -18,15 +18,15 @@ namespace RENTAVIA
         void ApplyTimeHint01(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box220.Text))
+            if (string.IsNullOrWhiteSpace(ipnPollPeriodTextBox.Text))
             {
                 // Set the colour before the text so the hint never appears, even briefly, in the
                 // typed-text colour. Grey is what separates a hint from a user who typed the same
                 // words.
-                Hex16Box220.ForeColor = Color.Gray;
+                ipnPollPeriodTextBox.ForeColor = Color.Gray;
                 // From here Text holds the hint string, not an empty value. Anything that reads
                 // this box has to tell the two apart.
-                Hex16Box220.Text = "Time (16-bit Hex)";
+                ipnPollPeriodTextBox.Text = "Time (16-bit Hex)";
             }
         }
 
@@ -38,13 +38,13 @@ namespace RENTAVIA
         void ResetEmptyControl02(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(textBox242.Text))
+            if (string.IsNullOrWhiteSpace(txPowerTextBox.Text))
             {
               // Unlike the other handlers, this box does not get a grey hint.
               // SetTxPowerPlaceholder restores its own default text. The field is passed by ref,
-              // so the callee may replace the control reference held in textBox242 itself, not
+              // so the callee may replace the control reference held in txPowerTextBox itself, not
               // just its properties.
-              SetTxPowerPlaceholder(ref  textBox242);//复原
+              SetTxPowerPlaceholder(ref  txPowerTextBox);//复原
             }
         }
 
@@ -60,11 +60,11 @@ namespace RENTAVIA
         void ApplyAddressHint03(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box150.Text))
+            if (string.IsNullOrWhiteSpace(fastPollAddressTextBox.Text))
             {
                 // Grey marks the text as a hint rather than an entered address.
-                Hex16Box150.ForeColor = Color.Gray;
-                Hex16Box150.Text = "Address (16-bit Hex)";
+                fastPollAddressTextBox.ForeColor = Color.Gray;
+                fastPollAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
@@ -83,10 +83,10 @@ namespace RENTAVIA
         void ApplySrcEpHint04(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box149.Text))
+            if (string.IsNullOrWhiteSpace(fastPollSourceEndpointTextBox.Text))
             {
-                Hex8Box149.ForeColor = Color.Gray;
-                Hex8Box149.Text = "Src EP (8-bit Hex)";
+                fastPollSourceEndpointTextBox.ForeColor = Color.Gray;
+                fastPollSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -98,10 +98,10 @@ namespace RENTAVIA
         void ApplyDstEpHint05(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box148.Text))
+            if (string.IsNullOrWhiteSpace(fastPollDestinationEndpointTextBox.Text))
             {
-                Hex8Box148.ForeColor = Color.Gray;
-                Hex8Box148.Text = "Dst EP (8-bit Hex)";
+                fastPollDestinationEndpointTextBox.ForeColor = Color.Gray;
+                fastPollDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -116,10 +116,10 @@ namespace RENTAVIA
         void ApplyAddressHint06(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box53.Text))
+            if (string.IsNullOrWhiteSpace(addGroupAddressTextBox.Text))
             {
-                Hex16Box53.ForeColor = Color.Gray;
-                Hex16Box53.Text = "Address (16-bit Hex)";
+                addGroupAddressTextBox.ForeColor = Color.Gray;
+                addGroupAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
@@ -135,10 +135,10 @@ namespace RENTAVIA
         void ApplySrcEpHint07(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box52.Text))
+            if (string.IsNullOrWhiteSpace(addGroupSourceEndpointTextBox.Text))
             {
-                Hex8Box52.ForeColor = Color.Gray;
-                Hex8Box52.Text = "Src EP (8-bit Hex)";
+                addGroupSourceEndpointTextBox.ForeColor = Color.Gray;
+                addGroupSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -149,10 +149,10 @@ namespace RENTAVIA
         void ApplyDstEpHint08(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box51.Text))
+            if (string.IsNullOrWhiteSpace(addGroupDestinationEndpointTextBox.Text))
             {
-                Hex8Box51.ForeColor = Color.Gray;
-                Hex8Box51.Text = "Dst EP (8-bit Hex)";
+                addGroupDestinationEndpointTextBox.ForeColor = Color.Gray;
+                addGroupDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -172,10 +172,10 @@ namespace RENTAVIA
         void ApplyGroupIdHint09(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box54.Text))
+            if (string.IsNullOrWhiteSpace(addGroupGroupIdTextBox.Text))
             {
-                Hex16Box54.ForeColor = Color.Gray;
-                Hex16Box54.Text = "Group ID (16-bit Hex)";
+                addGroupGroupIdTextBox.ForeColor = Color.Gray;
+                addGroupGroupIdTextBox.Text = "Group ID (16-bit Hex)";
             }
         }
 
@@ -187,10 +187,10 @@ namespace RENTAVIA
         void ApplyNameLenHint10(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(textBox259.Text))
+            if (string.IsNullOrWhiteSpace(addGroupNameLengthTextBox.Text))
             {
-                textBox259.ForeColor = Color.Gray;
-                textBox259.Text = "Name Len (8-bit Hex)";
+                addGroupNameLengthTextBox.ForeColor = Color.Gray;
+                addGroupNameLengthTextBox.Text = "Name Len (8-bit Hex)";
             }
         }
         /// <summary>
@@ -200,10 +200,10 @@ namespace RENTAVIA
         void ApplyMaxLenHint11(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(textBox258.Text))
+            if (string.IsNullOrWhiteSpace(addGroupMaxLengthTextBox.Text))
             {
-                textBox258.ForeColor = Color.Gray;
-                textBox258.Text = "Max Len (8-bit Hex)";
+                addGroupMaxLengthTextBox.ForeColor = Color.Gray;
+                addGroupMaxLengthTextBox.Text = "Max Len (8-bit Hex)";
             }
         }
         //Group Name (String)
@@ -211,12 +211,12 @@ namespace RENTAVIA
         void ApplyGroupNameHint12(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(textBox257.Text))
+            if (string.IsNullOrWhiteSpace(addGroupGroupNameTextBox.Text))
             {
                 // Free-text name box. A name made only of spaces counts as empty and is replaced
                 // by the hint.
-                textBox257.ForeColor = Color.Gray;
-                textBox257.Text = "Group Name (String)";
+                addGroupGroupNameTextBox.ForeColor = Color.Gray;
+                addGroupGroupNameTextBox.Text = "Group Name (String)";
             }
         }
 
@@ -233,10 +233,10 @@ namespace RENTAVIA
         void ApplyAddressHint13(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box64.Text))
+            if (string.IsNullOrWhiteSpace(viewGroupAddressTextBox.Text))
             {
-                Hex16Box64.ForeColor = Color.Gray;
-                Hex16Box64.Text = "Address (16-bit Hex)";
+                viewGroupAddressTextBox.ForeColor = Color.Gray;
+                viewGroupAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
@@ -254,10 +254,10 @@ namespace RENTAVIA
         void ApplySrcEpHint14(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box63.Text))
+            if (string.IsNullOrWhiteSpace(viewGroupSourceEndpointTextBox.Text))
             {
-                Hex8Box63.ForeColor = Color.Gray;
-                Hex8Box63.Text = "Src EP (8-bit Hex)";
+                viewGroupSourceEndpointTextBox.ForeColor = Color.Gray;
+                viewGroupSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -268,10 +268,10 @@ namespace RENTAVIA
         void ApplyDstEpHint15(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box62.Text))
+            if (string.IsNullOrWhiteSpace(viewGroupDestinationEndpointTextBox.Text))
             {
-                Hex8Box62.ForeColor = Color.Gray;
-                Hex8Box62.Text = "Dst EP (8-bit Hex)";
+                viewGroupDestinationEndpointTextBox.ForeColor = Color.Gray;
+                viewGroupDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -286,10 +286,10 @@ namespace RENTAVIA
         void ApplyGroupIdHint16(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box61.Text))
+            if (string.IsNullOrWhiteSpace(viewGroupGroupIdTextBox.Text))
             {
-                Hex16Box61.ForeColor = Color.Gray;
-                Hex16Box61.Text = "Group ID (16-bit Hex)";
+                viewGroupGroupIdTextBox.ForeColor = Color.Gray;
+                viewGroupGroupIdTextBox.Text = "Group ID (16-bit Hex)";
             }
         }
 
@@ -308,10 +308,10 @@ namespace RENTAVIA
         void ApplyAddressHint17(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box83.Text))
+            if (string.IsNullOrWhiteSpace(getGroupMembershipAddressTextBox.Text))
             {
-                Hex16Box83.ForeColor = Color.Gray;
-                Hex16Box83.Text = "Address (16-bit Hex)";
+                getGroupMembershipAddressTextBox.ForeColor = Color.Gray;
+                getGroupMembershipAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
         #endregion
@@ -326,10 +326,10 @@ namespace RENTAVIA
         void ApplySrcEpHint18(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box82.Text))
+            if (string.IsNullOrWhiteSpace(getGroupMembershipSourceEndpointTextBox.Text))
             {
-                Hex8Box82.ForeColor = Color.Gray;
-                Hex8Box82.Text = "Src EP (8-bit Hex)";
+                getGroupMembershipSourceEndpointTextBox.ForeColor = Color.Gray;
+                getGroupMembershipSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -340,10 +340,10 @@ namespace RENTAVIA
         void ApplyDstEpHint19(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box81.Text))
+            if (string.IsNullOrWhiteSpace(getGroupMembershipDestinationEndpointTextBox.Text))
             {
-                Hex8Box81.ForeColor = Color.Gray;
-                Hex8Box81.Text = "Dst EP (8-bit Hex)";
+                getGroupMembershipDestinationEndpointTextBox.ForeColor = Color.Gray;
+                getGroupMembershipDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
         #endregion
@@ -358,10 +358,10 @@ namespace RENTAVIA
         void ApplyGroupIdHint20(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box84.Text))
+            if (string.IsNullOrWhiteSpace(getGroupMembershipGroupCountTextBox.Text))
             {
-                Hex8Box84.ForeColor = Color.Gray;
-                Hex8Box84.Text = "Group Count";
+                getGroupMembershipGroupCountTextBox.ForeColor = Color.Gray;
+                getGroupMembershipGroupCountTextBox.Text = "Group Count";
             }
         }
         #endregion
@@ -375,10 +375,10 @@ namespace RENTAVIA
         void ApplyAddressHint21(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box88.Text))
+            if (string.IsNullOrWhiteSpace(removeGroupAddressTextBox.Text))
             {
-                Hex16Box88.ForeColor = Color.Gray;
-                Hex16Box88.Text = "Address (16-bit Hex)";
+                removeGroupAddressTextBox.ForeColor = Color.Gray;
+                removeGroupAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
@@ -394,10 +394,10 @@ namespace RENTAVIA
         void ApplySrcEpHint22(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box87.Text))
+            if (string.IsNullOrWhiteSpace(removeGroupSourceEndpointTextBox.Text))
             {
-                Hex8Box87.ForeColor = Color.Gray;
-                Hex8Box87.Text = "Src EP (8-bit Hex)";
+                removeGroupSourceEndpointTextBox.ForeColor = Color.Gray;
+                removeGroupSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -408,10 +408,10 @@ namespace RENTAVIA
         void ApplyDstEpHint23(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box86.Text))
+            if (string.IsNullOrWhiteSpace(removeGroupDestinationEndpointTextBox.Text))
             {
-                Hex8Box86.ForeColor = Color.Gray;
-                Hex8Box86.Text = "Dst EP (8-bit Hex)";
+                removeGroupDestinationEndpointTextBox.ForeColor = Color.Gray;
+                removeGroupDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -426,10 +426,10 @@ namespace RENTAVIA
         void ApplyGroupIdHint24(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box85.Text))
+            if (string.IsNullOrWhiteSpace(removeGroupGroupIdTextBox.Text))
             {
-                Hex16Box85.ForeColor = Color.Gray;
-                Hex16Box85.Text = "Group ID (16-bit Hex)";
+                removeGroupGroupIdTextBox.ForeColor = Color.Gray;
+                removeGroupGroupIdTextBox.Text = "Group ID (16-bit Hex)";
             }
         }
 
@@ -448,10 +448,10 @@ namespace RENTAVIA
         void ApplyAddressHint25(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box91.Text))
+            if (string.IsNullOrWhiteSpace(removeAllGroupsAddressTextBox.Text))
             {
-                Hex16Box91.ForeColor = Color.Gray;
-                Hex16Box91.Text = "Address (16-bit Hex)";
+                removeAllGroupsAddressTextBox.ForeColor = Color.Gray;
+                removeAllGroupsAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
@@ -468,10 +468,10 @@ namespace RENTAVIA
         void ApplySrcEpHint26(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box90.Text))
+            if (string.IsNullOrWhiteSpace(removeAllGroupsSourceEndpointTextBox.Text))
             {
-                Hex8Box90.ForeColor = Color.Gray;
-                Hex8Box90.Text = "Src EP (8-bit Hex)";
+                removeAllGroupsSourceEndpointTextBox.ForeColor = Color.Gray;
+                removeAllGroupsSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -482,10 +482,10 @@ namespace RENTAVIA
         void ApplyDstEpHint27(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box89.Text))
+            if (string.IsNullOrWhiteSpace(removeAllGroupsDestinationEndpointTextBox.Text))
             {
-                Hex8Box89.ForeColor = Color.Gray;
-                Hex8Box89.Text = "Dst EP (8-bit Hex)";
+                removeAllGroupsDestinationEndpointTextBox.ForeColor = Color.Gray;
+                removeAllGroupsDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -500,10 +500,10 @@ namespace RENTAVIA
         void ApplyAddressHint28(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box159.Text))
+            if (string.IsNullOrWhiteSpace(addGroupIfIdentifyingAddressTextBox.Text))
             {
-                Hex16Box159.ForeColor = Color.Gray;
-                Hex16Box159.Text = "Address (16-bit Hex)";
+                addGroupIfIdentifyingAddressTextBox.ForeColor = Color.Gray;
+                addGroupIfIdentifyingAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
         #endregion
@@ -517,10 +517,10 @@ namespace RENTAVIA
         void ApplySrcEpHint29(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box161.Text))
+            if (string.IsNullOrWhiteSpace(addGroupIfIdentifyingSourceEndpointTextBox.Text))
             {
-                Hex8Box161.ForeColor = Color.Gray;
-                Hex8Box161.Text = "Src EP (8-bit Hex)";
+                addGroupIfIdentifyingSourceEndpointTextBox.ForeColor = Color.Gray;
+                addGroupIfIdentifyingSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -531,10 +531,10 @@ namespace RENTAVIA
         void ApplyDstEpHint30(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box158.Text))
+            if (string.IsNullOrWhiteSpace(addGroupIfIdentifyingDestinationEndpointTextBox.Text))
             {
-                Hex8Box158.ForeColor = Color.Gray;
-                Hex8Box158.Text = "Dst EP (8-bit Hex)";
+                addGroupIfIdentifyingDestinationEndpointTextBox.ForeColor = Color.Gray;
+                addGroupIfIdentifyingDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -549,10 +549,10 @@ namespace RENTAVIA
         void ApplyGroupIdHint31(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box160.Text))
+            if (string.IsNullOrWhiteSpace(addGroupIfIdentifyingGroupIdTextBox.Text))
             {
-                Hex16Box160.ForeColor = Color.Gray;
-                Hex16Box160.Text = "Group ID (16-bit Hex)";
+                addGroupIfIdentifyingGroupIdTextBox.ForeColor = Color.Gray;
+                addGroupIfIdentifyingGroupIdTextBox.Text = "Group ID (16-bit Hex)";
             }
         }
 
@@ -575,10 +575,10 @@ namespace RENTAVIA
         void ApplyAddressHint32(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box28.Text))
+            if (string.IsNullOrWhiteSpace(identifySendAddressTextBox.Text))
             {
-                Hex16Box28.ForeColor = Color.Gray;
-                Hex16Box28.Text = "Address (16-bit Hex)";
+                identifySendAddressTextBox.ForeColor = Color.Gray;
+                identifySendAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
@@ -594,10 +594,10 @@ namespace RENTAVIA
         void ApplySrcEpHint33(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box27.Text))
+            if (string.IsNullOrWhiteSpace(identifySendSourceEndpointTextBox.Text))
             {
-                Hex8Box27.ForeColor = Color.Gray;
-                Hex8Box27.Text = "Src EP (8-bit Hex)";
+                identifySendSourceEndpointTextBox.ForeColor = Color.Gray;
+                identifySendSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -608,10 +608,10 @@ namespace RENTAVIA
         void ApplyDstEpHint34(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box26.Text))
+            if (string.IsNullOrWhiteSpace(identifySendDestinationEndpointTextBox.Text))
             {
-                Hex8Box26.ForeColor = Color.Gray;
-                Hex8Box26.Text = "Dst EP (8-bit Hex)";
+                identifySendDestinationEndpointTextBox.ForeColor = Color.Gray;
+                identifySendDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -626,10 +626,10 @@ namespace RENTAVIA
         void ApplyTimeHint35(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box25.Text))
+            if (string.IsNullOrWhiteSpace(identifySendTimeTextBox.Text))
             {
-                Hex16Box25.ForeColor = Color.Gray;
-                Hex16Box25.Text = "Time (16-bit Hex)";
+                identifySendTimeTextBox.ForeColor = Color.Gray;
+                identifySendTimeTextBox.Text = "Time (16-bit Hex)";
             }
         }
         #endregion
@@ -643,10 +643,10 @@ namespace RENTAVIA
         void ApplyAddressHint36(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box31.Text))
+            if (string.IsNullOrWhiteSpace(identifyQueryAddressTextBox.Text))
             {
-                Hex16Box31.ForeColor = Color.Gray;
-                Hex16Box31.Text = "Address (16-bit Hex)";
+                identifyQueryAddressTextBox.ForeColor = Color.Gray;
+                identifyQueryAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
@@ -665,10 +665,10 @@ namespace RENTAVIA
         void ApplySrcEpHint37(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box30.Text))
+            if (string.IsNullOrWhiteSpace(identifyQuerySourceEndpointTextBox.Text))
             {
-                Hex8Box30.ForeColor = Color.Gray;
-                Hex8Box30.Text = "Src EP (8-bit Hex)";
+                identifyQuerySourceEndpointTextBox.ForeColor = Color.Gray;
+                identifyQuerySourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -679,10 +679,10 @@ namespace RENTAVIA
         void ApplyDstEpHint38(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box29.Text))
+            if (string.IsNullOrWhiteSpace(identifyQueryDestinationEndpointTextBox.Text))
             {
-                Hex8Box29.ForeColor = Color.Gray;
-                Hex8Box29.Text = "Dst EP (8-bit Hex)";
+                identifyQueryDestinationEndpointTextBox.ForeColor = Color.Gray;
+                identifyQueryDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -698,10 +698,10 @@ namespace RENTAVIA
         void ApplyAddressHint39(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box20.Text))
+            if (string.IsNullOrWhiteSpace(moveToLevelAddressTextBox.Text))
             {
-                Hex16Box20.ForeColor = Color.Gray;
-                Hex16Box20.Text = "Address (16-bit Hex)";
+                moveToLevelAddressTextBox.ForeColor = Color.Gray;
+                moveToLevelAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
         #endregion
@@ -715,10 +715,10 @@ namespace RENTAVIA
         void ApplySrcEpHint40(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box24.Text))
+            if (string.IsNullOrWhiteSpace(moveToLevelSourceEndpointTextBox.Text))
             {
-                Hex8Box24.ForeColor = Color.Gray;
-                Hex8Box24.Text = "Src EP (8-bit Hex)";
+                moveToLevelSourceEndpointTextBox.ForeColor = Color.Gray;
+                moveToLevelSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -729,10 +729,10 @@ namespace RENTAVIA
         void ApplyDstEpHint41(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box23.Text))
+            if (string.IsNullOrWhiteSpace(moveToLevelDestinationEndpointTextBox.Text))
             {
-                Hex8Box23.ForeColor = Color.Gray;
-                Hex8Box23.Text = "Dst EP (8-bit Hex)";
+                moveToLevelDestinationEndpointTextBox.ForeColor = Color.Gray;
+                moveToLevelDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -746,10 +746,10 @@ namespace RENTAVIA
         void ApplyLevelHint42(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box22.Text))
+            if (string.IsNullOrWhiteSpace(moveToLevelLevelTextBox.Text))
             {
-                Hex8Box22.ForeColor = Color.Gray;
-                Hex8Box22.Text = "Level (8-bit Hex)";
+                moveToLevelLevelTextBox.ForeColor = Color.Gray;
+                moveToLevelLevelTextBox.Text = "Level (8-bit Hex)";
             }
         }
         #endregion
@@ -766,10 +766,10 @@ namespace RENTAVIA
         void ApplyTimeHint43(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box21.Text))
+            if (string.IsNullOrWhiteSpace(moveToLevelTimeTextBox.Text))
             {
-                Hex16Box21.ForeColor = Color.Gray;
-                Hex16Box21.Text = "Time (16-bit Hex)";
+                moveToLevelTimeTextBox.ForeColor = Color.Gray;
+                moveToLevelTimeTextBox.Text = "Time (16-bit Hex)";
             }
 
         }
@@ -784,10 +784,10 @@ namespace RENTAVIA
         void ApplyAddressHint44(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex16Box6.Text))
+            if (string.IsNullOrWhiteSpace(onOffAddressTextBox.Text))
             {
-                Hex16Box6.ForeColor = Color.Gray;
-                Hex16Box6.Text = "Address (16-bit Hex)";
+                onOffAddressTextBox.ForeColor = Color.Gray;
+                onOffAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
@@ -804,10 +804,10 @@ namespace RENTAVIA
         void ApplySrcEpHint45(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box7.Text))
+            if (string.IsNullOrWhiteSpace(onOffSourceEndpointTextBox.Text))
             {
-                Hex8Box7.ForeColor = Color.Gray;
-                Hex8Box7.Text = "Src EP (8-bit Hex)";
+                onOffSourceEndpointTextBox.ForeColor = Color.Gray;
+                onOffSourceEndpointTextBox.Text = "Src EP (8-bit Hex)";
             }
         }
 
@@ -818,10 +818,10 @@ namespace RENTAVIA
         void ApplyDstEpHint46(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(Hex8Box8.Text))
+            if (string.IsNullOrWhiteSpace(onOffDestinationEndpointTextBox.Text))
             {
-                Hex8Box8.ForeColor = Color.Gray;
-                Hex8Box8.Text = "Dst EP (8-bit Hex)";
+                onOffDestinationEndpointTextBox.ForeColor = Color.Gray;
+                onOffDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
@@ -1015,10 +1015,10 @@ namespace RENTAVIA
         void ApplyTimeHint57(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(AdvancedBox178.Text))
+            if (string.IsNullOrWhiteSpace(sceneTransitionTimeTextBox.Text))
             {
-                AdvancedBox178.ForeColor = Color.Gray;
-                AdvancedBox178.Text = "Time (16-bit Hex)";
+                sceneTransitionTimeTextBox.ForeColor = Color.Gray;
+                sceneTransitionTimeTextBox.Text = "Time (16-bit Hex)";
             }
         }
 
@@ -1034,10 +1034,10 @@ namespace RENTAVIA
         void ApplyNameHint58(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(AdvancedBox177.Text))
+            if (string.IsNullOrWhiteSpace(sceneNameTextBox.Text))
             {
-                AdvancedBox177.ForeColor = Color.Gray;
-                AdvancedBox177.Text = "Name (String)";
+                sceneNameTextBox.ForeColor = Color.Gray;
+                sceneNameTextBox.Text = "Name (String)";
             }
         }
 
@@ -1048,10 +1048,10 @@ namespace RENTAVIA
         void ApplyLenHint59(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(AdvancedBox176.Text))
+            if (string.IsNullOrWhiteSpace(sceneNameLengthTextBox.Text))
             {
-                AdvancedBox176.ForeColor = Color.Gray;
-                AdvancedBox176.Text = "Len (8-bit Hex)";
+                sceneNameLengthTextBox.ForeColor = Color.Gray;
+                sceneNameLengthTextBox.Text = "Len (8-bit Hex)";
             }
         }
         /// <summary>
@@ -1061,10 +1061,10 @@ namespace RENTAVIA
         void ApplyMaxLenHint60(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(AdvancedBox175.Text))
+            if (string.IsNullOrWhiteSpace(sceneNameMaxLengthTextBox.Text))
             {
-                AdvancedBox175.ForeColor = Color.Gray;
-                AdvancedBox175.Text = "Max Len (8-bit Hex)";
+                sceneNameMaxLengthTextBox.ForeColor = Color.Gray;
+                sceneNameMaxLengthTextBox.Text = "Max Len (8-bit Hex)";
             }
         }
         /// <summary>
@@ -1074,10 +1074,10 @@ namespace RENTAVIA
         void ApplyExtLenHint61(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(AdvancedBox228.Text))
+            if (string.IsNullOrWhiteSpace(sceneExtensionLengthTextBox.Text))
             {
-                AdvancedBox228.ForeColor = Color.Gray;
-                AdvancedBox228.Text = "Ext Len (16-bit Hex)";
+                sceneExtensionLengthTextBox.ForeColor = Color.Gray;
+                sceneExtensionLengthTextBox.Text = "Ext Len (16-bit Hex)";
             }
         }
         #endregion
@@ -1090,10 +1090,10 @@ namespace RENTAVIA
         void ApplyDataHint62(object a, EventArgs b)
         {
             //手动触发LostFocus事件
-            if (string.IsNullOrWhiteSpace(AdvancedBox227.Text))
+            if (string.IsNullOrWhiteSpace(sceneExtensionDataTextBox.Text))
             {
-                AdvancedBox227.ForeColor = Color.Gray;
-                AdvancedBox227.Text = "Data (Format: Byte:Byte:Byte)";
+                sceneExtensionDataTextBox.ForeColor = Color.Gray;
+                sceneExtensionDataTextBox.Text = "Data (Format: Byte:Byte:Byte)";
             }
         }
 

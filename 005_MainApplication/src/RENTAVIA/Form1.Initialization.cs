@@ -70,7 +70,7 @@ namespace RENTAVIA
             ToolTip toolTip = new ToolTip();
             // The tooltip describes the log-view button. This ToolTip is not stored anywhere, and
             // only this one tip is set on it.
-            toolTip.SetToolTip(this.mainToolButton4, "Limit Log View to 10 000 Rows and save it to \"./Test Tool 12/Logs/RENTAVIA/rentavia.log\" file.");
+            toolTip.SetToolTip(this.logSizeLimitButton, "Limit Log View to 10 000 Rows and save it to \"./Test Tool 12/Logs/RENTAVIA/rentavia.log\" file.");
 
             // This is the starting point for the activity time kept in lastActivityTime.
             lastActivityTime = System.DateTime.Now;
@@ -94,14 +94,14 @@ namespace RENTAVIA
             if (dpiX > 96f && dpiX <= 120f)
             {
                 // At 125% the button text is forced down to 6 pt so it still fits the button.
-                button49.Font = new Font(button49.Font.FontFamily, 6f);
-                // The shifts (+15 px here, +20 px for textBox167) are relative to the current
+                loadOtaImageButton.Font = new Font(loadOtaImageButton.Font.FontFamily, 6f);
+                // The shifts (+15 px here, +20 px for otaOffsetTextBox) are relative to the current
                 // location. Each call moves these controls again, so repeated calls add up.
-                textBox166.Location = new System.Drawing.Point(textBox166.Location.X + 15, textBox166.Location.Y);
-                label6.Location = new System.Drawing.Point(label6.Location.X + 15, label6.Location.Y);
+                otaStatusTextBox.Location = new System.Drawing.Point(otaStatusTextBox.Location.X + 15, otaStatusTextBox.Location.Y);
+                otaStatusLabel.Location = new System.Drawing.Point(otaStatusLabel.Location.X + 15, otaStatusLabel.Location.Y);
                 progressBar1.Location = new System.Drawing.Point(progressBar1.Location.X + 15, progressBar1.Location.Y);
-                label7.Location = new System.Drawing.Point(label7.Location.X + 15, label7.Location.Y);
-                textBox167.Location = new System.Drawing.Point(textBox167.Location.X + 20, textBox167.Location.Y);
+                otaOffsetLabel.Location = new System.Drawing.Point(otaOffsetLabel.Location.X + 15, otaOffsetLabel.Location.Y);
+                otaOffsetTextBox.Location = new System.Drawing.Point(otaOffsetTextBox.Location.X + 20, otaOffsetTextBox.Location.Y);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -143,202 +143,202 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void PopulateControls()
         {
-            comboBox2.Items.Add("NO NETWORK KEY");
-            comboBox2.Items.Add("PRECONFIGURED NETWORK KEY");
-            comboBox2.Items.Add("DEFAULT NETWORK KEY");
-            comboBox2.Items.Add("PRECONFIGURED LINK KEY");
-            comboBox2.Items.Add("ZLL LINK KEY");
+            securityKeyStateCombo.Items.Add("NO NETWORK KEY");
+            securityKeyStateCombo.Items.Add("PRECONFIGURED NETWORK KEY");
+            securityKeyStateCombo.Items.Add("DEFAULT NETWORK KEY");
+            securityKeyStateCombo.Items.Add("PRECONFIGURED LINK KEY");
+            securityKeyStateCombo.Items.Add("ZLL LINK KEY");
             // Index 3 selects "PRECONFIGURED LINK KEY". Each SelectedIndex must be below the item
             // count just added, or it throws ArgumentOutOfRangeException.
-            comboBox2.SelectedIndex = 3;
+            securityKeyStateCombo.SelectedIndex = 3;
 
-            comboBox3.Items.Add("UNIQUE LINK KEY");
-            comboBox3.Items.Add("GLOBAL LINK KEY");
+            securityKeyTypeCombo.Items.Add("UNIQUE LINK KEY");
+            securityKeyTypeCombo.Items.Add("GLOBAL LINK KEY");
             // Index 1 selects "GLOBAL LINK KEY".
-            comboBox3.SelectedIndex = 1;
+            securityKeyTypeCombo.SelectedIndex = 1;
 
-            comboBox1.Items.Add("COORDINATOR");
-            comboBox1.Items.Add("ROUTER");
-            comboBox1.Items.Add("END DEVICE");
-            comboBox1.SelectedIndex = 0;
+            deviceTypeCombo.Items.Add("COORDINATOR");
+            deviceTypeCombo.Items.Add("ROUTER");
+            deviceTypeCombo.Items.Add("END DEVICE");
+            deviceTypeCombo.SelectedIndex = 0;
 
-            comboBox4.Items.Add("NO CHANGE");
-            comboBox4.Items.Add("POLICY AS SPEC");
-            comboBox4.SelectedIndex = 0;
+            permitJoinPolicyCombo.Items.Add("NO CHANGE");
+            permitJoinPolicyCombo.Items.Add("POLICY AS SPEC");
+            permitJoinPolicyCombo.SelectedIndex = 0;
 
-            comboBox5.Items.Add("5A6967426565416C6C69616E63653039");
-            comboBox5.Items.Add("D0D1D2D3D4D5D6D7D8D9DADBDCDDDEDF");
-            comboBox5.SelectedIndex = 0;
+            securityKeyCombo.Items.Add("5A6967426565416C6C69616E63653039");
+            securityKeyCombo.Items.Add("D0D1D2D3D4D5D6D7D8D9DADBDCDDDEDF");
+            securityKeyCombo.SelectedIndex = 0;
 
             // Placeholder pattern: gray text holds a hint naming the field and its hex width, and
             // OnPlaceholderClick reacts to the first click.
-            Hex64Box1.ForeColor = Color.Gray;
-            Hex64Box1.Text = "Extended PAN ID (64-bit Hex)";
+            extendedPanIdTextBox.ForeColor = Color.Gray;
+            extendedPanIdTextBox.Text = "Extended PAN ID (64-bit Hex)";
             // The click handler is added after the hint is written. The same order is kept for
             // every placeholder box below.
-            Hex64Box1.MouseClick += OnPlaceholderClick;
+            extendedPanIdTextBox.MouseClick += OnPlaceholderClick;
 
-            Hex32Box2.ForeColor = Color.Gray;
-            Hex32Box2.Text = "Single Channel or Mask (32-bit Hex)";
-            Hex32Box2.MouseClick += OnPlaceholderClick;
+            channelMaskTextBox.ForeColor = Color.Gray;
+            channelMaskTextBox.Text = "Single Channel or Mask (32-bit Hex)";
+            channelMaskTextBox.MouseClick += OnPlaceholderClick;
 
-            Hex8Box4.ForeColor = Color.Gray;
-            Hex8Box4.Text = "Interval (8-bit Hex)";
-            Hex8Box4.MouseClick += OnPlaceholderClick;
+            permitJoinIntervalTextBox.ForeColor = Color.Gray;
+            permitJoinIntervalTextBox.Text = "Interval (8-bit Hex)";
+            permitJoinIntervalTextBox.MouseClick += OnPlaceholderClick;
 
             commandTextBox.ForeColor = Color.Gray;
             commandTextBox.Text = "SQN";
             commandTextBox.MouseClick += OnPlaceholderClick;
 
-            Hex8Box14.ForeColor = Color.Gray;
-            Hex8Box14.Text = "Inputs (8-bit Hex)";
-            Hex8Box14.MouseClick += OnPlaceholderClick;
+            matchDescriptorInputClusterCountTextBox.ForeColor = Color.Gray;
+            matchDescriptorInputClusterCountTextBox.Text = "Inputs (8-bit Hex)";
+            matchDescriptorInputClusterCountTextBox.MouseClick += OnPlaceholderClick;
 
-            Hex8Box15.ForeColor = Color.Gray;
-            Hex8Box15.Text = "Outputs (8-bit Hex)";
-            Hex8Box15.MouseClick += OnPlaceholderClick;
+            matchDescriptorOutputClusterCountTextBox.ForeColor = Color.Gray;
+            matchDescriptorOutputClusterCountTextBox.Text = "Outputs (8-bit Hex)";
+            matchDescriptorOutputClusterCountTextBox.MouseClick += OnPlaceholderClick;
 
-            Hex8Box17.ForeColor = Color.Gray;
-            Hex8Box17.Text = "Clusters (16-bit Hex)";
-            Hex8Box17.MouseClick += OnPlaceholderClick;
+            matchDescriptorInputClusterListTextBox.ForeColor = Color.Gray;
+            matchDescriptorInputClusterListTextBox.Text = "Clusters (16-bit Hex)";
+            matchDescriptorInputClusterListTextBox.MouseClick += OnPlaceholderClick;
 
-            Hex16Box18.ForeColor = Color.Gray;
-            Hex16Box18.Text = "Clusters (16-bit Hex)";
-            Hex16Box18.MouseClick += OnPlaceholderClick;
+            matchDescriptorOutputClusterListTextBox.ForeColor = Color.Gray;
+            matchDescriptorOutputClusterListTextBox.Text = "Clusters (16-bit Hex)";
+            matchDescriptorOutputClusterListTextBox.MouseClick += OnPlaceholderClick;
 
-            textBox225.ForeColor = Color.Gray;
-            textBox225.Text = "User Description (String)";
-            textBox225.MouseClick += OnPlaceholderClick;
+            userDescriptionTextBox.ForeColor = Color.Gray;
+            userDescriptionTextBox.Text = "User Description (String)";
+            userDescriptionTextBox.MouseClick += OnPlaceholderClick;
 
 
             // Each setup helper takes the control field by ref and configures that same control.
             // Groups of calls mirror one command panel each.
             SetupBindingTypeCombo(ref addressModeCombo);
-            SetupDstAddrOrLongBox(ref Hex16Or64Box79);
-            SetupDstEpBox(ref Hex8Box80);
+            SetupDstAddrOrLongBox(ref bindDestinationAddressTextBox);
+            SetupDstEpBox(ref bindDestinationEndpointTextBox);
 
-            SetupBindingTypeCombo(ref comboBox18);
-            SetupDstAddrOrLongBox(ref Hex16Or64Box95);
-            SetupDstEpBox(ref Hex8Box96);
+            SetupBindingTypeCombo(ref unbindAddressModeCombo);
+            SetupDstAddrOrLongBox(ref unbindDestinationAddressTextBox);
+            SetupDstEpBox(ref unbindDestinationEndpointTextBox);
 
-            SetupTargetAddressBox(ref Hex64Box217);
-            SetupTargetEpBox(ref Hex8Box65);
+            SetupTargetAddressBox(ref bindTargetAddressTextBox);
+            SetupTargetEpBox(ref bindTargetEndpointTextBox);
             SetupClusterBox(ref requestHex16Box);
 
-            SetupTargetAddressBox(ref Hex64Box92);
-            SetupTargetEpBox(ref Hex8Box93);
-            SetupClusterBox(ref Hex16Box94);
+            SetupTargetAddressBox(ref unbindTargetAddressTextBox);
+            SetupTargetEpBox(ref unbindTargetEndpointTextBox);
+            SetupClusterBox(ref unbindClusterTextBox);
 
-            SetupAddressBox16(ref Hex16Box3);
-            SetupAddressBox16(ref Hex16Box5);
-            SetupAddressBox16(ref Hex16Box10);
-            SetupAddressBox16(ref Hex16Box11);
-            SetupAddressBox16(ref Hex16Box12);
-            SetupAddressBox16(ref Hex16Box13);
-            SetupAddressBox16(ref Hex16Box19);
-            SetupAddressBox16(ref Hex16Box209);
-            SetupAddressBox16(ref Hex16Box210);
-            SetupAddressBox16(ref Hex16Box201);
+            SetupAddressBox16(ref permitJoinAddressTextBox);
+            SetupAddressBox16(ref nodeDescriptorAddressTextBox);
+            SetupAddressBox16(ref simpleDescriptorAddressTextBox);
+            SetupAddressBox16(ref powerDescriptorAddressTextBox);
+            SetupAddressBox16(ref activeEndpointsAddressTextBox);
+            SetupAddressBox16(ref matchDescriptorAddressTextBox);
+            SetupAddressBox16(ref complexDescriptorAddressTextBox);
+            SetupAddressBox16(ref userDescriptorAddressTextBox);
+            SetupAddressBox16(ref setUserDescriptorAddressTextBox);
+            SetupAddressBox16(ref managementLqiAddressTextBox);
 
-            SetupProfileBox(ref Hex16Box16);
-            SetupDstEpBox(ref Hex8Box9);
-            SetupTargetBox(ref Hex16Box57);
-            SetupAddressBox16(ref Hex16Box56);
-            SetupStartIndexBox(ref Hex8Box55);
-            SetupStartIndexBox(ref Hex8Box200);
+            SetupProfileBox(ref matchDescriptorProfileTextBox);
+            SetupDstEpBox(ref simpleDescriptorDestinationEndpointTextBox);
+            SetupTargetBox(ref ieeeAddressRequestTargetTextBox);
+            SetupAddressBox16(ref ieeeAddressRequestAddressTextBox);
+            SetupStartIndexBox(ref ieeeAddressRequestStartIndexTextBox);
+            SetupStartIndexBox(ref managementLqiStartIndexTextBox);
 
-            comboBox8.Items.Add("SINGLE");
-            comboBox8.Items.Add("EXTENDED");
-            comboBox8.SelectedIndex = 0;
-            SetupTargetBox(ref Hex16Box58);
-            SetupAddressBox64(ref Hex64Box59);
-            SetupStartIndexBox(ref Hex8Box60);
-            comboBox9.Items.Add("SINGLE");
-            comboBox9.Items.Add("EXTENDED");
-            comboBox9.SelectedIndex = 0;
-            textBox214.ForeColor = Color.Gray;
-            textBox214.Text = "Out Frame Counter (32-bit Hex)";
-            SetupAddressBox64(ref Hex64Box198);
-            SetupAddressBox64(ref Hex64Box197);
-            SetupAddressBox64(ref Hex64Box108);
-            SetupTargetBox(ref Hex64Box109);
+            ieeeAddressRequestTypeCombo.Items.Add("SINGLE");
+            ieeeAddressRequestTypeCombo.Items.Add("EXTENDED");
+            ieeeAddressRequestTypeCombo.SelectedIndex = 0;
+            SetupTargetBox(ref nwkAddressRequestTargetTextBox);
+            SetupAddressBox64(ref nwkAddressRequestAddressTextBox);
+            SetupStartIndexBox(ref nwkAddressRequestStartIndexTextBox);
+            nwkAddressRequestTypeCombo.Items.Add("SINGLE");
+            nwkAddressRequestTypeCombo.Items.Add("EXTENDED");
+            nwkAddressRequestTypeCombo.SelectedIndex = 0;
+            outgoingFrameCounterTextBox.ForeColor = Color.Gray;
+            outgoingFrameCounterTextBox.Text = "Out Frame Counter (32-bit Hex)";
+            SetupAddressBox64(ref removeDeviceParentAddressTextBox);
+            SetupAddressBox64(ref removeDeviceAddressTextBox);
+            SetupAddressBox64(ref managementLeaveAddressTextBox);
+            SetupTargetBox(ref managementLeaveTargetTextBox);
             bindingTypeCombo.Items.Add("DO NOT REJOIN");
             bindingTypeCombo.Items.Add("REJOIN");
-            // Index 1 selects "REJOIN". The same default is used for comboBox50 below.
+            // Index 1 selects "REJOIN". The same default is used for leaveRejoinCombo below.
             bindingTypeCombo.SelectedIndex = 1;
-            comboBox20.Items.Add("DO NOT REMOVE CHILDREN");
-            comboBox20.Items.Add("REMOVE CHILDREN");
-            // Index 1 selects "REMOVE CHILDREN". The same default is used for comboBox49 below.
-            comboBox20.SelectedIndex = 1;
-            SetupAddressBox64(ref Hex8Box199);
-            comboBox50.Items.Add("DO NOT REJOIN");
-            comboBox50.Items.Add("REJOIN");
-            comboBox50.SelectedIndex = 1;
-            comboBox49.Items.Add("DO NOT REMOVE CHILDREN");
-            comboBox49.Items.Add("REMOVE CHILDREN");
-            comboBox49.SelectedIndex = 1;
+            managementLeaveRemoveChildrenCombo.Items.Add("DO NOT REMOVE CHILDREN");
+            managementLeaveRemoveChildrenCombo.Items.Add("REMOVE CHILDREN");
+            // Index 1 selects "REMOVE CHILDREN". The same default is used for leaveRemoveChildrenCombo below.
+            managementLeaveRemoveChildrenCombo.SelectedIndex = 1;
+            SetupAddressBox64(ref leaveAddressTextBox);
+            leaveRejoinCombo.Items.Add("DO NOT REJOIN");
+            leaveRejoinCombo.Items.Add("REJOIN");
+            leaveRejoinCombo.SelectedIndex = 1;
+            leaveRemoveChildrenCombo.Items.Add("DO NOT REMOVE CHILDREN");
+            leaveRemoveChildrenCombo.Items.Add("REMOVE CHILDREN");
+            leaveRemoveChildrenCombo.SelectedIndex = 1;
 
             ModeSelector.Items.Add("COMMISSION");
             ModeSelector.Items.Add("DECOMMISSION");
             ModeSelector.Items.Add("DISABLE");
             ModeSelector.SelectedIndex = 0;
-            SetupBindingTypeCombo(ref comboBox33);
-            SetupTargetBox(ref Hex16Box136);
-            Hex32Box137.ForeColor = Color.Gray;
-            Hex32Box137.Text = "ChanMask (32-bit Hex)";
-            SetDurationPlaceholder(ref Hex8Box138);
+            SetupBindingTypeCombo(ref networkUpdateAddressModeCombo);
+            SetupTargetBox(ref networkUpdateTargetTextBox);
+            networkUpdateChannelMaskTextBox.ForeColor = Color.Gray;
+            networkUpdateChannelMaskTextBox.Text = "ChanMask (32-bit Hex)";
+            SetDurationPlaceholder(ref networkUpdateDurationTextBox);
 
-            Hex8Box139.ForeColor = Color.Gray;
-            Hex8Box139.Text = "Count (8-bit Hex)";
-            Hex16Box147.ForeColor = Color.Gray;
-            Hex16Box147.Text = "NwkMan Addr (16-bit Hex)";
-            SetupTargetBox(ref Hex16Box66);
-            SetupSrcEpBox(ref Hex8Box67);
+            networkUpdateCountTextBox.ForeColor = Color.Gray;
+            networkUpdateCountTextBox.Text = "Count (8-bit Hex)";
+            networkUpdateManagerAddressTextBox.ForeColor = Color.Gray;
+            networkUpdateManagerAddressTextBox.Text = "NwkMan Addr (16-bit Hex)";
+            SetupTargetBox(ref readAttributeTargetTextBox);
+            SetupSrcEpBox(ref readAttributeSourceEndpointTextBox);
 
-            SetupDstEpBox(ref Hex8Box68);
-            SetupClusterBox(ref Hex16Box69);
+            SetupDstEpBox(ref readAttributeDestinationEndpointTextBox);
+            SetupClusterBox(ref readAttributeClusterTextBox);
 
-            comboBox11.Items.Add("TO SERVER");
-            comboBox11.Items.Add("TO CLIENT");
-            comboBox11.SelectedIndex = 0;
-            SetupAttribBox(ref Hex16Box70);
-            SetupAttribCountBox(ref Hex8Box71);
-            SetupStandardCustomCombo(ref comboBox27);
-            SetupManuIdBox(ref Hex16Box128);
+            readAttributeDirectionCombo.Items.Add("TO SERVER");
+            readAttributeDirectionCombo.Items.Add("TO CLIENT");
+            readAttributeDirectionCombo.SelectedIndex = 0;
+            SetupAttribBox(ref readAttributeAttributeIdTextBox);
+            SetupAttribCountBox(ref readAttributeAttributeCountTextBox);
+            SetupStandardCustomCombo(ref readAttributeManufacturerSpecificCombo);
+            SetupManuIdBox(ref readAttributeManufacturerIdTextBox);
 
-            SetupTargetBox(ref Hex16Box116);
-            SetupSrcEpBox(ref Hex8Box115);
-            SetupDstEpBox(ref Hex8Box114);
-            SetupClusterBox(ref Hex16Box113);
+            SetupTargetBox(ref writeAttributeTargetTextBox);
+            SetupSrcEpBox(ref writeAttributeSourceEndpointTextBox);
+            SetupDstEpBox(ref writeAttributeDestinationEndpointTextBox);
+            SetupClusterBox(ref writeAttributeClusterTextBox);
 
-            comboBox22.Items.Add("TO SERVER");
-            comboBox22.Items.Add("TO CLIENT");
-            comboBox22.SelectedIndex = 0;
-            SetupAttribBox(ref Hex16Box117);
-            SetupAttribTypeHexBox(ref Hex8Box127);
-            SetupDataBox(ref textBox120);
-            SetupStandardCustomCombo(ref comboBox28);
-            SetupManuIdBox(ref Hex16Box129);
+            writeAttributeDirectionCombo.Items.Add("TO SERVER");
+            writeAttributeDirectionCombo.Items.Add("TO CLIENT");
+            writeAttributeDirectionCombo.SelectedIndex = 0;
+            SetupAttribBox(ref writeAttributeAttributeIdTextBox);
+            SetupAttribTypeHexBox(ref writeAttributeTypeTextBox);
+            SetupDataBox(ref writeAttributeDataTextBox);
+            SetupStandardCustomCombo(ref writeAttributeManufacturerSpecificCombo);
+            SetupManuIdBox(ref writeAttributeManufacturerIdTextBox);
 
-            SetupTargetBox(ref Hex16Box72);
-            SetupAllBindingModesCombo(ref comboBox24);
-            SetupSrcEpBox(ref Hex8Box73);
+            SetupTargetBox(ref configureReportingTargetTextBox);
+            SetupAllBindingModesCombo(ref configureReportingAddressModeCombo);
+            SetupSrcEpBox(ref configureReportingSourceEndpointTextBox);
 
-            SetupDstEpBox(ref Hex8Box75);
-            SetupClusterBox(ref Hex16Box74);
+            SetupDstEpBox(ref configureReportingDestinationEndpointTextBox);
+            SetupClusterBox(ref configureReportingClusterTextBox);
 
-            comboBox12.Items.Add("TO SERVER");
-            comboBox12.Items.Add("TO CLIENT");
-            comboBox12.SelectedIndex = 0;
-            comboBox13.Items.Add("TX SERVER");
-            comboBox13.Items.Add("Rx CLIENT");
-            comboBox13.SelectedIndex = 0;
-            SetupAttribTypeBox(ref Hex8Box78);
-            SetupAttribBox(ref Hex16Box77);
-            SetupMinIntervalBox(ref Hex16Box76);
-            SetupMaxIntervalBox(ref Hex16Box112);
-            SetupTimeOutBox(ref Hex16Box111);
-            SetupChangeBox(ref Hex8Box110);
+            configureReportingDirectionCombo.Items.Add("TO SERVER");
+            configureReportingDirectionCombo.Items.Add("TO CLIENT");
+            configureReportingDirectionCombo.SelectedIndex = 0;
+            configureReportingReportDirectionCombo.Items.Add("TX SERVER");
+            configureReportingReportDirectionCombo.Items.Add("Rx CLIENT");
+            configureReportingReportDirectionCombo.SelectedIndex = 0;
+            SetupAttribTypeBox(ref configureReportingAttributeTypeTextBox);
+            SetupAttribBox(ref configureReportingAttributeIdTextBox);
+            SetupMinIntervalBox(ref configureReportingMinIntervalTextBox);
+            SetupMaxIntervalBox(ref configureReportingMaxIntervalTextBox);
+            SetupTimeOutBox(ref configureReportingTimeoutTextBox);
+            SetupChangeBox(ref configureReportingChangeTextBox);
             SetupTargetBox(ref textBox80);
             SetupSrcEpBox(ref textBox82);
             SetupDstEpBox(ref textBox81);
@@ -347,83 +347,83 @@ namespace RENTAVIA
             comboBox15.Items.Add("TO SERVER");
             comboBox15.Items.Add("TO CLIENT");
             comboBox15.SelectedIndex = 0;
-            SetupTargetBox(ref Hex16Box107);
-            SetupSrcEpBox(ref Hex8Box106);
-            SetupDstEpBox(ref Hex8Box105);
-            SetupClusterBox(ref Hex16Box104);
+            SetupTargetBox(ref discoverAttributesTargetTextBox);
+            SetupSrcEpBox(ref discoverAttributesSourceEndpointTextBox);
+            SetupDstEpBox(ref discoverAttributesDestinationEndpointTextBox);
+            SetupClusterBox(ref discoverAttributesClusterTextBox);
 
-            SetupAttribBox(ref Hex8Box216);
-            comboBox19.Items.Add("TO SERVER");
-            comboBox19.Items.Add("TO CLIENT");
-            comboBox19.SelectedIndex = 0;
-            SetupMaxIdsBox(ref Hex8Box103);
-            comboBox37.Items.Add("STANDARD");
-            comboBox37.Items.Add("EXTENDED");
-            comboBox37.SelectedIndex = 0;
+            SetupAttribBox(ref discoverAttributesStartAttributeIdTextBox);
+            discoverAttributesDirectionCombo.Items.Add("TO SERVER");
+            discoverAttributesDirectionCombo.Items.Add("TO CLIENT");
+            discoverAttributesDirectionCombo.SelectedIndex = 0;
+            SetupMaxIdsBox(ref discoverAttributesMaxIdsTextBox);
+            discoverAttributesStandardOrExtendedCombo.Items.Add("STANDARD");
+            discoverAttributesStandardOrExtendedCombo.Items.Add("EXTENDED");
+            discoverAttributesStandardOrExtendedCombo.SelectedIndex = 0;
 
-            SetupAllBindingModesCombo(ref comboBox34);
-            SetupTargetBox(ref Hex16Box140);
-            SetupSrcEpBox(ref Hex8Box142);
-            SetupDstEpBox(ref Hex8Box141);
-            SetupClusterBox(ref Hex16Box143);
+            SetupAllBindingModesCombo(ref discoverCommandsAddressModeCombo);
+            SetupTargetBox(ref discoverCommandsTargetTextBox);
+            SetupSrcEpBox(ref discoverCommandsSourceEndpointTextBox);
+            SetupDstEpBox(ref discoverCommandsDestinationEndpointTextBox);
+            SetupClusterBox(ref discoverCommandsClusterTextBox);
 
-            SetupAllBindingModesCombo(ref comboBox51);
-            SetupTargetBox(ref Hex16Box205);
-            SetupSrcEpBox(ref Hex8Box204);
-            SetupDstEpBox(ref Hex8Box203);
-            SetupProfileBox(ref Hex16Box208);
-            SetupClusterBox(ref Hex16Box202);
-            Hex8Box207.ForeColor = Color.Gray;
-            Hex8Box207.Text = "Security Mode (8-bit Hex)";
-            Hex8Box206.ForeColor = Color.Gray;
-            Hex8Box206.Text = "Radius (8-bit Hex)";
+            SetupAllBindingModesCombo(ref rawApsDataAddressModeCombo);
+            SetupTargetBox(ref rawApsDataTargetTextBox);
+            SetupSrcEpBox(ref rawApsDataSourceEndpointTextBox);
+            SetupDstEpBox(ref rawApsDataDestinationEndpointTextBox);
+            SetupProfileBox(ref rawApsDataProfileTextBox);
+            SetupClusterBox(ref rawApsDataClusterTextBox);
+            rawApsDataSecurityModeTextBox.ForeColor = Color.Gray;
+            rawApsDataSecurityModeTextBox.Text = "Security Mode (8-bit Hex)";
+            rawApsDataRadiusTextBox.ForeColor = Color.Gray;
+            rawApsDataRadiusTextBox.Text = "Radius (8-bit Hex)";
             rawDataTextBox.ForeColor = Color.Gray;
             rawDataTextBox.Text = "Raw Data (Format: Byte:Byte:Byte)";
             // The handler is attached after the hint text is set, so writing the placeholder does
             // not run FormatRawDataInput.
             rawDataTextBox.TextChanged += FormatRawDataInput;
 
-            comboBox35.Items.Add("TO SERVER");
-            comboBox35.Items.Add("TO CLIENT");
-            comboBox35.SelectedIndex = 0;
-            SetupCmdIdBox(ref Hex8Box144);
-            SetupStandardCustomCombo(ref comboBox36);
-            SetupManuIdBox(ref Hex16Box145);
-            SetupMaxCmdsBox(ref Hex8Box146);
-            comboBox38.Items.Add("RECEIVED");
-            comboBox38.Items.Add("GENERATED");
-            comboBox38.SelectedIndex = 0;
+            discoverCommandsDirectionCombo.Items.Add("TO SERVER");
+            discoverCommandsDirectionCombo.Items.Add("TO CLIENT");
+            discoverCommandsDirectionCombo.SelectedIndex = 0;
+            SetupCmdIdBox(ref discoverCommandsCommandIdTextBox);
+            SetupStandardCustomCombo(ref discoverCommandsManufacturerSpecificCombo);
+            SetupManuIdBox(ref discoverCommandsManufacturerIdTextBox);
+            SetupMaxCmdsBox(ref discoverCommandsMaxCommandsTextBox);
+            discoverCommandsReceivedOrGeneratedCombo.Items.Add("RECEIVED");
+            discoverCommandsReceivedOrGeneratedCombo.Items.Add("GENERATED");
+            discoverCommandsReceivedOrGeneratedCombo.SelectedIndex = 0;
 
-            SetupAllBindingModesCombo(ref comboBox29);
-            SetupTargetBox(ref Hex16Box130);
-            SetupSrcEpBox(ref Hex8Box132);
-            SetupDstEpBox(ref Hex8Box131);
-            SetupClusterBox(ref Hex16Box133);
+            SetupAllBindingModesCombo(ref readReportingConfigAddressModeCombo);
+            SetupTargetBox(ref readReportingConfigTargetTextBox);
+            SetupSrcEpBox(ref readReportingConfigSourceEndpointTextBox);
+            SetupDstEpBox(ref readReportingConfigDestinationEndpointTextBox);
+            SetupClusterBox(ref readReportingConfigClusterTextBox);
 
-            comboBox31.Items.Add("TO SERVER");
-            comboBox31.Items.Add("TO CLIENT");
-            comboBox31.SelectedIndex = 0;
-            SetupAttribBox(ref Hex16Box134);
-            comboBox30.Items.Add("DIR TX");
-            comboBox30.Items.Add("DIR RX");
+            readReportingConfigDirectionCombo.Items.Add("TO SERVER");
+            readReportingConfigDirectionCombo.Items.Add("TO CLIENT");
+            readReportingConfigDirectionCombo.SelectedIndex = 0;
+            SetupAttribBox(ref readReportingConfigAttributeIdTextBox);
+            readReportingConfigReportDirectionCombo.Items.Add("DIR TX");
+            readReportingConfigReportDirectionCombo.Items.Add("DIR RX");
             // Index 1 selects "DIR RX".
-            comboBox30.SelectedIndex = 1;
-            comboBox32.Items.Add("NO CACHE");
-            comboBox32.Items.Add("CACHE");
+            readReportingConfigReportDirectionCombo.SelectedIndex = 1;
+            manyToOneRouteRequestCacheCombo.Items.Add("NO CACHE");
+            manyToOneRouteRequestCacheCombo.Items.Add("CACHE");
             // Index 1 selects "CACHE".
-            comboBox32.SelectedIndex = 1;
+            manyToOneRouteRequestCacheCombo.SelectedIndex = 1;
 
-            SetRadiusPlaceholder(ref Hex8Box135);
-            SetupAddressBox64b(ref textBox263);
+            SetRadiusPlaceholder(ref manyToOneRouteRequestRadiusTextBox);
+            SetupAddressBox64b(ref oobCommissioningDataAddressTextBox);
             SetupKeyBox(ref keyTextBox);
-            SetupAddressBox64c(ref textBox261);
+            SetupAddressBox64c(ref installCodeAddressTextBox);
 
             SetupKeyBox2(ref secondKeyTextBox);
 
-            SetupAllBindingModesCombo(ref comboBox39);
-            SetupAddressBox16(ref Hex16Box150);
-            SetupSrcEpBox(ref Hex8Box149);
-            SetupDstEpBox(ref Hex8Box148);
+            SetupAllBindingModesCombo(ref fastPollAddressModeCombo);
+            SetupAddressBox16(ref fastPollAddressTextBox);
+            SetupSrcEpBox(ref fastPollSourceEndpointTextBox);
+            SetupDstEpBox(ref fastPollDestinationEndpointTextBox);
 
             SetupAllBindingModesCombo(ref comboBox46);
             SetupAddressBox16(ref Hex16Box187);
@@ -438,12 +438,12 @@ namespace RENTAVIA
             SetupDstEpBox(ref Hex8Box181);
             SetupGroupIdBox(ref Hex16Box180);
             SetupSceneIdBox(ref Hex8Box179);
-            SetupTime16Box(ref AdvancedBox178);
-            SetupNameBox(ref AdvancedBox177);
-            SetLenPlaceholder(ref AdvancedBox176);
-            SetupMaxLenBox(ref AdvancedBox175);
-            SetExtLenPlaceholder(ref AdvancedBox228);
-            SetupByteDataBox(ref AdvancedBox227);
+            SetupTime16Box(ref sceneTransitionTimeTextBox);
+            SetupNameBox(ref sceneNameTextBox);
+            SetLenPlaceholder(ref sceneNameLengthTextBox);
+            SetupMaxLenBox(ref sceneNameMaxLengthTextBox);
+            SetExtLenPlaceholder(ref sceneExtensionLengthTextBox);
+            SetupByteDataBox(ref sceneExtensionDataTextBox);
 
             SetupAllBindingModesCombo(ref comboBox44);
             SetupAddressBox16(ref Hex16Box174);
@@ -465,175 +465,175 @@ namespace RENTAVIA
             SetupDstEpBox(ref Hex8Box163);
             SetupGroupIdBox(ref Hex16Box162);
 
-            SetupAllBindingModesCombo(ref comboBox47);
-            SetupAddressBox16(ref Hex16Box191);
-            SetupSrcEpBox(ref Hex8Box190);
-            SetupDstEpBox(ref Hex16Box189);
-            SetupGroupIdBox(ref Hex16Box188);
+            SetupAllBindingModesCombo(ref getSceneMembershipAddressModeCombo);
+            SetupAddressBox16(ref getSceneMembershipAddressTextBox);
+            SetupSrcEpBox(ref getSceneMembershipSourceEndpointTextBox);
+            SetupDstEpBox(ref getSceneMembershipDestinationEndpointTextBox);
+            SetupGroupIdBox(ref getSceneMembershipGroupIdTextBox);
 
-            SetupAllBindingModesCombo(ref comboBox48);
-            SetupAddressBox16(ref Hex16Box196);
-            SetupSrcEpBox(ref Hex8Box195);
-            SetupDstEpBox(ref Hex8Box194);
-            SetupGroupIdBox(ref Hex16Box193);
-            SetupSceneIdBox(ref Hex8Box192);
+            SetupAllBindingModesCombo(ref recallSceneAddressModeCombo);
+            SetupAddressBox16(ref recallSceneAddressTextBox);
+            SetupSrcEpBox(ref recallSceneSourceEndpointTextBox);
+            SetupDstEpBox(ref recallSceneDestinationEndpointTextBox);
+            SetupGroupIdBox(ref recallSceneGroupIdTextBox);
+            SetupSceneIdBox(ref recallSceneSceneIdTextBox);
 
-            SetupAddressBox16(ref Hex16Box53);
-            SetupDstEpBox(ref Hex8Box51);
-            SetupSrcEpBox(ref Hex8Box52);
-            SetupGroupIdBox(ref Hex16Box54);
-            SetupNameLenBox(ref textBox259);
-            SetupMaxLenBox2(ref textBox258);
-            SetupGroupNameBox(ref textBox257);
+            SetupAddressBox16(ref addGroupAddressTextBox);
+            SetupDstEpBox(ref addGroupDestinationEndpointTextBox);
+            SetupSrcEpBox(ref addGroupSourceEndpointTextBox);
+            SetupGroupIdBox(ref addGroupGroupIdTextBox);
+            SetupNameLenBox(ref addGroupNameLengthTextBox);
+            SetupMaxLenBox2(ref addGroupMaxLengthTextBox);
+            SetupGroupNameBox(ref addGroupGroupNameTextBox);
 
-            SetupAddressBox16(ref Hex16Box64);
-            SetupDstEpBox(ref Hex8Box62);
-            SetupSrcEpBox(ref Hex8Box63);
-            SetupGroupIdBox(ref Hex16Box61);
+            SetupAddressBox16(ref viewGroupAddressTextBox);
+            SetupDstEpBox(ref viewGroupDestinationEndpointTextBox);
+            SetupSrcEpBox(ref viewGroupSourceEndpointTextBox);
+            SetupGroupIdBox(ref viewGroupGroupIdTextBox);
 
-            SetupAddressBox16(ref Hex16Box83);
-            SetupDstEpBox(ref Hex8Box81);
-            SetupSrcEpBox(ref Hex8Box82);
-            SetupGroupCountBox(ref Hex8Box84);
+            SetupAddressBox16(ref getGroupMembershipAddressTextBox);
+            SetupDstEpBox(ref getGroupMembershipDestinationEndpointTextBox);
+            SetupSrcEpBox(ref getGroupMembershipSourceEndpointTextBox);
+            SetupGroupCountBox(ref getGroupMembershipGroupCountTextBox);
 
-            SetupAddressBox16(ref Hex16Box88);
-            SetupSrcEpBox(ref Hex8Box87);
-            SetupDstEpBox(ref Hex8Box86);
-            SetupGroupIdBox(ref Hex16Box85);
+            SetupAddressBox16(ref removeGroupAddressTextBox);
+            SetupSrcEpBox(ref removeGroupSourceEndpointTextBox);
+            SetupDstEpBox(ref removeGroupDestinationEndpointTextBox);
+            SetupGroupIdBox(ref removeGroupGroupIdTextBox);
 
-            SetupAddressBox16(ref Hex16Box91);
-            SetupSrcEpBox(ref Hex8Box90);
-            SetupDstEpBox(ref Hex8Box89);
+            SetupAddressBox16(ref removeAllGroupsAddressTextBox);
+            SetupSrcEpBox(ref removeAllGroupsSourceEndpointTextBox);
+            SetupDstEpBox(ref removeAllGroupsDestinationEndpointTextBox);
 
-            SetupAddressBox16(ref Hex16Box159);
-            SetupDstEpBox(ref Hex8Box158);
-            SetupSrcEpBox(ref Hex8Box161);
-            SetupGroupIdBox(ref Hex16Box160);
+            SetupAddressBox16(ref addGroupIfIdentifyingAddressTextBox);
+            SetupDstEpBox(ref addGroupIfIdentifyingDestinationEndpointTextBox);
+            SetupSrcEpBox(ref addGroupIfIdentifyingSourceEndpointTextBox);
+            SetupGroupIdBox(ref addGroupIfIdentifyingGroupIdTextBox);
 
-            SetupAllBindingModesCombo(ref comboBox16);
-            SetupAddressBox16(ref Hex16Box6);
-            SetupDstEpBox(ref Hex8Box8);
-            SetupSrcEpBox(ref Hex8Box7);
-            comboBox10.Items.Add("Off");
-            comboBox10.Items.Add("On");
-            comboBox10.Items.Add("Toggle");
-            comboBox10.SelectedIndex = 0;
+            SetupAllBindingModesCombo(ref onOffAddressModeCombo);
+            SetupAddressBox16(ref onOffAddressTextBox);
+            SetupDstEpBox(ref onOffDestinationEndpointTextBox);
+            SetupSrcEpBox(ref onOffSourceEndpointTextBox);
+            onOffCommandCombo.Items.Add("Off");
+            onOffCommandCombo.Items.Add("On");
+            onOffCommandCombo.Items.Add("Toggle");
+            onOffCommandCombo.SelectedIndex = 0;
 
-            SetupAllBindingModesCombo(ref comboBox17);
-            SetupAddressBox16(ref Hex16Box20);
-            SetupSrcEpBox(ref Hex8Box24);
-            SetupDstEpBox(ref Hex8Box23);
-            SetupOnOffCombo(ref comboBox23);
-            SetupLevelBox(ref Hex8Box22);
-            SetupTime16Box(ref Hex16Box21);
+            SetupAllBindingModesCombo(ref moveToLevelAddressModeCombo);
+            SetupAddressBox16(ref moveToLevelAddressTextBox);
+            SetupSrcEpBox(ref moveToLevelSourceEndpointTextBox);
+            SetupDstEpBox(ref moveToLevelDestinationEndpointTextBox);
+            SetupOnOffCombo(ref moveToLevelWithOnOffCombo);
+            SetupLevelBox(ref moveToLevelLevelTextBox);
+            SetupTime16Box(ref moveToLevelTimeTextBox);
 
-            SetupAddressBox16(ref Hex16Box28);
-            SetupAddressBox16(ref Hex16Box31);
-            SetupSrcEpBox(ref Hex8Box27);
-            SetupSrcEpBox(ref Hex8Box30);
-            SetupDstEpBox(ref Hex8Box26);
-            SetupDstEpBox(ref Hex8Box29);
-            SetupTime16Box(ref Hex16Box25);
+            SetupAddressBox16(ref identifySendAddressTextBox);
+            SetupAddressBox16(ref identifyQueryAddressTextBox);
+            SetupSrcEpBox(ref identifySendSourceEndpointTextBox);
+            SetupSrcEpBox(ref identifyQuerySourceEndpointTextBox);
+            SetupDstEpBox(ref identifySendDestinationEndpointTextBox);
+            SetupDstEpBox(ref identifyQueryDestinationEndpointTextBox);
+            SetupTime16Box(ref identifySendTimeTextBox);
 
-            SetupAddressBox16(ref Hex16Box37);
-            SetupSrcEpBox(ref Hex8Box36);
-            SetupDstEpBox(ref Hex8Box35);
-            SetupHueBox(ref Hex8Box34);
-            SetupDirBox(ref Hex8Box33);
-            SetupTime16Box(ref Hex16Box32);
+            SetupAddressBox16(ref hueAddressTextBox);
+            SetupSrcEpBox(ref hueSourceEndpointTextBox);
+            SetupDstEpBox(ref hueDestinationEndpointTextBox);
+            SetupHueBox(ref hueTextBox);
+            SetupDirBox(ref hueDirectionTextBox);
+            SetupTime16Box(ref hueTimeTextBox);
 
-            SetupAddressBox16(ref Hex16Box102);
-            SetupSrcEpBox(ref Hex8Box101);
-            SetupDstEpBox(ref Hex8Box100);
-            SetupTime16Box(ref Hex16Box97);
-            SetupXBox(ref Hex16Box99);
-            SetupYBox(ref Hex16Box98);
+            SetupAddressBox16(ref colourXyAddressTextBox);
+            SetupSrcEpBox(ref colourXySourceEndpointTextBox);
+            SetupDstEpBox(ref colourXyDestinationEndpointTextBox);
+            SetupTime16Box(ref colourXyTimeTextBox);
+            SetupXBox(ref colourXTextBox);
+            SetupYBox(ref colourYTextBox);
 
-            SetupAddressBox16(ref textBox255);
-            SetupSrcEpBox(ref textBox254);
-            SetupDstEpBox(ref textBox253);
-            SetupSaturationBox(ref textBox252);
-            SetupTime16Box(ref textBox251);
+            SetupAddressBox16(ref saturationAddressTextBox);
+            SetupSrcEpBox(ref saturationSourceEndpointTextBox);
+            SetupDstEpBox(ref saturationDestinationEndpointTextBox);
+            SetupSaturationBox(ref saturationTextBox);
+            SetupTime16Box(ref saturationTimeTextBox);
 
-            SetupAddressBox16(ref Hex16Box120);
-            SetupSrcEpBox(ref Hex8Box119);
-            SetupDstEpBox(ref Hex8Box118);
-            SetupTempKBox(ref Dec16Box122);
-            SetupTime16Box(ref Hex16Box121);
+            SetupAddressBox16(ref colourTemperatureAddressTextBox);
+            SetupSrcEpBox(ref colourTemperatureSourceEndpointTextBox);
+            SetupDstEpBox(ref colourTemperatureDestinationEndpointTextBox);
+            SetupTempKBox(ref colourTemperatureTextBox);
+            SetupTime16Box(ref colourTemperatureTimeTextBox);
 
-            comboBox6.Items.Add("LOCK");
-            comboBox6.Items.Add("UNLOCK");
-            comboBox6.SelectedIndex = 0;
-            SetupAddressBox16(ref Hex16Box40);
-            SetupSrcEpBox(ref Hex8Box39);
-            SetupDstEpBox(ref Hex8Box38);
+            doorLockCommandCombo.Items.Add("LOCK");
+            doorLockCommandCombo.Items.Add("UNLOCK");
+            doorLockCommandCombo.SelectedIndex = 0;
+            SetupAddressBox16(ref doorLockAddressTextBox);
+            SetupSrcEpBox(ref doorLockSourceEndpointTextBox);
+            SetupDstEpBox(ref doorLockDestinationEndpointTextBox);
 
-            SetupAllBindingModesCombo(ref comboBox25);
-            SetupAddressBox16(ref Hex16Box125);
-            SetupDstEpBox(ref Hex8Box123);
-            SetupSrcEpBox(ref Hex8Box124);
+            SetupAllBindingModesCombo(ref iasAddressModeCombo);
+            SetupAddressBox16(ref iasAddressTextBox);
+            SetupDstEpBox(ref iasDestinationEndpointTextBox);
+            SetupSrcEpBox(ref iasSourceEndpointTextBox);
 
-            comboBox26.Items.Add("SUCCESS");
-            comboBox26.Items.Add("NOT SUPPORTED");
-            comboBox26.Items.Add("NO ENROLL PERMIT");
-            comboBox26.Items.Add("TOO MANY ZONES");
-            comboBox26.SelectedIndex = 0;
-            SetupZoneIdBox(ref Hex8Box126);
+            iasResponseCombo.Items.Add("SUCCESS");
+            iasResponseCombo.Items.Add("NOT SUPPORTED");
+            iasResponseCombo.Items.Add("NO ENROLL PERMIT");
+            iasResponseCombo.Items.Add("TOO MANY ZONES");
+            iasResponseCombo.SelectedIndex = 0;
+            SetupZoneIdBox(ref iasZoneIdTextBox);
 
-            SetupAddressBox16(ref Hex16Box44);
-            SetupSrcEpBox(ref Hex8Box43);
-            SetupDstEpBox(ref Hex8Box42);
-            SetupGradientBox(ref Hex8Box41);
+            SetupAddressBox16(ref onOffGradientAddressTextBox);
+            SetupSrcEpBox(ref onOffGradientSourceEndpointTextBox);
+            SetupDstEpBox(ref onOffGradientDestinationEndpointTextBox);
+            SetupGradientBox(ref onOffGradientTextBox);
 
-            comboBox7.Items.Add("OFF");
-            comboBox7.Items.Add("ON");
-            comboBox7.Items.Add("TOGGLE");
-            comboBox7.SelectedIndex = 0;
-            SetupAddressBox16(ref Hex16Box45);
-            SetupSrcEpBox(ref Hex8Box46);
-            SetupDstEpBox(ref Hex8Box47);
-            SetupHueBox16(ref Hex8Box50);
-            SetupDirBox(ref Hex8Box48);
-            SetupTime16Box(ref Hex8Box49);
+            onOffGradientCommandCombo.Items.Add("OFF");
+            onOffGradientCommandCombo.Items.Add("ON");
+            onOffGradientCommandCombo.Items.Add("TOGGLE");
+            onOffGradientCommandCombo.SelectedIndex = 0;
+            SetupAddressBox16(ref hue16AddressTextBox);
+            SetupSrcEpBox(ref hue16SourceEndpointTextBox);
+            SetupDstEpBox(ref hue16DestinationEndpointTextBox);
+            SetupHueBox16(ref hue16TextBox);
+            SetupDirBox(ref hue16DirectionTextBox);
+            SetupTime16Box(ref hue16TimeTextBox);
 
-            SetupAllBindingModesCombo(ref comboBox40);
-            SetupAddressBox16(ref Hex16Box151);
-            SetupSrcEpBox(ref Hex8Box153);
-            SetupDstEpBox(ref Hex8Box152);
+            SetupAllBindingModesCombo(ref imageNotifyAddressModeCombo);
+            SetupAddressBox16(ref imageNotifyAddressTextBox);
+            SetupSrcEpBox(ref imageNotifySourceEndpointTextBox);
+            SetupDstEpBox(ref imageNotifyDestinationEndpointTextBox);
 
-            comboBox41.Items.Add("JITTER");
-            comboBox41.Items.Add("MDID JITTER");
-            comboBox41.Items.Add("ITYPE MDID JITTER");
-            comboBox41.Items.Add("ITYPE MDID VER JITTER");
-            comboBox41.SelectedIndex = 0;
-            SetVersionPlaceholder(ref Hex32Box154);
-            SetImageTypePlaceholder(ref Hex16Box155);
-            SetupManuIdBox(ref Hex16Box156);
-            SetQueryJitterPlaceholder(ref Hex8Box157);
+            imageNotifyPayloadTypeCombo.Items.Add("JITTER");
+            imageNotifyPayloadTypeCombo.Items.Add("MDID JITTER");
+            imageNotifyPayloadTypeCombo.Items.Add("ITYPE MDID JITTER");
+            imageNotifyPayloadTypeCombo.Items.Add("ITYPE MDID VER JITTER");
+            imageNotifyPayloadTypeCombo.SelectedIndex = 0;
+            SetVersionPlaceholder(ref imageNotifyVersionTextBox);
+            SetImageTypePlaceholder(ref imageNotifyImageTypeTextBox);
+            SetupManuIdBox(ref imageNotifyManufacturerIdTextBox);
+            SetQueryJitterPlaceholder(ref imageNotifyQueryJitterTextBox);
 
-            SetupAddressBox16(ref Hex16Box215);
-            SetupSrcEpBox(ref Hex8Box214);
-            SetupCurrentTimeBox(ref Hex32Box213);
-            SetupRequestTimeBox(ref Hex32Box212);
-            SetupBlockDelayBox(ref Hex16Box211);
-            SetupTime16Box(ref Hex16Box220);
+            SetupAddressBox16(ref setWaitForDataAddressTextBox);
+            SetupSrcEpBox(ref setWaitForDataSourceEndpointTextBox);
+            SetupCurrentTimeBox(ref setWaitForDataCurrentTimeTextBox);
+            SetupRequestTimeBox(ref setWaitForDataRequestTimeTextBox);
+            SetupBlockDelayBox(ref setWaitForDataBlockDelayTextBox);
+            SetupTime16Box(ref ipnPollPeriodTextBox);
 
-            SetDioMaskPlaceholder(ref Hex32Box218);
-            SetDioMaskPlaceholder(ref Hex32Box219);
-            SetDioMaskPlaceholder(ref Hex32Box224);
-            SetDioMaskPlaceholder(ref Hex32Box223);
-            SetDioMaskPlaceholder(ref Hex32Box222);
-            SetDioMaskPlaceholder(ref Hex32Box221);
-            SetDioMaskPlaceholder(ref Hex32Box225);
+            SetDioMaskPlaceholder(ref dioOutputMaskTextBox);
+            SetDioMaskPlaceholder(ref dioInputMaskTextBox);
+            SetDioMaskPlaceholder(ref dioOnMaskTextBox);
+            SetDioMaskPlaceholder(ref dioOffMaskTextBox);
+            SetDioMaskPlaceholder(ref ipnRequestPinTextBox);
+            SetDioMaskPlaceholder(ref ipnPriorityPinTextBox);
+            SetDioMaskPlaceholder(ref ipnGrantPinTextBox);
 
             // These combos get no items in this method. Index 0 requires at least one item to
             // exist already, otherwise the assignment throws.
-            comboBox54.SelectedIndex = 0;
-            comboBox53.SelectedIndex = 0;
-            comboBox52.SelectedIndex = 0;
+            ipnTimerCombo.SelectedIndex = 0;
+            ipnEnableCombo.SelectedIndex = 0;
+            ipnCallbackCombo.SelectedIndex = 0;
 
-            SetTxPowerPlaceholder(ref textBox242);
-            SetupFastPollExpiryBox(ref Hex16Box226);
+            SetTxPowerPlaceholder(ref txPowerTextBox);
+            SetupFastPollExpiryBox(ref fastPollExpiryTextBox);
         }
 
         /// <summary>

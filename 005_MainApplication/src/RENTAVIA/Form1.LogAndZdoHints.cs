@@ -174,14 +174,14 @@ namespace RENTAVIA
         private void ToggleTimeDisplay(object sender, EventArgs e)
         {
             // Any caption other than exactly "Show time" counts as the shown state.
-            if (this.mainToolButton6.Text == "Show time")
+            if (this.timeDisplayButton.Text == "Show time")
             {
-                this.mainToolButton6.Text = "Hide time";
+                this.timeDisplayButton.Text = "Hide time";
                 this.logGrid.SetTimeHidden(false);
             }
             else
             {
-                this.mainToolButton6.Text = "Show time";
+                this.timeDisplayButton.Text = "Show time";
                 this.logGrid.SetTimeHidden(true);
             }
         }
@@ -192,14 +192,14 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void TogglePacketsInLog(object sender, EventArgs e)
         {
-            if (this.mainToolButton3.Text == "Show Packets in Log")
+            if (this.packetsInLogButton.Text == "Show Packets in Log")
             {
-                this.mainToolButton3.Text = "Hide Packets";
+                this.packetsInLogButton.Text = "Hide Packets";
                 this.isLogPaused = false;
             }
             else
             {
-                this.mainToolButton3.Text = "Show Packets in Log";
+                this.packetsInLogButton.Text = "Show Packets in Log";
                 this.isLogPaused = true;
             }
         }
@@ -211,14 +211,14 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ToggleLogSizeLimit(object sender, EventArgs e)
         {
-            if (this.mainToolButton4.Text == "Limit Log Size")
+            if (this.logSizeLimitButton.Text == "Limit Log Size")
             {
-                this.mainToolButton4.Text = "Do Not Limit Log Size";
+                this.logSizeLimitButton.Text = "Do Not Limit Log Size";
                 this.isScrolling = false;
             }
             else
             {
-                this.mainToolButton4.Text = "Limit Log Size";
+                this.logSizeLimitButton.Text = "Limit Log Size";
                 this.isScrolling = true;
             }
         }
@@ -230,14 +230,14 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ToggleAutoscroll(object sender, EventArgs e)
         {
-            if (this.mainToolButton5.Text == "Autoscroll Is On")
+            if (this.autoscrollButton.Text == "Autoscroll Is On")
             {
-                this.mainToolButton5.Text = "Autoscroll Is Off";
+                this.autoscrollButton.Text = "Autoscroll Is Off";
                 this.AutoScroll = false;
             }
             else
             {
-                this.mainToolButton5.Text = "Autoscroll Is On";
+                this.autoscrollButton.Text = "Autoscroll Is On";
                 this.AutoScroll = true;
             }
         }
@@ -273,9 +273,9 @@ namespace RENTAVIA
             ulong key;
             // Nothing is sent unless the field parses as hex. The combo indices are cast to byte,
             // so -1 (no selection) becomes 0xFF.
-            if (this.TryParseHex64(this.Hex8Box199.Text, out key))
+            if (this.TryParseHex64(this.leaveAddressTextBox.Text, out key))
             {
-                this.SendDeviceAddressInfo(key, (byte) this.comboBox50.SelectedIndex, (byte) this.comboBox49.SelectedIndex);
+                this.SendDeviceAddressInfo(key, (byte) this.leaveRejoinCombo.SelectedIndex, (byte) this.leaveRemoveChildrenCombo.SelectedIndex);
             }
         }
 
@@ -286,7 +286,7 @@ namespace RENTAVIA
             ulong secondValue;
             // Both fields must parse. Because && short-circuits, the second field is not read if
             // the first one fails.
-            if (this.TryParseHex64(this.Hex64Box198.Text, out value) && this.TryParseHex64(this.Hex64Box197.Text, out secondValue))
+            if (this.TryParseHex64(this.removeDeviceParentAddressTextBox.Text, out value) && this.TryParseHex64(this.removeDeviceAddressTextBox.Text, out secondValue))
             {
                 this.SendNetworkKey(value, secondValue);
             }
@@ -305,7 +305,7 @@ namespace RENTAVIA
             string sSID = "";
             // Every field must parse before anything is sent. A single bad field silently stops
             // the send, and no message is shown.
-            if ((((this.TryParseHex16(this.Hex16Box205.Text, out word1) && this.TryParseHex8(this.Hex8Box204.Text, out byte1)) && this.TryParseHex8(this.Hex8Box203.Text, out byte2)) && (this.TryParseHex16(this.Hex16Box208.Text, out word2) && this.TryParseHex16(this.Hex16Box202.Text, out word3))) && (this.TryParseHex8(this.Hex8Box207.Text, out byte3) && this.TryParseHex8(this.Hex8Box206.Text, out byte4)))
+            if ((((this.TryParseHex16(this.rawApsDataTargetTextBox.Text, out word1) && this.TryParseHex8(this.rawApsDataSourceEndpointTextBox.Text, out byte1)) && this.TryParseHex8(this.rawApsDataDestinationEndpointTextBox.Text, out byte2)) && (this.TryParseHex16(this.rawApsDataProfileTextBox.Text, out word2) && this.TryParseHex16(this.rawApsDataClusterTextBox.Text, out word3))) && (this.TryParseHex8(this.rawApsDataSecurityModeTextBox.Text, out byte3) && this.TryParseHex8(this.rawApsDataRadiusTextBox.Text, out byte4)))
             {
                 // The raw text must have an even length so it can be read as whole hex byte pairs.
                 // For example, "0A1" is rejected and "0A1B" is accepted. An empty field passes
@@ -313,7 +313,7 @@ namespace RENTAVIA
                 if ((this.rawDataTextBox.TextLength % 2) == 0)
                 {
                     sSID = this.rawDataTextBox.Text;
-                    this.SendHexPayload((byte) this.comboBox51.SelectedIndex, word1, byte1, byte2, word2, word3, byte3, byte4, sSID);
+                    this.SendHexPayload((byte) this.rawApsDataAddressModeCombo.SelectedIndex, word1, byte1, byte2, word2, word3, byte3, byte4, sSID);
                 }
                 else
                 {
@@ -331,9 +331,9 @@ namespace RENTAVIA
             ushort value16;
             // All four numeric fields must parse. The three combo indices are cast to byte, so an
             // unselected box sends 0xFF.
-            if (((this.TryParseHex32(this.Hex32Box222.Text, out first32) && this.TryParseHex32(this.Hex32Box221.Text, out second32)) && this.TryParseHex32(this.Hex32Box225.Text, out third32)) && this.TryParseHex16(this.Hex16Box220.Text, out value16))
+            if (((this.TryParseHex32(this.ipnRequestPinTextBox.Text, out first32) && this.TryParseHex32(this.ipnPriorityPinTextBox.Text, out second32)) && this.TryParseHex32(this.ipnGrantPinTextBox.Text, out third32)) && this.TryParseHex16(this.ipnPollPeriodTextBox.Text, out value16))
             {
-                this.SendFieldCommand((byte) this.comboBox53.SelectedIndex, first32, second32, third32, (byte) this.comboBox52.SelectedIndex, value16, (byte) this.comboBox54.SelectedIndex);
+                this.SendFieldCommand((byte) this.ipnEnableCombo.SelectedIndex, first32, second32, third32, (byte) this.ipnCallbackCombo.SelectedIndex, value16, (byte) this.ipnTimerCombo.SelectedIndex);
             }
         }
 
@@ -342,7 +342,7 @@ namespace RENTAVIA
         {
             uint firstId;
             uint secondId;
-            if (this.TryParseHex32(this.Hex32Box219.Text, out firstId) && this.TryParseHex32(this.Hex32Box218.Text, out secondId))
+            if (this.TryParseHex32(this.dioInputMaskTextBox.Text, out firstId) && this.TryParseHex32(this.dioOutputMaskTextBox.Text, out secondId))
             {
                 // Fixed command code 0x801 with the two parsed ids. SendIdPairCommandTwo uses
                 // 0x802.
@@ -355,7 +355,7 @@ namespace RENTAVIA
         {
             uint firstId;
             uint secondId;
-            if (this.TryParseHex32(this.Hex32Box224.Text, out firstId) && this.TryParseHex32(this.Hex32Box223.Text, out secondId))
+            if (this.TryParseHex32(this.dioOnMaskTextBox.Text, out firstId) && this.TryParseHex32(this.dioOffMaskTextBox.Text, out secondId))
             {
                 this.SendRawCommand(0x802, firstId, secondId);
             }
@@ -366,7 +366,7 @@ namespace RENTAVIA
         {
             byte value;
             // The test mode value is sent only when the text parses as one hex byte.
-            if (this.TryParseHex8(this.textBox242.Text, out value))
+            if (this.TryParseHex8(this.txPowerTextBox.Text, out value))
             {
                 this.SendTestMode(value);
             }

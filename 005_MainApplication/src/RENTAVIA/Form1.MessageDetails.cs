@@ -33,9 +33,9 @@ namespace RENTAVIA
         private void DecodeZigBeeMessage(ushort messageType, ushort messageLength, byte[] payload)
         {
             // 32785 and 32786 are 0x8011 and 0x8012, the two APS acknowledgement types. Their type
-            // header is written only when checkBox2 is ticked, which matches those two cases
+            // header is written only when showApsAcksCheckBox is ticked, which matches those two cases
             // appending nothing otherwise. Every other type always gets its header line.
-            if ((checkBox2.Checked || (messageType != 32785 && messageType != 32786)))
+            if ((showApsAcksCheckBox.Checked || (messageType != 32785 && messageType != 32786)))
             {
                 detailsBox.Text += "Type: 0x";
                 detailsBox.Text += messageType.ToString("X4");
@@ -97,7 +97,7 @@ namespace RENTAVIA
                     detailsBox.Text += "\n";
                     break;
                 case 0x8011:
-                    if (checkBox2.Checked)
+                    if (showApsAcksCheckBox.Checked)
                     {
                         UInt16 profileId = 0;
                         UInt16 clusterId = 0;
@@ -126,7 +126,7 @@ namespace RENTAVIA
                     }
                     break;
                 case 0x8012:
-                    if (checkBox2.Checked)
+                    if (showApsAcksCheckBox.Checked)
                     {
                         detailsBox.Text += "  (APS Data Confirm)";
                         detailsBox.Text += "\n";
@@ -2007,8 +2007,8 @@ namespace RENTAVIA
                     }
 
                 // Answers a firmware block request in place. It reads the request, works out how
-                // many image bytes to send from fileOffset, sends one block through oxClDqWWuy or
-                // the alternative reply through coIlIMEpDB, then updates the progress widgets. The
+                // many image bytes to send from fileOffset, sends one block through SendImageBlock or
+                // the alternative reply through SendWaitForData, then updates the progress widgets. The
                 // state in statusCode, commandCode, eventTimestamp and payloadBuffer carries over
                 // between requests.
                 case 0x8501:
@@ -2095,7 +2095,7 @@ namespace RENTAVIA
                             }
 
                             // Send a block
-                            oxClDqWWuy(addressMode, sourceAddress, 1, endpoint, sequenceNumber, blockStatus, fileOffset, fileVersion, imageType, manufacturerCode, dataSize, payloadBuffer);
+                            SendImageBlock(addressMode, sourceAddress, 1, endpoint, sequenceNumber, blockStatus, fileOffset, fileVersion, imageType, manufacturerCode, dataSize, payloadBuffer);
 
                             // No more data to send?
                             if (blockStatus == 149)
@@ -2110,7 +2110,7 @@ namespace RENTAVIA
                             // A nonzero statusCode answers this one request with status 151
                             // instead of a block. The flag is then cleared, so the next request
                             // takes the normal path again.
-                            coIlIMEpDB(addressMode, sourceAddress, 1, endpoint, sequenceNumber, 151, rxByteCount, txByteCount, packetLength);
+                            SendWaitForData(addressMode, sourceAddress, 1, endpoint, sequenceNumber, 151, rxByteCount, txByteCount, packetLength);
                             statusCode = 0;
                         }
 
@@ -2122,16 +2122,16 @@ namespace RENTAVIA
                             commandCode = 1;
 
                             // Set the GUI state
-                            textBox166.Text = "In Progress";
+                            otaStatusTextBox.Text = "In Progress";
                             progressBar1.Value = 0;
-                            textBox167.Text = "0";
+                            otaOffsetTextBox.Text = "0";
                         }
                         else
                         {
                             // Do the bar chart
                             UInt32 progress = (fileOffset * 1000) / eventTimestamp;
                             progressBar1.Value = (int)progress;
-                            textBox167.Text = fileOffset.ToString();
+                            otaOffsetTextBox.Text = fileOffset.ToString();
                         }
 
                         break;
@@ -2188,10 +2188,10 @@ namespace RENTAVIA
                         detailsBox.Text += "\n";
                         // Marks the upgrade finished and clears the progress state. Resetting
                         // commandCode makes the next block request treat itself as the first.
-                        textBox166.Text = "Complete";
+                        otaStatusTextBox.Text = "Complete";
 
                         // Clear the GUI state
-                        textBox167.Text = "";
+                        otaOffsetTextBox.Text = "";
                         progressBar1.Value = 0;
                         commandCode = 0;
 
@@ -2239,7 +2239,7 @@ namespace RENTAVIA
                 case 0x8600:
                     // The payload is handed to frameSource before its text is read, so the order
                     // of these two calls matters.
-                    frameSource.NrJlkvaQH(payload);
+                    frameSource.LoadRecord(payload);
                     detailsBox.Text += " (Retrieve Network Recovery Response)";
                     detailsBox.Text += "\n";
                     detailsBox.Text += frameSource.ToString();

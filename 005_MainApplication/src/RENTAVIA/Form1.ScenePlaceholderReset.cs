@@ -15,136 +15,136 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown01(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box28.ForeColor != Color.Black)
+            if (this.identifySendAddressTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box28.ForeColor = Color.Black;
-                this.Hex16Box28.Text = "";
+                this.identifySendAddressTextBox.ForeColor = Color.Black;
+                this.identifySendAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown02(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box27.ForeColor != Color.Black)
+            if (this.identifySendSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box27.ForeColor = Color.Black;
-                this.Hex8Box27.Text = "";
+                this.identifySendSourceEndpointTextBox.ForeColor = Color.Black;
+                this.identifySendSourceEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown03(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box26.ForeColor != Color.Black)
+            if (this.identifySendDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box26.ForeColor = Color.Black;
-                this.Hex8Box26.Text = "";
+                this.identifySendDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.identifySendDestinationEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown04(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box25.ForeColor != Color.Black)
+            if (this.identifySendTimeTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box25.ForeColor = Color.Black;
-                this.Hex16Box25.Text = "";
+                this.identifySendTimeTextBox.ForeColor = Color.Black;
+                this.identifySendTimeTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown05(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box31.ForeColor != Color.Black)
+            if (this.identifyQueryAddressTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box31.ForeColor = Color.Black;
-                this.Hex16Box31.Text = "";
+                this.identifyQueryAddressTextBox.ForeColor = Color.Black;
+                this.identifyQueryAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown06(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box30.ForeColor != Color.Black)
+            if (this.identifyQuerySourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box30.ForeColor = Color.Black;
-                this.Hex8Box30.Text = "";
+                this.identifyQuerySourceEndpointTextBox.ForeColor = Color.Black;
+                this.identifyQuerySourceEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown07(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box29.ForeColor != Color.Black)
+            if (this.identifyQueryDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box29.ForeColor = Color.Black;
-                this.Hex8Box29.Text = "";
+                this.identifyQueryDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.identifyQueryDestinationEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown08(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box20.ForeColor != Color.Black)
+            if (this.moveToLevelAddressTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box20.ForeColor = Color.Black;
-                this.Hex16Box20.Text = "";
+                this.moveToLevelAddressTextBox.ForeColor = Color.Black;
+                this.moveToLevelAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown09(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box24.ForeColor != Color.Black)
+            if (this.moveToLevelSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box24.ForeColor = Color.Black;
-                this.Hex8Box24.Text = "";
+                this.moveToLevelSourceEndpointTextBox.ForeColor = Color.Black;
+                this.moveToLevelSourceEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown10(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box23.ForeColor != Color.Black)
+            if (this.moveToLevelDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box23.ForeColor = Color.Black;
-                this.Hex8Box23.Text = "";
+                this.moveToLevelDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.moveToLevelDestinationEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown11(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box22.ForeColor != Color.Black)
+            if (this.moveToLevelLevelTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box22.ForeColor = Color.Black;
-                this.Hex8Box22.Text = "";
+                this.moveToLevelLevelTextBox.ForeColor = Color.Black;
+                this.moveToLevelLevelTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown12(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box21.ForeColor != Color.Black)
+            if (this.moveToLevelTimeTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box21.ForeColor = Color.Black;
-                this.Hex16Box21.Text = "";
+                this.moveToLevelTimeTextBox.ForeColor = Color.Black;
+                this.moveToLevelTimeTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown13(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box6.ForeColor != Color.Black)
+            if (this.onOffAddressTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box6.ForeColor = Color.Black;
-                this.Hex16Box6.Text = "";
+                this.onOffAddressTextBox.ForeColor = Color.Black;
+                this.onOffAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown14(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box7.ForeColor != Color.Black)
+            if (this.onOffSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box7.ForeColor = Color.Black;
-                this.Hex8Box7.Text = "";
+                this.onOffSourceEndpointTextBox.ForeColor = Color.Black;
+                this.onOffSourceEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown15(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box8.ForeColor != Color.Black)
+            if (this.onOffDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box8.ForeColor = Color.Black;
-                this.Hex8Box8.Text = "";
+                this.onOffDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.onOffDestinationEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -240,55 +240,55 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown26(object a, MouseEventArgs b)
         {
-            if (this.AdvancedBox178.ForeColor != Color.Black)
+            if (this.sceneTransitionTimeTextBox.ForeColor != Color.Black)
             {
-                this.AdvancedBox178.ForeColor = Color.Black;
-                this.AdvancedBox178.Text = "";
+                this.sceneTransitionTimeTextBox.ForeColor = Color.Black;
+                this.sceneTransitionTimeTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown27(object a, MouseEventArgs b)
         {
-            if (this.AdvancedBox177.ForeColor != Color.Black)
+            if (this.sceneNameTextBox.ForeColor != Color.Black)
             {
-                this.AdvancedBox177.ForeColor = Color.Black;
-                this.AdvancedBox177.Text = "";
+                this.sceneNameTextBox.ForeColor = Color.Black;
+                this.sceneNameTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown28(object a, MouseEventArgs b)
         {
-            if (this.AdvancedBox176.ForeColor != Color.Black)
+            if (this.sceneNameLengthTextBox.ForeColor != Color.Black)
             {
-                this.AdvancedBox176.ForeColor = Color.Black;
-                this.AdvancedBox176.Text = "";
+                this.sceneNameLengthTextBox.ForeColor = Color.Black;
+                this.sceneNameLengthTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown29(object a, MouseEventArgs b)
         {
-            if (this.AdvancedBox175.ForeColor != Color.Black)
+            if (this.sceneNameMaxLengthTextBox.ForeColor != Color.Black)
             {
-                this.AdvancedBox175.ForeColor = Color.Black;
-                this.AdvancedBox175.Text = "";
+                this.sceneNameMaxLengthTextBox.ForeColor = Color.Black;
+                this.sceneNameMaxLengthTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown30(object a, MouseEventArgs b)
         {
-            if (this.AdvancedBox228.ForeColor != Color.Black)
+            if (this.sceneExtensionLengthTextBox.ForeColor != Color.Black)
             {
-                this.AdvancedBox228.ForeColor = Color.Black;
-                this.AdvancedBox228.Text = "";
+                this.sceneExtensionLengthTextBox.ForeColor = Color.Black;
+                this.sceneExtensionLengthTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown31(object a, MouseEventArgs b)
         {
-            if (this.AdvancedBox227.ForeColor != Color.Black)
+            if (this.sceneExtensionDataTextBox.ForeColor != Color.Black)
             {
-                this.AdvancedBox227.ForeColor = Color.Black;
-                this.AdvancedBox227.Text = "";
+                this.sceneExtensionDataTextBox.ForeColor = Color.Black;
+                this.sceneExtensionDataTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -420,273 +420,273 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown46(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box191.ForeColor != Color.Black)
+            if (this.getSceneMembershipAddressTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box191.ForeColor = Color.Black;
-                this.Hex16Box191.Text = "";
+                this.getSceneMembershipAddressTextBox.ForeColor = Color.Black;
+                this.getSceneMembershipAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown47(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box190.ForeColor != Color.Black)
+            if (this.getSceneMembershipSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box190.ForeColor = Color.Black;
-                this.Hex8Box190.Text = "";
+                this.getSceneMembershipSourceEndpointTextBox.ForeColor = Color.Black;
+                this.getSceneMembershipSourceEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown48(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box189.ForeColor != Color.Black)
+            if (this.getSceneMembershipDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box189.ForeColor = Color.Black;
-                this.Hex16Box189.Text = "";
+                this.getSceneMembershipDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.getSceneMembershipDestinationEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown49(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box188.ForeColor != Color.Black)
+            if (this.getSceneMembershipGroupIdTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box188.ForeColor = Color.Black;
-                this.Hex16Box188.Text = "";
+                this.getSceneMembershipGroupIdTextBox.ForeColor = Color.Black;
+                this.getSceneMembershipGroupIdTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown50(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box196.ForeColor != Color.Black)
+            if (this.recallSceneAddressTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box196.ForeColor = Color.Black;
-                this.Hex16Box196.Text = "";
+                this.recallSceneAddressTextBox.ForeColor = Color.Black;
+                this.recallSceneAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown51(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box195.ForeColor != Color.Black)
+            if (this.recallSceneSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box195.ForeColor = Color.Black;
-                this.Hex8Box195.Text = "";
+                this.recallSceneSourceEndpointTextBox.ForeColor = Color.Black;
+                this.recallSceneSourceEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown52(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box194.ForeColor != Color.Black)
+            if (this.recallSceneDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box194.ForeColor = Color.Black;
-                this.Hex8Box194.Text = "";
+                this.recallSceneDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.recallSceneDestinationEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown53(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box193.ForeColor != Color.Black)
+            if (this.recallSceneGroupIdTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box193.ForeColor = Color.Black;
-                this.Hex16Box193.Text = "";
+                this.recallSceneGroupIdTextBox.ForeColor = Color.Black;
+                this.recallSceneGroupIdTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown54(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box192.ForeColor != Color.Black)
+            if (this.recallSceneSceneIdTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box192.ForeColor = Color.Black;
-                this.Hex8Box192.Text = "";
+                this.recallSceneSceneIdTextBox.ForeColor = Color.Black;
+                this.recallSceneSceneIdTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown55(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box37.ForeColor != Color.Black)
+            if (this.hueAddressTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box37.ForeColor = Color.Black;
-                this.Hex16Box37.Text = "";
+                this.hueAddressTextBox.ForeColor = Color.Black;
+                this.hueAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown56(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box36.ForeColor != Color.Black)
+            if (this.hueSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box36.ForeColor = Color.Black;
-                this.Hex8Box36.Text = "";
+                this.hueSourceEndpointTextBox.ForeColor = Color.Black;
+                this.hueSourceEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown57(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box35.ForeColor != Color.Black)
+            if (this.hueDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box35.ForeColor = Color.Black;
-                this.Hex8Box35.Text = "";
+                this.hueDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.hueDestinationEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown58(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box34.ForeColor != Color.Black)
+            if (this.hueTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box34.ForeColor = Color.Black;
-                this.Hex8Box34.Text = "";
+                this.hueTextBox.ForeColor = Color.Black;
+                this.hueTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown59(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box33.ForeColor != Color.Black)
+            if (this.hueDirectionTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box33.ForeColor = Color.Black;
-                this.Hex8Box33.Text = "";
+                this.hueDirectionTextBox.ForeColor = Color.Black;
+                this.hueDirectionTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown60(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box32.ForeColor != Color.Black)
+            if (this.hueTimeTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box32.ForeColor = Color.Black;
-                this.Hex16Box32.Text = "";
+                this.hueTimeTextBox.ForeColor = Color.Black;
+                this.hueTimeTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown61(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box102.ForeColor != Color.Black)
+            if (this.colourXyAddressTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box102.ForeColor = Color.Black;
-                this.Hex16Box102.Text = "";
+                this.colourXyAddressTextBox.ForeColor = Color.Black;
+                this.colourXyAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown62(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box101.ForeColor != Color.Black)
+            if (this.colourXySourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box101.ForeColor = Color.Black;
-                this.Hex8Box101.Text = "";
+                this.colourXySourceEndpointTextBox.ForeColor = Color.Black;
+                this.colourXySourceEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown63(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box100.ForeColor != Color.Black)
+            if (this.colourXyDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box100.ForeColor = Color.Black;
-                this.Hex8Box100.Text = "";
+                this.colourXyDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.colourXyDestinationEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown64(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box99.ForeColor != Color.Black)
+            if (this.colourXTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box99.ForeColor = Color.Black;
-                this.Hex16Box99.Text = "";
+                this.colourXTextBox.ForeColor = Color.Black;
+                this.colourXTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown65(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box98.ForeColor != Color.Black)
+            if (this.colourYTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box98.ForeColor = Color.Black;
-                this.Hex16Box98.Text = "";
+                this.colourYTextBox.ForeColor = Color.Black;
+                this.colourYTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown66(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box97.ForeColor != Color.Black)
+            if (this.colourXyTimeTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box97.ForeColor = Color.Black;
-                this.Hex16Box97.Text = "";
+                this.colourXyTimeTextBox.ForeColor = Color.Black;
+                this.colourXyTimeTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown67(object a, MouseEventArgs b)
         {
-            if (this.textBox255.ForeColor != Color.Black)
+            if (this.saturationAddressTextBox.ForeColor != Color.Black)
             {
-                this.textBox255.ForeColor = Color.Black;
-                this.textBox255.Text = "";
+                this.saturationAddressTextBox.ForeColor = Color.Black;
+                this.saturationAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown68(object a, MouseEventArgs b)
         {
-            if (this.textBox254.ForeColor != Color.Black)
+            if (this.saturationSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.textBox254.ForeColor = Color.Black;
-                this.textBox254.Text = "";
+                this.saturationSourceEndpointTextBox.ForeColor = Color.Black;
+                this.saturationSourceEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown69(object a, MouseEventArgs b)
         {
-            if (this.textBox253.ForeColor != Color.Black)
+            if (this.saturationDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.textBox253.ForeColor = Color.Black;
-                this.textBox253.Text = "";
+                this.saturationDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.saturationDestinationEndpointTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown70(object a, MouseEventArgs b)
         {
-            if (this.textBox252.ForeColor != Color.Black)
+            if (this.saturationTextBox.ForeColor != Color.Black)
             {
-                this.textBox252.ForeColor = Color.Black;
-                this.textBox252.Text = "";
+                this.saturationTextBox.ForeColor = Color.Black;
+                this.saturationTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown71(object a, MouseEventArgs b)
         {
-            if (this.textBox251.ForeColor != Color.Black)
+            if (this.saturationTimeTextBox.ForeColor != Color.Black)
             {
-                this.textBox251.ForeColor = Color.Black;
-                this.textBox251.Text = "";
+                this.saturationTimeTextBox.ForeColor = Color.Black;
+                this.saturationTimeTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown72(object a, MouseEventArgs b)
         {
-            if (this.Hex16Box120.ForeColor != Color.Black)
+            if (this.colourTemperatureAddressTextBox.ForeColor != Color.Black)
             {
-                this.Hex16Box120.ForeColor = Color.Black;
-                this.Hex16Box120.Text = "";
+                this.colourTemperatureAddressTextBox.ForeColor = Color.Black;
+                this.colourTemperatureAddressTextBox.Text = "";
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown73(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box119.ForeColor != Color.Black)
+            if (this.colourTemperatureSourceEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box119.ForeColor = Color.Black;
-                this.Hex8Box119.Text = "";
+                this.colourTemperatureSourceEndpointTextBox.ForeColor = Color.Black;
+                this.colourTemperatureSourceEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown74(object a, MouseEventArgs b)
         {
-            if (this.Hex8Box118.ForeColor != Color.Black)
+            if (this.colourTemperatureDestinationEndpointTextBox.ForeColor != Color.Black)
             {
-                this.Hex8Box118.ForeColor = Color.Black;
-                this.Hex8Box118.Text = "";
+                this.colourTemperatureDestinationEndpointTextBox.ForeColor = Color.Black;
+                this.colourTemperatureDestinationEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetControlOnMouseDown75(object a, MouseEventArgs b)
         {
-            if (this.Dec16Box122.ForeColor != Color.Black)
+            if (this.colourTemperatureTextBox.ForeColor != Color.Black)
             {
-                this.Dec16Box122.ForeColor = Color.Black;
-                this.Dec16Box122.Text = "";
+                this.colourTemperatureTextBox.ForeColor = Color.Black;
+                this.colourTemperatureTextBox.Text = "";
             }
         }
         #endregion

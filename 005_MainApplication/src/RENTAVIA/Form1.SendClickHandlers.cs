@@ -23,7 +23,7 @@ namespace RENTAVIA
 
             // The decimal reading is tried first, so text such as "20" means channel 20 (mask
             // 0x00100000), not the hex value 0x20.
-            if (uint.TryParse(Hex32Box2.Text, NumberStyles.Integer, CultureInfo.CurrentCulture, out result) && result >= 11 && result <= 26)
+            if (uint.TryParse(channelMaskTextBox.Text, NumberStyles.Integer, CultureInfo.CurrentCulture, out result) && result >= 11 && result <= 26)
             {
                 // Shifts 1 left once per channel number. For example, channel 11 gives 0x00000800
                 // and channel 26 gives 0x04000000. The 11..26 range keeps the bit inside 32 bits.
@@ -39,7 +39,7 @@ namespace RENTAVIA
             {
                 // Reached for text that is not decimal 11..26. Nothing is sent if the text is not
                 // valid hex either.
-                if (TryParseHex32(Hex32Box2.Text, out result))
+                if (TryParseHex32(channelMaskTextBox.Text, out result))
                 {
                     SendChannelMask(result);
                 }
@@ -50,7 +50,7 @@ namespace RENTAVIA
         {
             ushort dest;
             byte mode;
-            if (TryParseHex16(Hex16Box201.Text, out dest) && TryParseHex8(Hex8Box200.Text, out mode))
+            if (TryParseHex16(managementLqiAddressTextBox.Text, out dest) && TryParseHex8(managementLqiStartIndexTextBox.Text, out mode))
             {
                 SendShortCommand(dest, mode);
             }
@@ -61,11 +61,11 @@ namespace RENTAVIA
             ushort dest;
             ulong ieee;
             byte type;
-            if (TryParseHex16(Hex16Box58.Text, out dest) && TryParseHex64(Hex64Box59.Text, out ieee) && TryParseHex8(Hex8Box60.Text, out type))
+            if (TryParseHex16(nwkAddressRequestTargetTextBox.Text, out dest) && TryParseHex64(nwkAddressRequestAddressTextBox.Text, out ieee) && TryParseHex8(nwkAddressRequestStartIndexTextBox.Text, out type))
             {
                 // The combo index is cast to a byte, so an empty selection (-1) is sent as 0xFF.
                 // The same holds for every SelectedIndex cast in this form.
-                SendTimestampCommand(dest, ieee, (byte)comboBox9.SelectedIndex, type);
+                SendTimestampCommand(dest, ieee, (byte)nwkAddressRequestTypeCombo.SelectedIndex, type);
             }
         }
 
@@ -73,9 +73,9 @@ namespace RENTAVIA
         {
             ushort dest, profileId;
             byte mode;
-            if (TryParseHex16(Hex16Box57.Text, out dest) && TryParseHex16(Hex16Box56.Text, out profileId) && TryParseHex8(Hex8Box55.Text, out mode))
+            if (TryParseHex16(ieeeAddressRequestTargetTextBox.Text, out dest) && TryParseHex16(ieeeAddressRequestAddressTextBox.Text, out profileId) && TryParseHex8(ieeeAddressRequestStartIndexTextBox.Text, out mode))
             {
-                SendPairCommand(dest, profileId, (byte)comboBox8.SelectedIndex, mode);
+                SendPairCommand(dest, profileId, (byte)ieeeAddressRequestTypeCombo.SelectedIndex, mode);
             }
         }
 
@@ -83,7 +83,7 @@ namespace RENTAVIA
         {
             ushort dest;
 
-            if (TryParseHex16(Hex16Box19.Text, out dest))
+            if (TryParseHex16(complexDescriptorAddressTextBox.Text, out dest))
             {
                 SendQueryStatus(dest);
             }
@@ -94,7 +94,7 @@ namespace RENTAVIA
         {
             ushort dest;
 
-            if (TryParseHex16(Hex16Box209.Text, out dest))
+            if (TryParseHex16(userDescriptorAddressTextBox.Text, out dest))
             {
                 SendQueryInfo(dest);
             }
@@ -105,9 +105,9 @@ namespace RENTAVIA
             ushort dest;
 
             // An empty name is not sent. Any other text is passed through unchanged.
-            if (TryParseHex16(Hex16Box210.Text, out dest) && textBox225.Text != "")
+            if (TryParseHex16(setUserDescriptorAddressTextBox.Text, out dest) && userDescriptionTextBox.Text != "")
             {
-                SendNamedRequest(dest, textBox225.Text);
+                SendNamedRequest(dest, userDescriptionTextBox.Text);
             }
         }
 
@@ -125,19 +125,19 @@ namespace RENTAVIA
             byte state2;
             ushort[] interval_On = new ushort[8];
 
-            if (TryParseHex16(Hex16Box13.Text, out slot) && TryParseHex16(Hex16Box16.Text, out chan) && TryParseHex8(Hex8Box14.Text, out state))
+            if (TryParseHex16(matchDescriptorAddressTextBox.Text, out slot) && TryParseHex16(matchDescriptorProfileTextBox.Text, out chan) && TryParseHex8(matchDescriptorInputClusterCountTextBox.Text, out state))
             {
                 if (state > 0)
                 {
                     // A bad off list stops the send. The on list is then not checked.
-                    if (!TryParseWordList(Hex8Box17.Text, out interval_Off))
+                    if (!TryParseWordList(matchDescriptorInputClusterListTextBox.Text, out interval_Off))
                     {
                         return;
                     }
                 }
-                if (TryParseHex8(Hex8Box15.Text, out state2))
+                if (TryParseHex8(matchDescriptorOutputClusterCountTextBox.Text, out state2))
                 {
-                    if (state2 == 0 || (state2 > 0 && TryParseWordList(Hex16Box18.Text, out interval_On)))
+                    if (state2 == 0 || (state2 > 0 && TryParseWordList(matchDescriptorOutputClusterListTextBox.Text, out interval_On)))
                     {
                         SendGroupTable(slot, chan, state, interval_Off, state2, interval_On);
                     }
@@ -148,7 +148,7 @@ namespace RENTAVIA
         private void HandleSendSingleWordClick(object a, EventArgs b)
         {
             ushort dest;
-            if (TryParseHex16(Hex16Box12.Text, out dest))
+            if (TryParseHex16(activeEndpointsAddressTextBox.Text, out dest))
             {
                 SendAddressQuery(dest);
             }
@@ -158,7 +158,7 @@ namespace RENTAVIA
         {
             ushort dest;
             byte mode;
-            if (TryParseHex16(Hex16Box10.Text, out dest) && TryParseHex8(Hex8Box9.Text, out mode))
+            if (TryParseHex16(simpleDescriptorAddressTextBox.Text, out dest) && TryParseHex8(simpleDescriptorDestinationEndpointTextBox.Text, out mode))
             {
                 SendChannelSetting(dest, mode);
             }
@@ -167,7 +167,7 @@ namespace RENTAVIA
         private void HandleSendWordQueryClick(object a, EventArgs b)
         {
             ushort dest;
-            if (TryParseHex16(Hex16Box11.Text, out dest))
+            if (TryParseHex16(powerDescriptorAddressTextBox.Text, out dest))
             {
                 SendPanIdSetting(dest);
             }
@@ -178,9 +178,9 @@ namespace RENTAVIA
             ushort dest;
             byte type;
 
-            if (TryParseHex16(Hex16Box3.Text, out dest) && TryParseHex8(Hex8Box4.Text, out type))
+            if (TryParseHex16(permitJoinAddressTextBox.Text, out dest) && TryParseHex8(permitJoinIntervalTextBox.Text, out type))
             {
-                SendRoleSetting(dest, type, (byte)comboBox4.SelectedIndex);
+                SendRoleSetting(dest, type, (byte)permitJoinPolicyCombo.SelectedIndex);
             }
         }
 
@@ -189,48 +189,50 @@ namespace RENTAVIA
         /// </summary>
         private void HandleSelectModeClick(object a, EventArgs b)
         {
-            SendFlagSetting((byte)comboBox1.SelectedIndex);
+            SendFlagSetting((byte)deviceTypeCombo.SelectedIndex);
         }
 
         private void HandleSendLongValueClick(object a, EventArgs b)
         {
             ulong ieee;
-            if (TryParseHex64(Hex64Box1.Text, out ieee))
+            if (TryParseHex64(extendedPanIdTextBox.Text, out ieee))
             {
                 SendExtendedPanId(ieee);
             }
         }
 
         /// <summary>
-        /// Commands with no payload pass length 0 and a null buffer. Handlers 16, 17, 18, 21, 36,
-        /// 37 and 1536 differ only in the command number.
+        /// Commands with no payload pass length 0 and a null buffer. The handlers for commands 16
+        /// (get version), 17 (reset), 18 (erase persistent data), 21 (discovery-only scan), 36
+        /// (start network), 37 (start network scan) and 1536 (retrieve network recovery) differ
+        /// only in the command number.
         /// </summary>
-        private void HandleCommand16Click(object a, EventArgs b)
+        private void getVersionButton_Click(object a, EventArgs b)
         {
             SendFrame(16, 0, null);
         }
 
-        private void HandleCommand17Click(object a, EventArgs b)
+        private void resetButton_Click(object a, EventArgs b)
         {
             SendFrame(17, 0, null);
         }
 
-        private void HandleCommand18Click(object a, EventArgs b)
+        private void erasePersistentDataButton_Click(object a, EventArgs b)
         {
             SendFrame(18, 0, null);
         }
 
-        private void HandleCommand36Click(object a, EventArgs b)
+        private void startNetworkButton_Click(object a, EventArgs b)
         {
             SendFrame(36, 0, null);
         }
 
-        private void HandleCommand37Click(object a, EventArgs b)
+        private void startNetworkScanButton_Click(object a, EventArgs b)
         {
             SendFrame(37, 0, null);
         }
 
-        private void HandleCommand21Click(object a, EventArgs b)
+        private void discoveryOnlyScanButton_Click(object a, EventArgs b)
         {
             SendFrame(21, 0, null);
         }
@@ -240,22 +242,22 @@ namespace RENTAVIA
             byte dstEp;
             byte[] clusters;
             // The cluster list is parsed from the combo's text, not from its selected item.
-            if (TryParseHex8(commandTextBox.Text, out dstEp) && TryParseByteList(comboBox5.Text, out clusters))
+            if (TryParseHex8(commandTextBox.Text, out dstEp) && TryParseByteList(securityKeyCombo.Text, out clusters))
             {
-                SendLinkKey((byte)comboBox2.SelectedIndex, dstEp, (byte)comboBox3.SelectedIndex, clusters);
+                SendLinkKey((byte)securityKeyStateCombo.SelectedIndex, dstEp, (byte)securityKeyTypeCombo.SelectedIndex, clusters);
             }
         }
 
         private void HandleSendWordListClick(object a, EventArgs b)
         {
             ushort interGroupID;
-            if (TryParseHex16(Hex16Box5.Text, out interGroupID))
+            if (TryParseHex16(nodeDescriptorAddressTextBox.Text, out interGroupID))
             {
                 SendShortAddressSetting(interGroupID);
             }
         }
 
-        private void HandleCommand1536Click(object a, EventArgs b)
+        private void retrieveNetworkRecoveryButton_Click(object a, EventArgs b)
         {
             SendFrame(1536, 0, null);
         }
@@ -263,19 +265,19 @@ namespace RENTAVIA
         /// <summary>
         /// Sends command 1537 with a freshly generated nonce of frameSource's nonce length.
         /// </summary>
-        private void HandleCommand1537Click(object a, EventArgs b)
+        private void restoreNetworkRecoveryButton_Click(object a, EventArgs b)
         {
             uint swch;
             byte[] buffer = new byte[frameSource.GetNonceLength()];
             // The seed is reset only when the box holds 1 to 9 characters. An empty or longer box
             // keeps the current seed.
-            if (textBox214.TextLength < 10)
+            if (outgoingFrameCounterTextBox.TextLength < 10)
             {
-                if (textBox214.TextLength != 0)
+                if (outgoingFrameCounterTextBox.TextLength != 0)
                 {
                     // If the text is not valid hex, the value from TryParseHex32 is still passed
                     // to SetSeed.
-                    TryParseHex32(textBox214.Text, out swch);
+                    TryParseHex32(outgoingFrameCounterTextBox.Text, out swch);
                     frameSource.SetSeed(swch);
                 }
             }
@@ -289,9 +291,9 @@ namespace RENTAVIA
             ushort inputAddr, shortInputAddr, groupId;
             byte srcEp, dstEp, srcEpInput, msgLen;
 
-            if (TryParseHex16(Hex16Box140.Text, out inputAddr) && TryParseHex8(Hex8Box142.Text, out srcEp) && TryParseHex8(Hex8Box141.Text, out dstEp) && TryParseHex16(Hex16Box143.Text, out shortInputAddr) && TryParseHex8(Hex8Box144.Text, out srcEpInput) && TryParseHex16(Hex16Box145.Text, out groupId) && TryParseHex8(Hex8Box146.Text, out msgLen))
+            if (TryParseHex16(discoverCommandsTargetTextBox.Text, out inputAddr) && TryParseHex8(discoverCommandsSourceEndpointTextBox.Text, out srcEp) && TryParseHex8(discoverCommandsDestinationEndpointTextBox.Text, out dstEp) && TryParseHex16(discoverCommandsClusterTextBox.Text, out shortInputAddr) && TryParseHex8(discoverCommandsCommandIdTextBox.Text, out srcEpInput) && TryParseHex16(discoverCommandsManufacturerIdTextBox.Text, out groupId) && TryParseHex8(discoverCommandsMaxCommandsTextBox.Text, out msgLen))
             {
-                SendModeFrame((byte)comboBox34.SelectedIndex, inputAddr, srcEp, dstEp, shortInputAddr, (byte)comboBox35.SelectedIndex, srcEpInput, (byte)comboBox36.SelectedIndex, groupId, msgLen, (byte)comboBox38.SelectedIndex);
+                SendModeFrame((byte)discoverCommandsAddressModeCombo.SelectedIndex, inputAddr, srcEp, dstEp, shortInputAddr, (byte)discoverCommandsDirectionCombo.SelectedIndex, srcEpInput, (byte)discoverCommandsManufacturerSpecificCombo.SelectedIndex, groupId, msgLen, (byte)discoverCommandsReceivedOrGeneratedCombo.SelectedIndex);
             }
         }
 
@@ -302,18 +304,18 @@ namespace RENTAVIA
             byte ptama, align4Bytes;
 
 
-            if (TryParseHex16(Hex16Box136.Text, out SrcAddr) && TryParseHex32(Hex32Box137.Text, out hisMaxInteral) && TryParseHex8(Hex8Box138.Text, out ptama) && TryParseHex8(Hex8Box139.Text, out align4Bytes) && TryParseHex16(Hex16Box147.Text, out DestAddr))
+            if (TryParseHex16(networkUpdateTargetTextBox.Text, out SrcAddr) && TryParseHex32(networkUpdateChannelMaskTextBox.Text, out hisMaxInteral) && TryParseHex8(networkUpdateDurationTextBox.Text, out ptama) && TryParseHex8(networkUpdateCountTextBox.Text, out align4Bytes) && TryParseHex16(networkUpdateManagerAddressTextBox.Text, out DestAddr))
             {
-                SendReportInterval((byte)comboBox33.SelectedIndex, SrcAddr, hisMaxInteral, ptama, align4Bytes, DestAddr);
+                SendReportInterval((byte)networkUpdateAddressModeCombo.SelectedIndex, SrcAddr, hisMaxInteral, ptama, align4Bytes, DestAddr);
             }
         }
 
         private void HandleSendModeByteClick(object a, EventArgs b)
         {
             byte flag;
-            if (TryParseHex8(Hex8Box135.Text, out flag))
+            if (TryParseHex8(manyToOneRouteRequestRadiusTextBox.Text, out flag))
             {
-                SendModeFlag((byte)comboBox32.SelectedIndex, flag);
+                SendModeFlag((byte)manyToOneRouteRequestCacheCombo.SelectedIndex, flag);
             }
         }
 
@@ -328,7 +330,7 @@ namespace RENTAVIA
             byte[] buffer = new byte[64];
             byte bufLen = 0;
 
-            if (TryParseHex16(Hex16Box116.Text, out dstAddr) && TryParseHex8(Hex8Box115.Text, out srcEp) && TryParseHex8(Hex8Box114.Text, out dstEp) && TryParseHex16(Hex16Box113.Text, out groupId) && TryParseHex16(Hex16Box117.Text, out profileId) && TryParseHex16(Hex16Box129.Text, out panId) && TryParseHex8(Hex8Box127.Text, out radius))
+            if (TryParseHex16(writeAttributeTargetTextBox.Text, out dstAddr) && TryParseHex8(writeAttributeSourceEndpointTextBox.Text, out srcEp) && TryParseHex8(writeAttributeDestinationEndpointTextBox.Text, out dstEp) && TryParseHex16(writeAttributeClusterTextBox.Text, out groupId) && TryParseHex16(writeAttributeAttributeIdTextBox.Text, out profileId) && TryParseHex16(writeAttributeManufacturerIdTextBox.Text, out panId) && TryParseHex8(writeAttributeTypeTextBox.Text, out radius))
             {
                 // Value 0x42 sends the text as ASCII behind a one-byte length. For example, "abc"
                 // becomes 03 61 62 63 with bufLen 4.
@@ -336,7 +338,7 @@ namespace RENTAVIA
                 {
                     // GetBytes writes the characters from index 1 onward and returns how many it
                     // wrote. That count is stored in byte 0.
-                    buffer[0] = (byte)Encoding.ASCII.GetBytes(textBox120.Text, 0, textBox120.TextLength, buffer, 1);
+                    buffer[0] = (byte)Encoding.ASCII.GetBytes(writeAttributeDataTextBox.Text, 0, writeAttributeDataTextBox.TextLength, buffer, 1);
                     bufLen = buffer[0];
                     ++bufLen; //add length byte
                 }
@@ -344,7 +346,7 @@ namespace RENTAVIA
                 {
                     ushort tranChn = 0;
 
-                    if (TryParseHex16(textBox120.Text, out tranChn))
+                    if (TryParseHex16(writeAttributeDataTextBox.Text, out tranChn))
                     {
                         bufLen = 2;
                         buffer[1] = (byte)tranChn;
@@ -356,10 +358,10 @@ namespace RENTAVIA
                     // Any other value reads the text as hex, two characters per byte. For example,
                     // "0A1B" becomes 0A 1B. With an odd length, the last byte comes from a single
                     // character.
-                    for (int i = 0; i < textBox120.TextLength; i += 2)
+                    for (int i = 0; i < writeAttributeDataTextBox.TextLength; i += 2)
                     {
                         byte v = 0;
-                        if (TryParseHex8(textBox120.Text.Substring(i, Math.Min(2, textBox120.TextLength - i)), out v))
+                        if (TryParseHex8(writeAttributeDataTextBox.Text.Substring(i, Math.Min(2, writeAttributeDataTextBox.TextLength - i)), out v))
                         {
                             buffer[bufLen] = v;
                         }
@@ -373,9 +375,9 @@ namespace RENTAVIA
                     }
                 }
 
-                // This shares comboBox11 with HandleSendNineFieldsClick, so both commands use the
+                // This shares readAttributeDirectionCombo with HandleSendNineFieldsClick, so both commands use the
                 // same selection.
-                SendPayload(dstAddr, srcEp, dstEp, groupId, (byte)comboBox11.SelectedIndex, (byte)comboBox28.SelectedIndex, panId, 1, profileId, radius, buffer, bufLen);
+                SendPayload(dstAddr, srcEp, dstEp, groupId, (byte)readAttributeDirectionCombo.SelectedIndex, (byte)writeAttributeManufacturerSpecificCombo.SelectedIndex, panId, 1, profileId, radius, buffer, bufLen);
             }
         }
 
@@ -383,9 +385,9 @@ namespace RENTAVIA
         {
             ushort dstAddr, groupId, profileId, panId;
             byte srcEp, dstEp, radius;
-            if (TryParseHex16(Hex16Box66.Text, out dstAddr) && TryParseHex8(Hex8Box67.Text, out srcEp) && TryParseHex8(Hex8Box68.Text, out dstEp) && TryParseHex16(Hex16Box69.Text, out groupId) && TryParseHex8(Hex8Box71.Text, out radius) && TryParseHex16(Hex16Box70.Text, out profileId) && TryParseHex16(Hex16Box128.Text, out panId))
+            if (TryParseHex16(readAttributeTargetTextBox.Text, out dstAddr) && TryParseHex8(readAttributeSourceEndpointTextBox.Text, out srcEp) && TryParseHex8(readAttributeDestinationEndpointTextBox.Text, out dstEp) && TryParseHex16(readAttributeClusterTextBox.Text, out groupId) && TryParseHex8(readAttributeAttributeCountTextBox.Text, out radius) && TryParseHex16(readAttributeAttributeIdTextBox.Text, out profileId) && TryParseHex16(readAttributeManufacturerIdTextBox.Text, out panId))
             {
-                SendSetpointCommand(dstAddr, srcEp, dstEp, groupId, (byte)comboBox11.SelectedIndex, (byte)comboBox27.SelectedIndex, panId, radius, profileId);
+                SendSetpointCommand(dstAddr, srcEp, dstEp, groupId, (byte)readAttributeDirectionCombo.SelectedIndex, (byte)readAttributeManufacturerSpecificCombo.SelectedIndex, panId, radius, profileId);
             }
         }
 
@@ -395,11 +397,11 @@ namespace RENTAVIA
             byte SrcEp, DstEp;
             ushort ProfileId, PanId;
 
-            if (TryParseHex16(Hex16Box130.Text, out Dstaddr) && TryParseHex8(Hex8Box132.Text, out SrcEp) && TryParseHex8(Hex8Box131.Text, out DstEp) && TryParseHex16(Hex16Box133.Text, out ProfileId) && TryParseHex16(Hex16Box134.Text, out PanId))
+            if (TryParseHex16(readReportingConfigTargetTextBox.Text, out Dstaddr) && TryParseHex8(readReportingConfigSourceEndpointTextBox.Text, out SrcEp) && TryParseHex8(readReportingConfigDestinationEndpointTextBox.Text, out DstEp) && TryParseHex16(readReportingConfigClusterTextBox.Text, out ProfileId) && TryParseHex16(readReportingConfigAttributeIdTextBox.Text, out PanId))
             {
                 // The constant arguments 1, 0 and 0 are fixed here and are not taken from the
                 // form.
-                SendBindingRequest((byte)comboBox29.SelectedIndex, Dstaddr, SrcEp, DstEp, ProfileId, (byte)comboBox31.SelectedIndex, 1, 0, 0, (byte)comboBox30.SelectedIndex, PanId);
+                SendBindingRequest((byte)readReportingConfigAddressModeCombo.SelectedIndex, Dstaddr, SrcEp, DstEp, ProfileId, (byte)readReportingConfigDirectionCombo.SelectedIndex, 1, 0, 0, (byte)readReportingConfigReportDirectionCombo.SelectedIndex, PanId);
             }
         }
 
@@ -411,9 +413,9 @@ namespace RENTAVIA
 
 
             // maxUtc is read as a 64-bit hex value even though its box is named like an 8-bit one.
-            if (TryParseHex16(Hex16Box72.Text, out dstAddr) && TryParseHex8(Hex8Box73.Text, out cfgMode) && TryParseHex8(Hex8Box75.Text, out srcEp) && TryParseHex16(Hex16Box74.Text, out groupId) && TryParseHex8(Hex8Box78.Text, out dstEp) && TryParseHex16(Hex16Box77.Text, out profileId) && TryParseHex16(Hex16Box76.Text, out panId) && TryParseHex16(Hex16Box112.Text, out srcChn) && TryParseHex16(Hex16Box111.Text, out dstChn) && TryParseHex64(Hex8Box110.Text, out maxUtc))
+            if (TryParseHex16(configureReportingTargetTextBox.Text, out dstAddr) && TryParseHex8(configureReportingSourceEndpointTextBox.Text, out cfgMode) && TryParseHex8(configureReportingDestinationEndpointTextBox.Text, out srcEp) && TryParseHex16(configureReportingClusterTextBox.Text, out groupId) && TryParseHex8(configureReportingAttributeTypeTextBox.Text, out dstEp) && TryParseHex16(configureReportingAttributeIdTextBox.Text, out profileId) && TryParseHex16(configureReportingMinIntervalTextBox.Text, out panId) && TryParseHex16(configureReportingMaxIntervalTextBox.Text, out srcChn) && TryParseHex16(configureReportingTimeoutTextBox.Text, out dstChn) && TryParseHex64(configureReportingChangeTextBox.Text, out maxUtc))
             {
-                SendFullStatusReport((byte)comboBox24.SelectedIndex, dstAddr, cfgMode, srcEp, groupId, (byte)comboBox12.SelectedIndex, (byte)comboBox13.SelectedIndex, dstEp, profileId, panId, srcChn, dstChn, maxUtc);
+                SendFullStatusReport((byte)configureReportingAddressModeCombo.SelectedIndex, dstAddr, cfgMode, srcEp, groupId, (byte)configureReportingDirectionCombo.SelectedIndex, (byte)configureReportingReportDirectionCombo.SelectedIndex, dstEp, profileId, panId, srcChn, dstChn, maxUtc);
             }
         }
 
@@ -424,12 +426,12 @@ namespace RENTAVIA
             byte SrcEp, DstEp;
             ushort PanId;
             byte align1Bytes, align2Bytes;
-            if (TryParseHex16(Hex16Box107.Text, out dstAddr) && TryParseHex8(Hex8Box106.Text, out SrcEp) && TryParseHex8(Hex8Box105.Text, out DstEp) && TryParseHex16(Hex16Box104.Text, out PanId) && TryParseHex8(Hex8Box103.Text, out align1Bytes) && TryParseHex8(Hex8Box216.Text, out align2Bytes))
+            if (TryParseHex16(discoverAttributesTargetTextBox.Text, out dstAddr) && TryParseHex8(discoverAttributesSourceEndpointTextBox.Text, out SrcEp) && TryParseHex8(discoverAttributesDestinationEndpointTextBox.Text, out DstEp) && TryParseHex16(discoverAttributesClusterTextBox.Text, out PanId) && TryParseHex8(discoverAttributesMaxIdsTextBox.Text, out align1Bytes) && TryParseHex8(discoverAttributesStartAttributeIdTextBox.Text, out align2Bytes))
             {
-                // The two alignment bytes are passed in swapped order. align2Bytes (Hex8Box216)
+                // The two alignment bytes are passed in swapped order. align2Bytes (discoverAttributesStartAttributeIdTextBox)
                 // comes before the combo selection and align1Bytes comes later. The two 0
                 // arguments are fixed.
-                SendRangeCommand(dstAddr, SrcEp, DstEp, PanId, align2Bytes, (byte)comboBox19.SelectedIndex, 0, 0, align1Bytes, (byte)comboBox37.SelectedIndex);
+                SendRangeCommand(dstAddr, SrcEp, DstEp, PanId, align2Bytes, (byte)discoverAttributesDirectionCombo.SelectedIndex, 0, 0, align1Bytes, (byte)discoverAttributesStandardOrExtendedCombo.SelectedIndex);
             }
         }
 
@@ -439,7 +441,7 @@ namespace RENTAVIA
             ulong ieee;
             // The key text must have an odd number of characters, or nothing is sent. It is passed
             // on as a string, not parsed here.
-            if (TryParseHex64(textBox263.Text, out ieee) && 1 == keyTextBox.TextLength % 2)
+            if (TryParseHex64(oobCommissioningDataAddressTextBox.Text, out ieee) && 1 == keyTextBox.TextLength % 2)
             {
                 syncNo = keyTextBox.Text;
                 SendIdentifiedHexData(ieee, syncNo);
@@ -452,7 +454,7 @@ namespace RENTAVIA
             ulong ieee;
             // Same odd-length rule as the first key. The text goes to SendIdentifiedHexCommand
             // instead.
-            if (TryParseHex64(textBox261.Text, out ieee) && 1 == secondKeyTextBox.TextLength % 2)
+            if (TryParseHex64(installCodeAddressTextBox.Text, out ieee) && 1 == secondKeyTextBox.TextLength % 2)
             {
                 syncNo = secondKeyTextBox.Text;
                 SendIdentifiedHexCommand(ieee, syncNo);
@@ -473,9 +475,9 @@ namespace RENTAVIA
         {
             ushort shrAddr;
             byte srcEp, dstEp;
-            if (TryParseHex16(Hex16Box150.Text, out shrAddr) && TryParseHex8(Hex8Box149.Text, out srcEp) && TryParseHex8(Hex8Box148.Text, out dstEp))
+            if (TryParseHex16(fastPollAddressTextBox.Text, out shrAddr) && TryParseHex8(fastPollSourceEndpointTextBox.Text, out srcEp) && TryParseHex8(fastPollDestinationEndpointTextBox.Text, out dstEp))
             {
-                SendEndpointQuery((byte)comboBox39.SelectedIndex, shrAddr, srcEp, dstEp);
+                SendEndpointQuery((byte)fastPollAddressModeCombo.SelectedIndex, shrAddr, srcEp, dstEp);
             }
         }
 
@@ -487,7 +489,7 @@ namespace RENTAVIA
         {
             // The fields are written in order as each parse succeeds. A later failure leaves the
             // earlier ones already updated and statusCode unchanged.
-            if (TryParseHex16(Hex16Box215.Text, out sequenceNumber) && TryParseHex8(Hex8Box214.Text, out retryCount) && TryParseHex32(Hex32Box213.Text, out rxByteCount) && TryParseHex32(Hex32Box212.Text, out txByteCount) && TryParseHex16(Hex16Box211.Text, out packetLength))
+            if (TryParseHex16(setWaitForDataAddressTextBox.Text, out sequenceNumber) && TryParseHex8(setWaitForDataSourceEndpointTextBox.Text, out retryCount) && TryParseHex32(setWaitForDataCurrentTimeTextBox.Text, out rxByteCount) && TryParseHex32(setWaitForDataRequestTimeTextBox.Text, out txByteCount) && TryParseHex16(setWaitForDataBlockDelayTextBox.Text, out packetLength))
             {
                 statusCode = 1;
             }
@@ -499,9 +501,9 @@ namespace RENTAVIA
             ushort srcAddr, interGroupId, checkTime;
             byte ptama, add4Bytes, align4Bytes;
 
-            if (TryParseHex16(Hex16Box151.Text, out srcAddr) && TryParseHex8(Hex8Box153.Text, out ptama) && TryParseHex8(Hex8Box152.Text, out add4Bytes) && TryParseHex32(Hex32Box154.Text, out hisMaxInteral) && TryParseHex16(Hex16Box155.Text, out interGroupId) && TryParseHex16(Hex16Box156.Text, out checkTime) && TryParseHex8(Hex8Box157.Text, out align4Bytes))
+            if (TryParseHex16(imageNotifyAddressTextBox.Text, out srcAddr) && TryParseHex8(imageNotifySourceEndpointTextBox.Text, out ptama) && TryParseHex8(imageNotifyDestinationEndpointTextBox.Text, out add4Bytes) && TryParseHex32(imageNotifyVersionTextBox.Text, out hisMaxInteral) && TryParseHex16(imageNotifyImageTypeTextBox.Text, out interGroupId) && TryParseHex16(imageNotifyManufacturerIdTextBox.Text, out checkTime) && TryParseHex8(imageNotifyQueryJitterTextBox.Text, out align4Bytes))
             {
-                SendHistoryConfig((byte)comboBox40.SelectedIndex, srcAddr, ptama, add4Bytes, (byte)comboBox41.SelectedIndex, hisMaxInteral, interGroupId, checkTime, align4Bytes);
+                SendHistoryConfig((byte)imageNotifyAddressModeCombo.SelectedIndex, srcAddr, ptama, add4Bytes, (byte)imageNotifyPayloadTypeCombo.SelectedIndex, hisMaxInteral, interGroupId, checkTime, align4Bytes);
             }
         }
 
@@ -551,18 +553,18 @@ namespace RENTAVIA
 
                     // Only the first ten fields are shown. byteValue, extendedAddress,
                     // maxPayloadSize and pollIntervalMs are sent without being displayed.
-                    textBox247.Text = frameCrc.ToString("X4");
-                    textBox244.Text = endpointId.ToString("X2");
-                    textBox245.Text = clusterId.ToString("X2");
-                    textBox246.Text = attributeId.ToString("X2");
-                    textBox132.Text = profileId.ToString("X4");
-                    textBox133.Text = shortAddress.ToString("X4");
-                    textBox134.Text = ieeeAddress.ToString("X8");
-                    textBox248.Text = groupId.ToString("X2");
-                    textBox135.Text = eventTimestamp.ToString();
+                    otaFileIdentifierTextBox.Text = frameCrc.ToString("X4");
+                    otaHeaderVersionTextBox.Text = endpointId.ToString("X2");
+                    otaHeaderLengthTextBox.Text = clusterId.ToString("X2");
+                    otaFieldControlTextBox.Text = attributeId.ToString("X2");
+                    otaManufacturerCodeTextBox.Text = profileId.ToString("X4");
+                    otaImageTypeTextBox.Text = shortAddress.ToString("X4");
+                    otaFileVersionTextBox.Text = ieeeAddress.ToString("X8");
+                    otaStackVersionTextBox.Text = groupId.ToString("X2");
+                    otaTotalImageSizeTextBox.Text = eventTimestamp.ToString();
                     // Encoding.Default is the system ANSI code page, so the text shown depends on
                     // the machine's locale.
-                    textBox243.Text = System.Text.Encoding.Default.GetString(buddyInstallCode);
+                    otaHeaderStringTextBox.Text = System.Text.Encoding.Default.GetString(buddyInstallCode);
                     SendDeviceConfig(2, 0,
                                     frameCrc, endpointId, clusterId, attributeId,
                                     profileId, shortAddress, ieeeAddress, groupId,
@@ -586,7 +588,7 @@ namespace RENTAVIA
         {
             ushort dest, cid;
             byte isenable, cfgOpt;
-            if (TryParseHex16(Hex16Box159.Text, out dest) && TryParseHex8(Hex8Box161.Text, out isenable) && TryParseHex8(Hex8Box158.Text, out cfgOpt) && TryParseHex16(Hex16Box160.Text, out cid))
+            if (TryParseHex16(addGroupIfIdentifyingAddressTextBox.Text, out dest) && TryParseHex8(addGroupIfIdentifyingSourceEndpointTextBox.Text, out isenable) && TryParseHex8(addGroupIfIdentifyingDestinationEndpointTextBox.Text, out cfgOpt) && TryParseHex16(addGroupIfIdentifyingGroupIdTextBox.Text, out cid))
             {
                 SendWordAddressCommand(dest, isenable, cfgOpt, cid);
             }
@@ -596,7 +598,7 @@ namespace RENTAVIA
         {
             ushort slot;
             byte state, stateDefault;
-            if (TryParseHex16(Hex16Box91.Text, out slot) && TryParseHex8(Hex8Box90.Text, out state) && TryParseHex8(Hex8Box89.Text, out stateDefault))
+            if (TryParseHex16(removeAllGroupsAddressTextBox.Text, out slot) && TryParseHex8(removeAllGroupsSourceEndpointTextBox.Text, out state) && TryParseHex8(removeAllGroupsDestinationEndpointTextBox.Text, out stateDefault))
             {
                 SendByteCommand(slot, state, stateDefault);
             }
@@ -606,7 +608,7 @@ namespace RENTAVIA
         {
             ushort slot, level;
             byte period2Idle, timeout2Idle;
-            if (TryParseHex16(Hex16Box88.Text, out slot) && TryParseHex8(Hex8Box87.Text, out period2Idle) && TryParseHex8(Hex8Box86.Text, out timeout2Idle) && TryParseHex16(Hex16Box85.Text, out level))
+            if (TryParseHex16(removeGroupAddressTextBox.Text, out slot) && TryParseHex8(removeGroupSourceEndpointTextBox.Text, out period2Idle) && TryParseHex8(removeGroupDestinationEndpointTextBox.Text, out timeout2Idle) && TryParseHex16(removeGroupGroupIdTextBox.Text, out level))
             {
                 SendLevelCommand(slot, period2Idle, timeout2Idle, level);
             }
@@ -622,7 +624,7 @@ namespace RENTAVIA
             byte chn, action, cnt;
             ushort[] intervals = new ushort[8];
 
-            if (TryParseHex16(Hex16Box83.Text, out dest) && TryParseHex8(Hex8Box82.Text, out chn) && TryParseHex8(Hex8Box81.Text, out action) && TryParseHex8(Hex8Box84.Text, out cnt))
+            if (TryParseHex16(getGroupMembershipAddressTextBox.Text, out dest) && TryParseHex8(getGroupMembershipSourceEndpointTextBox.Text, out chn) && TryParseHex8(getGroupMembershipDestinationEndpointTextBox.Text, out action) && TryParseHex8(getGroupMembershipGroupCountTextBox.Text, out cnt))
             {
                 if (listManager.getListCount() >= cnt)
                 {
@@ -647,7 +649,7 @@ namespace RENTAVIA
             ushort dest;
             byte key, secTime;
             ushort cid;
-            if (TryParseHex16(Hex16Box64.Text, out dest) && TryParseHex8(Hex8Box63.Text, out key) && TryParseHex8(Hex8Box62.Text, out secTime) && TryParseHex16(Hex16Box61.Text, out cid))
+            if (TryParseHex16(viewGroupAddressTextBox.Text, out dest) && TryParseHex8(viewGroupSourceEndpointTextBox.Text, out key) && TryParseHex8(viewGroupDestinationEndpointTextBox.Text, out secTime) && TryParseHex16(viewGroupGroupIdTextBox.Text, out cid))
             {
                 SendWordCommand(dest, key, secTime, cid);
             }
@@ -661,9 +663,9 @@ namespace RENTAVIA
             string eui64S;
             // Only the numeric fields are checked. The EUI text is sent as typed, even when it is
             // empty.
-            if (TryParseHex16(Hex16Box53.Text, out dest) && TryParseHex8(Hex8Box52.Text, out key) && TryParseHex8(Hex8Box51.Text, out keyType) && TryParseHex16(Hex16Box54.Text, out izZoneCid) && TryParseHex8(textBox259.Text, out magicState) && TryParseHex8(textBox258.Text, out changeOfState))
+            if (TryParseHex16(addGroupAddressTextBox.Text, out dest) && TryParseHex8(addGroupSourceEndpointTextBox.Text, out key) && TryParseHex8(addGroupDestinationEndpointTextBox.Text, out keyType) && TryParseHex16(addGroupGroupIdTextBox.Text, out izZoneCid) && TryParseHex8(addGroupNameLengthTextBox.Text, out magicState) && TryParseHex8(addGroupMaxLengthTextBox.Text, out changeOfState))
             {
-                eui64S = textBox257.Text;
+                eui64S = addGroupGroupNameTextBox.Text;
                 SendTextMessage(dest, key, keyType, izZoneCid, magicState, changeOfState, eui64S);
             }
         }
@@ -672,10 +674,10 @@ namespace RENTAVIA
         {
             ushort srcAddr;
             byte slotId, ncpConnected;
-            if (TryParseHex16(Hex16Box6.Text, out srcAddr) && TryParseHex8(Hex8Box7.Text, out slotId) && TryParseHex8(Hex8Box8.Text, out ncpConnected))
+            if (TryParseHex16(onOffAddressTextBox.Text, out srcAddr) && TryParseHex8(onOffSourceEndpointTextBox.Text, out slotId) && TryParseHex8(onOffDestinationEndpointTextBox.Text, out ncpConnected))
             {   
                 // The two combo selections go first and last, around the three parsed values.
-                SendPermitJoin((byte)comboBox16.SelectedIndex, srcAddr, slotId, ncpConnected, (byte)comboBox10.SelectedIndex);
+                SendPermitJoin((byte)onOffAddressModeCombo.SelectedIndex, srcAddr, slotId, ncpConnected, (byte)onOffCommandCombo.SelectedIndex);
             }
         }
 
@@ -687,9 +689,9 @@ namespace RENTAVIA
         {
             ushort slot, dest;
             byte SrcEp, DstEp, state;
-            if (TryParseHex16(Hex16Box20.Text, out slot) && TryParseHex8(Hex8Box24.Text, out SrcEp) && TryParseHex8(Hex8Box23.Text, out DstEp) && TryParseHex8(Hex8Box22.Text, out state) && TryParseHex16(Hex16Box21.Text, out dest))
+            if (TryParseHex16(moveToLevelAddressTextBox.Text, out slot) && TryParseHex8(moveToLevelSourceEndpointTextBox.Text, out SrcEp) && TryParseHex8(moveToLevelDestinationEndpointTextBox.Text, out DstEp) && TryParseHex8(moveToLevelLevelTextBox.Text, out state) && TryParseHex16(moveToLevelTimeTextBox.Text, out dest))
             {
-                SendEndpointConfig((byte)comboBox17.SelectedIndex, slot, SrcEp, DstEp, (byte)comboBox23.SelectedIndex, state, dest);
+                SendEndpointConfig((byte)moveToLevelAddressModeCombo.SelectedIndex, slot, SrcEp, DstEp, (byte)moveToLevelWithOnOffCombo.SelectedIndex, state, dest);
             }
         }
 
@@ -698,7 +700,7 @@ namespace RENTAVIA
             ushort slot;
             byte SrcEp, DstEp;
             ushort state;
-            if (TryParseHex16(Hex16Box28.Text, out slot) && TryParseHex8(Hex8Box27.Text, out SrcEp) && TryParseHex8(Hex8Box26.Text, out DstEp) && TryParseHex16(Hex16Box25.Text, out state))
+            if (TryParseHex16(identifySendAddressTextBox.Text, out slot) && TryParseHex8(identifySendSourceEndpointTextBox.Text, out SrcEp) && TryParseHex8(identifySendDestinationEndpointTextBox.Text, out DstEp) && TryParseHex16(identifySendTimeTextBox.Text, out state))
             {
                 SendBlockCommand(slot, SrcEp, DstEp, state);
             }
@@ -708,7 +710,7 @@ namespace RENTAVIA
         {
             ushort slot;
             byte SrcEp, DstEp;
-            if (TryParseHex16(Hex16Box31.Text, out slot) && TryParseHex8(Hex8Box30.Text, out SrcEp) && TryParseHex8(Hex8Box29.Text, out DstEp))
+            if (TryParseHex16(identifyQueryAddressTextBox.Text, out slot) && TryParseHex8(identifyQuerySourceEndpointTextBox.Text, out SrcEp) && TryParseHex8(identifyQueryDestinationEndpointTextBox.Text, out DstEp))
             {
                 SendStopCommand(slot, SrcEp, DstEp);
             }
@@ -718,9 +720,9 @@ namespace RENTAVIA
         {
             ushort slot, reboot;
             byte SrcEp, DstEp, duty;
-            if (TryParseHex16(Hex16Box196.Text, out slot) && TryParseHex8(Hex8Box195.Text, out SrcEp) && TryParseHex8(Hex8Box194.Text, out DstEp) && TryParseHex16(Hex16Box193.Text, out reboot) && TryParseHex8(Hex8Box192.Text, out duty))
+            if (TryParseHex16(recallSceneAddressTextBox.Text, out slot) && TryParseHex8(recallSceneSourceEndpointTextBox.Text, out SrcEp) && TryParseHex8(recallSceneDestinationEndpointTextBox.Text, out DstEp) && TryParseHex16(recallSceneGroupIdTextBox.Text, out reboot) && TryParseHex8(recallSceneSceneIdTextBox.Text, out duty))
             {
-                SendDutyConfig((byte)comboBox48.SelectedIndex, slot, SrcEp, DstEp, reboot, duty);
+                SendDutyConfig((byte)recallSceneAddressModeCombo.SelectedIndex, slot, SrcEp, DstEp, reboot, duty);
             }
         }
 
@@ -730,9 +732,9 @@ namespace RENTAVIA
             byte SrcEp, DstEp;
             // DstEp is read from a box named like a 16-bit field, but it must parse as an 8-bit
             // value.
-            if (TryParseHex16(Hex16Box191.Text, out slot) && TryParseHex8(Hex8Box190.Text, out SrcEp) && TryParseHex8(Hex16Box189.Text, out DstEp) && TryParseHex16(Hex16Box188.Text, out pid))
+            if (TryParseHex16(getSceneMembershipAddressTextBox.Text, out slot) && TryParseHex8(getSceneMembershipSourceEndpointTextBox.Text, out SrcEp) && TryParseHex8(getSceneMembershipDestinationEndpointTextBox.Text, out DstEp) && TryParseHex16(getSceneMembershipGroupIdTextBox.Text, out pid))
             {
-                SendProductConfig((byte)comboBox47.SelectedIndex, slot, SrcEp, DstEp, pid);
+                SendProductConfig((byte)getSceneMembershipAddressModeCombo.SelectedIndex, slot, SrcEp, DstEp, pid);
             }
         }
     }

@@ -11,330 +11,330 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse01(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box121.ForeColor != System.Drawing.Color.Black)
+            if (colourTemperatureTimeTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box121.ForeColor = System.Drawing.Color.Black;
-                Hex16Box121.Text = "";
+                colourTemperatureTimeTextBox.ForeColor = System.Drawing.Color.Black;
+                colourTemperatureTimeTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse02(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box40.ForeColor != System.Drawing.Color.Black)
+            if (doorLockAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box40.ForeColor = System.Drawing.Color.Black;
-                Hex16Box40.Text = "";
+                doorLockAddressTextBox.ForeColor = System.Drawing.Color.Black;
+                doorLockAddressTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse03(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box39.ForeColor != System.Drawing.Color.Black)
+            if (doorLockSourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box39.ForeColor = System.Drawing.Color.Black;
-                Hex8Box39.Text = "";
+                doorLockSourceEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                doorLockSourceEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse04(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box38.ForeColor != System.Drawing.Color.Black)
+            if (doorLockDestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box38.ForeColor = System.Drawing.Color.Black;
-                Hex8Box38.Text = "";
+                doorLockDestinationEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                doorLockDestinationEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse05(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box125.ForeColor != System.Drawing.Color.Black)
+            if (iasAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box125.ForeColor = System.Drawing.Color.Black;
-                Hex16Box125.Text = "";
+                iasAddressTextBox.ForeColor = System.Drawing.Color.Black;
+                iasAddressTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse06(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box124.ForeColor != System.Drawing.Color.Black)
+            if (iasSourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box124.ForeColor = System.Drawing.Color.Black;
-                Hex8Box124.Text = "";
+                iasSourceEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                iasSourceEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse07(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box123.ForeColor != System.Drawing.Color.Black)
+            if (iasDestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box123.ForeColor = System.Drawing.Color.Black;
-                Hex8Box123.Text = "";
+                iasDestinationEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                iasDestinationEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse08(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box126.ForeColor != System.Drawing.Color.Black)
+            if (iasZoneIdTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box126.ForeColor = System.Drawing.Color.Black;
-                Hex8Box126.Text = "";
+                iasZoneIdTextBox.ForeColor = System.Drawing.Color.Black;
+                iasZoneIdTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse09(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box44.ForeColor != System.Drawing.Color.Black)
+            if (onOffGradientAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box44.ForeColor = System.Drawing.Color.Black;
-                Hex16Box44.Text = "";
+                onOffGradientAddressTextBox.ForeColor = System.Drawing.Color.Black;
+                onOffGradientAddressTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse10(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box43.ForeColor != System.Drawing.Color.Black)
+            if (onOffGradientSourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box43.ForeColor = System.Drawing.Color.Black;
-                Hex8Box43.Text = "";
+                onOffGradientSourceEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                onOffGradientSourceEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse11(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box42.ForeColor != System.Drawing.Color.Black)
+            if (onOffGradientDestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box42.ForeColor = System.Drawing.Color.Black;
-                Hex8Box42.Text = "";
+                onOffGradientDestinationEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                onOffGradientDestinationEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse12(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box41.ForeColor != System.Drawing.Color.Black)
+            if (onOffGradientTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box41.ForeColor = System.Drawing.Color.Black;
-                Hex8Box41.Text = "";
+                onOffGradientTextBox.ForeColor = System.Drawing.Color.Black;
+                onOffGradientTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse13(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box45.ForeColor != System.Drawing.Color.Black)
+            if (hue16AddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box45.ForeColor = System.Drawing.Color.Black;
-                Hex16Box45.Text = "";
+                hue16AddressTextBox.ForeColor = System.Drawing.Color.Black;
+                hue16AddressTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse14(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box46.ForeColor != System.Drawing.Color.Black)
+            if (hue16SourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box46.ForeColor = System.Drawing.Color.Black;
-                Hex8Box46.Text = "";
+                hue16SourceEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                hue16SourceEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse15(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box47.ForeColor != System.Drawing.Color.Black)
+            if (hue16DestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box47.ForeColor = System.Drawing.Color.Black;
-                Hex8Box47.Text = "";
+                hue16DestinationEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                hue16DestinationEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse16(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box50.ForeColor != System.Drawing.Color.Black)
+            if (hue16TextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box50.ForeColor = System.Drawing.Color.Black;
-                Hex8Box50.Text = "";
+                hue16TextBox.ForeColor = System.Drawing.Color.Black;
+                hue16TextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse17(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box48.ForeColor != System.Drawing.Color.Black)
+            if (hue16DirectionTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box48.ForeColor = System.Drawing.Color.Black;
-                Hex8Box48.Text = "";
+                hue16DirectionTextBox.ForeColor = System.Drawing.Color.Black;
+                hue16DirectionTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse18(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box49.ForeColor != System.Drawing.Color.Black)
+            if (hue16TimeTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box49.ForeColor = System.Drawing.Color.Black;
-                Hex8Box49.Text = "";
+                hue16TimeTextBox.ForeColor = System.Drawing.Color.Black;
+                hue16TimeTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse19(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box151.ForeColor != System.Drawing.Color.Black)
+            if (imageNotifyAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box151.ForeColor = System.Drawing.Color.Black;
-                Hex16Box151.Text = "";
+                imageNotifyAddressTextBox.ForeColor = System.Drawing.Color.Black;
+                imageNotifyAddressTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse20(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box153.ForeColor != System.Drawing.Color.Black)
+            if (imageNotifySourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box153.ForeColor = System.Drawing.Color.Black;
-                Hex8Box153.Text = "";
+                imageNotifySourceEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                imageNotifySourceEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse21(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box152.ForeColor != System.Drawing.Color.Black)
+            if (imageNotifyDestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box152.ForeColor = System.Drawing.Color.Black;
-                Hex8Box152.Text = "";
+                imageNotifyDestinationEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                imageNotifyDestinationEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse22(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex32Box154.ForeColor != System.Drawing.Color.Black)
+            if (imageNotifyVersionTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex32Box154.ForeColor = System.Drawing.Color.Black;
-                Hex32Box154.Text = "";
+                imageNotifyVersionTextBox.ForeColor = System.Drawing.Color.Black;
+                imageNotifyVersionTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse23(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box155.ForeColor != System.Drawing.Color.Black)
+            if (imageNotifyImageTypeTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box155.ForeColor = System.Drawing.Color.Black;
-                Hex16Box155.Text = "";
+                imageNotifyImageTypeTextBox.ForeColor = System.Drawing.Color.Black;
+                imageNotifyImageTypeTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse24(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box156.ForeColor != System.Drawing.Color.Black)
+            if (imageNotifyManufacturerIdTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box156.ForeColor = System.Drawing.Color.Black;
-                Hex16Box156.Text = "";
+                imageNotifyManufacturerIdTextBox.ForeColor = System.Drawing.Color.Black;
+                imageNotifyManufacturerIdTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse25(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box157.ForeColor != System.Drawing.Color.Black)
+            if (imageNotifyQueryJitterTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box157.ForeColor = System.Drawing.Color.Black;
-                Hex8Box157.Text = "";
+                imageNotifyQueryJitterTextBox.ForeColor = System.Drawing.Color.Black;
+                imageNotifyQueryJitterTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse26(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box215.ForeColor != System.Drawing.Color.Black)
+            if (setWaitForDataAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box215.ForeColor = System.Drawing.Color.Black;
-                Hex16Box215.Text = "";
+                setWaitForDataAddressTextBox.ForeColor = System.Drawing.Color.Black;
+                setWaitForDataAddressTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse27(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex8Box214.ForeColor != System.Drawing.Color.Black)
+            if (setWaitForDataSourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex8Box214.ForeColor = System.Drawing.Color.Black;
-                Hex8Box214.Text = "";
+                setWaitForDataSourceEndpointTextBox.ForeColor = System.Drawing.Color.Black;
+                setWaitForDataSourceEndpointTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse28(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex32Box213.ForeColor != System.Drawing.Color.Black)
+            if (setWaitForDataCurrentTimeTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex32Box213.ForeColor = System.Drawing.Color.Black;
-                Hex32Box213.Text = "";
+                setWaitForDataCurrentTimeTextBox.ForeColor = System.Drawing.Color.Black;
+                setWaitForDataCurrentTimeTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse29(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex32Box212.ForeColor != System.Drawing.Color.Black)
+            if (setWaitForDataRequestTimeTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex32Box212.ForeColor = System.Drawing.Color.Black;
-                Hex32Box212.Text = "";
+                setWaitForDataRequestTimeTextBox.ForeColor = System.Drawing.Color.Black;
+                setWaitForDataRequestTimeTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse30(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box211.ForeColor != System.Drawing.Color.Black)
+            if (setWaitForDataBlockDelayTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box211.ForeColor = System.Drawing.Color.Black;
-                Hex16Box211.Text = "";
+                setWaitForDataBlockDelayTextBox.ForeColor = System.Drawing.Color.Black;
+                setWaitForDataBlockDelayTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearFieldOnMouse31(object a, System.Windows.Forms.MouseEventArgs b)
         {
-            if (Hex16Box226.ForeColor != System.Drawing.Color.Black)
+            if (fastPollExpiryTextBox.ForeColor != System.Drawing.Color.Black)
             {
-                Hex16Box226.ForeColor = System.Drawing.Color.Black;
-                Hex16Box226.Text = "";
+                fastPollExpiryTextBox.ForeColor = System.Drawing.Color.Black;
+                fastPollExpiryTextBox.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowExtendedPanIdHint(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex64Box1.Text))
+            if (string.IsNullOrWhiteSpace(extendedPanIdTextBox.Text))
             {
-                Hex64Box1.ForeColor = System.Drawing.Color.Gray;
-                Hex64Box1.Text = "Extended PAN ID (64-bit Hex)";
+                extendedPanIdTextBox.ForeColor = System.Drawing.Color.Gray;
+                extendedPanIdTextBox.Text = "Extended PAN ID (64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowChannelMaskHint(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex32Box2.Text))
+            if (string.IsNullOrWhiteSpace(channelMaskTextBox.Text))
             {
-                Hex32Box2.ForeColor = System.Drawing.Color.Gray;
-                Hex32Box2.Text = "Single Channel or Mask (32-bit Hex)";
+                channelMaskTextBox.ForeColor = System.Drawing.Color.Gray;
+                channelMaskTextBox.Text = "Single Channel or Mask (32-bit Hex)";
             }
         }
 
@@ -351,160 +351,160 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowTargetHint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex64Box109.Text))
+            if (string.IsNullOrWhiteSpace(managementLeaveTargetTextBox.Text))
             {
-                Hex64Box109.ForeColor = System.Drawing.Color.Gray;
-                Hex64Box109.Text = "Target (16-bit Hex)";
+                managementLeaveTargetTextBox.ForeColor = System.Drawing.Color.Gray;
+                managementLeaveTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress64Hint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex64Box108.Text))
+            if (string.IsNullOrWhiteSpace(managementLeaveAddressTextBox.Text))
             {
-                Hex64Box108.ForeColor = System.Drawing.Color.Gray;
-                Hex64Box108.Text = "Address (64-bit Hex)";
+                managementLeaveAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                managementLeaveAddressTextBox.Text = "Address (64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress64Hint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box199.Text))
+            if (string.IsNullOrWhiteSpace(leaveAddressTextBox.Text))
             {
-                Hex8Box199.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box199.Text = "Address (64-bit Hex)";
+                leaveAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                leaveAddressTextBox.Text = "Address (64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress64Hint03(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex64Box198.Text))
+            if (string.IsNullOrWhiteSpace(removeDeviceParentAddressTextBox.Text))
             {
-                Hex64Box198.ForeColor = System.Drawing.Color.Gray;
-                Hex64Box198.Text = "Address (64-bit Hex)";
+                removeDeviceParentAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                removeDeviceParentAddressTextBox.Text = "Address (64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress64Hint04(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex64Box197.Text))
+            if (string.IsNullOrWhiteSpace(removeDeviceAddressTextBox.Text))
             {
-                Hex64Box197.ForeColor = System.Drawing.Color.Gray;
-                Hex64Box197.Text = "Address (64-bit Hex)";
+                removeDeviceAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                removeDeviceAddressTextBox.Text = "Address (64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box3.Text))
+            if (string.IsNullOrWhiteSpace(permitJoinAddressTextBox.Text))
             {
-                Hex16Box3.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box3.Text = "Address (16-bit Hex)";
+                permitJoinAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                permitJoinAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowIntervalHint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box4.Text))
+            if (string.IsNullOrWhiteSpace(permitJoinIntervalTextBox.Text))
             {
-                Hex8Box4.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box4.Text = "Interval (8-bit Hex)";
+                permitJoinIntervalTextBox.ForeColor = System.Drawing.Color.Gray;
+                permitJoinIntervalTextBox.Text = "Interval (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box13.Text))
+            if (string.IsNullOrWhiteSpace(matchDescriptorAddressTextBox.Text))
             {
-                Hex16Box13.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box13.Text = "Address (16-bit Hex)";
+                matchDescriptorAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                matchDescriptorAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowProfileHint2(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box16.Text))
+            if (string.IsNullOrWhiteSpace(matchDescriptorProfileTextBox.Text))
             {
-                Hex16Box16.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box16.Text = "Profile (16-bit Hex)";
+                matchDescriptorProfileTextBox.ForeColor = System.Drawing.Color.Gray;
+                matchDescriptorProfileTextBox.Text = "Profile (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowInputsHint(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box14.Text))
+            if (string.IsNullOrWhiteSpace(matchDescriptorInputClusterCountTextBox.Text))
             {
-                Hex8Box14.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box14.Text = "Inputs (8-bit Hex)";
+                matchDescriptorInputClusterCountTextBox.ForeColor = System.Drawing.Color.Gray;
+                matchDescriptorInputClusterCountTextBox.Text = "Inputs (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowClustersHint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box17.Text))
+            if (string.IsNullOrWhiteSpace(matchDescriptorInputClusterListTextBox.Text))
             {
-                Hex8Box17.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box17.Text = "Clusters (16-bit Hex)";
+                matchDescriptorInputClusterListTextBox.ForeColor = System.Drawing.Color.Gray;
+                matchDescriptorInputClusterListTextBox.Text = "Clusters (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowOutputsHint(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box15.Text))
+            if (string.IsNullOrWhiteSpace(matchDescriptorOutputClusterCountTextBox.Text))
             {
-                Hex8Box15.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box15.Text = "Outputs (8-bit Hex)";
+                matchDescriptorOutputClusterCountTextBox.ForeColor = System.Drawing.Color.Gray;
+                matchDescriptorOutputClusterCountTextBox.Text = "Outputs (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowClustersHint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box18.Text))
+            if (string.IsNullOrWhiteSpace(matchDescriptorOutputClusterListTextBox.Text))
             {
-                Hex16Box18.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box18.Text = "Clusters (16-bit Hex)";
+                matchDescriptorOutputClusterListTextBox.ForeColor = System.Drawing.Color.Gray;
+                matchDescriptorOutputClusterListTextBox.Text = "Clusters (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowTargetAddress64Hint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex64Box217.Text))
+            if (string.IsNullOrWhiteSpace(bindTargetAddressTextBox.Text))
             {
-                Hex64Box217.ForeColor = System.Drawing.Color.Gray;
-                Hex64Box217.Text = "Target Address (64-bit Hex)";
+                bindTargetAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                bindTargetAddressTextBox.Text = "Target Address (64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowDstAddressHint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Or64Box79.Text))
+            if (string.IsNullOrWhiteSpace(bindDestinationAddressTextBox.Text))
             {
-                Hex16Or64Box79.ForeColor = System.Drawing.Color.Gray;
-                Hex16Or64Box79.Text = "Dst Addr (16-bit or 64-bit Hex)";
+                bindDestinationAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                bindDestinationAddressTextBox.Text = "Dst Addr (16-bit or 64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowTargetEpHint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box65.Text))
+            if (string.IsNullOrWhiteSpace(bindTargetEndpointTextBox.Text))
             {
-                Hex8Box65.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box65.Text = "Target EP (8-bit Hex)";
+                bindTargetEndpointTextBox.ForeColor = System.Drawing.Color.Gray;
+                bindTargetEndpointTextBox.Text = "Target EP (8-bit Hex)";
             }
         }
 
@@ -521,220 +521,220 @@ namespace RENTAVIA
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowDstEpHint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box80.Text))
+            if (string.IsNullOrWhiteSpace(bindDestinationEndpointTextBox.Text))
             {
-                Hex8Box80.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box80.Text = "Dst EP (8-bit Hex)";
+                bindDestinationEndpointTextBox.ForeColor = System.Drawing.Color.Gray;
+                bindDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowTargetAddress64Hint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex64Box92.Text))
+            if (string.IsNullOrWhiteSpace(unbindTargetAddressTextBox.Text))
             {
-                Hex64Box92.ForeColor = System.Drawing.Color.Gray;
-                Hex64Box92.Text = "Target Address (64-bit Hex)";
+                unbindTargetAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                unbindTargetAddressTextBox.Text = "Target Address (64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowDstAddressHint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Or64Box95.Text))
+            if (string.IsNullOrWhiteSpace(unbindDestinationAddressTextBox.Text))
             {
-                Hex16Or64Box95.ForeColor = System.Drawing.Color.Gray;
-                Hex16Or64Box95.Text = "Dst Addr (16-bit or 64-bit Hex)";
+                unbindDestinationAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                unbindDestinationAddressTextBox.Text = "Dst Addr (16-bit or 64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowTargetEpHint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box93.Text))
+            if (string.IsNullOrWhiteSpace(unbindTargetEndpointTextBox.Text))
             {
-                Hex8Box93.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box93.Text = "Target EP (8-bit Hex)";
+                unbindTargetEndpointTextBox.ForeColor = System.Drawing.Color.Gray;
+                unbindTargetEndpointTextBox.Text = "Target EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowClusterHint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box94.Text))
+            if (string.IsNullOrWhiteSpace(unbindClusterTextBox.Text))
             {
-                Hex16Box94.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box94.Text = "Cluster (16-bit Hex)";
+                unbindClusterTextBox.ForeColor = System.Drawing.Color.Gray;
+                unbindClusterTextBox.Text = "Cluster (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowDstEpHint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box96.Text))
+            if (string.IsNullOrWhiteSpace(unbindDestinationEndpointTextBox.Text))
             {
-                Hex8Box96.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box96.Text = "Dst EP (8-bit Hex)";
+                unbindDestinationEndpointTextBox.ForeColor = System.Drawing.Color.Gray;
+                unbindDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint03(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box12.Text))
+            if (string.IsNullOrWhiteSpace(activeEndpointsAddressTextBox.Text))
             {
-                Hex16Box12.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box12.Text = "Address (16-bit Hex)";
+                activeEndpointsAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                activeEndpointsAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowTargetHint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box57.Text))
+            if (string.IsNullOrWhiteSpace(ieeeAddressRequestTargetTextBox.Text))
             {
-                Hex16Box57.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box57.Text = "Target (16-bit Hex)";
+                ieeeAddressRequestTargetTextBox.ForeColor = System.Drawing.Color.Gray;
+                ieeeAddressRequestTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint04(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box56.Text))
+            if (string.IsNullOrWhiteSpace(ieeeAddressRequestAddressTextBox.Text))
             {
-                Hex16Box56.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box56.Text = "Address (16-bit Hex)";
+                ieeeAddressRequestAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                ieeeAddressRequestAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowStartIdxHint01(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box55.Text))
+            if (string.IsNullOrWhiteSpace(ieeeAddressRequestStartIndexTextBox.Text))
             {
-                Hex8Box55.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box55.Text = "Start Idx (8-bit Hex)";
+                ieeeAddressRequestStartIndexTextBox.ForeColor = System.Drawing.Color.Gray;
+                ieeeAddressRequestStartIndexTextBox.Text = "Start Idx (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowTargetHint03(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box58.Text))
+            if (string.IsNullOrWhiteSpace(nwkAddressRequestTargetTextBox.Text))
             {
-                Hex16Box58.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box58.Text = "Target (16-bit Hex)";
+                nwkAddressRequestTargetTextBox.ForeColor = System.Drawing.Color.Gray;
+                nwkAddressRequestTargetTextBox.Text = "Target (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress64Hint05(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex64Box59.Text))
+            if (string.IsNullOrWhiteSpace(nwkAddressRequestAddressTextBox.Text))
             {
-                Hex64Box59.ForeColor = System.Drawing.Color.Gray;
-                Hex64Box59.Text = "Address (64-bit Hex)";
+                nwkAddressRequestAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                nwkAddressRequestAddressTextBox.Text = "Address (64-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowStartIdxHint02(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box60.Text))
+            if (string.IsNullOrWhiteSpace(nwkAddressRequestStartIndexTextBox.Text))
             {
-                Hex8Box60.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box60.Text = "Start Idx (8-bit Hex)";
+                nwkAddressRequestStartIndexTextBox.ForeColor = System.Drawing.Color.Gray;
+                nwkAddressRequestStartIndexTextBox.Text = "Start Idx (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint05(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box5.Text))
+            if (string.IsNullOrWhiteSpace(nodeDescriptorAddressTextBox.Text))
             {
-                Hex16Box5.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box5.Text = "Address (16-bit Hex)";
+                nodeDescriptorAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                nodeDescriptorAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint06(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box11.Text))
+            if (string.IsNullOrWhiteSpace(powerDescriptorAddressTextBox.Text))
             {
-                Hex16Box11.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box11.Text = "Address (16-bit Hex)";
+                powerDescriptorAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                powerDescriptorAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint07(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box10.Text))
+            if (string.IsNullOrWhiteSpace(simpleDescriptorAddressTextBox.Text))
             {
-                Hex16Box10.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box10.Text = "Address (16-bit Hex)";
+                simpleDescriptorAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                simpleDescriptorAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowDstEpHint03(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex8Box9.Text))
+            if (string.IsNullOrWhiteSpace(simpleDescriptorDestinationEndpointTextBox.Text))
             {
-                Hex8Box9.ForeColor = System.Drawing.Color.Gray;
-                Hex8Box9.Text = "Dst EP (8-bit Hex)";
+                simpleDescriptorDestinationEndpointTextBox.ForeColor = System.Drawing.Color.Gray;
+                simpleDescriptorDestinationEndpointTextBox.Text = "Dst EP (8-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint08(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box19.Text))
+            if (string.IsNullOrWhiteSpace(complexDescriptorAddressTextBox.Text))
             {
-                Hex16Box19.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box19.Text = "Address (16-bit Hex)";
+                complexDescriptorAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                complexDescriptorAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint09(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box209.Text))
+            if (string.IsNullOrWhiteSpace(userDescriptorAddressTextBox.Text))
             {
-                Hex16Box209.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box209.Text = "Address (16-bit Hex)";
+                userDescriptorAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                userDescriptorAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint10(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box210.Text))
+            if (string.IsNullOrWhiteSpace(setUserDescriptorAddressTextBox.Text))
             {
-                Hex16Box210.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box210.Text = "Address (16-bit Hex)";
+                setUserDescriptorAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                setUserDescriptorAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowUserDescriptionHint(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(textBox225.Text))
+            if (string.IsNullOrWhiteSpace(userDescriptionTextBox.Text))
             {
-                textBox225.ForeColor = System.Drawing.Color.Gray;
-                textBox225.Text = "User Description (String)";
+                userDescriptionTextBox.ForeColor = System.Drawing.Color.Gray;
+                userDescriptionTextBox.Text = "User Description (String)";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowAddress16Hint11(object a, System.EventArgs b)
         {
-            if (string.IsNullOrWhiteSpace(Hex16Box201.Text))
+            if (string.IsNullOrWhiteSpace(managementLqiAddressTextBox.Text))
             {
-                Hex16Box201.ForeColor = System.Drawing.Color.Gray;
-                Hex16Box201.Text = "Address (16-bit Hex)";
+                managementLqiAddressTextBox.ForeColor = System.Drawing.Color.Gray;
+                managementLqiAddressTextBox.Text = "Address (16-bit Hex)";
             }
         }
     }

@@ -40,7 +40,7 @@ namespace RENTAVIA
         /// <summary>
         /// Takes the record from a retrieve response's payload.
         /// </summary>
-        public void NrJlkvaQH(byte[] payload)
+        public void LoadRecord(byte[] payload)
         {
             System.Array.Copy(payload, record, record.Length);
         }
