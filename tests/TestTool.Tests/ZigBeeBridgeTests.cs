@@ -30,12 +30,12 @@ namespace TestTool.Tests
         {
             ZtcFramerTests.MemoryRawDataServer server = new ZtcFramerTests.MemoryRawDataServer();
             ZtcEventBridge bridge = new ZtcEventBridge(new ZtcFramer(server));
-            u3lVuWcJxGhgtedkrEM.NetworkUpdateRequestData request = new u3lVuWcJxGhgtedkrEM.NetworkUpdateRequestData { QuPani57d = 0x1234, HT3lcIWp5 = 0x07FFF800, otQSHWuA1 = 5 };
-            request.sNiYSDk11 = (yQQo2nSPqXm1uNOtS2M.AdditionalParameterType)2;
-            request.PeUJGlKB4.vZyaMvYcc = 9;
-            request.PeUJGlKB4.e5clun96s = 8;
-            request.PeUJGlKB4.M2rRSS5t7.UKcaG59tI = 7;
-            request.PeUJGlKB4.M2rRSS5t7.RRrlNvkZ5 = 0xABCD;
+            u3lVuWcJxGhgtedkrEM.NetworkUpdateRequestData request = new u3lVuWcJxGhgtedkrEM.NetworkUpdateRequestData { DestAddress = 0x1234, ScanChannels = 0x07FFF800, ScanDuration = 5 };
+            request.AddParameter = (yQQo2nSPqXm1uNOtS2M.AdditionalParameterType)2;
+            request.AddedParameters.ScanCount = 9;
+            request.AddedParameters.NwkUpdateId = 8;
+            request.AddedParameters.NwkUpdateIdAndNwkManagerAddr.NwkUpdateId = 7;
+            request.AddedParameters.NwkUpdateIdAndNwkManagerAddr.NwkManagerAddr = 0xABCD;
             bridge.SendNetworkUpdateRequest(request);
             // Add_parameter 2 selects nwkUpdateId and nwkManagerAddr; the fields of choices 0 and 1 stay out.
             byte[] frame = { 0x02, 0xA2, 0x38, 0x0B, 0x34, 0x12, 0x00, 0xF8, 0xFF, 0x07, 0x05, 0x02, 0x07, 0xCD, 0xAB, 0xD1 };

@@ -13,20 +13,20 @@ internal partial class ZtcEventBridge {
         // Each Send method fills the packet by parameter name, so every name string must match the
         // frame definition exactly or that field is not written; the order of the Set calls does
         // not fix the byte layout.
-        ZtcDataPacket packet = FrameCatalog.GetInstance().ew9DX8bqVw.GetNewZtcPacket();
-        packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
-        packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
-        packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
-        packet.SetParamValueAsUInt16("ClusterId", args.SpEi2U9Cn);
-        packet.SetParamValueAsByte("SrcEndPoint", args.SSoJLL7OB);
-        packet.SetParamValueAsByte("TxOptions", args.YoIM1XEcq);
-        packet.SetParamValueAsByte("Radius", args.CbJ8Q13yn);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().DataRequestFrame70_B4.GetNewZtcPacket();
+        packet.SetParamValueAsByte("DestAddressMode", args.DestAddressMode);
+        packet.SetParamValueAsUInt64("DestAddress", args.DestAddress);
+        packet.SetParamValueAsByte("DestEndPoint", args.DestEndPoint);
+        packet.SetParamValueAsUInt16("ClusterId", args.ClusterId);
+        packet.SetParamValueAsByte("SrcEndPoint", args.SrcEndPoint);
+        packet.SetParamValueAsByte("TxOptions", args.TxOptions);
+        packet.SetParamValueAsByte("Radius", args.Radius);
         // APDULen is taken from the caller as given and is not worked out from the APDU array, so
         // the caller must keep the two in step.
-        packet.SetParamValueAsUInt16("APDULen", args.OZ5yeDDjO);
+        packet.SetParamValueAsUInt16("APDULen", args.APDULen);
         // The APDU bytes go in after their length, so a frame with APDULen 3 is expected to carry
         // exactly 3 APDU bytes.
-        packet.SetParamValueAsByteArray("APDU", args.bAJG464ps);
+        packet.SetParamValueAsByteArray("APDU", args.APDU);
         // The first argument picks the opcode group and the second the opcode; 112 with 180 here,
         // and 181 to 184 for the other commands in this group, so each command needs its own pair.
         Framer.Send(112, 180, packet.GetBytes());
@@ -57,15 +57,15 @@ internal partial class ZtcEventBridge {
     protected void ParseDataRequest(ZtcDataPacket packet)
     {
         DataRequestArgs request = new DataRequestArgs();
-        request.Id8a2YOqi = packet.GetParamValueAsByte("DestAddressMode");
-        request.aV9lTLmGO = packet.GetParamValueAsUInt64("DestAddress");
-        request.nspSnpaWe = packet.GetParamValueAsByte("DestEndPoint");
-        request.SpEi2U9Cn = packet.GetParamValueAsUInt16("ClusterId");
-        request.SSoJLL7OB = packet.GetParamValueAsByte("SrcEndPoint");
-        request.YoIM1XEcq = packet.GetParamValueAsByte("TxOptions");
-        request.CbJ8Q13yn = packet.GetParamValueAsByte("Radius");
-        request.OZ5yeDDjO = packet.GetParamValueAsUInt16("APDULen");
-        request.bAJG464ps = packet.GetParamValueAsByteArray("APDU");
+        request.DestAddressMode = packet.GetParamValueAsByte("DestAddressMode");
+        request.DestAddress = packet.GetParamValueAsUInt64("DestAddress");
+        request.DestEndPoint = packet.GetParamValueAsByte("DestEndPoint");
+        request.ClusterId = packet.GetParamValueAsUInt16("ClusterId");
+        request.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+        request.TxOptions = packet.GetParamValueAsByte("TxOptions");
+        request.Radius = packet.GetParamValueAsByte("Radius");
+        request.APDULen = packet.GetParamValueAsUInt16("APDULen");
+        request.APDU = packet.GetParamValueAsByteArray("APDU");
         // The event fires only after every field is read, so subscribers never see a partly filled
         // request.
         OnDataRequested(new Shipping3.ShippingEventArgs(request));
@@ -73,17 +73,17 @@ internal partial class ZtcEventBridge {
 
     internal void SendStatusNotification(StatusNotificationArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().pZeD2OuLZW.GetNewZtcPacket();
-        packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
-        packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
-        packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
-        packet.SetParamValueAsUInt16("ClusterId", args.SpEi2U9Cn);
-        packet.SetParamValueAsByte("SrcEndPoint", args.SSoJLL7OB);
-        packet.SetParamValueAsByte("TxOptions", args.YoIM1XEcq);
-        packet.SetParamValueAsByte("Radius", args.CbJ8Q13yn);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().StatusNotificationFrame.GetNewZtcPacket();
+        packet.SetParamValueAsByte("DestAddressMode", args.DestAddressMode);
+        packet.SetParamValueAsUInt64("DestAddress", args.DestAddress);
+        packet.SetParamValueAsByte("DestEndPoint", args.DestEndPoint);
+        packet.SetParamValueAsUInt16("ClusterId", args.ClusterId);
+        packet.SetParamValueAsByte("SrcEndPoint", args.SrcEndPoint);
+        packet.SetParamValueAsByte("TxOptions", args.TxOptions);
+        packet.SetParamValueAsByte("Radius", args.Radius);
         // The status enum is narrowed to a single byte, so only values from 0 to 255 keep their
         // meaning; ParseStatusNotification casts the byte back to the same enum.
-        packet.SetParamValueAsByte("StatusNotification", (byte)(int)args.OZ5yeDDjO);
+        packet.SetParamValueAsByte("StatusNotification", (byte)(int)args.StatusNotification);
         Framer.Send(112, 183, packet.GetBytes());
     }
 
@@ -100,36 +100,36 @@ internal partial class ZtcEventBridge {
     protected void ParseStatusNotification(ZtcDataPacket packet)
     {
         StatusNotificationArgs notification = new StatusNotificationArgs();
-        notification.Id8a2YOqi = packet.GetParamValueAsByte("DestAddressMode");
-        notification.aV9lTLmGO = packet.GetParamValueAsUInt64("DestAddress");
-        notification.nspSnpaWe = packet.GetParamValueAsByte("DestEndPoint");
-        notification.SpEi2U9Cn = packet.GetParamValueAsUInt16("ClusterId");
-        notification.SSoJLL7OB = packet.GetParamValueAsByte("SrcEndPoint");
-        notification.YoIM1XEcq = packet.GetParamValueAsByte("TxOptions");
-        notification.CbJ8Q13yn = packet.GetParamValueAsByte("Radius");
+        notification.DestAddressMode = packet.GetParamValueAsByte("DestAddressMode");
+        notification.DestAddress = packet.GetParamValueAsUInt64("DestAddress");
+        notification.DestEndPoint = packet.GetParamValueAsByte("DestEndPoint");
+        notification.ClusterId = packet.GetParamValueAsUInt16("ClusterId");
+        notification.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+        notification.TxOptions = packet.GetParamValueAsByte("TxOptions");
+        notification.Radius = packet.GetParamValueAsByte("Radius");
         // The byte is cast to StatusNotificationType without a range check, so a value with no
         // named member still reaches subscribers.
-        notification.OZ5yeDDjO = (StatusNotificationType)packet.GetParamValueAsByte("StatusNotification");
+        notification.StatusNotification = (StatusNotificationType)packet.GetParamValueAsByte("StatusNotification");
         OnStatusNotified(new Storage.StorageEventArgs(notification));
     }
 
     internal void SendConnectControlUpdate(ConnectControlUpdateArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().PaZDR7GWb8.GetNewZtcPacket();
-        packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
-        packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
-        packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
-        packet.SetParamValueAsUInt16("ClusterId", args.SpEi2U9Cn);
-        packet.SetParamValueAsByte("SrcEndPoint", args.SSoJLL7OB);
-        packet.SetParamValueAsByte("TxOptions", args.YoIM1XEcq);
-        packet.SetParamValueAsByte("Radius", args.CbJ8Q13yn);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().ConnectControlUpdateFrame.GetNewZtcPacket();
+        packet.SetParamValueAsByte("DestAddressMode", args.DestAddressMode);
+        packet.SetParamValueAsUInt64("DestAddress", args.DestAddress);
+        packet.SetParamValueAsByte("DestEndPoint", args.DestEndPoint);
+        packet.SetParamValueAsUInt16("ClusterId", args.ClusterId);
+        packet.SetParamValueAsByte("SrcEndPoint", args.SrcEndPoint);
+        packet.SetParamValueAsByte("TxOptions", args.TxOptions);
+        packet.SetParamValueAsByte("Radius", args.Radius);
         // The parameter name is spelled "ConnectControlPreemtible", and ParseConnectControlUpdate
         // reads the same spelling, so both must be changed together.
-        packet.SetParamValueAsByte("ConnectControlPreemtible", args.OZ5yeDDjO);
+        packet.SetParamValueAsByte("ConnectControlPreemtible", args.ConnectControlPreemtible);
         // IdleTimeout is a 16-bit field, so values run from 0 to 65535.
-        packet.SetParamValueAsUInt16("IdleTimeout", args.bAJG464ps);
-        packet.SetParamValueAsUInt64("ManagerTargetAddress", args.jO9HNgwoO);
-        packet.SetParamValueAsByte("ManagerEndpoint", args.itv0ybyVA);
+        packet.SetParamValueAsUInt16("IdleTimeout", args.IdleTimeout);
+        packet.SetParamValueAsUInt64("ManagerTargetAddress", args.ManagerTargetAddress);
+        packet.SetParamValueAsByte("ManagerEndpoint", args.ManagerEndpoint);
         Framer.Send(112, 181, packet.GetBytes());
     }
 
@@ -146,33 +146,33 @@ internal partial class ZtcEventBridge {
     protected void ParseConnectControlUpdate(ZtcDataPacket packet)
     {
         ConnectControlUpdateArgs update = new ConnectControlUpdateArgs();
-        update.Id8a2YOqi = packet.GetParamValueAsByte("DestAddressMode");
-        update.aV9lTLmGO = packet.GetParamValueAsUInt64("DestAddress");
-        update.nspSnpaWe = packet.GetParamValueAsByte("DestEndPoint");
-        update.SpEi2U9Cn = packet.GetParamValueAsUInt16("ClusterId");
-        update.SSoJLL7OB = packet.GetParamValueAsByte("SrcEndPoint");
-        update.YoIM1XEcq = packet.GetParamValueAsByte("TxOptions");
-        update.CbJ8Q13yn = packet.GetParamValueAsByte("Radius");
-        update.OZ5yeDDjO = packet.GetParamValueAsByte("ConnectControlPreemtible");
-        update.bAJG464ps = packet.GetParamValueAsUInt16("IdleTimeout");
-        update.jO9HNgwoO = packet.GetParamValueAsUInt64("ManagerTargetAddress");
-        update.itv0ybyVA = packet.GetParamValueAsByte("ManagerEndpoint");
+        update.DestAddressMode = packet.GetParamValueAsByte("DestAddressMode");
+        update.DestAddress = packet.GetParamValueAsUInt64("DestAddress");
+        update.DestEndPoint = packet.GetParamValueAsByte("DestEndPoint");
+        update.ClusterId = packet.GetParamValueAsUInt16("ClusterId");
+        update.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+        update.TxOptions = packet.GetParamValueAsByte("TxOptions");
+        update.Radius = packet.GetParamValueAsByte("Radius");
+        update.ConnectControlPreemtible = packet.GetParamValueAsByte("ConnectControlPreemtible");
+        update.IdleTimeout = packet.GetParamValueAsUInt16("IdleTimeout");
+        update.ManagerTargetAddress = packet.GetParamValueAsUInt64("ManagerTargetAddress");
+        update.ManagerEndpoint = packet.GetParamValueAsByte("ManagerEndpoint");
         OnConnectControlUpdated(new Tickets4.TicketEventArgs(update));
     }
 
     internal void SendManagerAddress(ManagerAddressArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().QpjDuAD5Pj.GetNewZtcPacket();
-        packet.SetParamValueAsByte("DestAddressMode", args.Id8a2YOqi);
-        packet.SetParamValueAsUInt64("DestAddress", args.aV9lTLmGO);
-        packet.SetParamValueAsByte("DestEndPoint", args.nspSnpaWe);
-        packet.SetParamValueAsUInt16("ClusterId", args.SpEi2U9Cn);
-        packet.SetParamValueAsByte("SrcEndPoint", args.SSoJLL7OB);
-        packet.SetParamValueAsByte("TxOptions", args.YoIM1XEcq);
-        packet.SetParamValueAsByte("Radius", args.CbJ8Q13yn);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().ManagerAddressFrame.GetNewZtcPacket();
+        packet.SetParamValueAsByte("DestAddressMode", args.DestAddressMode);
+        packet.SetParamValueAsUInt64("DestAddress", args.DestAddress);
+        packet.SetParamValueAsByte("DestEndPoint", args.DestEndPoint);
+        packet.SetParamValueAsUInt16("ClusterId", args.ClusterId);
+        packet.SetParamValueAsByte("SrcEndPoint", args.SrcEndPoint);
+        packet.SetParamValueAsByte("TxOptions", args.TxOptions);
+        packet.SetParamValueAsByte("Radius", args.Radius);
         // The manager address goes in a full 64-bit field, unlike the 8-bit and 16-bit header
         // fields before it.
-        packet.SetParamValueAsUInt64("ManagerAddress", args.OZ5yeDDjO);
+        packet.SetParamValueAsUInt64("ManagerAddress", args.ManagerAddress);
         Framer.Send(112, 182, packet.GetBytes());
     }
 
@@ -189,14 +189,14 @@ internal partial class ZtcEventBridge {
     protected void ParseManagerAddress(ZtcDataPacket packet)
     {
         ManagerAddressArgs address = new ManagerAddressArgs();
-        address.Id8a2YOqi = packet.GetParamValueAsByte("DestAddressMode");
-        address.aV9lTLmGO = packet.GetParamValueAsUInt64("DestAddress");
-        address.nspSnpaWe = packet.GetParamValueAsByte("DestEndPoint");
-        address.SpEi2U9Cn = packet.GetParamValueAsUInt16("ClusterId");
-        address.SSoJLL7OB = packet.GetParamValueAsByte("SrcEndPoint");
-        address.YoIM1XEcq = packet.GetParamValueAsByte("TxOptions");
-        address.CbJ8Q13yn = packet.GetParamValueAsByte("Radius");
-        address.OZ5yeDDjO = packet.GetParamValueAsUInt64("ManagerAddress");
+        address.DestAddressMode = packet.GetParamValueAsByte("DestAddressMode");
+        address.DestAddress = packet.GetParamValueAsUInt64("DestAddress");
+        address.DestEndPoint = packet.GetParamValueAsByte("DestEndPoint");
+        address.ClusterId = packet.GetParamValueAsUInt16("ClusterId");
+        address.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+        address.TxOptions = packet.GetParamValueAsByte("TxOptions");
+        address.Radius = packet.GetParamValueAsByte("Radius");
+        address.ManagerAddress = packet.GetParamValueAsUInt64("ManagerAddress");
         OnManagerAddressChanged(new Tracking.TrackingEventArgs(address));
     }
 
@@ -206,8 +206,8 @@ internal partial class ZtcEventBridge {
     /// </summary>
     internal void SendPartitionThreshold(PartitionThresholdArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().ZCZDC2bdl7.GetNewZtcPacket();
-        packet.SetParamValueAsByte("PartitionThreshold", args.Id8a2YOqi);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().PartitionThresholdFrame.GetNewZtcPacket();
+        packet.SetParamValueAsByte("PartitionThreshold", args.PartitionThreshold);
         Framer.Send(112, 184, packet.GetBytes());
     }
 
@@ -228,17 +228,17 @@ internal partial class ZtcEventBridge {
     protected void ParsePartitionThreshold(ZtcDataPacket packet)
     {
         PartitionThresholdArgs threshold = new PartitionThresholdArgs();
-        threshold.Id8a2YOqi = packet.GetParamValueAsByte("PartitionThreshold");
+        threshold.PartitionThreshold = packet.GetParamValueAsByte("PartitionThreshold");
         OnPartitionThresholdChanged(new Uploads3.UploadEventArgs2(threshold));
     }
 
     internal void SendFragmentPresence(FragmentPresenceArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().F2ADecV5oy.GetNewZtcPacket();
-        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().FragmentPresenceFrame.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.NextFragmentPresent);
         // DstEndPoint is written as one byte here, while DestEndPoint in the group 112 frames is a
         // different parameter name.
-        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
+        packet.SetParamValueAsByte("DstEndPoint", args.DstEndPoint);
         // The fragment, handle and attribute frames use group 182 with opcodes 128 to 133, not
         // group 112.
         Framer.Send(182, 128, packet.GetBytes());
@@ -257,20 +257,20 @@ internal partial class ZtcEventBridge {
     protected void ParseFragmentPresence(ZtcDataPacket packet)
     {
         FragmentPresenceArgs presence = new FragmentPresenceArgs();
-        presence.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
-        presence.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
+        presence.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent");
+        presence.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
         OnFragmentPresenceChanged(new Vault.VaultEventArgs(presence));
     }
 
     internal void SendHandleChange(Balance args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().bwSD3C0JHO.GetNewZtcPacket();
-        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
-        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().HandleChangeFrame.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.NextFragmentPresent);
+        packet.SetParamValueAsByte("DstEndPoint", args.DstEndPoint);
         // OldHandle and NewHandle are both 16-bit and are set in that order, matching the order
         // ParseHandleChange reads them.
-        packet.SetParamValueAsUInt16("OldHandle", args.nspSnpaWe);
-        packet.SetParamValueAsUInt16("NewHandle", args.SpEi2U9Cn);
+        packet.SetParamValueAsUInt16("OldHandle", args.OldHandle);
+        packet.SetParamValueAsUInt16("NewHandle", args.NewHandle);
         Framer.Send(182, 129, packet.GetBytes());
     }
 
@@ -287,19 +287,19 @@ internal partial class ZtcEventBridge {
     protected void ParseHandleChange(ZtcDataPacket packet)
     {
         Balance change = new Balance();
-        change.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
-        change.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
-        change.nspSnpaWe = packet.GetParamValueAsUInt16("OldHandle");
-        change.SpEi2U9Cn = packet.GetParamValueAsUInt16("NewHandle");
+        change.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent");
+        change.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
+        change.OldHandle = packet.GetParamValueAsUInt16("OldHandle");
+        change.NewHandle = packet.GetParamValueAsUInt16("NewHandle");
         OnHandleChanged(new Wallet.WalletEventArgs(change));
     }
 
     internal void SendObjectHandle(ObjectHandleArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().bKbr7xHyIE.GetNewZtcPacket();
-        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
-        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
-        packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().ObjectHandleFrame.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.NextFragmentPresent);
+        packet.SetParamValueAsByte("DstEndPoint", args.DstEndPoint);
+        packet.SetParamValueAsUInt16("ObjHandle", args.ObjHandle);
         Framer.Send(182, 130, packet.GetBytes());
     }
 
@@ -316,19 +316,19 @@ internal partial class ZtcEventBridge {
     protected void ParseObjectHandle(ZtcDataPacket packet)
     {
         ObjectHandleArgs handle = new ObjectHandleArgs();
-        handle.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
-        handle.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
-        handle.nspSnpaWe = packet.GetParamValueAsUInt16("ObjHandle");
+        handle.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent");
+        handle.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
+        handle.ObjHandle = packet.GetParamValueAsUInt16("ObjHandle");
         OnObjectHandleChanged(new Warehouse2.WarehouseEventArgs(handle));
     }
 
     internal void SendAttributeRequest(AttributeRequestArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().N9frSxgMWG.GetNewZtcPacket();
-        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
-        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
-        packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
-        packet.SetParamValueAsUInt16("AttrType", args.SpEi2U9Cn);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().AttributeRequestFrameB6_83.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.NextFragmentPresent);
+        packet.SetParamValueAsByte("DstEndPoint", args.DstEndPoint);
+        packet.SetParamValueAsUInt16("ObjHandle", args.ObjHandle);
+        packet.SetParamValueAsUInt16("AttrType", args.AttrType);
         Framer.Send(182, 131, packet.GetBytes());
     }
 
@@ -345,24 +345,24 @@ internal partial class ZtcEventBridge {
     protected void ParseAttributeRequest(ZtcDataPacket packet)
     {
         AttributeRequestArgs request = new AttributeRequestArgs();
-        request.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
-        request.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
-        request.nspSnpaWe = packet.GetParamValueAsUInt16("ObjHandle");
-        request.SpEi2U9Cn = packet.GetParamValueAsUInt16("AttrType");
+        request.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent");
+        request.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
+        request.ObjHandle = packet.GetParamValueAsUInt16("ObjHandle");
+        request.AttrType = packet.GetParamValueAsUInt16("AttrType");
         OnAttributeRequested(new Audit.AuditEventArgs(request));
     }
 
     internal void SendAttributeValue(AttributeValueArgs args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().aryrE6q6sU.GetNewZtcPacket();
-        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
-        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
-        packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
-        packet.SetParamValueAsUInt16("AttrType", args.SpEi2U9Cn);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().AttributeValueFrame.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.NextFragmentPresent);
+        packet.SetParamValueAsByte("DstEndPoint", args.DstEndPoint);
+        packet.SetParamValueAsUInt16("ObjHandle", args.ObjHandle);
+        packet.SetParamValueAsUInt16("AttrType", args.AttrType);
         // ValueLen is a single byte, so one frame can state a value length of at most 255, and it
         // is passed through without being checked against the Value array.
-        packet.SetParamValueAsByte("ValueLen", args.SSoJLL7OB);
-        packet.SetParamValueAsByteArray("Value", args.YoIM1XEcq);
+        packet.SetParamValueAsByte("ValueLen", args.ValueLen);
+        packet.SetParamValueAsByteArray("Value", args.Value);
         Framer.Send(182, 132, packet.GetBytes());
     }
 
@@ -383,14 +383,14 @@ internal partial class ZtcEventBridge {
     protected void ParseAttributeValue2(ZtcDataPacket packet)
     {
         AttributeValueArgs attributeValue = new AttributeValueArgs();
-        attributeValue.Id8a2YOqi = packet.GetParamValueAsByte("NextFragmentPresent");
-        attributeValue.aV9lTLmGO = packet.GetParamValueAsByte("DstEndPoint");
-        attributeValue.nspSnpaWe = packet.GetParamValueAsUInt16("ObjHandle");
-        attributeValue.SpEi2U9Cn = packet.GetParamValueAsUInt16("AttrType");
-        attributeValue.SSoJLL7OB = packet.GetParamValueAsByte("ValueLen");
+        attributeValue.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent");
+        attributeValue.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
+        attributeValue.ObjHandle = packet.GetParamValueAsUInt16("ObjHandle");
+        attributeValue.AttrType = packet.GetParamValueAsUInt16("AttrType");
+        attributeValue.ValueLen = packet.GetParamValueAsByte("ValueLen");
         // The Value bytes are read as given, together with ValueLen, and the two are not checked
         // against each other before the event is raised.
-        attributeValue.YoIM1XEcq = packet.GetParamValueAsByteArray("Value");
+        attributeValue.Value = packet.GetParamValueAsByteArray("Value");
         OnAttributeValueReceived(new Checkout.CheckoutEventArgs(attributeValue));
     }
 
@@ -400,12 +400,12 @@ internal partial class ZtcEventBridge {
     /// </summary>
     internal void SendAttributeEnable(AttributeControlData args)
     {
-        ZtcDataPacket packet = FrameCatalog.GetInstance().IMArFy1oKc.GetNewZtcPacket();
-        packet.SetParamValueAsByte("NextFragmentPresent", args.Id8a2YOqi);
-        packet.SetParamValueAsByte("DstEndPoint", args.aV9lTLmGO);
-        packet.SetParamValueAsUInt16("ObjHandle", args.nspSnpaWe);
-        packet.SetParamValueAsUInt16("AttrType", args.SpEi2U9Cn);
-        packet.SetParamValueAsByte("IsEnabled", args.SSoJLL7OB);
+        ZtcDataPacket packet = FrameCatalog.GetInstance().AttributeEnableFrame.GetNewZtcPacket();
+        packet.SetParamValueAsByte("NextFragmentPresent", args.NextFragmentPresent);
+        packet.SetParamValueAsByte("DstEndPoint", args.DstEndPoint);
+        packet.SetParamValueAsUInt16("ObjHandle", args.ObjHandle);
+        packet.SetParamValueAsUInt16("AttrType", args.AttrType);
+        packet.SetParamValueAsByte("IsEnabled", args.IsEnabled);
         Framer.Send(182, 133, packet.GetBytes());
     }
 

@@ -39,18 +39,18 @@ namespace ZigBeeBridge
         {
             // A fresh packet comes from the catalog on each call, so values from an earlier send
             // never carry over into this one.
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().TE5AQXQJFN.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
-            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlu);
-            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.gf0Onx1OD);
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().AssociationResponseFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.SourceAddress);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.SrcEndPoint);
+            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.DstEndPoint);
             // Choice, Length and AssociationResult are written as 16-bit values and the endpoints
             // as single bytes. ParseAssociationResponse reads them back with the same widths, so a
             // width change here must be made there too.
-            ztcDataPacket.SetParamValueAsUInt16("Choice", data.qZ6JSGpLi);
-            ztcDataPacket.SetParamValueAsUInt16("Length", data.ef1hcwyge);
-            ztcDataPacket.SetParamValueAsUInt16("AssociationResult", data.NHt8AY9HW);
-            ztcDataPacket.SetParamValueAsByte("DataProtoList", data.jdfxDWTj2);
+            ztcDataPacket.SetParamValueAsUInt16("Choice", data.Choice);
+            ztcDataPacket.SetParamValueAsUInt16("Length", data.Length);
+            ztcDataPacket.SetParamValueAsUInt16("AssociationResult", data.AssociationResult);
+            ztcDataPacket.SetParamValueAsByte("DataProtoList", data.DataProtoList);
             // The response goes out as (182, 227) and the confirm as (181, 227). Only the first
             // byte tells these two frames apart, so the pair must stay in step with the frame
             // picked from the catalog above.
@@ -58,15 +58,15 @@ namespace ZigBeeBridge
         }
 
         /// <summary>
-        /// Handlers are stored in eventSet under jnCaroklTkA. Add, remove and OnAssociationResponse
+        /// Handlers are stored in eventSet under AssociationResponseKey. Add, remove and OnAssociationResponse
         /// must all use the same key, or subscribers are never called.
         /// </summary>
         public event EventHandler<AssociationResponseEventArgs> AssociationResponse
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add => eventSet.Add(jnCaroklTkA, value);
+            add => eventSet.Add(AssociationResponseKey, value);
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove => eventSet.Remove(jnCaroklTkA, value);
+            remove => eventSet.Remove(AssociationResponseKey, value);
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace ZigBeeBridge
         /// skips the base call stops delivery to every subscriber.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnAssociationResponse(AssociationResponseEventArgs e) => eventSet.Raise(jnCaroklTkA, this, e);
+        protected virtual void OnAssociationResponse(AssociationResponseEventArgs e) => eventSet.Raise(AssociationResponseKey, this, e);
 
         /// <summary>
         /// Turns an incoming association response packet into a new data object and raises
@@ -85,14 +85,14 @@ namespace ZigBeeBridge
         protected void ParseAssociationResponse(ZtcDataPacket ztcData)
         {
             AssociationResponseData data = new AssociationResponseData();
-            data.Vd4aGW6Wk = ztcData.GetParamValueAsByte("NextFragmentPresent");
-            data.r6Yls90Iw = ztcData.GetParamValueAsUInt16("SourceAddress");
-            data.dlu = ztcData.GetParamValueAsByte("SrcEndPoint");
-            data.gf0Onx1OD = ztcData.GetParamValueAsByte("DstEndPoint");
-            data.qZ6JSGpLi = ztcData.GetParamValueAsUInt16("Choice");
-            data.ef1hcwyge = ztcData.GetParamValueAsUInt16("Length");
-            data.NHt8AY9HW = ztcData.GetParamValueAsUInt16("AssociationResult");
-            data.jdfxDWTj2 = ztcData.GetParamValueAsByte("DataProtoList");
+            data.NextFragmentPresent = ztcData.GetParamValueAsByte("NextFragmentPresent");
+            data.SourceAddress = ztcData.GetParamValueAsUInt16("SourceAddress");
+            data.SrcEndPoint = ztcData.GetParamValueAsByte("SrcEndPoint");
+            data.DstEndPoint = ztcData.GetParamValueAsByte("DstEndPoint");
+            data.Choice = ztcData.GetParamValueAsUInt16("Choice");
+            data.Length = ztcData.GetParamValueAsUInt16("Length");
+            data.AssociationResult = ztcData.GetParamValueAsUInt16("AssociationResult");
+            data.DataProtoList = ztcData.GetParamValueAsByte("DataProtoList");
             // The event is raised only after every field has been read, so handlers always get a
             // fully filled object.
             OnAssociationResponse(new AssociationResponseEventArgs(data));
@@ -104,17 +104,17 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendAssociationVersion(AssociationVersionData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().V7IAimvXDi.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
-            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlv);
-            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.gf0Onx1OD);
-            ztcDataPacket.SetParamValueAsUInt16("Choice", data.qZ6JSGpLi);
-            ztcDataPacket.SetParamValueAsUInt16("Length", data.ef1hcwyge);
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().AssociationVersionFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.SourceAddress);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.SrcEndPoint);
+            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.DstEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("Choice", data.Choice);
+            ztcDataPacket.SetParamValueAsUInt16("Length", data.Length);
             // AssociationVersion is 32 bits wide, unlike the 16-bit AssociationResult used by the
             // response and confirm. ParseAssociationVersion reads it as UInt32 to match.
-            ztcDataPacket.SetParamValueAsUInt32("AssociationVersion", data.NHt8AY9HW);
-            ztcDataPacket.SetParamValueAsByte("DataProtoList", data.jdfxDWTj2);
+            ztcDataPacket.SetParamValueAsUInt32("AssociationVersion", data.AssociationVersion);
+            ztcDataPacket.SetParamValueAsByte("DataProtoList", data.DataProtoList);
             // Both bytes of this pair differ from the response's (182, 227), so the version frame
             // cannot be mistaken for it.
             Framer.Send(181, 226, ztcDataPacket.GetBytes());
@@ -143,14 +143,14 @@ namespace ZigBeeBridge
         protected void ParseAssociationVersion(ZtcDataPacket ztcData)
         {
             AssociationVersionData data = new AssociationVersionData();
-            data.Vd4aGW6Wk = ztcData.GetParamValueAsByte("NextFragmentPresent");
-            data.r6Yls90Iw = ztcData.GetParamValueAsUInt16("SourceAddress");
-            data.dlv = ztcData.GetParamValueAsByte("SrcEndPoint");
-            data.gf0Onx1OD = ztcData.GetParamValueAsByte("DstEndPoint");
-            data.qZ6JSGpLi = ztcData.GetParamValueAsUInt16("Choice");
-            data.ef1hcwyge = ztcData.GetParamValueAsUInt16("Length");
-            data.NHt8AY9HW = ztcData.GetParamValueAsUInt32("AssociationVersion");
-            data.jdfxDWTj2 = ztcData.GetParamValueAsByte("DataProtoList");
+            data.NextFragmentPresent = ztcData.GetParamValueAsByte("NextFragmentPresent");
+            data.SourceAddress = ztcData.GetParamValueAsUInt16("SourceAddress");
+            data.SrcEndPoint = ztcData.GetParamValueAsByte("SrcEndPoint");
+            data.DstEndPoint = ztcData.GetParamValueAsByte("DstEndPoint");
+            data.Choice = ztcData.GetParamValueAsUInt16("Choice");
+            data.Length = ztcData.GetParamValueAsUInt16("Length");
+            data.AssociationVersion = ztcData.GetParamValueAsUInt32("AssociationVersion");
+            data.DataProtoList = ztcData.GetParamValueAsByte("DataProtoList");
             OnAssociationVersion(new AssociationVersionEventArgs(data));
         }
 
@@ -161,32 +161,32 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendAssociationConfirm(AssociationConfirmData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().WBXAORt2sc.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
-            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlw);
-            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.gf0Onx1OD);
-            ztcDataPacket.SetParamValueAsUInt16("Choice", data.qZ6JSGpLi);
-            ztcDataPacket.SetParamValueAsUInt16("Length", data.ef1hcwyge);
-            ztcDataPacket.SetParamValueAsUInt16("AssociationResult", data.NHt8AY9HW);
-            ztcDataPacket.SetParamValueAsByte("DataProtoList", data.jdfxDWTj2);
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().AssociationConfirmFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.SourceAddress);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.SrcEndPoint);
+            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.DstEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("Choice", data.Choice);
+            ztcDataPacket.SetParamValueAsUInt16("Length", data.Length);
+            ztcDataPacket.SetParamValueAsUInt16("AssociationResult", data.AssociationResult);
+            ztcDataPacket.SetParamValueAsByte("DataProtoList", data.DataProtoList);
             Framer.Send(181, 227, ztcDataPacket.GetBytes());
         }
 
         /// <summary>
-        /// Keyed by RAfarZES9JY; the same key is used when the event is raised in
+        /// Keyed by AssociationConfirmKey; the same key is used when the event is raised in
         /// OnAssociationConfirm.
         /// </summary>
         public event EventHandler<AssociationConfirmEventArgs> AssociationConfirm
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add => eventSet.Add(RAfarZES9JY, value);
+            add => eventSet.Add(AssociationConfirmKey, value);
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove => eventSet.Remove(RAfarZES9JY, value);
+            remove => eventSet.Remove(AssociationConfirmKey, value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnAssociationConfirm(AssociationConfirmEventArgs e) => eventSet.Raise(RAfarZES9JY, this, e);
+        protected virtual void OnAssociationConfirm(AssociationConfirmEventArgs e) => eventSet.Raise(AssociationConfirmKey, this, e);
 
         /// <summary>
         /// Parses a confirm packet; the field order and widths match SendAssociationConfirm.
@@ -195,14 +195,14 @@ namespace ZigBeeBridge
         protected void ParseAssociationConfirm(ZtcDataPacket ztcData)
         {
             AssociationConfirmData data = new AssociationConfirmData();
-            data.Vd4aGW6Wk = ztcData.GetParamValueAsByte("NextFragmentPresent");
-            data.r6Yls90Iw = ztcData.GetParamValueAsUInt16("SourceAddress");
-            data.dlw = ztcData.GetParamValueAsByte("SrcEndPoint");
-            data.gf0Onx1OD = ztcData.GetParamValueAsByte("DstEndPoint");
-            data.qZ6JSGpLi = ztcData.GetParamValueAsUInt16("Choice");
-            data.ef1hcwyge = ztcData.GetParamValueAsUInt16("Length");
-            data.NHt8AY9HW = ztcData.GetParamValueAsUInt16("AssociationResult");
-            data.jdfxDWTj2 = ztcData.GetParamValueAsByte("DataProtoList");
+            data.NextFragmentPresent = ztcData.GetParamValueAsByte("NextFragmentPresent");
+            data.SourceAddress = ztcData.GetParamValueAsUInt16("SourceAddress");
+            data.SrcEndPoint = ztcData.GetParamValueAsByte("SrcEndPoint");
+            data.DstEndPoint = ztcData.GetParamValueAsByte("DstEndPoint");
+            data.Choice = ztcData.GetParamValueAsUInt16("Choice");
+            data.Length = ztcData.GetParamValueAsUInt16("Length");
+            data.AssociationResult = ztcData.GetParamValueAsUInt16("AssociationResult");
+            data.DataProtoList = ztcData.GetParamValueAsByte("DataProtoList");
             OnAssociationConfirm(new AssociationConfirmEventArgs(data));
         }
 
@@ -213,20 +213,20 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendObjectInvokeResponse(ObjectInvokeResponseData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().pNVAgKhII2.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
-            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlx);
-            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.gf0Onx1OD);
-            ztcDataPacket.SetParamValueAsUInt16("Choice", data.qZ6JSGpLi);
-            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ef1hcwyge);
-            // OctetStringLength and InvokeId are both 16-bit, so data.NHt8AY9HW and data.jdfxDWTj2
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().ObjectInvokeResponseFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.SourceAddress);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.SrcEndPoint);
+            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.DstEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("Choice", data.Choice);
+            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ChoiceLength);
+            // OctetStringLength and InvokeId are both 16-bit, so data.OctetStringLength and data.InvokeId
             // are treated here as 16-bit values rather than bytes.
-            ztcDataPacket.SetParamValueAsUInt16("OctetStringLength", data.NHt8AY9HW);
-            ztcDataPacket.SetParamValueAsUInt16("InvokeId", data.jdfxDWTj2);
-            ztcDataPacket.SetParamValueAsUInt16("RoivChoice", data.tAgcZW32v);
-            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ef1hcwyge);
-            ztcDataPacket.SetParamValueAsByte("ObjectData", data.Ex6YiMT4M);
+            ztcDataPacket.SetParamValueAsUInt16("OctetStringLength", data.OctetStringLength);
+            ztcDataPacket.SetParamValueAsUInt16("InvokeId", data.InvokeId);
+            ztcDataPacket.SetParamValueAsUInt16("RoivChoice", data.RoivChoice);
+            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ChoiceLength);
+            ztcDataPacket.SetParamValueAsByte("ObjectData", data.ObjectData);
             // The request goes out as (181, 17) and the response as (182, 17); the second byte is
             // shared and the first separates the two directions.
             Framer.Send(182, 17, ztcDataPacket.GetBytes());
@@ -254,17 +254,17 @@ namespace ZigBeeBridge
         protected void ParseObjectInvokeResponse(ZtcDataPacket ztcData)
         {
             ObjectInvokeResponseData data = new ObjectInvokeResponseData();
-            data.Vd4aGW6Wk = ztcData.GetParamValueAsByte("NextFragmentPresent");
-            data.r6Yls90Iw = ztcData.GetParamValueAsUInt16("SourceAddress");
-            data.dlx = ztcData.GetParamValueAsByte("SrcEndPoint");
-            data.gf0Onx1OD = ztcData.GetParamValueAsByte("DstEndPoint");
-            data.qZ6JSGpLi = ztcData.GetParamValueAsUInt16("Choice");
-            data.ef1hcwyge = ztcData.GetParamValueAsUInt16("ChoiceLength");
-            data.NHt8AY9HW = ztcData.GetParamValueAsUInt16("OctetStringLength");
-            data.jdfxDWTj2 = ztcData.GetParamValueAsUInt16("InvokeId");
-            data.tAgcZW32v = ztcData.GetParamValueAsUInt16("RoivChoice");
-            data.ef1hcwyge = ztcData.GetParamValueAsUInt16("ChoiceLength");
-            data.Ex6YiMT4M = ztcData.GetParamValueAsByte("ObjectData");
+            data.NextFragmentPresent = ztcData.GetParamValueAsByte("NextFragmentPresent");
+            data.SourceAddress = ztcData.GetParamValueAsUInt16("SourceAddress");
+            data.SrcEndPoint = ztcData.GetParamValueAsByte("SrcEndPoint");
+            data.DstEndPoint = ztcData.GetParamValueAsByte("DstEndPoint");
+            data.Choice = ztcData.GetParamValueAsUInt16("Choice");
+            data.ChoiceLength = ztcData.GetParamValueAsUInt16("ChoiceLength");
+            data.OctetStringLength = ztcData.GetParamValueAsUInt16("OctetStringLength");
+            data.InvokeId = ztcData.GetParamValueAsUInt16("InvokeId");
+            data.RoivChoice = ztcData.GetParamValueAsUInt16("RoivChoice");
+            data.ChoiceLength = ztcData.GetParamValueAsUInt16("ChoiceLength");
+            data.ObjectData = ztcData.GetParamValueAsByte("ObjectData");
             OnObjectInvokeResponse(new ObjectInvokeResponseEventArgs(data));
         }
 
@@ -275,18 +275,18 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendObjectInvokeRequest(ObjectInvokeRequestData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().cis.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.Vd4aGW6Wk);
-            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.r6Yls90Iw);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dlz);
-            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.gf0Onx1OD);
-            ztcDataPacket.SetParamValueAsUInt16("Choice", data.qZ6JSGpLi);
-            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ef1hcwyge);
-            ztcDataPacket.SetParamValueAsUInt16("OctetStringLength", data.NHt8AY9HW);
-            ztcDataPacket.SetParamValueAsUInt16("InvokeId", data.jdfxDWTj2);
-            ztcDataPacket.SetParamValueAsUInt16("RoivChoice", data.tAgcZW32v);
-            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ef1hcwyge);
-            ztcDataPacket.SetParamValueAsByte("ObjectData", data.Ex6YiMT4M);
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().ObjectInvokeRequestFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.SourceAddress);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.SrcEndPoint);
+            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.DstEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("Choice", data.Choice);
+            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ChoiceLength);
+            ztcDataPacket.SetParamValueAsUInt16("OctetStringLength", data.OctetStringLength);
+            ztcDataPacket.SetParamValueAsUInt16("InvokeId", data.InvokeId);
+            ztcDataPacket.SetParamValueAsUInt16("RoivChoice", data.RoivChoice);
+            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ChoiceLength);
+            ztcDataPacket.SetParamValueAsByte("ObjectData", data.ObjectData);
             Framer.Send(181, 17, ztcDataPacket.GetBytes());
         }
 
@@ -307,17 +307,17 @@ namespace ZigBeeBridge
         protected void ParseObjectInvokeRequest(ZtcDataPacket ztcData)
         {
             ObjectInvokeRequestData data = new ObjectInvokeRequestData();
-            data.Vd4aGW6Wk = ztcData.GetParamValueAsByte("NextFragmentPresent");
-            data.r6Yls90Iw = ztcData.GetParamValueAsUInt16("SourceAddress");
-            data.dlz = ztcData.GetParamValueAsByte("SrcEndPoint");
-            data.gf0Onx1OD = ztcData.GetParamValueAsByte("DstEndPoint");
-            data.qZ6JSGpLi = ztcData.GetParamValueAsUInt16("Choice");
-            data.ef1hcwyge = ztcData.GetParamValueAsUInt16("ChoiceLength");
-            data.NHt8AY9HW = ztcData.GetParamValueAsUInt16("OctetStringLength");
-            data.jdfxDWTj2 = ztcData.GetParamValueAsUInt16("InvokeId");
-            data.tAgcZW32v = ztcData.GetParamValueAsUInt16("RoivChoice");
-            data.ef1hcwyge = ztcData.GetParamValueAsUInt16("ChoiceLength");
-            data.Ex6YiMT4M = ztcData.GetParamValueAsByte("ObjectData");
+            data.NextFragmentPresent = ztcData.GetParamValueAsByte("NextFragmentPresent");
+            data.SourceAddress = ztcData.GetParamValueAsUInt16("SourceAddress");
+            data.SrcEndPoint = ztcData.GetParamValueAsByte("SrcEndPoint");
+            data.DstEndPoint = ztcData.GetParamValueAsByte("DstEndPoint");
+            data.Choice = ztcData.GetParamValueAsUInt16("Choice");
+            data.ChoiceLength = ztcData.GetParamValueAsUInt16("ChoiceLength");
+            data.OctetStringLength = ztcData.GetParamValueAsUInt16("OctetStringLength");
+            data.InvokeId = ztcData.GetParamValueAsUInt16("InvokeId");
+            data.RoivChoice = ztcData.GetParamValueAsUInt16("RoivChoice");
+            data.ChoiceLength = ztcData.GetParamValueAsUInt16("ChoiceLength");
+            data.ObjectData = ztcData.GetParamValueAsByte("ObjectData");
             OnObjectInvokeRequest(new ObjectInvokeRequestEventArgs(data));
         }
 
@@ -328,11 +328,11 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendFragment(FragmentData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().FswAoTyYcD.GetNewZtcPacket();
-            // FragmentData uses the field hqva81PNB for this flag, while the association and
-            // invoke data types use Vd4aGW6Wk.
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
-            ztcDataPacket.SetParamValueAsByte("FragmentData", data.dmb);
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().FragmentFrame.GetNewZtcPacket();
+            // FragmentData uses the field NextFragmentPresent for this flag, while the association and
+            // invoke data types use NextFragmentPresent.
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsByte("FragmentData", data.Data);
             // The fragment goes out as (181, 253) and its confirm as (182, 253).
             Framer.Send(181, 253, ztcDataPacket.GetBytes());
         }
@@ -359,21 +359,21 @@ namespace ZigBeeBridge
         protected void ParseFragmentIndication(ZtcDataPacket ztcData)
         {
             FragmentData data = new FragmentData();
-            data.hqva81PNB = ztcData.GetParamValueAsByte("NextFragmentPresent");
-            data.dmb = ztcData.GetParamValueAsByte("FragmentData");
+            data.NextFragmentPresent = ztcData.GetParamValueAsByte("NextFragmentPresent");
+            data.Data = ztcData.GetParamValueAsByte("FragmentData");
             OnFragmentIndication(new FragmentIndicationEventArgs(data));
         }
 
         /// <summary>
-        /// Same layout as SendFragment, but the fragment data comes from dmc and the packet uses
+        /// Same layout as SendFragment, but the fragment data comes from FragmentData and the packet uses
         /// the confirm frame.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendFragmentConfirm(FragmentConfirmData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().rxQAbh2QOu.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
-            ztcDataPacket.SetParamValueAsByte("FragmentData", data.dmc);
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().FragmentConfirmFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsByte("FragmentData", data.FragmentData);
             Framer.Send(182, 253, ztcDataPacket.GetBytes());
         }
 
@@ -395,8 +395,8 @@ namespace ZigBeeBridge
         protected void ParseFragmentConfirm(ZtcDataPacket ztcData)
         {
             FragmentConfirmData data = new FragmentConfirmData();
-            data.hqva81PNB = ztcData.GetParamValueAsByte("NextFragmentPresent");
-            data.dmc = ztcData.GetParamValueAsByte("FragmentData");
+            data.NextFragmentPresent = ztcData.GetParamValueAsByte("NextFragmentPresent");
+            data.FragmentData = ztcData.GetParamValueAsByte("FragmentData");
             OnFragmentConfirm(new FragmentConfirmEventArgs(data));
         }
 
@@ -407,18 +407,18 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendRorsIndication(RorsIndicationData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().vr1AsVXGJL.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
-            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.dmd);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dme);
-            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.Tk1Ioif5x);
-            ztcDataPacket.SetParamValueAsUInt16("Choice", data.dmf);
-            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.RrFfJuZTV);
-            ztcDataPacket.SetParamValueAsUInt16("OctetStringLength", data.gUT8r1IFk);
-            ztcDataPacket.SetParamValueAsUInt16("InvokeId", data.DJIyMgNG3);
-            ztcDataPacket.SetParamValueAsUInt16("RorsChoice", data.A2LiUhwjy);
-            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.RrFfJuZTV);
-            ztcDataPacket.SetParamValueAsByte("ObjectData", data.Bv0YBvpPI);
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().RorsIndicationFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.SourceAddress);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.SrcEndPoint);
+            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.DstEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("Choice", data.Choice);
+            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ChoiceLength);
+            ztcDataPacket.SetParamValueAsUInt16("OctetStringLength", data.OctetStringLength);
+            ztcDataPacket.SetParamValueAsUInt16("InvokeId", data.InvokeId);
+            ztcDataPacket.SetParamValueAsUInt16("RorsChoice", data.RorsChoice);
+            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ChoiceLength);
+            ztcDataPacket.SetParamValueAsByte("ObjectData", data.ObjectData);
             // The indication goes out as (181, 33) and the confirm as (182, 33).
             Framer.Send(181, 33, ztcDataPacket.GetBytes());
         }
@@ -444,39 +444,39 @@ namespace ZigBeeBridge
         protected void ParseRorsIndication(ZtcDataPacket ztcData)
         {
             RorsIndicationData data = new RorsIndicationData();
-            data.hqva81PNB = ztcData.GetParamValueAsByte("NextFragmentPresent");
-            data.dmd = ztcData.GetParamValueAsUInt16("SourceAddress");
-            data.dme = ztcData.GetParamValueAsByte("SrcEndPoint");
-            data.Tk1Ioif5x = ztcData.GetParamValueAsByte("DstEndPoint");
-            data.dmf = ztcData.GetParamValueAsUInt16("Choice");
-            data.RrFfJuZTV = ztcData.GetParamValueAsUInt16("ChoiceLength");
-            data.gUT8r1IFk = ztcData.GetParamValueAsUInt16("OctetStringLength");
-            data.DJIyMgNG3 = ztcData.GetParamValueAsUInt16("InvokeId");
-            data.A2LiUhwjy = ztcData.GetParamValueAsUInt16("RorsChoice");
-            data.RrFfJuZTV = ztcData.GetParamValueAsUInt16("ChoiceLength");
-            data.Bv0YBvpPI = ztcData.GetParamValueAsByte("ObjectData");
+            data.NextFragmentPresent = ztcData.GetParamValueAsByte("NextFragmentPresent");
+            data.SourceAddress = ztcData.GetParamValueAsUInt16("SourceAddress");
+            data.SrcEndPoint = ztcData.GetParamValueAsByte("SrcEndPoint");
+            data.DstEndPoint = ztcData.GetParamValueAsByte("DstEndPoint");
+            data.Choice = ztcData.GetParamValueAsUInt16("Choice");
+            data.ChoiceLength = ztcData.GetParamValueAsUInt16("ChoiceLength");
+            data.OctetStringLength = ztcData.GetParamValueAsUInt16("OctetStringLength");
+            data.InvokeId = ztcData.GetParamValueAsUInt16("InvokeId");
+            data.RorsChoice = ztcData.GetParamValueAsUInt16("RorsChoice");
+            data.ChoiceLength = ztcData.GetParamValueAsUInt16("ChoiceLength");
+            data.ObjectData = ztcData.GetParamValueAsByte("ObjectData");
             OnRorsIndication(new RorsIndicationEventArgs(data));
         }
 
         /// <summary>
         /// The confirm sends the same fields as the indication. Only the source address, source
-        /// endpoint and choice come from different members: dmg, dmh and dmi.
+        /// endpoint and choice come from different members: SourceAddress, SrcEndPoint and Choice.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendRorsConfirm(RorsConfirmData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().KrpXaCUHMm.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
-            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.dmg);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dmh);
-            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.Tk1Ioif5x);
-            ztcDataPacket.SetParamValueAsUInt16("Choice", data.dmi);
-            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.RrFfJuZTV);
-            ztcDataPacket.SetParamValueAsUInt16("OctetStringLength", data.gUT8r1IFk);
-            ztcDataPacket.SetParamValueAsUInt16("InvokeId", data.DJIyMgNG3);
-            ztcDataPacket.SetParamValueAsUInt16("RorsChoice", data.A2LiUhwjy);
-            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.RrFfJuZTV);
-            ztcDataPacket.SetParamValueAsByte("ObjectData", data.Bv0YBvpPI);
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().RorsConfirmFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.SourceAddress);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.SrcEndPoint);
+            ztcDataPacket.SetParamValueAsByte("DstEndPoint", data.DstEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("Choice", data.Choice);
+            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ChoiceLength);
+            ztcDataPacket.SetParamValueAsUInt16("OctetStringLength", data.OctetStringLength);
+            ztcDataPacket.SetParamValueAsUInt16("InvokeId", data.InvokeId);
+            ztcDataPacket.SetParamValueAsUInt16("RorsChoice", data.RorsChoice);
+            ztcDataPacket.SetParamValueAsUInt16("ChoiceLength", data.ChoiceLength);
+            ztcDataPacket.SetParamValueAsByte("ObjectData", data.ObjectData);
             Framer.Send(182, 33, ztcDataPacket.GetBytes());
         }
 
@@ -497,17 +497,17 @@ namespace ZigBeeBridge
         protected void ParseRorsConfirm(ZtcDataPacket ztcData)
         {
             RorsConfirmData data = new RorsConfirmData();
-            data.hqva81PNB = ztcData.GetParamValueAsByte("NextFragmentPresent");
-            data.dmg = ztcData.GetParamValueAsUInt16("SourceAddress");
-            data.dmh = ztcData.GetParamValueAsByte("SrcEndPoint");
-            data.Tk1Ioif5x = ztcData.GetParamValueAsByte("DstEndPoint");
-            data.dmi = ztcData.GetParamValueAsUInt16("Choice");
-            data.RrFfJuZTV = ztcData.GetParamValueAsUInt16("ChoiceLength");
-            data.gUT8r1IFk = ztcData.GetParamValueAsUInt16("OctetStringLength");
-            data.DJIyMgNG3 = ztcData.GetParamValueAsUInt16("InvokeId");
-            data.A2LiUhwjy = ztcData.GetParamValueAsUInt16("RorsChoice");
-            data.RrFfJuZTV = ztcData.GetParamValueAsUInt16("ChoiceLength");
-            data.Bv0YBvpPI = ztcData.GetParamValueAsByte("ObjectData");
+            data.NextFragmentPresent = ztcData.GetParamValueAsByte("NextFragmentPresent");
+            data.SourceAddress = ztcData.GetParamValueAsUInt16("SourceAddress");
+            data.SrcEndPoint = ztcData.GetParamValueAsByte("SrcEndPoint");
+            data.DstEndPoint = ztcData.GetParamValueAsByte("DstEndPoint");
+            data.Choice = ztcData.GetParamValueAsUInt16("Choice");
+            data.ChoiceLength = ztcData.GetParamValueAsUInt16("ChoiceLength");
+            data.OctetStringLength = ztcData.GetParamValueAsUInt16("OctetStringLength");
+            data.InvokeId = ztcData.GetParamValueAsUInt16("InvokeId");
+            data.RorsChoice = ztcData.GetParamValueAsUInt16("RorsChoice");
+            data.ChoiceLength = ztcData.GetParamValueAsUInt16("ChoiceLength");
+            data.ObjectData = ztcData.GetParamValueAsByte("ObjectData");
             OnRorsConfirm(new RorsConfirmEventArgs(data));
         }
 
@@ -518,7 +518,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendActionCommand(ActionCommandData data)
         {
-            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().PCvXcutSQZ.GetNewZtcPacket();
+            ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().ActionCommandFrame.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", data.hqva81PNB);
             ztcDataPacket.SetParamValueAsUInt16("SourceAddress", data.dmj);
             ztcDataPacket.SetParamValueAsByte("SrcEndPoint", data.dmk);

@@ -24,14 +24,14 @@ namespace ZigBeeBridge {
 		internal void SendDataBlock(dv.DataBlockMessage a) {
 			// Field names passed to SetParamValueAs* must match the names in the catalog entry
 			// exactly, and the setter type must match the field width declared there.
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().uskqNHXooP.GetNewZtcPacket();
-			b.SetParamValueAsByte ("BlockNumber", a.UtEaiuqPI);
-			b.SetParamValueAsByte ("MoreBlocks", a.OLul4Lk1l);
-			b.SetParamValueAsByte ("iDataLen", a.ubySwluwC);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().DataBlockFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("BlockNumber", a.BlockNumber);
+			b.SetParamValueAsByte ("MoreBlocks", a.MoreBlocks);
+			b.SetParamValueAsByte ("iDataLen", a.DataLen);
 			// The payload array goes in as given; iDataLen is set separately from the caller's
 			// value and is not derived from the array length, so the caller must keep the two
 			// consistent.
-			b.SetParamValueAsByteArray ("pData", a.djt);
+			b.SetParamValueAsByteArray ("pData", a.PData);
 			// Every Send builds a fresh packet from its catalog entry, sets each field by name and
 			// sends it in one Framer.Send call. The first argument is the opcode group and the
 			// second the opcode within it. Here 157/2 is the data block command; the receiving
@@ -49,10 +49,10 @@ namespace ZigBeeBridge {
 			// Each Parse method mirrors its Send method field for field, reading the same names
 			// with the same widths, so a field added to one side must be added to the other.
 			dv.DataBlockMessage b = new dv.DataBlockMessage ();
-			b.UtEaiuqPI = a.GetParamValueAsByte ("BlockNumber");
-			b.OLul4Lk1l = a.GetParamValueAsByte ("MoreBlocks");
-			b.ubySwluwC = a.GetParamValueAsByte ("iDataLen");
-			b.djt = a.GetParamValueAsByteArray ("pData");
+			b.BlockNumber = a.GetParamValueAsByte ("BlockNumber");
+			b.MoreBlocks = a.GetParamValueAsByte ("MoreBlocks");
+			b.DataLen = a.GetParamValueAsByte ("iDataLen");
+			b.PData = a.GetParamValueAsByteArray ("pData");
 			// The event fires synchronously on whatever thread called Parse; handlers that touch
 			// Windows Forms controls must marshal to the UI thread themselves.
 			RaiseDataBlock (new App.Frames2.FrameEventArgs(b));
@@ -71,8 +71,8 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendAssignedConfirm(py1RKiyPThHKwFrmZTu.AssignedConfirmMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().RlMq5w3akn.GetNewZtcPacket();
-			b.SetParamValueAsByte ("AssignedConfirmID", a.UtEaiuqPI);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().AssignedConfirmFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("AssignedConfirmID", a.AssignedConfirmID);
 			Framer.Send(157, 3, b.GetBytes());
 		}
 
@@ -84,7 +84,7 @@ namespace ZigBeeBridge {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseAssignedConfirm(ElteTec.Ztc.ZtcDataPacket a) {
 			py1RKiyPThHKwFrmZTu.AssignedConfirmMessage b = new py1RKiyPThHKwFrmZTu.AssignedConfirmMessage ();
-			b.UtEaiuqPI = a.GetParamValueAsByte ("AssignedConfirmID");
+			b.AssignedConfirmID = a.GetParamValueAsByte ("AssignedConfirmID");
 			RaiseAssignedConfirm (new App.Segments.SegmentEventArgs(b));
 		}
 
@@ -101,10 +101,10 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendDeviceStatus(Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().KGIqkB9XlZ.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().DeviceStatusFrame.GetNewZtcPacket();
 			// The status enum is cast down to a byte on the wire; enum values above 255 would be
 			// truncated silently.
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			Framer.Send(157, 16, b.GetBytes());
 		}
 
@@ -118,25 +118,25 @@ namespace ZigBeeBridge {
 			Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage b = new Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage ();
 			// The raw byte is cast straight to the enum with no range check, so a byte the enum
 			// does not name still arrives as a numeric value.
-			b.UtEaiuqPI = (b3yjkU9c2h399RRRZyt.DeviceStatusCode)a.GetParamValueAsByte ("Status");
+			b.Status = (b3yjkU9c2h399RRRZyt.DeviceStatusCode)a.GetParamValueAsByte ("Status");
 			RaiseDeviceStatus (new App.Packets2.PacketEventArgs(b));
 		}
 
 		public event EventHandler<App.Snapshots.SnapshotEventArgs> Stage {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
-				eventSet.Add(nPEass0kZwm, value);
+				eventSet.Add(StageKey, value);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove {
-				eventSet.Remove(nPEass0kZwm, value);
+				eventSet.Remove(StageKey, value);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendStage(b2a7wwyEHVNYorcTuTZ.SnapshotState a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().otKq9LQSSw.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().StageFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			// Stage, Level, Mode, Health and Profile share a one-byte Status layout and differ
 			// only in catalog entry and opcode (157/17 to 157/21), so a copied method must get
 			// both of those changed.
@@ -145,13 +145,13 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void RaiseStage(App.Snapshots.SnapshotEventArgs a) {
-			eventSet.Raise (nPEass0kZwm, this, a);
+			eventSet.Raise (StageKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseStage(ElteTec.Ztc.ZtcDataPacket a) {
 			b2a7wwyEHVNYorcTuTZ.SnapshotState b = new b2a7wwyEHVNYorcTuTZ.SnapshotState ();
-			b.UtEaiuqPI = (F1RRmD9IIqemoGG1jfS.StageCode)a.GetParamValueAsByte ("Status");
+			b.Status = (F1RRmD9IIqemoGG1jfS.StageCode)a.GetParamValueAsByte ("Status");
 			RaiseStage (new App.Snapshots.SnapshotEventArgs(b));
 		}
 
@@ -168,8 +168,8 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendLevel(gd.LevelMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().yeqqrIF3m6.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().LevelFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			Framer.Send(157, 18, b.GetBytes());
 		}
 
@@ -181,37 +181,37 @@ namespace ZigBeeBridge {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseLevel(ElteTec.Ztc.ZtcDataPacket a) {
 			gd.LevelMessage b = new gd.LevelMessage ();
-			b.UtEaiuqPI = (ckU7lM9vjbI47EBMqpG.LevelCode)a.GetParamValueAsByte ("Status");
+			b.Status = (ckU7lM9vjbI47EBMqpG.LevelCode)a.GetParamValueAsByte ("Status");
 			RaiseLevel (new App.Sessions2.SessionEventArgs(b));
 		}
 
 		public event EventHandler<App.Messages.MessageEventArgs> Mode {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
-				eventSet.Add(AGIasrIr0PR, value);
+				eventSet.Add(ModeKey, value);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove {
-				eventSet.Remove(AGIasrIr0PR, value);
+				eventSet.Remove(ModeKey, value);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendMode(T8YdaIyI1GVuorSP3w5.MessageBody a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().Jbsq4y8YmR.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().ModeFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			Framer.Send(157, 19, b.GetBytes());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void RaiseMode(App.Messages.MessageEventArgs a) {
-			eventSet.Raise (AGIasrIr0PR, this, a);
+			eventSet.Raise (ModeKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseMode(ElteTec.Ztc.ZtcDataPacket a) {
 			T8YdaIyI1GVuorSP3w5.MessageBody b = new T8YdaIyI1GVuorSP3w5.MessageBody ();
-			b.UtEaiuqPI = (sAeORE9b6pXjhvpOJQ1.ModeCode)a.GetParamValueAsByte ("Status");
+			b.Status = (sAeORE9b6pXjhvpOJQ1.ModeCode)a.GetParamValueAsByte ("Status");
 			RaiseMode (new App.Messages.MessageEventArgs(b));
 		}
 
@@ -228,8 +228,8 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendHealth(VtyOQ2yvbnHQafMR5Em.HealthMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().simqTH9phi.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().HealthFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			Framer.Send(157, 20, b.GetBytes());
 		}
 
@@ -241,7 +241,7 @@ namespace ZigBeeBridge {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseHealth(ElteTec.Ztc.ZtcDataPacket a) {
 			VtyOQ2yvbnHQafMR5Em.HealthMessage b = new VtyOQ2yvbnHQafMR5Em.HealthMessage ();
-			b.UtEaiuqPI = (nY4Jdh9yP6rsUUYt2G4.HealthCode)a.GetParamValueAsByte ("Status");
+			b.Status = (nY4Jdh9yP6rsUUYt2G4.HealthCode)a.GetParamValueAsByte ("Status");
 			RaiseHealth (new App.Requests.RequestEventArgs(b));
 		}
 
@@ -258,8 +258,8 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendProfile(uUtiSaybO5sLsI2Enrb.ProfileMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().cfn.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().ProfileFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			Framer.Send(157, 21, b.GetBytes());
 		}
 
@@ -271,7 +271,7 @@ namespace ZigBeeBridge {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseProfile(ElteTec.Ztc.ZtcDataPacket a) {
 			uUtiSaybO5sLsI2Enrb.ProfileMessage b = new uUtiSaybO5sLsI2Enrb.ProfileMessage ();
-			b.UtEaiuqPI = (qMeglO9FJ04eGqFw3Ta.ProfileCode)a.GetParamValueAsByte ("Status");
+			b.Status = (qMeglO9FJ04eGqFw3Ta.ProfileCode)a.GetParamValueAsByte ("Status");
 			RaiseProfile (new App.Responses2.ResponseEventArgs(b));
 		}
 
@@ -288,16 +288,16 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendBindRequest(aj.BindRequestMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().RdSqMem3yu.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().BindRequestFrame98_07.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			// SrcAddr and DstAddr are written as 64-bit values whatever DstAddrMode says; the mode
 			// byte tells the receiver how much of DstAddr to read.
-			b.SetParamValueAsUInt64 ("SrcAddr", a.OLul4Lk1l);
-			b.SetParamValueAsByte ("SrcEndpoint", a.ubySwluwC);
-			b.SetParamValueAsUInt16 ("ClusterId", a.dju);
-			b.SetParamValueAsByte ("DstAddrMode", a.FreJdVlIG);
-			b.SetParamValueAsUInt64 ("DstAddr", a.MGl2q1u5U);
-			b.SetParamValueAsByte ("DstEndpoint", a.Zir8AlekD);
+			b.SetParamValueAsUInt64 ("SrcAddr", a.SrcAddr);
+			b.SetParamValueAsByte ("SrcEndpoint", a.SrcEndpoint);
+			b.SetParamValueAsUInt16 ("ClusterId", a.ClusterId);
+			b.SetParamValueAsByte ("DstAddrMode", a.DstAddrMode);
+			b.SetParamValueAsUInt64 ("DstAddr", a.DstAddr);
+			b.SetParamValueAsByte ("DstEndpoint", a.DstEndpoint);
 			// Bind request uses opcode group 152, not 157, so it goes to a different layer of the
 			// stack than the status messages above.
 			Framer.Send(152, 7, b.GetBytes());
@@ -313,79 +313,79 @@ namespace ZigBeeBridge {
 			aj.BindRequestMessage b = new aj.BindRequestMessage ();
 			// Field order here matches SendBindRequest; the named getters do not depend on order,
 			// but keeping it aligned makes mismatches easy to spot.
-			b.UtEaiuqPI = (jo.BindRequestCode)a.GetParamValueAsByte ("Status");
-			b.OLul4Lk1l = a.GetParamValueAsUInt64 ("SrcAddr");
-			b.ubySwluwC = a.GetParamValueAsByte ("SrcEndpoint");
-			b.dju = a.GetParamValueAsUInt16 ("ClusterId");
-			b.FreJdVlIG = a.GetParamValueAsByte ("DstAddrMode");
-			b.MGl2q1u5U = a.GetParamValueAsUInt64 ("DstAddr");
-			b.Zir8AlekD = a.GetParamValueAsByte ("DstEndpoint");
+			b.Status = (jo.BindRequestCode)a.GetParamValueAsByte ("Status");
+			b.SrcAddr = a.GetParamValueAsUInt64 ("SrcAddr");
+			b.SrcEndpoint = a.GetParamValueAsByte ("SrcEndpoint");
+			b.ClusterId = a.GetParamValueAsUInt16 ("ClusterId");
+			b.DstAddrMode = a.GetParamValueAsByte ("DstAddrMode");
+			b.DstAddr = a.GetParamValueAsUInt64 ("DstAddr");
+			b.DstEndpoint = a.GetParamValueAsByte ("DstEndpoint");
 			RaiseBindRequest (new App.Targets.TargetEventArgs(b));
 		}
 
 		public event EventHandler<App.Profiles2.ProfileEventArgs> Route {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
-				eventSet.Add(Mogas50DZs4, value);
+				eventSet.Add(RouteKey, value);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove {
-				eventSet.Remove(Mogas50DZs4, value);
+				eventSet.Remove(RouteKey, value);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendRoute(SbTxjNyFnNgXYNOvqSu.ProfileSettings a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().VNgqAeMfGC.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().RouteFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			// Route shares the one-byte Status layout but sits in group 152 at opcode 204.
 			Framer.Send(152, 204, b.GetBytes());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void RaiseRoute(App.Profiles2.ProfileEventArgs a) {
-			eventSet.Raise (Mogas50DZs4, this, a);
+			eventSet.Raise (RouteKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseRoute(ElteTec.Ztc.ZtcDataPacket a) {
 			SbTxjNyFnNgXYNOvqSu.ProfileSettings b = new SbTxjNyFnNgXYNOvqSu.ProfileSettings ();
-			b.UtEaiuqPI = (r1Jjvh9LsbCbV0AwkYe.RouteCode)a.GetParamValueAsByte ("Status");
+			b.Status = (r1Jjvh9LsbCbV0AwkYe.RouteCode)a.GetParamValueAsByte ("Status");
 			RaiseRoute (new App.Profiles2.ProfileEventArgs(b));
 		}
 
 		public event EventHandler<App.Metrics2.MetricEventArgs> GroupAdd {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
-				eventSet.Add(MdhasMmme3A, value);
+				eventSet.Add(GroupAddKey, value);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove {
-				eventSet.Remove(MdhasMmme3A, value);
+				eventSet.Remove(GroupAddKey, value);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendGroupAdd(kKyVtFyQg04e2CVdiAM.GroupAddMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().sdYqHVStoh.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().GroupAddFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			// GroupId is 16 bits wide; Endpoint is a single byte.
-			b.SetParamValueAsUInt16 ("GroupId", a.OLul4Lk1l);
-			b.SetParamValueAsByte ("Endpoint", a.ubySwluwC);
+			b.SetParamValueAsUInt16 ("GroupId", a.GroupId);
+			b.SetParamValueAsByte ("Endpoint", a.Endpoint);
 			Framer.Send(152, 232, b.GetBytes());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void RaiseGroupAdd(App.Metrics2.MetricEventArgs a) {
-			eventSet.Raise (MdhasMmme3A, this, a);
+			eventSet.Raise (GroupAddKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseGroupAdd(ElteTec.Ztc.ZtcDataPacket a) {
 			kKyVtFyQg04e2CVdiAM.GroupAddMessage b = new kKyVtFyQg04e2CVdiAM.GroupAddMessage ();
-			b.UtEaiuqPI = (sk4usj9Kn3AEFPR3QQX.GroupAddCode)a.GetParamValueAsByte ("Status");
-			b.OLul4Lk1l = a.GetParamValueAsUInt16 ("GroupId");
-			b.ubySwluwC = a.GetParamValueAsByte ("Endpoint");
+			b.Status = (sk4usj9Kn3AEFPR3QQX.GroupAddCode)a.GetParamValueAsByte ("Status");
+			b.GroupId = a.GetParamValueAsUInt16 ("GroupId");
+			b.Endpoint = a.GetParamValueAsByte ("Endpoint");
 			RaiseGroupAdd (new App.Metrics2.MetricEventArgs(b));
 		}
 
@@ -402,10 +402,10 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendGroupRemove(ygFGL8yLobm4VrEw90i.GroupRemoveMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().HNdqPId1sK.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.UtEaiuqPI);
-			b.SetParamValueAsUInt16 ("GroupId", a.OLul4Lk1l);
-			b.SetParamValueAsByte ("Endpoint", a.ubySwluwC);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().GroupRemoveFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
+			b.SetParamValueAsUInt16 ("GroupId", a.GroupId);
+			b.SetParamValueAsByte ("Endpoint", a.Endpoint);
 			// Group remove has the same three fields as group add and differs only in catalog
 			// entry and opcode (233 versus 232).
 			Framer.Send(152, 233, b.GetBytes());
@@ -419,9 +419,9 @@ namespace ZigBeeBridge {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseGroupRemove(ElteTec.Ztc.ZtcDataPacket a) {
 			ygFGL8yLobm4VrEw90i.GroupRemoveMessage b = new ygFGL8yLobm4VrEw90i.GroupRemoveMessage ();
-			b.UtEaiuqPI = (Cs7lMS91swjkA7nIk93.GroupRemoveCode)a.GetParamValueAsByte ("Status");
-			b.OLul4Lk1l = a.GetParamValueAsUInt16 ("GroupId");
-			b.ubySwluwC = a.GetParamValueAsByte ("Endpoint");
+			b.Status = (Cs7lMS91swjkA7nIk93.GroupRemoveCode)a.GetParamValueAsByte ("Status");
+			b.GroupId = a.GetParamValueAsUInt16 ("GroupId");
+			b.Endpoint = a.GetParamValueAsByte ("Endpoint");
 			RaiseGroupRemove (new App.Signals2.SignalEventArgs(b));
 		}
 
@@ -438,11 +438,11 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendEndpointStatus(CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().cfo.GetNewZtcPacket();
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().EndpointStatusFrame.GetNewZtcPacket();
 			// This message type stores its status and endpoint in fields named differently from
 			// the others, so those names cannot be copied from the neighbouring methods.
-			b.SetParamValueAsByte ("Status", (byte)a.vULaJLZuN);
-			b.SetParamValueAsByte ("Endpoint", a.WxFlrjAY6);
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
+			b.SetParamValueAsByte ("Endpoint", a.Endpoint);
 			Framer.Send(152, 234, b.GetBytes());
 		}
 
@@ -454,21 +454,21 @@ namespace ZigBeeBridge {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseEndpointStatus(ElteTec.Ztc.ZtcDataPacket a) {
 			CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage b = new CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage ();
-			b.vULaJLZuN = (DEakDn9r9g9kqGeU61e.EndpointStatusCode)a.GetParamValueAsByte ("Status");
-			b.WxFlrjAY6 = a.GetParamValueAsByte ("Endpoint");
+			b.Status = (DEakDn9r9g9kqGeU61e.EndpointStatusCode)a.GetParamValueAsByte ("Status");
+			b.Endpoint = a.GetParamValueAsByte ("Endpoint");
 			RaiseEndpointStatus (new App.Batches.BatchEventArgs(b));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SendBindEntry(dz.ApsDataIndicationInfo a) {
-			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().o92qK9FliC.GetNewZtcPacket();
-			b.SetParamValueAsByte ("Status", (byte)a.vULaJLZuN);
-			b.SetParamValueAsUInt64 ("SrcAddr", a.WxFlrjAY6);
-			b.SetParamValueAsByte ("SrcEndpoint", a.RG4STBtNs);
-			b.SetParamValueAsUInt16 ("ClusterId", a.X4TyU8cqq);
-			b.SetParamValueAsByte ("DstAddrMode", a.RM5JiShr1);
-			b.SetParamValueAsUInt64 ("DstAddr", a.Ao90TLSgp);
-			b.SetParamValueAsByte ("DstEndpoint", a.DAr82Ww1M);
+			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().BindEntryFrame.GetNewZtcPacket();
+			b.SetParamValueAsByte ("Status", (byte)a.Status);
+			b.SetParamValueAsUInt64 ("SrcAddr", a.SrcAddr);
+			b.SetParamValueAsByte ("SrcEndpoint", a.SrcEndpoint);
+			b.SetParamValueAsUInt16 ("ClusterId", a.ClusterId);
+			b.SetParamValueAsByte ("DstAddrMode", a.DstAddrMode);
+			b.SetParamValueAsUInt64 ("DstAddr", a.DstAddr);
+			b.SetParamValueAsByte ("DstEndpoint", a.DstEndpoint);
 			// The fields are the same as the bind request, but the opcode is 152/8 instead of
 			// 152/7, so the stack treats it as a different command.
 			Framer.Send(152, 8, b.GetBytes());

@@ -23,17 +23,17 @@ namespace ZigBeeBridge
 			ApsKeyPairRequestData data = new ApsKeyPairRequestData();
 
 			// The raw byte is cast to AibAttribute with no range check.
-			data.QuPani57d = (AibAttribute)packet.GetParamValueAsByte("AIBAttribute");
+			data.AIBAttribute = (AibAttribute)packet.GetParamValueAsByte("AIBAttribute");
 
 			// The device address and trust centre address are read as 64-bit values; the two frame
 			// counters are read as 32-bit values.
-			data.HT3lcIWp5.vZyaMvYcc.UKcaG59tI = packet.GetParamValueAsUInt64("apsDeviceKeyPairSetaDeviceAddress");
-			data.HT3lcIWp5.vZyaMvYcc.RRrlNvkZ5 = packet.GetParamValueAsByteArray("apsDeviceKeyPairSetaMasterKey");
-			data.HT3lcIWp5.vZyaMvYcc.Vn2Rn8fer = packet.GetParamValueAsByteArray("apsDeviceKeyPairSetaLinkKey");
-			data.HT3lcIWp5.vZyaMvYcc.CHOfWsOjR = packet.GetParamValueAsUInt32("apsDeviceKeyPairSetaOutgoingFrameCounter");
-			data.HT3lcIWp5.vZyaMvYcc.o2dJ2QNjs = packet.GetParamValueAsUInt32("apsDeviceKeyPairSetaIncomingFrameCounter");
-			data.HT3lcIWp5.e5clun96s = packet.GetParamValueAsUInt64("AIBAttributeValueapsTrustCenterAddress");
-			data.HT3lcIWp5.M2rRSS5t7 = packet.GetParamValueAsByte("AIBAttributeValueapsDeviceKeyPairCurrent");
+			data.AIBAttributeValue.ApsDeviceKeyPairSet.DeviceAddress = packet.GetParamValueAsUInt64("apsDeviceKeyPairSetaDeviceAddress");
+			data.AIBAttributeValue.ApsDeviceKeyPairSet.MasterKey = packet.GetParamValueAsByteArray("apsDeviceKeyPairSetaMasterKey");
+			data.AIBAttributeValue.ApsDeviceKeyPairSet.LinkKey = packet.GetParamValueAsByteArray("apsDeviceKeyPairSetaLinkKey");
+			data.AIBAttributeValue.ApsDeviceKeyPairSet.OutgoingFrameCounter = packet.GetParamValueAsUInt32("apsDeviceKeyPairSetaOutgoingFrameCounter");
+			data.AIBAttributeValue.ApsDeviceKeyPairSet.IncomingFrameCounter = packet.GetParamValueAsUInt32("apsDeviceKeyPairSetaIncomingFrameCounter");
+			data.AIBAttributeValue.ApsTrustCenterAddress = packet.GetParamValueAsUInt64("AIBAttributeValueapsTrustCenterAddress");
+			data.AIBAttributeValue.ApsDeviceKeyPairCurrent = packet.GetParamValueAsByte("AIBAttributeValueapsDeviceKeyPairCurrent");
 
 			//fire key pair set confirm event
 			OnApsKeyPairSetConfirmed(new Buffers2.BufferEventArgs(data));
@@ -44,29 +44,29 @@ namespace ZigBeeBridge
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void SendNwkSecurityMaterial(ContextData data)
 		{
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().b3okO70xAv.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NwkSecurityMaterialFrame.GetNewZtcPacket();
 
 
 			// The attribute enum is narrowed to one byte through int; an enum value above 255
 			// would lose its high bits.
-			packet.SetParamValueAsByte("NIBAttribute", (byte) (int) data.QuPani57d);
-			packet.SetParamValueAsByte("NIBAttributeLength", data.HT3lcIWp5);
+			packet.SetParamValueAsByte("NIBAttribute", (byte) (int) data.NIBAttribute);
+			packet.SetParamValueAsByte("NIBAttributeLength", data.NIBAttributeLength);
 			packet.SetParamValueAsByte("nwkSecurityMaterialSetKeySeqNumber",
-			                               data.otQSHWuA1.vZyaMvYcc.UKcaG59tI);
+			                               data.NIBAttributeValue.NwkSecurityMaterialSet.KeySeqNumber);
 			// The outgoing frame counter is written as 32 bits, while the key sequence number and
 			// counter index are single bytes.
 			packet.SetParamValueAsUInt32("nwkSecurityMaterialSetOutgoingFrameCounter",
-			                                 data.otQSHWuA1.vZyaMvYcc.RRrlNvkZ5);
+			                                 data.NIBAttributeValue.NwkSecurityMaterialSet.OutgoingFrameCounter);
 			// The key is copied as a byte array; its length is whatever the caller supplies,
 			// because nothing here checks it.
 			packet.SetParamValueAsByteArray("nwkSecurityMaterialSetKey",
-			                                    data.otQSHWuA1.vZyaMvYcc.Vn2Rn8fer);
+			                                    data.NIBAttributeValue.NwkSecurityMaterialSet.Key);
 			packet.SetParamValueAsByte("nwkSecurityMaterialSetIncomingFrameCounterIndex",
-			                               data.otQSHWuA1.vZyaMvYcc.CHOfWsOjR);
+			                               data.NIBAttributeValue.NwkSecurityMaterialSet.IncomingFrameCounterIndex);
 			packet.SetParamValueAsByte("NIBAttributeValuenwkActiveKeySeqNumber",
-			                               data.otQSHWuA1.e5clun96s);
+			                               data.NIBAttributeValue.NwkActiveKeySeqNumber);
 			packet.SetParamValueAsByte("NIBAttributeValuenwkSecurityMaterialSetCurrent",
-			                               data.otQSHWuA1.M2rRSS5t7);
+			                               data.NIBAttributeValue.NwkSecurityMaterialSetCurrent);
 
 			// The two numbers choose the frame that is sent and must stay paired with the catalog
 			// entry used above.
@@ -114,14 +114,14 @@ namespace ZigBeeBridge
 
 			// The raw byte is cast to NibAttributeId with no range check, so an undefined value
 			// passes through as a plain number.
-			data.QuPani57d = (NibAttributeId) packet.GetParamValueAsByte("NIBAttribute");			
-			data.HT3lcIWp5 = packet.GetParamValueAsByte("NIBAttributeLength");
-			data.otQSHWuA1.vZyaMvYcc.UKcaG59tI = packet.GetParamValueAsByte("nwkSecurityMaterialSetKeySeqNumber");
-			data.otQSHWuA1.vZyaMvYcc.RRrlNvkZ5 = packet.GetParamValueAsUInt32("nwkSecurityMaterialSetOutgoingFrameCounter");
-			data.otQSHWuA1.vZyaMvYcc.Vn2Rn8fer = packet.GetParamValueAsByteArray("nwkSecurityMaterialSetKey");
-			data.otQSHWuA1.vZyaMvYcc.CHOfWsOjR = packet.GetParamValueAsByte("nwkSecurityMaterialSetIncomingFrameCounterIndex");
-			data.otQSHWuA1.e5clun96s = packet.GetParamValueAsByte("NIBAttributeValuenwkActiveKeySeqNumber");
-			data.otQSHWuA1.M2rRSS5t7 = packet.GetParamValueAsByte("NIBAttributeValuenwkSecurityMaterialSetCurrent");
+			data.NIBAttribute = (NibAttributeId) packet.GetParamValueAsByte("NIBAttribute");			
+			data.NIBAttributeLength = packet.GetParamValueAsByte("NIBAttributeLength");
+			data.NIBAttributeValue.NwkSecurityMaterialSet.KeySeqNumber = packet.GetParamValueAsByte("nwkSecurityMaterialSetKeySeqNumber");
+			data.NIBAttributeValue.NwkSecurityMaterialSet.OutgoingFrameCounter = packet.GetParamValueAsUInt32("nwkSecurityMaterialSetOutgoingFrameCounter");
+			data.NIBAttributeValue.NwkSecurityMaterialSet.Key = packet.GetParamValueAsByteArray("nwkSecurityMaterialSetKey");
+			data.NIBAttributeValue.NwkSecurityMaterialSet.IncomingFrameCounterIndex = packet.GetParamValueAsByte("nwkSecurityMaterialSetIncomingFrameCounterIndex");
+			data.NIBAttributeValue.NwkActiveKeySeqNumber = packet.GetParamValueAsByte("NIBAttributeValuenwkActiveKeySeqNumber");
+			data.NIBAttributeValue.NwkSecurityMaterialSetCurrent = packet.GetParamValueAsByte("NIBAttributeValuenwkSecurityMaterialSetCurrent");
 
 			//fire security material event
 			OnSecurityMaterialReceived(new Context.ContextEventArgs(data));
@@ -142,40 +142,40 @@ namespace ZigBeeBridge
 		{
 			// Each Send method takes a new packet from the frame catalog, so no parameter values
 			// carry over from an earlier request.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().QeekgmJoaM.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DataRequestFrame9F_02.GetNewZtcPacket();
 
 
 			// Parameters are set by name, and each name must match the frame spec exactly as
 			// written, including "Clusterld"; ParseDataReceived reads back the same names.
-			packet.SetParamValueAsByte("SrcEndPoint", request.QuPani57d);
-			packet.SetParamValueAsByte("AddressMode", request.HT3lcIWp5);
-			packet.SetParamValueAsUInt64("DstAddress", request.otQSHWuA1);
-			packet.SetParamValueAsByte("epAddress", request.sNiYSDk11);
-			packet.SetParamValueAsByte("Clusterld", request.PeUJGlKB4);
-			packet.SetParamValueAsByte("TxOptions", request.YiOt2uJg1);
-			packet.SetParamValueAsByte("discoverRoute",request.Fke8PUsqJ);
-			packet.SetParamValueAsByte("radiusCounter", request.SPNvjMV2K);
-			packet.SetParamValueAsByte("dataType", request.U8SyvAcaS);
+			packet.SetParamValueAsByte("SrcEndPoint", request.SrcEndPoint);
+			packet.SetParamValueAsByte("AddressMode", request.AddressMode);
+			packet.SetParamValueAsUInt64("DstAddress", request.DstAddress);
+			packet.SetParamValueAsByte("epAddress", request.EpAddress);
+			packet.SetParamValueAsByte("Clusterld", request.ClusterId);
+			packet.SetParamValueAsByte("TxOptions", request.TxOptions);
+			packet.SetParamValueAsByte("discoverRoute",request.DiscoverRoute);
+			packet.SetParamValueAsByte("radiusCounter", request.RadiusCounter);
+			packet.SetParamValueAsByte("dataType", request.DataType);
 			// The ZbdataDataFormat fields follow the dataType byte and are written one by one in
 			// the order they appear in the frame.
 			packet.SetParamValueAsByte("ZbdataDataFormaterrorCode",
-			                               request.Vi5sB2NFT.vZyaMvYcc);
+			                               request.ZbdataDataFormat.ErrorCode);
 			packet.SetParamValueAsByteArray("ZbdataDataFormatreserved",
-			                                    request.Vi5sB2NFT.e5clun96s);
+			                                    request.ZbdataDataFormat.Reserved);
 			packet.SetParamValueAsByte("ZbdataDataFormattransSeqNumber",
-			                               request.Vi5sB2NFT.M2rRSS5t7);
+			                               request.ZbdataDataFormat.TransSeqNumber);
 			packet.SetParamValueAsByte(
 				"ZbdataDataFormatcommandTypeNAttrDataType",
-				request.Vi5sB2NFT.v6kWBHpeF);
+				request.ZbdataDataFormat.ZbdataDataFormatcommandTypeNAttrDataType);
 			packet.SetParamValueAsUInt16("ZbdataDataFormatattributeId",
-			                                 request.Vi5sB2NFT.kSCJMfrnC);
+			                                 request.ZbdataDataFormat.AttributeId);
 			// The length byte is taken from the request as given and is not computed from the
 			// pData array, so the caller must keep the two in agreement; a payload over 255 bytes
 			// cannot be described by this one byte.
 			packet.SetParamValueAsByte("ZbdataDataFormatdataLength",
-			                               request.Vi5sB2NFT.WfPvHQ08T);
+			                               request.ZbdataDataFormat.DataLength);
 			packet.SetParamValueAsByteArray("ZbdataDataFormatpData",
-			                                    request.Vi5sB2NFT.dbs);
+			                                    request.ZbdataDataFormat.PData);
 			// The two numbers choose the frame that is sent; they must stay paired with the
 			// catalog entry used above, or the device receives a layout it does not expect.
 			Framer.Send((ushort)159, (ushort)2, packet.GetBytes());
@@ -219,22 +219,22 @@ namespace ZigBeeBridge
 			DataRequestMessage data = new DataRequestMessage();
 
 
-			data.QuPani57d = packet.GetParamValueAsByte("SrcEndPoint");
-			data.HT3lcIWp5 = packet.GetParamValueAsByte("AddressMode");
-			data.otQSHWuA1 = packet.GetParamValueAsUInt64("DstAddress");
-			data.sNiYSDk11 = packet.GetParamValueAsByte("epAddress");
-			data.PeUJGlKB4 = packet.GetParamValueAsByte("Clusterld");
-			data.YiOt2uJg1 = packet.GetParamValueAsByte("TxOptions");
-			data.Fke8PUsqJ = packet.GetParamValueAsByte("discoverRoute");
-			data.SPNvjMV2K = packet.GetParamValueAsByte("radiusCounter");
-			data.U8SyvAcaS = packet.GetParamValueAsByte("dataType");
-			data.Vi5sB2NFT.vZyaMvYcc = packet.GetParamValueAsByte("ZbdataDataFormaterrorCode");
-			data.Vi5sB2NFT.e5clun96s = packet.GetParamValueAsByteArray("ZbdataDataFormatreserved");
-			data.Vi5sB2NFT.M2rRSS5t7 = packet.GetParamValueAsByte("ZbdataDataFormattransSeqNumber");
-			data.Vi5sB2NFT.v6kWBHpeF = packet.GetParamValueAsByte("ZbdataDataFormatcommandTypeNAttrDataType");
-			data.Vi5sB2NFT.kSCJMfrnC = packet.GetParamValueAsUInt16("ZbdataDataFormatattributeId");
-			data.Vi5sB2NFT.WfPvHQ08T = packet.GetParamValueAsByte("ZbdataDataFormatdataLength");
-			data.Vi5sB2NFT.dbs = packet.GetParamValueAsByteArray("ZbdataDataFormatpData");
+			data.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+			data.AddressMode = packet.GetParamValueAsByte("AddressMode");
+			data.DstAddress = packet.GetParamValueAsUInt64("DstAddress");
+			data.EpAddress = packet.GetParamValueAsByte("epAddress");
+			data.ClusterId = packet.GetParamValueAsByte("Clusterld");
+			data.TxOptions = packet.GetParamValueAsByte("TxOptions");
+			data.DiscoverRoute = packet.GetParamValueAsByte("discoverRoute");
+			data.RadiusCounter = packet.GetParamValueAsByte("radiusCounter");
+			data.DataType = packet.GetParamValueAsByte("dataType");
+			data.ZbdataDataFormat.ErrorCode = packet.GetParamValueAsByte("ZbdataDataFormaterrorCode");
+			data.ZbdataDataFormat.Reserved = packet.GetParamValueAsByteArray("ZbdataDataFormatreserved");
+			data.ZbdataDataFormat.TransSeqNumber = packet.GetParamValueAsByte("ZbdataDataFormattransSeqNumber");
+			data.ZbdataDataFormat.ZbdataDataFormatcommandTypeNAttrDataType = packet.GetParamValueAsByte("ZbdataDataFormatcommandTypeNAttrDataType");
+			data.ZbdataDataFormat.AttributeId = packet.GetParamValueAsUInt16("ZbdataDataFormatattributeId");
+			data.ZbdataDataFormat.DataLength = packet.GetParamValueAsByte("ZbdataDataFormatdataLength");
+			data.ZbdataDataFormat.PData = packet.GetParamValueAsByteArray("ZbdataDataFormatpData");
 
 			// Subscribers receive the filled data object inside the event args.
 			OnDataReceived(new Frames.FrameEventArgs(data));
@@ -251,29 +251,29 @@ namespace ZigBeeBridge
 		{
 			// This frame has the same header fields as the data request, but its payload uses the
 			// ZbdataMSGDataFormat names, which have no error code or attribute fields.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().mTmkjKZaB4.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().MsgDataRequestFrame.GetNewZtcPacket();
 
 
-			packet.SetParamValueAsByte("SrcEndPoint", request.QuPani57d);
-			packet.SetParamValueAsByte("AddressMode", request.HT3lcIWp5);
-			packet.SetParamValueAsUInt64("DstAddress", request.otQSHWuA1);
-			packet.SetParamValueAsByte("epAddress", request.sNiYSDk11);
-			packet.SetParamValueAsByte("Clusterld", request.PeUJGlKB4);
-			packet.SetParamValueAsByte("TxOptions", request.YiOt2uJg1);
+			packet.SetParamValueAsByte("SrcEndPoint", request.SrcEndPoint);
+			packet.SetParamValueAsByte("AddressMode", request.AddressMode);
+			packet.SetParamValueAsUInt64("DstAddress", request.DstAddress);
+			packet.SetParamValueAsByte("epAddress", request.EpAddress);
+			packet.SetParamValueAsByte("Clusterld", request.ClusterId);
+			packet.SetParamValueAsByte("TxOptions", request.TxOptions);
 			packet.SetParamValueAsByte("discoverRoute",
-			                               request.Fke8PUsqJ);
-			packet.SetParamValueAsByte("radiusCounter", request.SPNvjMV2K);
-			packet.SetParamValueAsByte("dataType", request.U8SyvAcaS);
+			                               request.DiscoverRoute);
+			packet.SetParamValueAsByte("radiusCounter", request.RadiusCounter);
+			packet.SetParamValueAsByte("dataType", request.DataType);
 			packet.SetParamValueAsByteArray("ZbdataMSGDataFormatreserved",
-			                                    request.Vi5sB2NFT.vZyaMvYcc);
+			                                    request.ZbdataMSGDataFormat.Reserved);
 			packet.SetParamValueAsByte("ZbdataMSGDataFormattransSeqNumber",
-			                               request.Vi5sB2NFT.e5clun96s);
+			                               request.ZbdataMSGDataFormat.TransSeqNumber);
 			// The length byte is taken from the request and is not computed from the data array,
 			// so the caller must keep the two in agreement.
 			packet.SetParamValueAsByte("ZbdataMSGDataFormatdataLength",
-			                               request.Vi5sB2NFT.M2rRSS5t7);
+			                               request.ZbdataMSGDataFormat.DataLength);
 			packet.SetParamValueAsByteArray("ZbdataMSGDataFormatdata",
-			                                    request.Vi5sB2NFT.v6kWBHpeF);
+			                                    request.ZbdataMSGDataFormat.Data);
 			// The two numbers must stay paired with the catalog entry used above.
 			Framer.Send((ushort)159, (ushort)3, packet.GetBytes());
 		}
@@ -319,19 +319,19 @@ namespace ZigBeeBridge
 			HandleData data = new HandleData();
 
 
-			data.QuPani57d = packet.GetParamValueAsByte("SrcEndPoint");
-			data.HT3lcIWp5 = packet.GetParamValueAsByte("AddressMode");
-			data.otQSHWuA1 = packet.GetParamValueAsUInt64("DstAddress");
-			data.sNiYSDk11 = packet.GetParamValueAsByte("epAddress");
-			data.PeUJGlKB4 = packet.GetParamValueAsByte("Clusterld");
-			data.YiOt2uJg1 = packet.GetParamValueAsByte("TxOptions");
-			data.Fke8PUsqJ = packet.GetParamValueAsByte("discoverRoute");
-			data.SPNvjMV2K = packet.GetParamValueAsByte("radiusCounter");
-			data.U8SyvAcaS = packet.GetParamValueAsByte("dataType");
-			data.Vi5sB2NFT.vZyaMvYcc = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatreserved");
-			data.Vi5sB2NFT.e5clun96s = packet.GetParamValueAsByte("ZbdataMSGDataFormattransSeqNumber");
-			data.Vi5sB2NFT.M2rRSS5t7 = packet.GetParamValueAsByte("ZbdataMSGDataFormatdataLength");
-			data.Vi5sB2NFT.v6kWBHpeF = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatdata");
+			data.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+			data.AddressMode = packet.GetParamValueAsByte("AddressMode");
+			data.DstAddress = packet.GetParamValueAsUInt64("DstAddress");
+			data.EpAddress = packet.GetParamValueAsByte("epAddress");
+			data.ClusterId = packet.GetParamValueAsByte("Clusterld");
+			data.TxOptions = packet.GetParamValueAsByte("TxOptions");
+			data.DiscoverRoute = packet.GetParamValueAsByte("discoverRoute");
+			data.RadiusCounter = packet.GetParamValueAsByte("radiusCounter");
+			data.DataType = packet.GetParamValueAsByte("dataType");
+			data.ZbdataMSGDataFormat.Reserved = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatreserved");
+			data.ZbdataMSGDataFormat.TransSeqNumber = packet.GetParamValueAsByte("ZbdataMSGDataFormattransSeqNumber");
+			data.ZbdataMSGDataFormat.DataLength = packet.GetParamValueAsByte("ZbdataMSGDataFormatdataLength");
+			data.ZbdataMSGDataFormat.Data = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatdata");
 
 			OnMsgDataReceived(new Handles2.HandleEventArgs(data));
 
@@ -346,44 +346,44 @@ namespace ZigBeeBridge
 		{
 			// The transaction count goes first, followed by the same header and MSG payload fields
 			// as the MSG request.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().h0fkol689E.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().BulkDataRequestFrame.GetNewZtcPacket();
 			
 			// NoOfTransactions is a single byte, so at most 255 can be requested.
-			packet.SetParamValueAsByte("NoOfTransactions",request.QuPani57d);
-			packet.SetParamValueAsByte("SrcEndPoint",request.HT3lcIWp5);
-			packet.SetParamValueAsByte("AddressMode",request.otQSHWuA1);
+			packet.SetParamValueAsByte("NoOfTransactions",request.NoOfTransactions);
+			packet.SetParamValueAsByte("SrcEndPoint",request.SrcEndPoint);
+			packet.SetParamValueAsByte("AddressMode",request.AddressMode);
 			// DstAddress here is written from a different request field than in the other data
 			// requests, because the bulk message type has its fields shifted by one.
-			packet.SetParamValueAsUInt64("DstAddress",request.sNiYSDk11);
-			packet.SetParamValueAsByte("epAddress",request.PeUJGlKB4);
-			packet.SetParamValueAsByte("Clusterld",request.YiOt2uJg1);
-			packet.SetParamValueAsByte("TxOptions",request.Fke8PUsqJ);
-			packet.SetParamValueAsByte("discoverRoute",request.SPNvjMV2K);
-			packet.SetParamValueAsByte("radiusCounter",request.U8SyvAcaS);
-			packet.SetParamValueAsByte("dataType",request.Vi5sB2NFT);
+			packet.SetParamValueAsUInt64("DstAddress",request.DstAddress);
+			packet.SetParamValueAsByte("epAddress",request.EpAddress);
+			packet.SetParamValueAsByte("Clusterld",request.ClusterId);
+			packet.SetParamValueAsByte("TxOptions",request.TxOptions);
+			packet.SetParamValueAsByte("discoverRoute",request.DiscoverRoute);
+			packet.SetParamValueAsByte("radiusCounter",request.RadiusCounter);
+			packet.SetParamValueAsByte("dataType",request.DataType);
 			packet.SetParamValueAsByteArray("ZbdataMSGDataFormatreserved",
-			                                             request.G52XmZnBy.vZyaMvYcc);
+			                                             request.ZbdataMSGDataFormat.Reserved);
 			packet.SetParamValueAsByte("ZbdataMSGDataFormattransSeqNumber",
-			                                        request.G52XmZnBy.e5clun96s);
+			                                        request.ZbdataMSGDataFormat.TransSeqNumber);
 			packet.SetParamValueAsByte("ZbdataMSGDataFormatdataLength",
-			                                        request.G52XmZnBy.M2rRSS5t7);
-			packet.SetParamValueAsByteArray("ZbdataMSGDataFormatdata", request.G52XmZnBy.v6kWBHpeF);
-			packet.SetParamValueAsByte("SrcEndPoint",request.HT3lcIWp5);
-			packet.SetParamValueAsByte("AddressMode",request.otQSHWuA1);
-			packet.SetParamValueAsUInt64("DstAddress",request.sNiYSDk11);
-			packet.SetParamValueAsByte("epAddress",request.PeUJGlKB4);
-			packet.SetParamValueAsByte("Clusterld",request.YiOt2uJg1);
-			packet.SetParamValueAsByte("TxOptions",request.Fke8PUsqJ);
-			packet.SetParamValueAsByte("discoverRoute",request.SPNvjMV2K);
-			packet.SetParamValueAsByte("radiusCounter",request.U8SyvAcaS);
-			packet.SetParamValueAsByte("dataType",request.Vi5sB2NFT);
+			                                        request.ZbdataMSGDataFormat.DataLength);
+			packet.SetParamValueAsByteArray("ZbdataMSGDataFormatdata", request.ZbdataMSGDataFormat.Data);
+			packet.SetParamValueAsByte("SrcEndPoint",request.SrcEndPoint);
+			packet.SetParamValueAsByte("AddressMode",request.AddressMode);
+			packet.SetParamValueAsUInt64("DstAddress",request.DstAddress);
+			packet.SetParamValueAsByte("epAddress",request.EpAddress);
+			packet.SetParamValueAsByte("Clusterld",request.ClusterId);
+			packet.SetParamValueAsByte("TxOptions",request.TxOptions);
+			packet.SetParamValueAsByte("discoverRoute",request.DiscoverRoute);
+			packet.SetParamValueAsByte("radiusCounter",request.RadiusCounter);
+			packet.SetParamValueAsByte("dataType",request.DataType);
 			packet.SetParamValueAsByteArray("ZbdataMSGDataFormatreserved",
-			                                             request.G52XmZnBy.vZyaMvYcc);
+			                                             request.ZbdataMSGDataFormat.Reserved);
 			packet.SetParamValueAsByte("ZbdataMSGDataFormattransSeqNumber",
-			                                        request.G52XmZnBy.e5clun96s);
+			                                        request.ZbdataMSGDataFormat.TransSeqNumber);
 			packet.SetParamValueAsByte("ZbdataMSGDataFormatdataLength",
-			                                        request.G52XmZnBy.M2rRSS5t7);
-			packet.SetParamValueAsByteArray("ZbdataMSGDataFormatdata", request.G52XmZnBy.v6kWBHpeF);
+			                                        request.ZbdataMSGDataFormat.DataLength);
+			packet.SetParamValueAsByteArray("ZbdataMSGDataFormatdata", request.ZbdataMSGDataFormat.Data);
 			// The two numbers must stay paired with the catalog entry used above.
 			Framer.Send((ushort)159, (ushort)6, packet.GetBytes());
 
@@ -427,34 +427,34 @@ namespace ZigBeeBridge
 
 			// The data object is filled from the same names and widths that SendBulkDataRequest
 			// writes.
-			data.QuPani57d = packet.GetParamValueAsByte("NoOfTransactions");
-			data.HT3lcIWp5 = packet.GetParamValueAsByte("SrcEndPoint");
-			data.otQSHWuA1 = packet.GetParamValueAsByte("AddressMode");
-			data.sNiYSDk11 = packet.GetParamValueAsUInt64("DstAddress");
-			data.PeUJGlKB4 = packet.GetParamValueAsByte("epAddress");
-			data.YiOt2uJg1 = packet.GetParamValueAsByte("Clusterld");
-			data.Fke8PUsqJ = packet.GetParamValueAsByte("TxOptions");
-			data.SPNvjMV2K = packet.GetParamValueAsByte("discoverRoute");
-			data.U8SyvAcaS = packet.GetParamValueAsByte("radiusCounter");
-			data.Vi5sB2NFT = packet.GetParamValueAsByte("dataType");
-			data.G52XmZnBy.vZyaMvYcc = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatreserved");
-			data.G52XmZnBy.e5clun96s = packet.GetParamValueAsByte("ZbdataMSGDataFormattransSeqNumber");
-			data.G52XmZnBy.M2rRSS5t7 = packet.GetParamValueAsByte("ZbdataMSGDataFormatdataLength");
-			data.G52XmZnBy.v6kWBHpeF = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatdata");
+			data.NoOfTransactions = packet.GetParamValueAsByte("NoOfTransactions");
+			data.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+			data.AddressMode = packet.GetParamValueAsByte("AddressMode");
+			data.DstAddress = packet.GetParamValueAsUInt64("DstAddress");
+			data.EpAddress = packet.GetParamValueAsByte("epAddress");
+			data.ClusterId = packet.GetParamValueAsByte("Clusterld");
+			data.TxOptions = packet.GetParamValueAsByte("TxOptions");
+			data.DiscoverRoute = packet.GetParamValueAsByte("discoverRoute");
+			data.RadiusCounter = packet.GetParamValueAsByte("radiusCounter");
+			data.DataType = packet.GetParamValueAsByte("dataType");
+			data.ZbdataMSGDataFormat.Reserved = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatreserved");
+			data.ZbdataMSGDataFormat.TransSeqNumber = packet.GetParamValueAsByte("ZbdataMSGDataFormattransSeqNumber");
+			data.ZbdataMSGDataFormat.DataLength = packet.GetParamValueAsByte("ZbdataMSGDataFormatdataLength");
+			data.ZbdataMSGDataFormat.Data = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatdata");
 
-			data.HT3lcIWp5 = packet.GetParamValueAsByte("SrcEndPoint");
-			data.otQSHWuA1 = packet.GetParamValueAsByte("AddressMode");
-			data.sNiYSDk11 = packet.GetParamValueAsUInt64("DstAddress");
-			data.PeUJGlKB4 = packet.GetParamValueAsByte("epAddress");
-			data.YiOt2uJg1 = packet.GetParamValueAsByte("Clusterld");
-			data.Fke8PUsqJ = packet.GetParamValueAsByte("TxOptions");
-			data.SPNvjMV2K = packet.GetParamValueAsByte("discoverRoute");
-			data.U8SyvAcaS = packet.GetParamValueAsByte("radiusCounter");
-			data.Vi5sB2NFT = packet.GetParamValueAsByte("dataType");
-			data.G52XmZnBy.vZyaMvYcc = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatreserved");
-			data.G52XmZnBy.e5clun96s = packet.GetParamValueAsByte("ZbdataMSGDataFormattransSeqNumber");
-			data.G52XmZnBy.M2rRSS5t7 = packet.GetParamValueAsByte("ZbdataMSGDataFormatdataLength");
-			data.G52XmZnBy.v6kWBHpeF = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatdata");
+			data.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+			data.AddressMode = packet.GetParamValueAsByte("AddressMode");
+			data.DstAddress = packet.GetParamValueAsUInt64("DstAddress");
+			data.EpAddress = packet.GetParamValueAsByte("epAddress");
+			data.ClusterId = packet.GetParamValueAsByte("Clusterld");
+			data.TxOptions = packet.GetParamValueAsByte("TxOptions");
+			data.DiscoverRoute = packet.GetParamValueAsByte("discoverRoute");
+			data.RadiusCounter = packet.GetParamValueAsByte("radiusCounter");
+			data.DataType = packet.GetParamValueAsByte("dataType");
+			data.ZbdataMSGDataFormat.Reserved = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatreserved");
+			data.ZbdataMSGDataFormat.TransSeqNumber = packet.GetParamValueAsByte("ZbdataMSGDataFormattransSeqNumber");
+			data.ZbdataMSGDataFormat.DataLength = packet.GetParamValueAsByte("ZbdataMSGDataFormatdataLength");
+			data.ZbdataMSGDataFormat.Data = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatdata");
 			OnBulkDataReceived(new Nodes.NodeEventArgs(data));
 
 		}
@@ -468,13 +468,13 @@ namespace ZigBeeBridge
 			// In the packet test frame, the address and packet count are 16 bits, and the packet
 			// length and interval are one byte each, so a length or interval above 255 cannot be
 			// expressed.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().cag.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().PacketTestRequestFrame.GetNewZtcPacket();
 			
-			packet.SetParamValueAsUInt16("Network_Address", request.QuPani57d);
-			packet.SetParamValueAsByte("PacketLength", request.HT3lcIWp5);
-			packet.SetParamValueAsByte("Interval", request.otQSHWuA1);
+			packet.SetParamValueAsUInt16("Network_Address", request.NetworkAddress);
+			packet.SetParamValueAsByte("PacketLength", request.PacketLength);
+			packet.SetParamValueAsByte("Interval", request.Interval);
 			packet.SetParamValueAsUInt16(
-				"NumOfPackets", request.sNiYSDk11);
+				"NumOfPackets", request.NumOfPackets);
 			
 			// The two numbers must stay paired with the catalog entry used above.
 			Framer.Send((ushort)105, (ushort)0, packet.GetBytes());
@@ -518,10 +518,10 @@ namespace ZigBeeBridge
 
 
 			// The widths must match SendPacketTestRequest, because the same names are read back.
-			data.QuPani57d = packet.GetParamValueAsUInt16("Network_Address");
-			data.HT3lcIWp5 = packet.GetParamValueAsByte("PacketLength");
-			data.otQSHWuA1 = packet.GetParamValueAsByte("Interval");
-			data.sNiYSDk11 = packet.GetParamValueAsUInt16("NumOfPackets");
+			data.NetworkAddress = packet.GetParamValueAsUInt16("Network_Address");
+			data.PacketLength = packet.GetParamValueAsByte("PacketLength");
+			data.Interval = packet.GetParamValueAsByte("Interval");
+			data.NumOfPackets = packet.GetParamValueAsUInt16("NumOfPackets");
 			
 			OnPacketTestReceived(new Tasks.TaskEventArgs(data));
 
@@ -533,12 +533,12 @@ namespace ZigBeeBridge
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void SendNetworkParamRequest(JobData request)
 		{
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().pRHksbJ0dv.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NetworkParamRequestFrame.GetNewZtcPacket();
 			
 			// Here PacketLength is written as 16 bits, unlike the one-byte field of the same name
 			// in the packet test frame; each width follows its own frame spec.
-			packet.SetParamValueAsUInt16("Network_Address", request.QuPani57d);
-			packet.SetParamValueAsUInt16("PacketLength", request.HT3lcIWp5);
+			packet.SetParamValueAsUInt16("Network_Address", request.NetworkAddress);
+			packet.SetParamValueAsUInt16("PacketLength", request.PacketLength);
 			
 			// The two numbers must stay paired with the catalog entry used above.
 			Framer.Send((ushort)105, (ushort)79, packet.GetBytes());
@@ -582,8 +582,8 @@ namespace ZigBeeBridge
 
 
 			// PacketLength is read as 16 bits to match SendNetworkParamRequest.
-			data.QuPani57d = packet.GetParamValueAsUInt16("Network_Address");
-			data.HT3lcIWp5 = packet.GetParamValueAsUInt16("PacketLength");
+			data.NetworkAddress = packet.GetParamValueAsUInt16("Network_Address");
+			data.PacketLength = packet.GetParamValueAsUInt16("PacketLength");
 			
 			OnNetworkParamReceived(new Jobs.JobEventArgs(data));
 
@@ -595,10 +595,10 @@ namespace ZigBeeBridge
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void SendNetworkAddressRequest(NetworkAddressMessage request)
 		{
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ZSTxaEKfsU.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NetworkAddressRequestFrame.GetNewZtcPacket();
 			
 			// Only the 16-bit network address is sent in this frame.
-			packet.SetParamValueAsUInt16("Network_Address", request.QuPani57d);
+			packet.SetParamValueAsUInt16("Network_Address", request.NetworkAddress);
 			
 			// The two numbers must stay paired with the catalog entry used above.
 			Framer.Send((ushort)105, (ushort)1, packet.GetBytes());
@@ -611,9 +611,9 @@ namespace ZigBeeBridge
         public event EventHandler<Schemas.SchemaEventArgs> NetworkAddressReceived
         {            
               [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	add { eventSet.Add(M2kaPlteGgr, value); }
+	add { eventSet.Add(NetworkAddressReceivedKey, value); }
               [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	remove { eventSet.Remove(M2kaPlteGgr, value); }
+	remove { eventSet.Remove(NetworkAddressReceivedKey, value); }
 
 
 
@@ -628,7 +628,7 @@ namespace ZigBeeBridge
         {
 
             // Raise must use the same key that the NetworkAddressReceived add and remove use.
-            eventSet.Raise(M2kaPlteGgr, this, args);
+            eventSet.Raise(NetworkAddressReceivedKey, this, args);
 
         }
            /// <summary>
@@ -643,7 +643,7 @@ namespace ZigBeeBridge
 
 			// Only the 16-bit address is read; it is the one field SendNetworkAddressRequest
 			// writes.
-			data.QuPani57d = packet.GetParamValueAsUInt16("Network_Address");
+			data.NetworkAddress = packet.GetParamValueAsUInt16("Network_Address");
 			
 			OnNetworkAddressReceived(new Schemas.SchemaEventArgs(data));
 
@@ -657,9 +657,9 @@ namespace ZigBeeBridge
 		{
 			// Like the network address request, this frame carries only the 16-bit network
 			// address, but it uses its own catalog entry.
-			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().KQnxc6bFSk.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().LongAddressRequestFrame.GetNewZtcPacket();
 			
-			packet.SetParamValueAsUInt16("Network_Address", request.QuPani57d);
+			packet.SetParamValueAsUInt16("Network_Address", request.NetworkAddress);
 			
 			// The two numbers must stay paired with the catalog entry used above.
 			Framer.Send((ushort)105, (ushort)2, packet.GetBytes());
@@ -672,9 +672,9 @@ namespace ZigBeeBridge
         public event EventHandler<Parameters.ParameterEventArgs> LongAddressReceived
         {            
               [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	add { eventSet.Add(lXxaPSpam0u, value); }
+	add { eventSet.Add(LongAddressReceivedKey, value); }
               [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	remove { eventSet.Remove(lXxaPSpam0u, value); }
+	remove { eventSet.Remove(LongAddressReceivedKey, value); }
 
 
 
@@ -689,7 +689,7 @@ namespace ZigBeeBridge
         {
 
             // Raise must use the same key that the LongAddressReceived add and remove use.
-            eventSet.Raise(lXxaPSpam0u, this, args);
+            eventSet.Raise(LongAddressReceivedKey, this, args);
 
         }
         #endregion Communication

@@ -62,8 +62,8 @@ namespace ZigBeeBridge
         /// </summary>
         public event EventHandler<ValueChangedArgs> EndpointRequestReceived
         {
-            add    { eventSet.Add(D0AaSucoVj3, value); }
-            remove { eventSet.Remove(D0AaSucoVj3, value); }
+            add    { eventSet.Add(EndpointRequestReceivedKey, value); }
+            remove { eventSet.Remove(EndpointRequestReceivedKey, value); }
         }
 
         // --------------------------------------------------------------------
@@ -74,7 +74,7 @@ namespace ZigBeeBridge
         {
             // The event set dispatches to whatever handlers are registered under this key. Derived
             // classes that override this should call the base method or the event will not fire.
-            eventSet.Raise(D0AaSucoVj3, this, e);
+            eventSet.Raise(EndpointRequestReceivedKey, this, e);
         }
 
         /// <summary>

@@ -446,18 +446,18 @@ namespace ZigBeeBridge
             {
                 // This event uses its own key field. It must be the same field in add, remove and
                 // OnNodeDescriptorResponseReceived.
-                eventSet.Add(ddsasT0vXCi, value);
+                eventSet.Add(NodeDescriptorResponseReceivedA0_82Key, value);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
-                eventSet.Remove(ddsasT0vXCi, value);
+                eventSet.Remove(NodeDescriptorResponseReceivedA0_82Key, value);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnNodeDescriptorResponseReceived(Payload03EventArgs e)
         {
-            eventSet.Raise(ddsasT0vXCi, this, e);
+            eventSet.Raise(NodeDescriptorResponseReceivedA0_82Key, this, e);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void NodeDescriptorResponseCallback(ZtcDataPacket dataPacket)
@@ -501,18 +501,18 @@ namespace ZigBeeBridge
             {
                 // The same key is used by remove and by OnAssociatedDevicesResponseReceived. Keep
                 // all three in step.
-                eventSet.Add(Xchas03NRAE, value);
+                eventSet.Add(AssociatedDevicesResponseReceivedKey, value);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
-                eventSet.Remove(Xchas03NRAE, value);
+                eventSet.Remove(AssociatedDevicesResponseReceivedKey, value);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnAssociatedDevicesResponseReceived(Payload04EventArgs e)
         {
-            eventSet.Raise(Xchas03NRAE, this, e);
+            eventSet.Raise(AssociatedDevicesResponseReceivedKey, this, e);
         }
     }
 }

@@ -18,12 +18,12 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void RequestStackStart(global::StackMessages.AuxiliaryInfo @a, global::System.EventHandler<global::Returns2.ReturnEventArgs> callback, int b) {
-            new ZtcEventBridge.StackStartWaiter(b, this, @a, callback).ytLalcLsV();
+            new ZtcEventBridge.StackStartWaiter(b, this, @a, callback).Start();
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDataSet(global::DataSetMessages.DataSetMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().SJ9IYwLU3L.GetNewZtcPacket();
-            b.SetParamValueAsByte("DataSet", a.FdEaf2Xok);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().DataSetFrame.GetNewZtcPacket();
+            b.SetParamValueAsByte("DataSet", a.DataSet);
             this.Framer.Send(163, 228, b.GetBytes());
         }
 
@@ -39,25 +39,25 @@ namespace ZigBeeBridge
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseDataSet(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::DataSetMessages.DataSetMessage b = new global::DataSetMessages.DataSetMessage();
-            b.FdEaf2Xok = a.GetParamValueAsByte("DataSet");
+            b.DataSet = a.GetParamValueAsByte("DataSet");
             OnDataSetChanged(new global::Inventory.InventoryEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void RequestDataSet(global::DataSetMessages.DataSetMessage @a, global::System.EventHandler<global::Carts3.CartEventArgs> callback, int b) {
-            new ZtcEventBridge.DataSetWaiter(b, this, @a, callback).ytLalcLsV();
+            new ZtcEventBridge.DataSetWaiter(b, this, @a, callback).Start();
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendEndPointDescription(global::EndPointMessages.EndPointDescriptionMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().bJaI1MHF1n.GetNewZtcPacket();
-            b.SetParamValueAsByte("EndPointDescriptionEndPoint", a.FdEaf2Xok.vZyaMvYcc);
-            b.SetParamValueAsUInt16("EndPointDescriptionApplicationProfileId", a.FdEaf2Xok.e5clun96s);
-            b.SetParamValueAsUInt16("EndPointDescriptionApplicationDeviceId", a.FdEaf2Xok.M2rRSS5t7);
-            b.SetParamValueAsByte("EndPointDescriptionApplicationDeviceandVersionFlags", a.FdEaf2Xok.v6kWBHpeF);
-            b.SetParamValueAsByte("EndPointDescriptionApplicationNumberInClusters", a.FdEaf2Xok.kSCJMfrnC);
-            b.SetParamValueAsUInt16Array("EndPointDescriptionApplicationNumberInClustersList", a.FdEaf2Xok.WfPvHQ08T);
-            b.SetParamValueAsByte("EndPointDescriptionApplicationNumberOutClusters", a.FdEaf2Xok.cxp);
-            b.SetParamValueAsUInt16Array("EndPointDescriptionApplicationNumberOutClustersList", a.FdEaf2Xok.CMy3Eb0yJ);
-            b.SetParamValueAsByte("MaximumWindowSize", a.F9NlSuq8n);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().EndPointDescriptionFrame.GetNewZtcPacket();
+            b.SetParamValueAsByte("EndPointDescriptionEndPoint", a.EndPointDescription.EndPoint);
+            b.SetParamValueAsUInt16("EndPointDescriptionApplicationProfileId", a.EndPointDescription.ApplicationProfileId);
+            b.SetParamValueAsUInt16("EndPointDescriptionApplicationDeviceId", a.EndPointDescription.ApplicationDeviceId);
+            b.SetParamValueAsByte("EndPointDescriptionApplicationDeviceandVersionFlags", a.EndPointDescription.ApplicationDeviceandVersionFlags);
+            b.SetParamValueAsByte("EndPointDescriptionApplicationNumberInClusters", a.EndPointDescription.ApplicationNumberInClusters);
+            b.SetParamValueAsUInt16Array("EndPointDescriptionApplicationNumberInClustersList", a.EndPointDescription.ApplicationNumberInClustersList);
+            b.SetParamValueAsByte("EndPointDescriptionApplicationNumberOutClusters", a.EndPointDescription.ApplicationNumberOutClusters);
+            b.SetParamValueAsUInt16Array("EndPointDescriptionApplicationNumberOutClustersList", a.EndPointDescription.ApplicationNumberOutClustersList);
+            b.SetParamValueAsByte("MaximumWindowSize", a.MaximumWindowSize);
             this.Framer.Send(163, 11, b.GetBytes());
         }
 
@@ -73,22 +73,22 @@ namespace ZigBeeBridge
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseEndPointDescription(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::EndPointMessages.EndPointDescriptionMessage b = new global::EndPointMessages.EndPointDescriptionMessage();
-            b.FdEaf2Xok.vZyaMvYcc = a.GetParamValueAsByte("EndPointDescriptionEndPoint");
-            b.FdEaf2Xok.e5clun96s = a.GetParamValueAsUInt16("EndPointDescriptionApplicationProfileId");
-            b.FdEaf2Xok.M2rRSS5t7 = a.GetParamValueAsUInt16("EndPointDescriptionApplicationDeviceId");
-            b.FdEaf2Xok.v6kWBHpeF = a.GetParamValueAsByte("EndPointDescriptionApplicationDeviceandVersionFlags");
-            b.FdEaf2Xok.kSCJMfrnC = a.GetParamValueAsByte("EndPointDescriptionApplicationNumberInClusters");
-            b.FdEaf2Xok.WfPvHQ08T = a.GetParamValueAsUInt16Array("EndPointDescriptionApplicationNumberInClustersList");
-            b.FdEaf2Xok.cxp = a.GetParamValueAsByte("EndPointDescriptionApplicationNumberOutClusters");
-            b.FdEaf2Xok.CMy3Eb0yJ = a.GetParamValueAsUInt16Array("EndPointDescriptionApplicationNumberOutClustersList");
-            b.F9NlSuq8n = a.GetParamValueAsByte("MaximumWindowSize");
+            b.EndPointDescription.EndPoint = a.GetParamValueAsByte("EndPointDescriptionEndPoint");
+            b.EndPointDescription.ApplicationProfileId = a.GetParamValueAsUInt16("EndPointDescriptionApplicationProfileId");
+            b.EndPointDescription.ApplicationDeviceId = a.GetParamValueAsUInt16("EndPointDescriptionApplicationDeviceId");
+            b.EndPointDescription.ApplicationDeviceandVersionFlags = a.GetParamValueAsByte("EndPointDescriptionApplicationDeviceandVersionFlags");
+            b.EndPointDescription.ApplicationNumberInClusters = a.GetParamValueAsByte("EndPointDescriptionApplicationNumberInClusters");
+            b.EndPointDescription.ApplicationNumberInClustersList = a.GetParamValueAsUInt16Array("EndPointDescriptionApplicationNumberInClustersList");
+            b.EndPointDescription.ApplicationNumberOutClusters = a.GetParamValueAsByte("EndPointDescriptionApplicationNumberOutClusters");
+            b.EndPointDescription.ApplicationNumberOutClustersList = a.GetParamValueAsUInt16Array("EndPointDescriptionApplicationNumberOutClustersList");
+            b.MaximumWindowSize = a.GetParamValueAsByte("MaximumWindowSize");
             OnEndPointDescriptionReceived(new global::Catalog2.CatalogEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendEndPointWindow(global::WindowMessages.WindowSizeMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().FhOIXFH09N.GetNewZtcPacket();
-            b.SetParamValueAsByte("EndPoint", a.FdEaf2Xok);
-            b.SetParamValueAsByte("WindowSize", a.F9NlSuq8n);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().EndPointWindowFrame.GetNewZtcPacket();
+            b.SetParamValueAsByte("EndPoint", a.EndPoint);
+            b.SetParamValueAsByte("WindowSize", a.WindowSize);
             this.Framer.Send(163, 15, b.GetBytes());
         }
 
@@ -104,14 +104,14 @@ namespace ZigBeeBridge
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseEndPointWindow(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::WindowMessages.WindowSizeMessage b = new global::WindowMessages.WindowSizeMessage();
-            b.FdEaf2Xok = a.GetParamValueAsByte("EndPoint");
-            b.F9NlSuq8n = a.GetParamValueAsByte("WindowSize");
+            b.EndPoint = a.GetParamValueAsByte("EndPoint");
+            b.WindowSize = a.GetParamValueAsByte("WindowSize");
             OnEndPointWindowChanged(new global::Orders2.OrdersEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendIeeeAddress2(global::IeeeAddressMessages.IeeeAddressMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().bxw.GetNewZtcPacket();
-            b.SetParamValueAsUInt64("IEEE_Address", a.FdEaf2Xok);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().IeeeAddress2Frame.GetNewZtcPacket();
+            b.SetParamValueAsUInt64("IEEE_Address", a.IEEEAddress);
             this.Framer.Send(163, 59, b.GetBytes());
         }
 
@@ -127,15 +127,15 @@ namespace ZigBeeBridge
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseIeeeAddress2(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::IeeeAddressMessages.IeeeAddressMessage b = new global::IeeeAddressMessages.IeeeAddressMessage();
-            b.FdEaf2Xok = a.GetParamValueAsUInt64("IEEE_Address");
+            b.IEEEAddress = a.GetParamValueAsUInt64("IEEE_Address");
             OnIeeeAddressReceived(new global::Customers.CustomersEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendApsKey(global::ApsKeyMessages.ApsKeyMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().wbWIRKtg40.GetNewZtcPacket();
-            b.SetParamValueAsUInt64("IEEE_Address", a.FdEaf2Xok);
-            b.SetParamValueAsByte("Key_Type", a.F9NlSuq8n);
-            b.SetParamValueAsByteArray("Aps_Key", a.TXySjViCk);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().ApsKeyFrame.GetNewZtcPacket();
+            b.SetParamValueAsUInt64("IEEE_Address", a.IEEEAddress);
+            b.SetParamValueAsByte("Key_Type", a.KeyType);
+            b.SetParamValueAsByteArray("Aps_Key", a.ApsKey);
             this.Framer.Send(163, 62, b.GetBytes());
         }
 
@@ -151,36 +151,36 @@ namespace ZigBeeBridge
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseApsKey2(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::ApsKeyMessages.ApsKeyMessage b = new global::ApsKeyMessages.ApsKeyMessage();
-            b.FdEaf2Xok = a.GetParamValueAsUInt64("IEEE_Address");
-            b.F9NlSuq8n = a.GetParamValueAsByte("Key_Type");
-            b.TXySjViCk = a.GetParamValueAsByteArray("Aps_Key");
+            b.IEEEAddress = a.GetParamValueAsUInt64("IEEE_Address");
+            b.KeyType = a.GetParamValueAsByte("Key_Type");
+            b.ApsKey = a.GetParamValueAsByteArray("Aps_Key");
             OnApsKeyReceived(new global::Payments3.PaymentsEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceAddress(global::DeviceAddressMessages.DeviceAddressMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().bxx.GetNewZtcPacket();
-            b.SetParamValueAsUInt64("IEEE_Address", a.FdEaf2Xok);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().DeviceAddressFrameA3_3F.GetNewZtcPacket();
+            b.SetParamValueAsUInt64("IEEE_Address", a.IEEEAddress);
             this.Framer.Send(163, 63, b.GetBytes());
         }
 
         public event global::System.EventHandler<global::Reports.ReportsEventArgs> DeviceAddressReceived3
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add { eventSet.Add(tOjaaTNdfeR, value); }
+            add { eventSet.Add(DeviceAddressReceived3Key, value); }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove { eventSet.Remove(tOjaaTNdfeR, value); }
+            remove { eventSet.Remove(DeviceAddressReceived3Key, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnDeviceAddressReceived3(global::Reports.ReportsEventArgs @a) { eventSet.Raise(tOjaaTNdfeR, this, @a); }
+            protected virtual void OnDeviceAddressReceived3(global::Reports.ReportsEventArgs @a) { eventSet.Raise(DeviceAddressReceived3Key, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseDeviceAddress3(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::DeviceAddressMessages.DeviceAddressMessage b = new global::DeviceAddressMessages.DeviceAddressMessage();
-            b.FdEaf2Xok = a.GetParamValueAsUInt64("IEEE_Address");
+            b.IEEEAddress = a.GetParamValueAsUInt64("IEEE_Address");
             OnDeviceAddressReceived3(new global::Reports.ReportsEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendRejoin(global::RejoinMessages.RejoinMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().LvbICOYnUv.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().RejoinFrame.GetNewZtcPacket();
             this.Framer.Send(163, 210, b.GetBytes());
         }
 
@@ -200,11 +200,11 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void RequestRejoin(global::RejoinMessages.RejoinMessage @a, global::System.EventHandler<global::Refunds3.RefundEventArgs> callback, int b) {
-            new ZtcEventBridge.RejoinWaiter(b, this, @a, callback).ytLalcLsV();
+            new ZtcEventBridge.RejoinWaiter(b, this, @a, callback).Start();
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNodeStatus(global::NodeStatusMessages.NodeStatusMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().b6BIeJpBDV.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().NodeStatusFrameA3_E0.GetNewZtcPacket();
             this.Framer.Send(163, 224, b.GetBytes());
         }
 
@@ -224,8 +224,8 @@ namespace ZigBeeBridge
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendChannel(global::ChannelMessages.ChannelMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().bxy.GetNewZtcPacket();
-            b.SetParamValueAsByte("Channel", a.FdEaf2Xok);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().ChannelFrameA3_13.GetNewZtcPacket();
+            b.SetParamValueAsByte("Channel", a.Channel);
             this.Framer.Send(163, 19, b.GetBytes());
         }
 
@@ -241,15 +241,15 @@ namespace ZigBeeBridge
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseChannel(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::ChannelMessages.ChannelMessage b = new global::ChannelMessages.ChannelMessage();
-            b.FdEaf2Xok = a.GetParamValueAsByte("Channel");
+            b.Channel = a.GetParamValueAsByte("Channel");
             OnChannelChanged(new global::Messaging.MessagingEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNeighborTable(global::NeighborTableMessages.NeighborTableMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().JOYN7JjKbo.GetNewZtcPacket();
-            b.SetParamValueAsByte("Counter", a.xN1asK9jk);
-            b.SetParamValueAsUInt16Array("ListOfNwkAddresses", a.epolMZ5Xu);
-            b.SetParamValueAsByteArray("ListOfLQI", a.FEfSo0S3q);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().NeighborTableFrame.GetNewZtcPacket();
+            b.SetParamValueAsByte("Counter", a.Counter);
+            b.SetParamValueAsUInt16Array("ListOfNwkAddresses", a.ListOfNwkAddresses);
+            b.SetParamValueAsByteArray("ListOfLQI", a.ListOfLQI);
             this.Framer.Send(163, 17, b.GetBytes());
         }
 
@@ -265,16 +265,16 @@ namespace ZigBeeBridge
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseNeighborTable(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::NeighborTableMessages.NeighborTableMessage b = new global::NeighborTableMessages.NeighborTableMessage();
-            b.xN1asK9jk = a.GetParamValueAsByte("Counter");
-            b.epolMZ5Xu = a.GetParamValueAsUInt16Array("ListOfNwkAddresses");
-            b.FEfSo0S3q = a.GetParamValueAsByteArray("ListOfLQI");
+            b.Counter = a.GetParamValueAsByte("Counter");
+            b.ListOfNwkAddresses = a.GetParamValueAsUInt16Array("ListOfNwkAddresses");
+            b.ListOfLQI = a.GetParamValueAsByteArray("ListOfLQI");
             OnNeighborTableReceived(new global::Scheduling2.SchedulingEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendAuthorizedDevices(global::AuthorizedDevicesMessages.AuthorizedDevicesMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().LLYNSm9lPg.GetNewZtcPacket();
-            b.SetParamValueAsByte("Counter", a.xN1asK9jk);
-            b.SetParamValueAsByteArrayArray("AuthorizedDevices", a.epolMZ5Xu);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().AuthorizedDevicesFrame.GetNewZtcPacket();
+            b.SetParamValueAsByte("Counter", a.Counter);
+            b.SetParamValueAsByteArrayArray("AuthorizedDevices", a.AuthorizedDevices);
             this.Framer.Send(163, 23, b.GetBytes());
         }
 
@@ -290,15 +290,15 @@ namespace ZigBeeBridge
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseAuthorizedDevices(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::AuthorizedDevicesMessages.AuthorizedDevicesMessage b = new global::AuthorizedDevicesMessages.AuthorizedDevicesMessage();
-            b.xN1asK9jk = a.GetParamValueAsByte("Counter");
-            b.epolMZ5Xu = a.GetParamValueAsByteArrayArray("AuthorizedDevices");
+            b.Counter = a.GetParamValueAsByte("Counter");
+            b.AuthorizedDevices = a.GetParamValueAsByteArrayArray("AuthorizedDevices");
             OnAuthorizedDevicesReceived(new global::Exports.ExportsEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendRemoveDevice(global::RemoveDeviceMessages.RemoveDeviceMessage @a) {
-            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().qdQNECPPCl.GetNewZtcPacket();
-            b.SetParamValueAsByte("RemoveAll", a.xN1asK9jk);
-            b.SetParamValueAsUInt64("DeviceToRemove", a.epolMZ5Xu);
+            ElteTec.Ztc.ZtcDataPacket b = global::FrameSpecs.FrameCatalog.GetInstance().RemoveDeviceFrameA3_18.GetNewZtcPacket();
+            b.SetParamValueAsByte("RemoveAll", a.RemoveAll);
+            b.SetParamValueAsUInt64("DeviceToRemove", a.DeviceToRemove);
             this.Framer.Send(163, 24, b.GetBytes());
         }
 
@@ -314,8 +314,8 @@ namespace ZigBeeBridge
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseRemoveDevice(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::RemoveDeviceMessages.RemoveDeviceMessage b = new global::RemoveDeviceMessages.RemoveDeviceMessage();
-            b.xN1asK9jk = a.GetParamValueAsByte("RemoveAll");
-            b.epolMZ5Xu = a.GetParamValueAsUInt64("DeviceToRemove");
+            b.RemoveAll = a.GetParamValueAsByte("RemoveAll");
+            b.DeviceToRemove = a.GetParamValueAsUInt64("DeviceToRemove");
             OnDeviceRemoved(new global::Imports2.ImportsEventArgs(@b));
         }
     }

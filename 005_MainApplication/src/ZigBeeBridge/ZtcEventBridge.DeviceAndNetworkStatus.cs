@@ -8,16 +8,16 @@ namespace ZigBeeBridge
         protected void DecodeStatusUpdate(ElteTec.Ztc.ZtcDataPacket packet)
         {
             DeviceStateData data = new DeviceStateData();
-            data.K1ZaRUKI5 = (DeviceStatus)packet.GetParamValueAsByte("Status");
+            data.Status = (DeviceStatus)packet.GetParamValueAsByte("Status");
             OnStatusUpdated(new Warehouses.WarehouseEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceState(DeviceStateRequest data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().IdxGucwA76.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DeviceStateFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
+            packet.SetParamValueAsByte("Status",(byte)(int)data.Status);
 
             Framer.Send((ushort)164, (ushort)224, packet.GetBytes());
         }
@@ -45,16 +45,16 @@ namespace ZigBeeBridge
         protected void DecodeDeviceState(ElteTec.Ztc.ZtcDataPacket packet)
         {
             DeviceStateRequest data = new DeviceStateRequest();
-            data.K1ZaRUKI5 = (DeviceStateCode)packet.GetParamValueAsByte("Status");
+            data.Status = (DeviceStateCode)packet.GetParamValueAsByte("Status");
             OnDeviceStateChanged(new Inventory2.InventoryEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceStateUpdate(DeviceStateUpdateData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().bXJGCxKNZQ.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DeviceStateUpdateFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
+            packet.SetParamValueAsByte("Status",(byte)(int)data.Status);
 
             Framer.Send((ushort)164, (ushort)228, packet.GetBytes());
         }
@@ -82,18 +82,18 @@ namespace ZigBeeBridge
         protected void DecodeDeviceStateUpdate(ElteTec.Ztc.ZtcDataPacket packet)
         {
             DeviceStateUpdateData data = new DeviceStateUpdateData();
-            data.K1ZaRUKI5 = (DeviceStateUpdateCode)packet.GetParamValueAsByte("Status");
+            data.Status = (DeviceStateUpdateCode)packet.GetParamValueAsByte("Status");
             OnDeviceStateUpdated(new Accounts.AccountEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNwkAddressList(NwkAddressListData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().cdt.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NwkAddressListFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",data.K1ZaRUKI5);
-            packet.SetParamValueAsByte("Counter",data.isolxgG6Q);
-            packet.SetParamValueAsUInt16Array("ListOfNwkAddresses",data.Y9uSy0Ioq);
+            packet.SetParamValueAsByte("Status",data.Status);
+            packet.SetParamValueAsByte("Counter",data.Counter);
+            packet.SetParamValueAsUInt16Array("ListOfNwkAddresses",data.ListOfNwkAddresses);
 
             Framer.Send((ushort)164, (ushort)16, packet.GetBytes());
         }
@@ -103,36 +103,36 @@ namespace ZigBeeBridge
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
             {
-                eventSet.Add(tTTan0MYPuk, value);
+                eventSet.Add(NwkAddressListReceivedKey, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove
             {
-                eventSet.Remove(tTTan0MYPuk, value);
+                eventSet.Remove(NwkAddressListReceivedKey, value);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnNwkAddressListReceived(Sessions3.SessionEventArgs e)
         {
-            eventSet.Raise(tTTan0MYPuk, this, e);
+            eventSet.Raise(NwkAddressListReceivedKey, this, e);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void DecodeNwkAddressList(ElteTec.Ztc.ZtcDataPacket packet)
         {
             NwkAddressListData data = new NwkAddressListData();
-            data.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
-            data.isolxgG6Q = packet.GetParamValueAsByte("Counter");
-            data.Y9uSy0Ioq = packet.GetParamValueAsUInt16Array("ListOfNwkAddresses");
+            data.Status = packet.GetParamValueAsByte("Status");
+            data.Counter = packet.GetParamValueAsByte("Counter");
+            data.ListOfNwkAddresses = packet.GetParamValueAsUInt16Array("ListOfNwkAddresses");
             OnNwkAddressListReceived(new Sessions3.SessionEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendChannelStatusA4_11(ChannelStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().KUXG3Q9FlT.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ChannelStatusFrameA4_11.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",data.K1ZaRUKI5);
+            packet.SetParamValueAsByte("Status",data.Status);
 
             Framer.Send((ushort)164, (ushort)17, packet.GetBytes());
         }
@@ -160,17 +160,17 @@ namespace ZigBeeBridge
         protected void DecodeChannelStatus(ElteTec.Ztc.ZtcDataPacket packet)
         {
             ChannelStatusData data = new ChannelStatusData();
-            data.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
+            data.Status = packet.GetParamValueAsByte("Status");
             OnChannelStatusReceived(new Notifications.NotificationEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendChannelChange(ChannelData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().L2047vy2rc.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ChannelChangeFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
-            packet.SetParamValueAsByte("Channel",data.isolxgG6Q);
+            packet.SetParamValueAsByte("Status",(byte)(int)data.Status);
+            packet.SetParamValueAsByte("Channel",data.Channel);
 
             Framer.Send((ushort)164, (ushort)18, packet.GetBytes());
         }
@@ -198,17 +198,17 @@ namespace ZigBeeBridge
         protected void DecodeChannelChanged(ElteTec.Ztc.ZtcDataPacket packet)
         {
             ChannelData data = new ChannelData();
-            data.K1ZaRUKI5 = (ChannelCode)packet.GetParamValueAsByte("Status");
-            data.isolxgG6Q = packet.GetParamValueAsByte("Channel");
+            data.Status = (ChannelCode)packet.GetParamValueAsByte("Status");
+            data.Channel = packet.GetParamValueAsByte("Channel");
             OnChannelChanged(new Reports3.ReportEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNetworkState(NetworkStateData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().w1V4SB2mk3.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NetworkStateFrameA4_13.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
+            packet.SetParamValueAsByte("Status",(byte)(int)data.Status);
 
             Framer.Send((ushort)164, (ushort)19, packet.GetBytes());
         }
@@ -218,36 +218,36 @@ namespace ZigBeeBridge
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
             {
-                eventSet.Add(REfanvoVMBR, value);
+                eventSet.Add(NetworkStateReceivedKey, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove
             {
-                eventSet.Remove(REfanvoVMBR, value);
+                eventSet.Remove(NetworkStateReceivedKey, value);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnNetworkStateReceived(Tickets.TicketEventArgs e)
         {
-            eventSet.Raise(REfanvoVMBR, this, e);
+            eventSet.Raise(NetworkStateReceivedKey, this, e);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void DecodeNetworkState(ElteTec.Ztc.ZtcDataPacket packet)
         {
             NetworkStateData data = new NetworkStateData();
-            data.K1ZaRUKI5 = (NetworkStateCode)packet.GetParamValueAsByte("Status");
+            data.Status = (NetworkStateCode)packet.GetParamValueAsByte("Status");
             OnNetworkStateReceived(new Tickets.TicketEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceList(DeviceListData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().iDr4EATw6c.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DeviceListFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",data.K1ZaRUKI5);
-            packet.SetParamValueAsByte("Counter",data.isolxgG6Q);
-            packet.SetParamValueAsByteArrayArray("ListOfDevices",data.Y9uSy0Ioq);
+            packet.SetParamValueAsByte("Status",data.Status);
+            packet.SetParamValueAsByte("Counter",data.Counter);
+            packet.SetParamValueAsByteArrayArray("ListOfDevices",data.ListOfDevices);
 
             Framer.Send((ushort)164, (ushort)22, packet.GetBytes());
         }
@@ -275,18 +275,18 @@ namespace ZigBeeBridge
         protected void DecodeDeviceList(ElteTec.Ztc.ZtcDataPacket packet)
         {
             DeviceListData data = new DeviceListData();
-            data.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
-            data.isolxgG6Q = packet.GetParamValueAsByte("Counter");
-            data.Y9uSy0Ioq = packet.GetParamValueAsByteArrayArray("ListOfDevices");
+            data.Status = packet.GetParamValueAsByte("Status");
+            data.Counter = packet.GetParamValueAsByte("Counter");
+            data.ListOfDevices = packet.GetParamValueAsByteArrayArray("ListOfDevices");
             OnDeviceListReceived(new Contracts.ContractEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendJoinStatus(JoinStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().mmk4FKKWDM.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().JoinStatusFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",(byte)(int)data.K1ZaRUKI5);
+            packet.SetParamValueAsByte("Status",(byte)(int)data.Status);
 
             Framer.Send((ushort)164, (ushort)23, packet.GetBytes());
         }
@@ -314,16 +314,16 @@ namespace ZigBeeBridge
         protected void DecodeJoinStatus(ElteTec.Ztc.ZtcDataPacket packet)
         {
             JoinStatusData data = new JoinStatusData();
-            data.K1ZaRUKI5 = (JoinStatusCode)packet.GetParamValueAsByte("Status");
+            data.Status = (JoinStatusCode)packet.GetParamValueAsByte("Status");
             OnJoinStatusReceived(new Quotes2.QuoteEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendResetStatus(ResetStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().cdw.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ResetStatusFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",(byte)(int)data.XwkabINHC);
+            packet.SetParamValueAsByte("Status",(byte)(int)data.Status);
 
             Framer.Send((ushort)164, (ushort)24, packet.GetBytes());
         }
@@ -333,34 +333,34 @@ namespace ZigBeeBridge
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
             {
-                eventSet.Add(nIyan6gHPng, value);
+                eventSet.Add(ResetStatusReceivedKey, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove
             {
-                eventSet.Remove(nIyan6gHPng, value);
+                eventSet.Remove(ResetStatusReceivedKey, value);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnResetStatusReceived(Subscriptions3.SubscriptionEventArgs e)
         {
-            eventSet.Raise(nIyan6gHPng, this, e);
+            eventSet.Raise(ResetStatusReceivedKey, this, e);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void DecodeResetStatus(ElteTec.Ztc.ZtcDataPacket packet)
         {
             ResetStatusData data = new ResetStatusData();
-            data.XwkabINHC = (ResetStatusCode)packet.GetParamValueAsByte("Status");
+            data.Status = (ResetStatusCode)packet.GetParamValueAsByte("Status");
             OnResetStatusReceived(new Subscriptions3.SubscriptionEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendRebootStatus(RebootStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NDc4wf2OQv.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().RebootStatusFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",(byte)(int)data.XwkabINHC);
+            packet.SetParamValueAsByte("Status",(byte)(int)data.Status);
 
             Framer.Send((ushort)164, (ushort)25, packet.GetBytes());
         }
@@ -388,16 +388,16 @@ namespace ZigBeeBridge
         protected void DecodeRebootStatus(ElteTec.Ztc.ZtcDataPacket packet)
         {
             RebootStatusData data = new RebootStatusData();
-            data.XwkabINHC = (RebootStatusCode)packet.GetParamValueAsByte("Status");
+            data.Status = (RebootStatusCode)packet.GetParamValueAsByte("Status");
             OnRebootStatusReceived(new Addresses.AddressEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendBytesWritten(BytesWrittenData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().axx4LcOAYr.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().BytesWrittenFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("NumberOfBytesWritten",data.XwkabINHC);
+            packet.SetParamValueAsByte("NumberOfBytesWritten",data.NumberOfBytesWritten);
 
             Framer.Send((ushort)164, (ushort)48, packet.GetBytes());
         }
@@ -425,16 +425,16 @@ namespace ZigBeeBridge
         protected void DecodeBytesWritten(ElteTec.Ztc.ZtcDataPacket packet)
         {
             BytesWrittenData data = new BytesWrittenData();
-            data.XwkabINHC = packet.GetParamValueAsByte("NumberOfBytesWritten");
+            data.NumberOfBytesWritten = packet.GetParamValueAsByte("NumberOfBytesWritten");
             OnBytesWrittenReceived(new Catalogs.CatalogEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDataRead(DataReadData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().u274tv9rBJ.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DataReadFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByteArray("ReadData",data.XwkabINHC);
+            packet.SetParamValueAsByteArray("ReadData",data.ReadData);
 
             Framer.Send((ushort)164, (ushort)49, packet.GetBytes());
         }
@@ -462,17 +462,17 @@ namespace ZigBeeBridge
         protected void DecodeDataRead(ElteTec.Ztc.ZtcDataPacket packet)
         {
             DataReadData data = new DataReadData();
-            data.XwkabINHC = packet.GetParamValueAsByteArray("ReadData");
+            data.ReadData = packet.GetParamValueAsByteArray("ReadData");
             OnDataReadReceived(new Ledgers.LedgerEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendEcho(EchoData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().YEt4DPpgG9.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().EchoFrameA4_38.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("EchoLength",data.XwkabINHC);
-            packet.SetParamValueAsByteArray("EchoData",data.dT8ldr4Xx);
+            packet.SetParamValueAsByte("EchoLength",data.EchoLength);
+            packet.SetParamValueAsByteArray("EchoData",data.Data);
 
             Framer.Send((ushort)164, (ushort)56, packet.GetBytes());
         }
@@ -500,17 +500,17 @@ namespace ZigBeeBridge
         protected void DecodeEcho(ElteTec.Ztc.ZtcDataPacket packet)
         {
             EchoData data = new EchoData();
-            data.XwkabINHC = packet.GetParamValueAsByte("EchoLength");
-            data.dT8ldr4Xx = packet.GetParamValueAsByteArray("EchoData");
+            data.EchoLength = packet.GetParamValueAsByte("EchoLength");
+            data.Data = packet.GetParamValueAsByteArray("EchoData");
             OnEchoReceived(new Tasks2.TaskEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendAckStatus(AckStatusData data)
         {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Ge24GtY025.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().AckStatusFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsByte("Status",data.XwkabINHC);
+            packet.SetParamValueAsByte("Status",data.Status);
 
             Framer.Send((ushort)164, (ushort)57, packet.GetBytes());
         }
@@ -538,7 +538,7 @@ namespace ZigBeeBridge
         protected void DecodeAckStatus(ElteTec.Ztc.ZtcDataPacket packet)
         {
             AckStatusData data = new AckStatusData();
-            data.XwkabINHC = packet.GetParamValueAsByte("Status");
+            data.Status = packet.GetParamValueAsByte("Status");
             OnAckStatusReceived(new Sales.SaleEventArgs(data));
         }
 

@@ -43,7 +43,7 @@ namespace ZigBeeBridge {
         protected virtual void OnApsSetStatus(OrderEventArgs e) {
             // Handlers are stored in the shared eventSet under a key. A subscriber only receives
             // this notification if it registered under the same key object.
-            eventSet.Raise(gVCanure8h5, this, e);
+            eventSet.Raise(ApsSetStatusChangedKey, this, e);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -52,15 +52,15 @@ namespace ZigBeeBridge {
 
             // Casting the byte to the enum never fails. A value with no named member is kept as a
             // plain number, so handlers must cope with undefined codes.
-            eventArgs.dhy = (ApsSetStatusCode)packet.GetParamValueAsByte("ApsSetStatus");
+            eventArgs.ApsSetStatus = (ApsSetStatusCode)packet.GetParamValueAsByte("ApsSetStatus");
 
             OnApsSetStatus(new OrderEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendApsSetStatus(ApsStatusData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().vGBG0ou6sd.GetNewZtcPacket();
-            packet.SetParamValueAsByte("ApsSetStatus", (byte)parameters.dhz);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().ApsSetStatusFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("ApsSetStatus", (byte)parameters.ApsSetStatus);
             // The two bytes passed first pick which frame the device sees. Together with the
             // catalog entry above, they must stay paired for the reply to be recognised.
             Framer.Send(0xA4, 0x3F, packet.GetBytes());
@@ -70,7 +70,7 @@ namespace ZigBeeBridge {
         #region ApsStatus
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnApsStatusChanged(InvoiceEventArgs e) {
-            eventSet.Raise(LvpanIOudCv, this, e);
+            eventSet.Raise(ApsStatusChangedKey, this, e);
         }
 
         /// <summary>
@@ -79,11 +79,11 @@ namespace ZigBeeBridge {
         public event System.EventHandler<InvoiceEventArgs> ApsStatusChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                eventSet.Add(LvpanIOudCv, value);
+                eventSet.Add(ApsStatusChangedKey, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                eventSet.Remove(LvpanIOudCv, value);
+                eventSet.Remove(ApsStatusChangedKey, value);
             }
         }
 
@@ -93,16 +93,16 @@ namespace ZigBeeBridge {
 
             // The raw byte becomes an ApsStatusCode. Any value from 0 to 255 passes through
             // unchecked, including ones the enum does not name.
-            eventArgs.dhz = (ApsStatusCode)packet.GetParamValueAsByte("ApsSetStatus");
+            eventArgs.ApsSetStatus = (ApsStatusCode)packet.GetParamValueAsByte("ApsSetStatus");
 
             OnApsStatusChanged(new InvoiceEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendActiveEndpoints(ActiveEndpointsData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().R6uG6MMuHv.GetNewZtcPacket();
-            packet.SetParamValueAsByte("status", (byte)parameters.K1ZaRUKI5);
-            packet.SetParamValueAsByte("ActiveEndPoints", parameters.isolxgG6Q);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().ActiveEndpointsFrameA4_0C.GetNewZtcPacket();
+            packet.SetParamValueAsByte("status", (byte)parameters.Status);
+            packet.SetParamValueAsByte("ActiveEndPoints", parameters.ActiveEndPoints);
             Framer.Send(0xA4, 0x0C, packet.GetBytes());
         }
         #endregion
@@ -131,17 +131,17 @@ namespace ZigBeeBridge {
         protected void ParseActiveEndpoints(ElteTec.Ztc.ZtcDataPacket packet) {
             ActiveEndpointsData eventArgs = new ActiveEndpointsData();
 
-            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("status");
-            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("ActiveEndPoints");
+            eventArgs.Status = packet.GetParamValueAsByte("status");
+            eventArgs.ActiveEndPoints = packet.GetParamValueAsByte("ActiveEndPoints");
 
             OnActiveEndpointsChanged(new CustomerEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendStatusAndWindowSize(WindowSizeData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().IIrGhFJbGy.GetNewZtcPacket();
-            packet.SetParamValueAsByte("status", (byte)parameters.K1ZaRUKI5);
-            packet.SetParamValueAsByte("WindowSize", parameters.isolxgG6Q);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().StatusAndWindowSizeFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("status", (byte)parameters.Status);
+            packet.SetParamValueAsByte("WindowSize", parameters.WindowSize);
             Framer.Send(0xA4, 0x09, packet.GetBytes());
         }
         #endregion
@@ -170,31 +170,31 @@ namespace ZigBeeBridge {
         protected void ParseWindowSize(ElteTec.Ztc.ZtcDataPacket packet) {
             WindowSizeData eventArgs = new WindowSizeData();
 
-            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("status");
-            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("WindowSize");
+            eventArgs.Status = packet.GetParamValueAsByte("status");
+            eventArgs.WindowSize = packet.GetParamValueAsByte("WindowSize");
 
             OnWindowSizeChanged(new ShipmentEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendSimpleDescriptor(SimpleDescriptorData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().cdn.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
-            packet.SetParamValueAsByte("EndPoint", parameters.isolxgG6Q);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().SimpleDescriptorFrameA4_0D.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.Status);
+            packet.SetParamValueAsByte("EndPoint", parameters.EndPoint);
             // Profile and device ids are 16-bit fields. Values above 65535 cannot be represented
             // here.
-            packet.SetParamValueAsUInt16("ApplicationProfileId", parameters.Y9uSy0Ioq);
-            packet.SetParamValueAsUInt16("ApplicationDeviceId", parameters.pKpfxx7o7);
-            packet.SetParamValueAsByte("ApplicationDeviceandVersionFlags", parameters.dia);
-            packet.SetParamValueAsByte("ApplicationNumberInClusters", parameters.Z37HVrFfP);
+            packet.SetParamValueAsUInt16("ApplicationProfileId", parameters.ApplicationProfileId);
+            packet.SetParamValueAsUInt16("ApplicationDeviceId", parameters.ApplicationDeviceId);
+            packet.SetParamValueAsByte("ApplicationDeviceandVersionFlags", parameters.ApplicationDeviceandVersionFlags);
+            packet.SetParamValueAsByte("ApplicationNumberInClusters", parameters.ApplicationNumberInClusters);
             // The in-cluster count goes out as its own byte just before the array. Nothing here
             // checks that it matches the array length, so the caller must keep the two in
             // agreement.
-            packet.SetParamValueAsUInt16Array("InClusters", parameters.dib);
-            packet.SetParamValueAsByte("ApplicationNumberOutClusters", parameters.ZZ2y3Mxsd);
+            packet.SetParamValueAsUInt16Array("InClusters", parameters.InClusters);
+            packet.SetParamValueAsByte("ApplicationNumberOutClusters", parameters.ApplicationNumberOutClusters);
             // The same rule applies to the out-clusters: ApplicationNumberOutClusters and the
             // length of this array are written independently.
-            packet.SetParamValueAsUInt16Array("OutClusters", parameters.rkqNDss0x);
+            packet.SetParamValueAsUInt16Array("OutClusters", parameters.OutClusters);
             Framer.Send(0xA4, 0x0D, packet.GetBytes());
         }
         #endregion
@@ -223,29 +223,29 @@ namespace ZigBeeBridge {
         protected void ParseSimpleDescriptor2(ElteTec.Ztc.ZtcDataPacket packet) {
             SimpleDescriptorData eventArgs = new SimpleDescriptorData();
 
-            eventArgs.K1ZaRUKI5 = (DescriptorStatus)packet.GetParamValueAsByte("Status");
-            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("EndPoint");
-            eventArgs.Y9uSy0Ioq = packet.GetParamValueAsUInt16("ApplicationProfileId");
-            eventArgs.pKpfxx7o7 = packet.GetParamValueAsUInt16("ApplicationDeviceId");
-            eventArgs.dia = packet.GetParamValueAsByte("ApplicationDeviceandVersionFlags");
+            eventArgs.Status = (DescriptorStatus)packet.GetParamValueAsByte("Status");
+            eventArgs.EndPoint = packet.GetParamValueAsByte("EndPoint");
+            eventArgs.ApplicationProfileId = packet.GetParamValueAsUInt16("ApplicationProfileId");
+            eventArgs.ApplicationDeviceId = packet.GetParamValueAsUInt16("ApplicationDeviceId");
+            eventArgs.ApplicationDeviceandVersionFlags = packet.GetParamValueAsByte("ApplicationDeviceandVersionFlags");
             // The count is read as a separate field. Code using the data should not assume it
-            // equals dib's length without comparing the two.
-            eventArgs.Z37HVrFfP = packet.GetParamValueAsByte("ApplicationNumberInClusters");
-            eventArgs.dib = packet.GetParamValueAsUInt16Array("InClusters");
-            eventArgs.ZZ2y3Mxsd = packet.GetParamValueAsByte("ApplicationNumberOutClusters");
-            eventArgs.rkqNDss0x = packet.GetParamValueAsUInt16Array("OutClusters");
+            // equals InClusters's length without comparing the two.
+            eventArgs.ApplicationNumberInClusters = packet.GetParamValueAsByte("ApplicationNumberInClusters");
+            eventArgs.InClusters = packet.GetParamValueAsUInt16Array("InClusters");
+            eventArgs.ApplicationNumberOutClusters = packet.GetParamValueAsByte("ApplicationNumberOutClusters");
+            eventArgs.OutClusters = packet.GetParamValueAsUInt16Array("OutClusters");
 
             OnSimpleDescriptorReceived(new PaymentEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendEndpointList(EndpointListData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().qQ5Gd4AM4X.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().EndpointListFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.Status);
             // ListLength is sent as given and is not derived from the array, so a caller that
             // trims or grows the list must update it too.
-            packet.SetParamValueAsByte("ListLength", parameters.isolxgG6Q);
-            packet.SetParamValueAsByteArray("EndPointList", parameters.Y9uSy0Ioq);
+            packet.SetParamValueAsByte("ListLength", parameters.ListLength);
+            packet.SetParamValueAsByteArray("EndPointList", parameters.EndPointList);
             Framer.Send(0xA4, 0x0E, packet.GetBytes());
         }
         #endregion
@@ -274,19 +274,19 @@ namespace ZigBeeBridge {
         protected void ParseEndpointList(ElteTec.Ztc.ZtcDataPacket packet) {
             EndpointListData eventArgs = new EndpointListData();
 
-            eventArgs.K1ZaRUKI5 = (EndpointListStatus)packet.GetParamValueAsByte("Status");
-            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("ListLength");
+            eventArgs.Status = (EndpointListStatus)packet.GetParamValueAsByte("Status");
+            eventArgs.ListLength = packet.GetParamValueAsByte("ListLength");
             // The list is read independently of ListLength. Compare the two before indexing by the
             // count.
-            eventArgs.Y9uSy0Ioq = packet.GetParamValueAsByteArray("EndPointList");
+            eventArgs.EndPointList = packet.GetParamValueAsByteArray("EndPointList");
 
             OnEndpointListChanged(new ProductEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendStatusReport(DeviceStatusData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().gkqGVuOeGr.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().StatusReportFrameA4_E4.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.Status);
             Framer.Send(0xA4, 0xE4, packet.GetBytes());
         }
         #endregion
@@ -315,19 +315,19 @@ namespace ZigBeeBridge {
         protected void ParseDeviceStatus2(ElteTec.Ztc.ZtcDataPacket packet) {
             DeviceStatusData eventArgs = new DeviceStatusData();
 
-            eventArgs.K1ZaRUKI5 = (DeviceStatusCode)packet.GetParamValueAsByte("Status");
+            eventArgs.Status = (DeviceStatusCode)packet.GetParamValueAsByte("Status");
 
             OnDeviceStatusChanged(new CartEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendSizeAndIdList(SizeAndIdData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().m0WGZeHDMI.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", parameters.K1ZaRUKI5);
-            packet.SetParamValueAsByte("Count", parameters.isolxgG6Q);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().SizeAndIdListFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", parameters.Status);
+            packet.SetParamValueAsByte("Count", parameters.Count);
             // Count and the nested array are written separately. Each inner array is one entry,
             // and the count byte is not computed from them.
-            packet.SetParamValueAsByteArrayArray("SizeandID", parameters.Y9uSy0Ioq);
+            packet.SetParamValueAsByteArrayArray("SizeandID", parameters.SizeandID);
             Framer.Send(0xA4, 0xE5, packet.GetBytes());
         }
         #endregion
@@ -335,7 +335,7 @@ namespace ZigBeeBridge {
         #region SizeAndId
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnSizeAndIdChanged(ReviewEventArgs e) {
-            eventSet.Raise(AgkantnJ9We, this, e);
+            eventSet.Raise(SizeAndIdChangedKey, this, e);
         }
 
         /// <summary>
@@ -344,11 +344,11 @@ namespace ZigBeeBridge {
         public event System.EventHandler<ReviewEventArgs> SizeAndIdChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                eventSet.Add(AgkantnJ9We, value);
+                eventSet.Add(SizeAndIdChangedKey, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                eventSet.Remove(AgkantnJ9We, value);
+                eventSet.Remove(SizeAndIdChangedKey, value);
             }
         }
 
@@ -356,11 +356,11 @@ namespace ZigBeeBridge {
         protected void ParseSizeAndId(ElteTec.Ztc.ZtcDataPacket packet) {
             SizeAndIdData eventArgs = new SizeAndIdData();
 
-            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
-            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("Count");
+            eventArgs.Status = packet.GetParamValueAsByte("Status");
+            eventArgs.Count = packet.GetParamValueAsByte("Count");
             // This is a jagged byte array, one inner array per entry. Count comes from the packet
             // and is not checked against the number of entries.
-            eventArgs.Y9uSy0Ioq = packet.GetParamValueAsByteArrayArray("SizeandID");
+            eventArgs.SizeandID = packet.GetParamValueAsByteArrayArray("SizeandID");
 
             OnSizeAndIdChanged(new ReviewEventArgs(eventArgs));
         }
@@ -369,12 +369,12 @@ namespace ZigBeeBridge {
         #region Headers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendHeaders(HeadersData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().cdo.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", parameters.K1ZaRUKI5);
-            packet.SetParamValueAsByte("NumberOfPages", parameters.isolxgG6Q);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().HeadersFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", parameters.Status);
+            packet.SetParamValueAsByte("NumberOfPages", parameters.NumberOfPages);
             // NumberOfPages is taken from the caller as is and is not derived from the number of
             // header arrays.
-            packet.SetParamValueAsByteArrayArray("Headers", parameters.Y9uSy0Ioq);
+            packet.SetParamValueAsByteArrayArray("Headers", parameters.Headers);
             Framer.Send(0xA4, 0xE6, packet.GetBytes());
         }
 
@@ -401,11 +401,11 @@ namespace ZigBeeBridge {
         protected void ParseHeaders(ElteTec.Ztc.ZtcDataPacket packet) {
             HeadersData eventArgs = new HeadersData();
 
-            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
-            eventArgs.isolxgG6Q = packet.GetParamValueAsByte("NumberOfPages");
+            eventArgs.Status = packet.GetParamValueAsByte("Status");
+            eventArgs.NumberOfPages = packet.GetParamValueAsByte("NumberOfPages");
             // Headers are read as one byte array per page. NumberOfPages is a separate field and
             // may not equal the outer array length.
-            eventArgs.Y9uSy0Ioq = packet.GetParamValueAsByteArrayArray("Headers");
+            eventArgs.Headers = packet.GetParamValueAsByteArrayArray("Headers");
 
             OnHeadersReceived(new ReturnEventArgs(eventArgs));
         }
@@ -435,20 +435,20 @@ namespace ZigBeeBridge {
         protected void ParseDeviceAddress(ElteTec.Ztc.ZtcDataPacket packet) {
             DeviceAddressData eventArgs = new DeviceAddressData();
 
-            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
+            eventArgs.Status = packet.GetParamValueAsByte("Status");
             // The address is read as a 64-bit unsigned value, so all eight bytes are kept without
             // sign issues.
-            eventArgs.isolxgG6Q = packet.GetParamValueAsUInt64("DeviceAddr");
+            eventArgs.DeviceAddr = packet.GetParamValueAsUInt64("DeviceAddr");
 
             OnDeviceAddressChanged(new RefundEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceAddressA4_D2(DeviceAddressData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().nBPGYQyDhd.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().DeviceAddressFrameA4_D2.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.Status);
             // The cast to ulong keeps the full 64 bits of the address field.
-            packet.SetParamValueAsUInt64("DeviceAddr", (ulong)parameters.isolxgG6Q);
+            packet.SetParamValueAsUInt64("DeviceAddr", (ulong)parameters.DeviceAddr);
             Framer.Send(0xA4, 0xD2, packet.GetBytes());
         }
         #endregion
@@ -479,15 +479,15 @@ namespace ZigBeeBridge {
 
             // The single confirmation byte doubles as the status. It is cast to ConfigAttribStatus
             // without range checking.
-            eventArgs.K1ZaRUKI5 = (ConfigAttribStatus)packet.GetParamValueAsByte("ConfigAttribConfirm");
+            eventArgs.ConfigAttribConfirm = (ConfigAttribStatus)packet.GetParamValueAsByte("ConfigAttribConfirm");
 
             OnConfigAttribConfirmed(new DiscountEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendConfigAttribConfirm(ConfigAttribConfirmData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().h7RG12utSK.GetNewZtcPacket();
-            packet.SetParamValueAsByte("ConfigAttribConfirm", (byte)parameters.K1ZaRUKI5);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().ConfigAttribConfirmFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("ConfigAttribConfirm", (byte)parameters.ConfigAttribConfirm);
             // This frame uses a different leading byte from the other sends in this class. Keep
             // the pair as written, because the device distinguishes frames by both values.
             Framer.Send(0xA3, 0xDA, packet.GetBytes());
@@ -518,15 +518,15 @@ namespace ZigBeeBridge {
         protected void ParseNodeStatus2(ElteTec.Ztc.ZtcDataPacket packet) {
             NodeStatusData eventArgs = new NodeStatusData();
 
-            eventArgs.K1ZaRUKI5 = packet.GetParamValueAsByte("Status");
+            eventArgs.Status = packet.GetParamValueAsByte("Status");
 
             OnNodeStatusChanged(new CouponEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNodeStatus(NodeStatusData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().CM4GX8I2Ad.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", parameters.K1ZaRUKI5);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().NodeStatusFrameA4_DB.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", parameters.Status);
             Framer.Send(0xA4, 0xDB, packet.GetBytes());
         }
         #endregion
@@ -534,8 +534,8 @@ namespace ZigBeeBridge {
         #region StatusResponse
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendRoutingStatus(RoutingStatusData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().iiOG2Wv9L6.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().RoutingStatusFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.Status);
             Framer.Send(0xA4, 0xDC, packet.GetBytes());
         }
 
@@ -562,7 +562,7 @@ namespace ZigBeeBridge {
         protected void ParseStatusResponse2(ElteTec.Ztc.ZtcDataPacket packet) {
             RoutingStatusData eventArgs = new RoutingStatusData();
 
-            eventArgs.K1ZaRUKI5 = (RoutingStatus)packet.GetParamValueAsByte("Status");
+            eventArgs.Status = (RoutingStatus)packet.GetParamValueAsByte("Status");
 
             OnStatusResponseReceived(new VendorEventArgs(eventArgs));
         }
@@ -571,8 +571,8 @@ namespace ZigBeeBridge {
         #region StatusUpdated
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendPermitJoinStatus(DeviceStateData parameters) {
-            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().G4NGR8sX63.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", (byte)parameters.K1ZaRUKI5);
+            ElteTec.Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().PermitJoinStatusFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)parameters.Status);
             Framer.Send(0xA4, 0xDF, packet.GetBytes());
         }
 

@@ -6,7 +6,7 @@ namespace ZigBeeBridge {
         /// the caller decides which subscribers hear it.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseStatusPacket2(ElteTec.Ztc.ZtcDataPacket packet) { bi.StatusMessage o = new bi.StatusMessage(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("Status"); OnStatusReport175(new Events.Dataset.DatasetEventArgs(o));}
+        protected void ParseStatusPacket2(ElteTec.Ztc.ZtcDataPacket packet) { bi.StatusMessage o = new bi.StatusMessage(); o.Status = packet.GetParamValueAsByte("Status"); OnStatusReport175(new Events.Dataset.DatasetEventArgs(o));}
         /// <summary>
         /// Every sender follows one pattern. It takes a fresh packet from a catalog entry, fills
         /// the parameters by name, then passes the bytes to Framer.Send with a pair of numbers. The
@@ -14,7 +14,7 @@ namespace ZigBeeBridge {
         /// out for one frame under another frame's numbers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendStatus(vifkO4eyZw3k3nykygI.StatusRequestData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().qf6AELmb5u.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Vd4aGW6Wk); Framer.Send(112, 176, zpkt.GetBytes()); }
+        internal void SendStatus(vifkO4eyZw3k3nykygI.StatusRequestData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().StatusFrame70_B0.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Status); Framer.Send(112, 176, zpkt.GetBytes()); }
         /// <summary>
         /// Handlers are stored in eventSet under a key rather than in a delegate field. Add, remove
         /// and raise must all use the same key, or subscribers will never be called or never be
@@ -22,26 +22,26 @@ namespace ZigBeeBridge {
         /// </summary>
         public event System.EventHandler<Events.Template.TemplateEventArgs> StatusReceived4 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add { eventSet.Add(nGiarETJXnT, value); }
+            add { eventSet.Add(StatusReceived4Key, value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove { eventSet.Remove(nGiarETJXnT, value); }
+            remove { eventSet.Remove(StatusReceived4Key, value); }
         }
         /// <summary>
         /// Delivers to every handler stored under this event's key, with this bridge as the sender.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReceived(Events.Template.TemplateEventArgs e) { eventSet.Raise(nGiarETJXnT, this, e); }
+        protected virtual void OnStatusReceived(Events.Template.TemplateEventArgs e) { eventSet.Raise(StatusReceived4Key, this, e); }
         /// <summary>
         /// Mirror of SendStatus, with the same field and the same parameter name.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseStatusReceived(ElteTec.Ztc.ZtcDataPacket packet) { vifkO4eyZw3k3nykygI.StatusRequestData o = new vifkO4eyZw3k3nykygI.StatusRequestData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("Status"); OnStatusReceived(new Events.Template.TemplateEventArgs(o));}
+        protected void ParseStatusReceived(ElteTec.Ztc.ZtcDataPacket packet) { vifkO4eyZw3k3nykygI.StatusRequestData o = new vifkO4eyZw3k3nykygI.StatusRequestData(); o.Status = packet.GetParamValueAsByte("Status"); OnStatusReceived(new Events.Template.TemplateEventArgs(o));}
         /// <summary>
         /// The enum is narrowed back to a byte for "Status". Only the low byte goes on the wire, so
         /// this relies on the enum's values fitting in one byte.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendDataConfirmStatus(MNhYPNeFEp562JjeJGc.DataConfirmData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().iCrAFZH3wR.GetNewZtcPacket(); zpkt.SetParamValueAsByte("msduHandle", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("Status", (byte)par.r6Yls90Iw); Framer.Send(166, 1, zpkt.GetBytes()); }
+        internal void SendDataConfirmStatus(MNhYPNeFEp562JjeJGc.DataConfirmData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().DataConfirmStatusFrame.GetNewZtcPacket(); zpkt.SetParamValueAsByte("msduHandle", par.MsduHandle); zpkt.SetParamValueAsByte("Status", (byte)par.Status); Framer.Send(166, 1, zpkt.GetBytes()); }
         /// <summary>
         /// The key is shared with OnDataConfirmed. Renaming the key in one place but not the other
         /// silently disconnects the event.
@@ -62,7 +62,7 @@ namespace ZigBeeBridge {
         /// raised through DataConfirmed as its numeric value.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseDataConfirmed(ElteTec.Ztc.ZtcDataPacket packet) { MNhYPNeFEp562JjeJGc.DataConfirmData o = new MNhYPNeFEp562JjeJGc.DataConfirmData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("msduHandle"); o.r6Yls90Iw = (VOEsG8GdxVYwnTXi0ab.yBoJMRGwUxmZ95E3b3a)packet.GetParamValueAsByte("Status"); OnDataConfirmed(new Events.Budget.BudgetEventArgs(o));}
+        protected void ParseDataConfirmed(ElteTec.Ztc.ZtcDataPacket packet) { MNhYPNeFEp562JjeJGc.DataConfirmData o = new MNhYPNeFEp562JjeJGc.DataConfirmData(); o.MsduHandle = packet.GetParamValueAsByte("msduHandle"); o.Status = (VOEsG8GdxVYwnTXi0ab.DataConfirmStatus)packet.GetParamValueAsByte("Status"); OnDataConfirmed(new Events.Budget.BudgetEventArgs(o));}
         /// <summary>
         /// Outbound data indication. Each parameter name and setter width (byte, UInt16, UInt64)
         /// must match the catalog's frame spec for that name, since values are stored by name. Both
@@ -71,7 +71,7 @@ namespace ZigBeeBridge {
         /// step.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendDataIndication(NDNsF0eQAkXQ3ljF4nB.DataIndicationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().LywAIcXJ0t.GetNewZtcPacket(); zpkt.SetParamValueAsByte("SrcAddrMode", (byte)par.Vd4aGW6Wk); zpkt.SetParamValueAsUInt16("SrcPanId", par.r6Yls90Iw); zpkt.SetParamValueAsUInt64("SrcAddress", par.dll); zpkt.SetParamValueAsByte("DstAddrMode", (byte)par.gf0Onx1OD); zpkt.SetParamValueAsUInt16("DstPanId", par.qZ6JSGpLi); zpkt.SetParamValueAsUInt64("DstAddress", par.ef1hcwyge); zpkt.SetParamValueAsUInt16("ProfileId", par.NHt8AY9HW); zpkt.SetParamValueAsUInt16("ClusterId", par.jdfxDWTj2); zpkt.SetParamValueAsByte("asduLength", par.tAgcZW32v); zpkt.SetParamValueAsByteArray("asdu", par.dlm); zpkt.SetParamValueAsByte("LinkQuality", par.Ex6YiMT4M); Framer.Send(166, 2, zpkt.GetBytes()); }
+        internal void SendDataIndication(NDNsF0eQAkXQ3ljF4nB.DataIndicationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().DataIndicationFrameA6_02.GetNewZtcPacket(); zpkt.SetParamValueAsByte("SrcAddrMode", (byte)par.SrcAddrMode); zpkt.SetParamValueAsUInt16("SrcPanId", par.SrcPanId); zpkt.SetParamValueAsUInt64("SrcAddress", par.SrcAddress); zpkt.SetParamValueAsByte("DstAddrMode", (byte)par.DstAddrMode); zpkt.SetParamValueAsUInt16("DstPanId", par.DstPanId); zpkt.SetParamValueAsUInt64("DstAddress", par.DstAddress); zpkt.SetParamValueAsUInt16("ProfileId", par.ProfileId); zpkt.SetParamValueAsUInt16("ClusterId", par.ClusterId); zpkt.SetParamValueAsByte("asduLength", par.AsduLength); zpkt.SetParamValueAsByteArray("asdu", par.Asdu); zpkt.SetParamValueAsByte("LinkQuality", par.LinkQuality); Framer.Send(166, 2, zpkt.GetBytes()); }
         /// <summary>
         /// Same keyed storage, and the key must match the one in OnDataIndicated.
         /// </summary>
@@ -93,35 +93,35 @@ namespace ZigBeeBridge {
         /// equals the array length.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseDataIndication2(ElteTec.Ztc.ZtcDataPacket packet) { NDNsF0eQAkXQ3ljF4nB.DataIndicationData o = new NDNsF0eQAkXQ3ljF4nB.DataIndicationData(); o.Vd4aGW6Wk = (FDWYPhGnlQnQJbdELpZ.tkp6laGf59yyu4A9y8g)packet.GetParamValueAsByte("SrcAddrMode"); o.r6Yls90Iw = packet.GetParamValueAsUInt16("SrcPanId"); o.dll = packet.GetParamValueAsUInt64("SrcAddress"); o.gf0Onx1OD = (msoVKEGuxJPoSoRHrEA.AeCbaWGse6un4tdGvWQ)packet.GetParamValueAsByte("DstAddrMode"); o.qZ6JSGpLi = packet.GetParamValueAsUInt16("DstPanId"); o.ef1hcwyge = packet.GetParamValueAsUInt64("DstAddress"); o.NHt8AY9HW = packet.GetParamValueAsUInt16("ProfileId"); o.jdfxDWTj2 = packet.GetParamValueAsUInt16("ClusterId"); o.tAgcZW32v = packet.GetParamValueAsByte("asduLength"); o.dlm = packet.GetParamValueAsByteArray("asdu"); o.Ex6YiMT4M = packet.GetParamValueAsByte("LinkQuality"); OnDataIndicated(new Events.Schedule.ScheduleEventArgs(o));}
+        protected void ParseDataIndication2(ElteTec.Ztc.ZtcDataPacket packet) { NDNsF0eQAkXQ3ljF4nB.DataIndicationData o = new NDNsF0eQAkXQ3ljF4nB.DataIndicationData(); o.SrcAddrMode = (FDWYPhGnlQnQJbdELpZ.SrcAddressMode)packet.GetParamValueAsByte("SrcAddrMode"); o.SrcPanId = packet.GetParamValueAsUInt16("SrcPanId"); o.SrcAddress = packet.GetParamValueAsUInt64("SrcAddress"); o.DstAddrMode = (msoVKEGuxJPoSoRHrEA.DstAddressMode)packet.GetParamValueAsByte("DstAddrMode"); o.DstPanId = packet.GetParamValueAsUInt16("DstPanId"); o.DstAddress = packet.GetParamValueAsUInt64("DstAddress"); o.ProfileId = packet.GetParamValueAsUInt16("ProfileId"); o.ClusterId = packet.GetParamValueAsUInt16("ClusterId"); o.AsduLength = packet.GetParamValueAsByte("asduLength"); o.Asdu = packet.GetParamValueAsByteArray("asdu"); o.LinkQuality = packet.GetParamValueAsByte("LinkQuality"); OnDataIndicated(new Events.Schedule.ScheduleEventArgs(o));}
         /// <summary>
         /// Same shape as SendStatus: a single "Status" byte from the same field. The catalog entry
         /// and the number pair differ, so the two frames are kept apart on the wire.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendResponse(XoKenteLpKQS2xRKXbx.ResponseData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().ORtAwF0DhY.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Vd4aGW6Wk); Framer.Send(112, 184, zpkt.GetBytes()); }
+        internal void SendResponse(XoKenteLpKQS2xRKXbx.ResponseData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().ResponseFrame.GetNewZtcPacket(); zpkt.SetParamValueAsByte("Status", par.Status); Framer.Send(112, 184, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnResponseReceived.
         /// </summary>
         public event System.EventHandler<Events.Ledger.LedgerEventArgs> ResponseReceived2 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add { eventSet.Add(gBIarbWrZad, value); }
+            add { eventSet.Add(ResponseReceived2Key, value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove { eventSet.Remove(gBIarbWrZad, value); }
+            remove { eventSet.Remove(ResponseReceived2Key, value); }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnResponseReceived(Events.Ledger.LedgerEventArgs e) { eventSet.Raise(gBIarbWrZad, this, e); }
+        protected virtual void OnResponseReceived(Events.Ledger.LedgerEventArgs e) { eventSet.Raise(ResponseReceived2Key, this, e); }
         /// <summary>
         /// Mirror of SendResponse. One status byte is raised through ResponseReceived2.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseResponse(ElteTec.Ztc.ZtcDataPacket packet) { XoKenteLpKQS2xRKXbx.ResponseData o = new XoKenteLpKQS2xRKXbx.ResponseData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("Status"); OnResponseReceived(new Events.Ledger.LedgerEventArgs(o));}
+        protected void ParseResponse(ElteTec.Ztc.ZtcDataPacket packet) { XoKenteLpKQS2xRKXbx.ResponseData o = new XoKenteLpKQS2xRKXbx.ResponseData(); o.Status = packet.GetParamValueAsByte("Status"); OnResponseReceived(new Events.Ledger.LedgerEventArgs(o));}
         /// <summary>
         /// The three fields are all single bytes. "ObjectCount" is copied as given and is not
         /// checked against anything sent after it.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendFragmentInfo(AEt1B4eKGhlghdZerDi.FragmentInfoData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().vwNAL0yGc4.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsByte("ObjectCount", par.dln); Framer.Send(181, 176, zpkt.GetBytes()); }
+        internal void SendFragmentInfo(AEt1B4eKGhlghdZerDi.FragmentInfoData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().FragmentInfoFrame.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.NextFragmentPresent); zpkt.SetParamValueAsByte("SrcEndPoint", par.SrcEndPoint); zpkt.SetParamValueAsByte("ObjectCount", par.ObjectCount); Framer.Send(181, 176, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnFragmentInfoReceived.
         /// </summary>
@@ -137,12 +137,12 @@ namespace ZigBeeBridge {
         /// Mirror of SendFragmentInfo, reading the same three byte parameters.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseFragmentInfo(ElteTec.Ztc.ZtcDataPacket packet) { AEt1B4eKGhlghdZerDi.FragmentInfoData o = new AEt1B4eKGhlghdZerDi.FragmentInfoData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dln = packet.GetParamValueAsByte("ObjectCount"); OnFragmentInfoReceived(new Events.Invitation.InvitationEventArgs(o));}
+        protected void ParseFragmentInfo(ElteTec.Ztc.ZtcDataPacket packet) { AEt1B4eKGhlghdZerDi.FragmentInfoData o = new AEt1B4eKGhlghdZerDi.FragmentInfoData(); o.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent"); o.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint"); o.ObjectCount = packet.GetParamValueAsByte("ObjectCount"); OnFragmentInfoReceived(new Events.Invitation.InvitationEventArgs(o));}
         /// <summary>
         /// Same byte narrowing of the status enum as in the other fragment and attribute senders.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendFragmentStatus(CQb1Fae1tkgQY4j74RW.FragmentStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().He9AtXREXv.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsByte("Status", (byte)par.dlo); Framer.Send(181, 177, zpkt.GetBytes()); }
+        internal void SendFragmentStatus(CQb1Fae1tkgQY4j74RW.FragmentStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().FragmentStatusFrame.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.NextFragmentPresent); zpkt.SetParamValueAsByte("SrcEndPoint", par.SrcEndPoint); zpkt.SetParamValueAsByte("Status", (byte)par.Status); Framer.Send(181, 177, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnFragmentStatusReceived.
         /// </summary>
@@ -159,14 +159,14 @@ namespace ZigBeeBridge {
         /// tolerate values it does not name.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseFragmentStatus(ElteTec.Ztc.ZtcDataPacket packet) { CQb1Fae1tkgQY4j74RW.FragmentStatusData o = new CQb1Fae1tkgQY4j74RW.FragmentStatusData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dlo = (fkKuMhGPRqKyWvdpRvT.h7kQBdGYFhj8veN3ZdS)packet.GetParamValueAsByte("Status"); OnFragmentStatusReceived(new YtPcEeYVG4eBth3fK8U.FragmentStatusReceivedEventArgs(o));}
+        protected void ParseFragmentStatus(ElteTec.Ztc.ZtcDataPacket packet) { CQb1Fae1tkgQY4j74RW.FragmentStatusData o = new CQb1Fae1tkgQY4j74RW.FragmentStatusData(); o.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent"); o.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint"); o.Status = (fkKuMhGPRqKyWvdpRvT.FragmentStatusCode)packet.GetParamValueAsByte("Status"); OnFragmentStatusReceived(new YtPcEeYVG4eBth3fK8U.FragmentStatusReceivedEventArgs(o));}
         /// <summary>
         /// "AttrCount" is a byte, while "AttributeTypes" is a UInt16 array. The count is not
         /// computed from the array here, so an array of 5 entries with a count of 3 is sent exactly
         /// as given.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAttributeTypes(TaUca2erUUxcyMUv3Ng.AttributeTypesData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().dQaAD7oH1O.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlp); zpkt.SetParamValueAsByte("AttrCount", par.gf0Onx1OD); zpkt.SetParamValueAsUInt16Array("AttributeTypes", par.qZ6JSGpLi); Framer.Send(181, 178, zpkt.GetBytes()); }
+        internal void SendAttributeTypes(TaUca2erUUxcyMUv3Ng.AttributeTypesData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().AttributeTypesFrame.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.NextFragmentPresent); zpkt.SetParamValueAsByte("SrcEndPoint", par.SrcEndPoint); zpkt.SetParamValueAsUInt16("ObjHandle", par.ObjHandle); zpkt.SetParamValueAsByte("AttrCount", par.AttrCount); zpkt.SetParamValueAsUInt16Array("AttributeTypes", par.AttributeTypes); Framer.Send(181, 178, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAttributeTypesReceived.
         /// </summary>
@@ -183,14 +183,14 @@ namespace ZigBeeBridge {
         /// values and are not cross-checked.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseAttributeTypes(ElteTec.Ztc.ZtcDataPacket packet) { TaUca2erUUxcyMUv3Ng.AttributeTypesData o = new TaUca2erUUxcyMUv3Ng.AttributeTypesData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dlp = packet.GetParamValueAsUInt16("ObjHandle"); o.gf0Onx1OD = packet.GetParamValueAsByte("AttrCount"); o.qZ6JSGpLi = packet.GetParamValueAsUInt16Array("AttributeTypes"); OnAttributeTypesReceived(new lZZJWvYd8PqCjEEnsIw.AttributeTypesReceivedEventArgs(o));}
+        protected void ParseAttributeTypes(ElteTec.Ztc.ZtcDataPacket packet) { TaUca2erUUxcyMUv3Ng.AttributeTypesData o = new TaUca2erUUxcyMUv3Ng.AttributeTypesData(); o.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent"); o.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint"); o.ObjHandle = packet.GetParamValueAsUInt16("ObjHandle"); o.AttrCount = packet.GetParamValueAsByte("AttrCount"); o.AttributeTypes = packet.GetParamValueAsUInt16Array("AttributeTypes"); OnAttributeTypesReceived(new lZZJWvYd8PqCjEEnsIw.AttributeTypesReceivedEventArgs(o));}
         /// <summary>
         /// "ValueLen" and "Value" are set from separate fields, just as "asduLength" and "asdu"
         /// are. Sending a three-byte Value with ValueLen 4 is passed through unchanged, so the
         /// receiver sees the mismatch.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAttributeValue(NvMWw9e3h2j5rNZUBlP.AttributeValueData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().cip.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlq); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("AttrEnabled", par.qZ6JSGpLi); zpkt.SetParamValueAsByte("ValueLen", par.ef1hcwyge); zpkt.SetParamValueAsByteArray("Value", par.NHt8AY9HW); Framer.Send(181, 179, zpkt.GetBytes()); }
+        internal void SendAttributeValue(NvMWw9e3h2j5rNZUBlP.AttributeValueData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().AttributeValueFrameB5_B3.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.NextFragmentPresent); zpkt.SetParamValueAsByte("SrcEndPoint", par.SrcEndPoint); zpkt.SetParamValueAsUInt16("ObjHandle", par.ObjHandle); zpkt.SetParamValueAsUInt16("AttrType", par.AttrType); zpkt.SetParamValueAsByte("AttrEnabled", par.AttrEnabled); zpkt.SetParamValueAsByte("ValueLen", par.ValueLen); zpkt.SetParamValueAsByteArray("Value", par.Value); Framer.Send(181, 179, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAttributeValueReceived.
         /// </summary>
@@ -206,13 +206,13 @@ namespace ZigBeeBridge {
         /// Mirror of SendAttributeValue. The length byte and the value array are kept as received.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseAttributeValue(ElteTec.Ztc.ZtcDataPacket packet) { NvMWw9e3h2j5rNZUBlP.AttributeValueData o = new NvMWw9e3h2j5rNZUBlP.AttributeValueData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dlq = packet.GetParamValueAsUInt16("ObjHandle"); o.gf0Onx1OD = packet.GetParamValueAsUInt16("AttrType"); o.qZ6JSGpLi = packet.GetParamValueAsByte("AttrEnabled"); o.ef1hcwyge = packet.GetParamValueAsByte("ValueLen"); o.NHt8AY9HW = packet.GetParamValueAsByteArray("Value"); OnAttributeValueReceived(new pn1kYyYnUfC9agXCgV7.AttributeValueReceivedEventArgs(o));}
+        protected void ParseAttributeValue(ElteTec.Ztc.ZtcDataPacket packet) { NvMWw9e3h2j5rNZUBlP.AttributeValueData o = new NvMWw9e3h2j5rNZUBlP.AttributeValueData(); o.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent"); o.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint"); o.ObjHandle = packet.GetParamValueAsUInt16("ObjHandle"); o.AttrType = packet.GetParamValueAsUInt16("AttrType"); o.AttrEnabled = packet.GetParamValueAsByte("AttrEnabled"); o.ValueLen = packet.GetParamValueAsByte("ValueLen"); o.Value = packet.GetParamValueAsByteArray("Value"); OnAttributeValueReceived(new pn1kYyYnUfC9agXCgV7.AttributeValueReceivedEventArgs(o));}
         /// <summary>
         /// Status enum narrowed to a byte. The field layout repeats the attribute header: fragment
         /// flag, endpoint, handle, type.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAttributeStatus(JU4H8Wezkqc4jaMRKX6.AttributeStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().WTsAUFOKuM.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dlr); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("Status", (byte)par.qZ6JSGpLi); Framer.Send(181, 180, zpkt.GetBytes()); }
+        internal void SendAttributeStatus(JU4H8Wezkqc4jaMRKX6.AttributeStatusData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().AttributeStatusFrame.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.NextFragmentPresent); zpkt.SetParamValueAsByte("SrcEndPoint", par.SrcEndPoint); zpkt.SetParamValueAsUInt16("ObjHandle", par.ObjHandle); zpkt.SetParamValueAsUInt16("AttrType", par.AttrType); zpkt.SetParamValueAsByte("Status", (byte)par.Status); Framer.Send(181, 180, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAttributeStatusReceived.
         /// </summary>
@@ -229,13 +229,13 @@ namespace ZigBeeBridge {
         /// order and width.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseAttributeStatus(ElteTec.Ztc.ZtcDataPacket packet) { JU4H8Wezkqc4jaMRKX6.AttributeStatusData o = new JU4H8Wezkqc4jaMRKX6.AttributeStatusData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dlr = packet.GetParamValueAsUInt16("ObjHandle"); o.gf0Onx1OD = packet.GetParamValueAsUInt16("AttrType"); o.qZ6JSGpLi = (f5LHIiGNqUujE6ZKSuU.mb)packet.GetParamValueAsByte("Status"); OnAttributeStatusReceived(new dl.AttributeStatusReceivedEventArgs(o));}
+        protected void ParseAttributeStatus(ElteTec.Ztc.ZtcDataPacket packet) { JU4H8Wezkqc4jaMRKX6.AttributeStatusData o = new JU4H8Wezkqc4jaMRKX6.AttributeStatusData(); o.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent"); o.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint"); o.ObjHandle = packet.GetParamValueAsUInt16("ObjHandle"); o.AttrType = packet.GetParamValueAsUInt16("AttrType"); o.Status = (f5LHIiGNqUujE6ZKSuU.mb)packet.GetParamValueAsByte("Status"); OnAttributeStatusReceived(new dl.AttributeStatusReceivedEventArgs(o));}
         /// <summary>
         /// Same header as SendAttributeStatus, but it uses its own catalog entry and opcode pair,
         /// so the two are not interchangeable on the wire.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAttributeResult(cf.AttributeResultData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().AeBAyte3gr.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsByte("SrcEndPoint", par.r6Yls90Iw); zpkt.SetParamValueAsUInt16("ObjHandle", par.dls); zpkt.SetParamValueAsUInt16("AttrType", par.gf0Onx1OD); zpkt.SetParamValueAsByte("Status", (byte)par.qZ6JSGpLi); Framer.Send(181, 181, zpkt.GetBytes()); }
+        internal void SendAttributeResult(cf.AttributeResultData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().AttributeResultFrame.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.NextFragmentPresent); zpkt.SetParamValueAsByte("SrcEndPoint", par.SrcEndPoint); zpkt.SetParamValueAsUInt16("ObjHandle", par.ObjHandle); zpkt.SetParamValueAsUInt16("AttrType", par.AttrType); zpkt.SetParamValueAsByte("Status", (byte)par.Status); Framer.Send(181, 181, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAttributeResultReceived.
         /// </summary>
@@ -251,30 +251,30 @@ namespace ZigBeeBridge {
         /// Same unchecked enum cast for "Status". The layout matches SendAttributeResult.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseAttributeResult(ElteTec.Ztc.ZtcDataPacket packet) { cf.AttributeResultData o = new cf.AttributeResultData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsByte("SrcEndPoint"); o.dls = packet.GetParamValueAsUInt16("ObjHandle"); o.gf0Onx1OD = packet.GetParamValueAsUInt16("AttrType"); o.qZ6JSGpLi = (Va2ZL4GEVBCxdZ9KRmP.PmbnIpGiABu3grInjft)packet.GetParamValueAsByte("Status"); OnAttributeResultReceived(new UXn6G4YPofbFsfVGCPR.AttributeResultReceivedEventArgs(o));}
+        protected void ParseAttributeResult(ElteTec.Ztc.ZtcDataPacket packet) { cf.AttributeResultData o = new cf.AttributeResultData(); o.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent"); o.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint"); o.ObjHandle = packet.GetParamValueAsUInt16("ObjHandle"); o.AttrType = packet.GetParamValueAsUInt16("AttrType"); o.Status = (Va2ZL4GEVBCxdZ9KRmP.AttributeResultStatus)packet.GetParamValueAsByte("Status"); OnAttributeResultReceived(new UXn6G4YPofbFsfVGCPR.AttributeResultReceivedEventArgs(o));}
         /// <summary>
         /// Field widths differ per parameter: "SourceAddress", "Choice" and "Length" are UInt16,
         /// "AssociationVersion" is UInt32, and the rest are bytes. A mismatched setter writes the
         /// wrong width for that name.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAssociation(MGhP3ULSFxdGRbwOQwi.AssociationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().GaNApFUglr.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.Vd4aGW6Wk); zpkt.SetParamValueAsUInt16("SourceAddress", par.r6Yls90Iw); zpkt.SetParamValueAsByte("SrcEndPoint", par.dlt); zpkt.SetParamValueAsByte("DstEndPoint", par.gf0Onx1OD); zpkt.SetParamValueAsUInt16("Choice", par.qZ6JSGpLi); zpkt.SetParamValueAsUInt16("Length", par.ef1hcwyge); zpkt.SetParamValueAsUInt32("AssociationVersion", par.NHt8AY9HW); zpkt.SetParamValueAsByte("DataProtoList", par.jdfxDWTj2); Framer.Send(182, 226, zpkt.GetBytes()); }
+        internal void SendAssociation(MGhP3ULSFxdGRbwOQwi.AssociationData par) { ElteTec.Ztc.ZtcDataPacket zpkt = FrameSpecs.FrameCatalog.GetInstance().AssociationFrame.GetNewZtcPacket(); zpkt.SetParamValueAsByte("NextFragmentPresent", par.NextFragmentPresent); zpkt.SetParamValueAsUInt16("SourceAddress", par.SourceAddress); zpkt.SetParamValueAsByte("SrcEndPoint", par.SrcEndPoint); zpkt.SetParamValueAsByte("DstEndPoint", par.DstEndPoint); zpkt.SetParamValueAsUInt16("Choice", par.Choice); zpkt.SetParamValueAsUInt16("Length", par.Length); zpkt.SetParamValueAsUInt32("AssociationVersion", par.AssociationVersion); zpkt.SetParamValueAsByte("DataProtoList", par.DataProtoList); Framer.Send(182, 226, zpkt.GetBytes()); }
         /// <summary>
         /// Keyed storage shared with OnAssociationReceived.
         /// </summary>
         public event System.EventHandler<ee.AssociationReceivedEventArgs> AssociationReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add { eventSet.Add(xfwarfWImod, value); }
+            add { eventSet.Add(AssociationReceivedKey, value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove { eventSet.Remove(xfwarfWImod, value); }
+            remove { eventSet.Remove(AssociationReceivedKey, value); }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnAssociationReceived(ee.AssociationReceivedEventArgs e) { eventSet.Raise(xfwarfWImod, this, e); }
+        protected virtual void OnAssociationReceived(ee.AssociationReceivedEventArgs e) { eventSet.Raise(AssociationReceivedKey, this, e); }
         /// <summary>
         /// Reads the association fields with the same widths SendAssociation writes, so a round
         /// trip through send and parse keeps every value.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void ParseAssociation(ElteTec.Ztc.ZtcDataPacket packet) { MGhP3ULSFxdGRbwOQwi.AssociationData o = new MGhP3ULSFxdGRbwOQwi.AssociationData(); o.Vd4aGW6Wk = packet.GetParamValueAsByte("NextFragmentPresent"); o.r6Yls90Iw = packet.GetParamValueAsUInt16("SourceAddress"); o.dlt = packet.GetParamValueAsByte("SrcEndPoint"); o.gf0Onx1OD = packet.GetParamValueAsByte("DstEndPoint"); o.qZ6JSGpLi = packet.GetParamValueAsUInt16("Choice"); o.ef1hcwyge = packet.GetParamValueAsUInt16("Length"); o.NHt8AY9HW = packet.GetParamValueAsUInt32("AssociationVersion"); o.jdfxDWTj2 = packet.GetParamValueAsByte("DataProtoList"); OnAssociationReceived(new ee.AssociationReceivedEventArgs(o));}
+        protected void ParseAssociation(ElteTec.Ztc.ZtcDataPacket packet) { MGhP3ULSFxdGRbwOQwi.AssociationData o = new MGhP3ULSFxdGRbwOQwi.AssociationData(); o.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent"); o.SourceAddress = packet.GetParamValueAsUInt16("SourceAddress"); o.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint"); o.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint"); o.Choice = packet.GetParamValueAsUInt16("Choice"); o.Length = packet.GetParamValueAsUInt16("Length"); o.AssociationVersion = packet.GetParamValueAsUInt32("AssociationVersion"); o.DataProtoList = packet.GetParamValueAsByte("DataProtoList"); OnAssociationReceived(new ee.AssociationReceivedEventArgs(o));}
     }
 }

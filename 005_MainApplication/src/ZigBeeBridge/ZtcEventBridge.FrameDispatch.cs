@@ -17,25 +17,25 @@ namespace ZigBeeBridge
 			{
 				// Retries the compare-exchange until no other thread has changed the handler list
 				// in between, so concurrent subscribers are not lost.
-				EventHandler<ZtcSerialLogEntryEventArgs> eventHandler = Isda7o4rAia;
+				EventHandler<ZtcSerialLogEntryEventArgs> eventHandler = logEntryReceived;
 				EventHandler<ZtcSerialLogEntryEventArgs> eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler<ZtcSerialLogEntryEventArgs> value2 = (EventHandler<ZtcSerialLogEntryEventArgs>)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref Isda7o4rAia, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref logEntryReceived, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler<ZtcSerialLogEntryEventArgs> eventHandler = Isda7o4rAia;
+				EventHandler<ZtcSerialLogEntryEventArgs> eventHandler = logEntryReceived;
 				EventHandler<ZtcSerialLogEntryEventArgs> eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler<ZtcSerialLogEntryEventArgs> value2 = (EventHandler<ZtcSerialLogEntryEventArgs>)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref Isda7o4rAia, value2, eventHandler2);
+					eventHandler = Interlocked.CompareExchange(ref logEntryReceived, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -50,7 +50,7 @@ namespace ZigBeeBridge
 		{
 			// Copies the handler list first, so an unsubscribe between the null check and the call
 			// cannot make the call throw.
-			EventHandler<ZtcSerialLogEntryEventArgs> eventHandler = Isda7o4rAia;
+			EventHandler<ZtcSerialLogEntryEventArgs> eventHandler = logEntryReceived;
 			if (eventHandler != null)
 			{
 				eventHandler(this, e);
@@ -62,7 +62,7 @@ namespace ZigBeeBridge
 			eventSet = new EventSet();
 			Framer = framer;
 			Framer.ZtcFrameEvent += OnFrameReceived;
-			bgj();
+			BuildReceiveTables();
 		}
 
 		private void OnFrameReceived(object sender, ZtcFrameReceivedEventArgs e)

@@ -50,7 +50,7 @@ namespace ZigBeeBridge
         {
             // Each send takes a new packet from the shared FrameCatalog instance. Packets are
             // never reused between calls, so no values are left over from an earlier send.
-            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().Ipv6SpecA4_C5.GetNewZtcPacket();
+            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().Ipv6AddressFrame.GetNewZtcPacket();
             ZtcData.SetParamValueAsByteArray("IPv6Address", payload.Address);
             ZtcData.SetParamValueAsUInt32("Offset", payload.Offset);
             ZtcData.SetParamValueAsUInt16("DeviceId", payload.DeviceId);
@@ -82,7 +82,7 @@ namespace ZigBeeBridge
 
         internal void SendDeviceId(DeviceIdPayload payload)
         {
-            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().Ipv6Spec.GetNewZtcPacket();
+            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().DeviceIdFrame.GetNewZtcPacket();
             ZtcData.SetParamValueAsUInt16("DeviceID", payload.DeviceId);
             this.Framer.Send(0xA3, 0xC5, ZtcData.GetBytes());
         }
@@ -263,7 +263,7 @@ namespace ZigBeeBridge
 
         internal void SendImageVersion(ImageVersionPayload payload)
         {
-            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().ImageVersionSpec4F_03.GetNewZtcPacket();
+            ZtcDataPacket ZtcData = FrameSpecs.FrameCatalog.GetInstance().ImageVersionFrame.GetNewZtcPacket();
             ZtcData.SetParamValueAsUInt16("ImageId", payload.ImageId);
             ZtcData.SetParamValueAsUInt64("ImageVersion", payload.ImageVersion);
             ZtcData.SetParamValueAsUInt64("ImageFileSize", payload.ImageFileSize);
@@ -298,13 +298,13 @@ namespace ZigBeeBridge
         }
 
         public event EventHandler<ImageVersionNotifications.FailureEventArgs> CurrentImageReceived { 
-            add { eventSet.Add(LAvaalDRDQR, value); } 
-            remove { eventSet.Remove(LAvaalDRDQR, value); } 
+            add { eventSet.Add(CurrentImageReceivedKey, value); } 
+            remove { eventSet.Remove(CurrentImageReceivedKey, value); } 
         }
 
         protected virtual void OnCurrentImageReceived(ImageVersionNotifications.FailureEventArgs args)
         {
-            eventSet.Raise(LAvaalDRDQR, this, args);
+            eventSet.Raise(CurrentImageReceivedKey, this, args);
         }
 
         /// <summary>

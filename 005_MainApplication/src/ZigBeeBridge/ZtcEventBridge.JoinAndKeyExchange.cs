@@ -44,13 +44,13 @@ namespace ZigBeeBridge
 		{
             EstablishmentRequest pargs = new EstablishmentRequest();
 
-            pargs.I1EaCpqIl = cpacket.GetParamValueAsUInt64("aInitiatorAddress");
+            pargs.AInitiatorAddress = cpacket.GetParamValueAsUInt64("aInitiatorAddress");
             // The method is read from a byte and cast without validation, so unknown values pass
             // through as numbers.
-            pargs.Q4vlvjnOT = (EstablishmentMethod)cpacket.GetParamValueAsByte("KeyEStablishmentMethod");
-            // This request is raised through XFLaHDtWfGH rather than a dedicated On method like
+            pargs.KeyEstablishmentMethod = (EstablishmentMethod)cpacket.GetParamValueAsByte("KeyEStablishmentMethod");
+            // This request is raised through OnEstablishmentRequest rather than a dedicated On method like
             // the other frames.
-            XFLaHDtWfGH(new Payload29EventArgs(pargs));
+            OnEstablishmentRequest(new Payload29EventArgs(pargs));
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -58,13 +58,13 @@ namespace ZigBeeBridge
 		{
 			// Each send takes a fresh packet from its own catalog entry, so parameters never leak
 			// between frames.
-			ZtcDataPacket packet = FrameCatalog.GetInstance().CLZYBmwNjg.GetNewZtcPacket();
+			ZtcDataPacket packet = FrameCatalog.GetInstance().EstablishmentStatusFrame.GetNewZtcPacket();
 
 			//set parameters
-			packet.SetParamValueAsUInt64("Address", status.I1EaCpqIl);
+			packet.SetParamValueAsUInt64("Address", status.Address);
 			// The cast keeps only the low byte of the enum value, so any value above 255 would be
 			// truncated on the wire.
-			packet.SetParamValueAsByte("Status", (byte)status.Q4vlvjnOT);
+			packet.SetParamValueAsByte("Status", (byte)status.Status);
 
 			// The two numbers given to Framer.Send differ per frame kind and must match what the
 			// receiving side expects for this packet layout.
@@ -74,9 +74,9 @@ namespace ZigBeeBridge
 		public event EventHandler<Payload30EventArgs> EstablishmentStatusChanged
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			add { eventSet.Add(a95ajPADfud, value); }
+			add { eventSet.Add(EstablishmentStatusChangedKey, value); }
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			remove { eventSet.Remove(a95ajPADfud, value); }
+			remove { eventSet.Remove(EstablishmentStatusChangedKey, value); }
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -84,7 +84,7 @@ namespace ZigBeeBridge
 		{
 			// Protected virtual so a derived class can intercept or extend the raise before
 			// handlers run.
-			eventSet.Raise(a95ajPADfud, this, e);
+			eventSet.Raise(EstablishmentStatusChangedKey, this, e);
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -92,10 +92,10 @@ namespace ZigBeeBridge
 		{
             EstablishmentStatus pargs = new EstablishmentStatus();
 
-            pargs.I1EaCpqIl = cpacket.GetParamValueAsUInt64("Address");
+            pargs.Address = cpacket.GetParamValueAsUInt64("Address");
             // The byte is cast to the enum without a range check, so undefined codes reach
             // handlers as raw numeric values.
-            pargs.Q4vlvjnOT = (EstablishmentStatusCode)cpacket.GetParamValueAsByte("Status");
+            pargs.Status = (EstablishmentStatusCode)cpacket.GetParamValueAsByte("Status");
             OnEstablishmentStatusChanged(new Payload30EventArgs(pargs));
 		}
 
@@ -104,16 +104,16 @@ namespace ZigBeeBridge
 		{
             // The packet template decides which parameter names are valid. The names set below
             // must exist in it.
-            ZtcDataPacket packet = FrameCatalog.GetInstance().UjsYNW0Q0V.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().DeviceJoinedFrame.GetNewZtcPacket();
 
 			//set parameters
-			packet.SetParamValueAsUInt64("SrcAddress", info.I1EaCpqIl);
+			packet.SetParamValueAsUInt64("SrcAddress", info.SrcAddress);
 			// "DeviceAddres" and "DeviceShortAddres" are the lookup keys for these parameters.
 			// ParseDeviceJoined uses the same strings, so spelling changes must be made in both
 			// places.
-			packet.SetParamValueAsUInt64("DeviceAddres", info.Q4vlvjnOT);
-			packet.SetParamValueAsUInt16("DeviceShortAddres", info.oyNSGY5uf);
-			packet.SetParamValueAsByte("Status", (byte)info.Z81uG74N8);
+			packet.SetParamValueAsUInt64("DeviceAddres", info.DeviceAddress);
+			packet.SetParamValueAsUInt16("DeviceShortAddres", info.DeviceShortAddress);
+			packet.SetParamValueAsByte("Status", (byte)info.Status);
 
 			// Each Send method uses a distinct second number, paired with its own catalog entry.
 			Framer.Send(160, 215, packet.GetBytes());
@@ -138,12 +138,12 @@ namespace ZigBeeBridge
 		{
             DeviceJoinedInfo pargs = new DeviceJoinedInfo();
 
-            pargs.I1EaCpqIl = cpacket.GetParamValueAsUInt64("SrcAddress");
-            pargs.Q4vlvjnOT = cpacket.GetParamValueAsUInt64("DeviceAddres");
-            pargs.oyNSGY5uf = cpacket.GetParamValueAsUInt16("DeviceShortAddres");
+            pargs.SrcAddress = cpacket.GetParamValueAsUInt64("SrcAddress");
+            pargs.DeviceAddress = cpacket.GetParamValueAsUInt64("DeviceAddres");
+            pargs.DeviceShortAddress = cpacket.GetParamValueAsUInt16("DeviceShortAddres");
             // As with the other status reads, an undefined byte passes through the enum cast
             // unchanged.
-            pargs.Z81uG74N8 = (DeviceJoinedStatus)cpacket.GetParamValueAsByte("Status");
+            pargs.Status = (DeviceJoinedStatus)cpacket.GetParamValueAsByte("Status");
 
             OnDeviceJoined(new Payload31EventArgs(pargs));
 		}
@@ -151,11 +151,11 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendChildAddressAssigned(ChildAddressInfo info)
 		{
-            ZtcDataPacket packet = FrameCatalog.GetInstance().gciY5pmMxb.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().ChildAddressAssignedFrame.GetNewZtcPacket();
 
 			//set parameters
-			packet.SetParamValueAsUInt64("SrcAddress", info.I1EaCpqIl);
-			packet.SetParamValueAsUInt64("ChildAddress", info.Q4vlvjnOT);
+			packet.SetParamValueAsUInt64("SrcAddress", info.SrcAddress);
+			packet.SetParamValueAsUInt64("ChildAddress", info.ChildAddress);
 
 			Framer.Send(160, 216, packet.GetBytes());
 		}
@@ -181,8 +181,8 @@ namespace ZigBeeBridge
 			// when the layout changes.
 			ChildAddressInfo dpargs = new ChildAddressInfo();
 
-			dpargs.I1EaCpqIl = fcpacket.GetParamValueAsUInt64("SrcAddress");
-            dpargs.Q4vlvjnOT = fcpacket.GetParamValueAsUInt64("ChildAddress");
+			dpargs.SrcAddress = fcpacket.GetParamValueAsUInt64("SrcAddress");
+            dpargs.ChildAddress = fcpacket.GetParamValueAsUInt64("ChildAddress");
 
             OnChildAddressAssigned(new Payload32EventArgs(dpargs));
 		}
@@ -190,14 +190,14 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendPartnerKeyRequest(Model33 request)
 		{
-            ZtcDataPacket packet = FrameCatalog.GetInstance().SbFYkrFenR.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().PartnerKeyRequestFrame.GetNewZtcPacket();
 
 			//set parameters
-			packet.SetParamValueAsUInt64("SrcAddress", request.I1EaCpqIl);
+			packet.SetParamValueAsUInt64("SrcAddress", request.SrcAddress);
 			// The key type is narrowed to one byte on the wire; ParsePartnerKeyRequest casts it
 			// back to PartnerKeyType without a range check.
-			packet.SetParamValueAsByte("KeyType", (byte)request.Q4vlvjnOT);
-			packet.SetParamValueAsUInt64("PartnerAddress", request.oyNSGY5uf);
+			packet.SetParamValueAsByte("KeyType", (byte)request.KeyType);
+			packet.SetParamValueAsUInt64("PartnerAddress", request.PartnerAddress);
 
 			Framer.Send(160, 217, packet.GetBytes());
 		}
@@ -221,9 +221,9 @@ namespace ZigBeeBridge
 		{
 			Model33 apargs = new Model33();
 
-			apargs.I1EaCpqIl = hcpacket.GetParamValueAsUInt64("SrcAddress");
-            apargs.Q4vlvjnOT = (PartnerKeyType)hcpacket.GetParamValueAsByte("KeyType");
-            apargs.oyNSGY5uf = hcpacket.GetParamValueAsUInt64("PartnerAddress");
+			apargs.SrcAddress = hcpacket.GetParamValueAsUInt64("SrcAddress");
+            apargs.KeyType = (PartnerKeyType)hcpacket.GetParamValueAsByte("KeyType");
+            apargs.PartnerAddress = hcpacket.GetParamValueAsUInt64("PartnerAddress");
 
             OnPartnerKeyRequested(new Payload33EventArgs(apargs));
 		}
@@ -231,13 +231,13 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendKeySequenceNumber(KeySequenceInfo info)
 		{
-            ZtcDataPacket packet = FrameCatalog.GetInstance().hjDY9NwjwC.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().KeySequenceNumberFrame.GetNewZtcPacket();
 
 			//set parameters
-			packet.SetParamValueAsUInt64("SrcAddress", info.I1EaCpqIl);
+			packet.SetParamValueAsUInt64("SrcAddress", info.SrcAddress);
 			// The sequence number is a single byte, so values wrap within 0 to 255 on the caller's
 			// side.
-			packet.SetParamValueAsByte("KeySeqNumber", info.Q4vlvjnOT);
+			packet.SetParamValueAsByte("KeySeqNumber", info.KeySeqNumber);
 
 			Framer.Send(160, 241, packet.GetBytes());
 		}
@@ -261,10 +261,10 @@ namespace ZigBeeBridge
 		{
 			KeySequenceInfo kpargs = new KeySequenceInfo();
 
-			kpargs.I1EaCpqIl = kcpacket.GetParamValueAsUInt64("SrcAddress");
+			kpargs.SrcAddress = kcpacket.GetParamValueAsUInt64("SrcAddress");
 			// The byte is stored as is; no ordering or freshness check is made against earlier
 			// numbers.
-			kpargs.Q4vlvjnOT = kcpacket.GetParamValueAsByte("KeySeqNumber");
+			kpargs.KeySeqNumber = kcpacket.GetParamValueAsByte("KeySeqNumber");
 
 			OnKeySequenceNumberReceived(new Payload34EventArgs(kpargs));
 		}
@@ -272,27 +272,27 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendTransportKey(Model35 key)
 		{
-            ZtcDataPacket packet = FrameCatalog.GetInstance().QWZYrcPO5B.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().TransportKeyFrameA0_F2.GetNewZtcPacket();
 
 			//set parameters
-			packet.SetParamValueAsUInt64("SrcAddress", key.I1EaCpqIl);
-			packet.SetParamValueAsByte("KeyType", (byte)key.Q4vlvjnOT);
+			packet.SetParamValueAsUInt64("SrcAddress", key.SrcAddress);
+			packet.SetParamValueAsByte("KeyType", (byte)key.KeyType);
 			// Every key variant is written whatever KeyType says. ParseTransportKey reads the same
 			// names back, so the two lists must stay in step.
-			packet.SetParamValueAsByte("TrustcentermasterkeytcMasterKey", key.oyNSGY5uf.RS3aAHoR7.A3TaDT6nS);
+			packet.SetParamValueAsByte("TrustcentermasterkeytcMasterKey", key.KeyData.TrustCenterMasterKey.TcMasterKey);
 			// Unlike the high-security key on line 261, this network key value is written as a
 			// single byte, so both ends carry only one byte for it.
-			packet.SetParamValueAsByte("NetworkKeykeySeqNum", key.oyNSGY5uf.SdZlbVmDr.A3TaDT6nS);
-			packet.SetParamValueAsByte("NetworkKeyaNetKey", key.oyNSGY5uf.SdZlbVmDr.c75lwcdFu);
-			packet.SetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr", key.oyNSGY5uf.aU4RC99Qc.A3TaDT6nS);
-			packet.SetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator", key.oyNSGY5uf.aU4RC99Qc.c75lwcdFu);
+			packet.SetParamValueAsByte("NetworkKeykeySeqNum", key.KeyData.NetworkKey.KeySeqNum);
+			packet.SetParamValueAsByte("NetworkKeyaNetKey", key.KeyData.NetworkKey.NetKey);
+			packet.SetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr", key.KeyData.ApplicationMasterOrLinkKey.PartnerAddr);
+			packet.SetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator", key.KeyData.ApplicationMasterOrLinkKey.Initiator);
 			// The key bytes are passed as the array; its length is whatever the caller built, with
 			// no check here.
-			packet.SetParamValueAsByteArray("ApplicationMasterOrLinkKeyaKey", key.oyNSGY5uf.aU4RC99Qc.D1wRni7bW);
-			packet.SetParamValueAsByte("HighSecurityNetworkKeykeySeqNum", key.oyNSGY5uf.uYIb4AerE.A3TaDT6nS);
-			packet.SetParamValueAsByteArray("HighSecurityNetworkKeyaNetKey", key.oyNSGY5uf.uYIb4AerE.c75lwcdFu);
-			packet.SetParamValueAsByte("HighSecurityNetworkKeyuseParent", key.oyNSGY5uf.uYIb4AerE.D1wRni7bW);
-			packet.SetParamValueAsUInt64("HighSecurityNetworkKeyaParentAddr", key.oyNSGY5uf.uYIb4AerE.GsmekJco1);
+			packet.SetParamValueAsByteArray("ApplicationMasterOrLinkKeyaKey", key.KeyData.ApplicationMasterOrLinkKey.Key);
+			packet.SetParamValueAsByte("HighSecurityNetworkKeykeySeqNum", key.KeyData.HighSecurityNetworkKey.KeySeqNum);
+			packet.SetParamValueAsByteArray("HighSecurityNetworkKeyaNetKey", key.KeyData.HighSecurityNetworkKey.NetKey);
+			packet.SetParamValueAsByte("HighSecurityNetworkKeyuseParent", key.KeyData.HighSecurityNetworkKey.UseParent);
+			packet.SetParamValueAsUInt64("HighSecurityNetworkKeyaParentAddr", key.KeyData.HighSecurityNetworkKey.ParentAddr);
 
 			Framer.Send(160, 242, packet.GetBytes());
 		}
@@ -316,22 +316,22 @@ namespace ZigBeeBridge
 		{
 			Model35 fpargs = new Model35();
 
-			fpargs.I1EaCpqIl = ncpacket.GetParamValueAsUInt64("SrcAddress");
+			fpargs.SrcAddress = ncpacket.GetParamValueAsUInt64("SrcAddress");
 			// The key type byte is not used to pick which fields to read.
-			fpargs.Q4vlvjnOT = (TransportKeyType)ncpacket.GetParamValueAsByte("KeyType");
+			fpargs.KeyType = (TransportKeyType)ncpacket.GetParamValueAsByte("KeyType");
             // Every nested field is read regardless of KeyType, so the frame carries all key
             // variants at once. The nested objects are written into directly, so Model35 must
             // create them itself.
-            fpargs.oyNSGY5uf.RS3aAHoR7.A3TaDT6nS = ncpacket.GetParamValueAsByte("TrustcentermasterkeytcMasterKey");
-            fpargs.oyNSGY5uf.SdZlbVmDr.A3TaDT6nS = ncpacket.GetParamValueAsByte("NetworkKeykeySeqNum");
-            fpargs.oyNSGY5uf.SdZlbVmDr.c75lwcdFu = ncpacket.GetParamValueAsByte("NetworkKeyaNetKey");
-            fpargs.oyNSGY5uf.aU4RC99Qc.A3TaDT6nS = ncpacket.GetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr");
-            fpargs.oyNSGY5uf.aU4RC99Qc.c75lwcdFu = ncpacket.GetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator");
-            fpargs.oyNSGY5uf.aU4RC99Qc.D1wRni7bW = ncpacket.GetParamValueAsByteArray("ApplicationMasterOrLinkKeyaKey");
-            fpargs.oyNSGY5uf.uYIb4AerE.A3TaDT6nS = ncpacket.GetParamValueAsByte("HighSecurityNetworkKeykeySeqNum");
-            fpargs.oyNSGY5uf.uYIb4AerE.c75lwcdFu = ncpacket.GetParamValueAsByteArray("HighSecurityNetworkKeyaNetKey");
-            fpargs.oyNSGY5uf.uYIb4AerE.D1wRni7bW = ncpacket.GetParamValueAsByte("HighSecurityNetworkKeyuseParent");
-            fpargs.oyNSGY5uf.uYIb4AerE.GsmekJco1 = ncpacket.GetParamValueAsUInt64("HighSecurityNetworkKeyaParentAddr");
+            fpargs.KeyData.TrustCenterMasterKey.TcMasterKey = ncpacket.GetParamValueAsByte("TrustcentermasterkeytcMasterKey");
+            fpargs.KeyData.NetworkKey.KeySeqNum = ncpacket.GetParamValueAsByte("NetworkKeykeySeqNum");
+            fpargs.KeyData.NetworkKey.NetKey = ncpacket.GetParamValueAsByte("NetworkKeyaNetKey");
+            fpargs.KeyData.ApplicationMasterOrLinkKey.PartnerAddr = ncpacket.GetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr");
+            fpargs.KeyData.ApplicationMasterOrLinkKey.Initiator = ncpacket.GetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator");
+            fpargs.KeyData.ApplicationMasterOrLinkKey.Key = ncpacket.GetParamValueAsByteArray("ApplicationMasterOrLinkKeyaKey");
+            fpargs.KeyData.HighSecurityNetworkKey.KeySeqNum = ncpacket.GetParamValueAsByte("HighSecurityNetworkKeykeySeqNum");
+            fpargs.KeyData.HighSecurityNetworkKey.NetKey = ncpacket.GetParamValueAsByteArray("HighSecurityNetworkKeyaNetKey");
+            fpargs.KeyData.HighSecurityNetworkKey.UseParent = ncpacket.GetParamValueAsByte("HighSecurityNetworkKeyuseParent");
+            fpargs.KeyData.HighSecurityNetworkKey.ParentAddr = ncpacket.GetParamValueAsUInt64("HighSecurityNetworkKeyaParentAddr");
 
             // The event fires only after every field has been read, so handlers never see a
             // half-filled key.
@@ -341,12 +341,12 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		internal void SendChallengeA0_F6(ChallengeInfo challenge)
 		{
-            ZtcDataPacket packet = FrameCatalog.GetInstance().cgl.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameCatalog.GetInstance().ChallengeFrameA0_F6.GetNewZtcPacket();
 
 			//set parameters
-			packet.SetParamValueAsUInt64("InitiatorAddress", challenge.I1EaCpqIl);
+			packet.SetParamValueAsUInt64("InitiatorAddress", challenge.InitiatorAddress);
 			// The challenge length comes from the caller's array and is not checked here.
-			packet.SetParamValueAsByteArray("RandomChallenge", challenge.Q4vlvjnOT);
+			packet.SetParamValueAsByteArray("RandomChallenge", challenge.RandomChallenge);
 
 			Framer.Send(160, 246, packet.GetBytes());
 		}
@@ -370,10 +370,10 @@ namespace ZigBeeBridge
 		{
             ChallengeInfo challenge = new ChallengeInfo();
 
-            challenge.I1EaCpqIl = ccpacket.GetParamValueAsUInt64("InitiatorAddress");
+            challenge.InitiatorAddress = ccpacket.GetParamValueAsUInt64("InitiatorAddress");
             // The array length is taken from the frame, so the handler must not assume a fixed
             // size.
-            challenge.Q4vlvjnOT = ccpacket.GetParamValueAsByteArray("RandomChallenge");
+            challenge.RandomChallenge = ccpacket.GetParamValueAsByteArray("RandomChallenge");
 
             OnChallengeReceived(new InvoiceEventArgs(challenge));
         }
@@ -381,13 +381,13 @@ namespace ZigBeeBridge
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal void SendDeviceStatusA0_F7(DeviceStatusInfo info)
 		{
-            ZtcDataPacket dPkt = FrameCatalog.GetInstance().cgn.GetNewZtcPacket();
+            ZtcDataPacket dPkt = FrameCatalog.GetInstance().DeviceStatusFrameA0_F7.GetNewZtcPacket();
 
 			//set parameters
-			dPkt.SetParamValueAsUInt64("Address", info.gMFayDxb6);
+			dPkt.SetParamValueAsUInt64("Address", info.Address);
 			// The status is narrowed to one byte; ParseDeviceStatusA0_F7 restores it with an unchecked
 			// enum cast.
-			dPkt.SetParamValueAsByte("Status", (byte)info.FTdla5FSY);
+			dPkt.SetParamValueAsByte("Status", (byte)info.Status);
 
 			Framer.Send(160, 247, dPkt.GetBytes());
 		}
@@ -411,8 +411,8 @@ namespace ZigBeeBridge
 		{
             DeviceStatusInfo xpargs = new DeviceStatusInfo();
 
-            xpargs.gMFayDxb6 = bcpacket.GetParamValueAsUInt64("Address");
-            xpargs.FTdla5FSY = (DeviceStatusCode)bcpacket.GetParamValueAsByte("Status");
+            xpargs.Address = bcpacket.GetParamValueAsUInt64("Address");
+            xpargs.Status = (DeviceStatusCode)bcpacket.GetParamValueAsByte("Status");
 
             // Handlers run synchronously on the thread that called the parse method.
             OnDeviceStatusChanged(new ShipmentEventArgs(xpargs));
@@ -422,11 +422,11 @@ namespace ZigBeeBridge
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal void SendTransmitCounters(Customer2 ipargs)
         {
-            ZtcDataPacket fpm_pkt = FrameCatalog.GetInstance().OEkYmqeJpX.GetNewZtcPacket();
+            ZtcDataPacket fpm_pkt = FrameCatalog.GetInstance().TransmitCountersFrame.GetNewZtcPacket();
 
             //set parameters
-            fpm_pkt.SetParamValueAsByte("TxAttempts", ipargs.gMFayDxb6);
-            fpm_pkt.SetParamValueAsByte("TxFailures", ipargs.FTdla5FSY);
+            fpm_pkt.SetParamValueAsByte("TxAttempts", ipargs.TxAttempts);
+            fpm_pkt.SetParamValueAsByte("TxFailures", ipargs.TxFailures);
 
             Framer.Send(160, 88, fpm_pkt.GetBytes());
         }
@@ -451,8 +451,8 @@ namespace ZigBeeBridge
             Customer2 lpargs = new Customer2();
             // Attempts and failures are read independently; nothing here checks that failures stay
             // at or below attempts.
-            lpargs.gMFayDxb6 = jcpacket.GetParamValueAsByte("TxAttempts");
-            lpargs.FTdla5FSY = jcpacket.GetParamValueAsByte("TxFailures");
+            lpargs.TxAttempts = jcpacket.GetParamValueAsByte("TxAttempts");
+            lpargs.TxFailures = jcpacket.GetParamValueAsByte("TxFailures");
 
             OnTransmitCountersUpdated(new CustomerEventArgs(lpargs));
         }
@@ -462,7 +462,7 @@ namespace ZigBeeBridge
         {
             // Only the packet template is sent; the frame carries no values taken from the
             // request.
-            ZtcDataPacket tpm_pkt = FrameCatalog.GetInstance().cgo.GetNewZtcPacket();
+            ZtcDataPacket tpm_pkt = FrameCatalog.GetInstance().NotificationRequestFrame.GetNewZtcPacket();
 
             // This frame is sent with 163 as its first number, unlike the 160 used by the other
             // frames in this class.

@@ -14,13 +14,13 @@ namespace ZigBeeBridge
   {
 #region Mac proxy events and event scheduling
     /// <summary>
-    /// Subscribers are reached only through bcd.Raise, so an override that skips the base call
+    /// Subscribers are reached only through EventHandlers.Raise, so an override that skips the base call
     /// silences data indications for every listener.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnDataIndicated(Deliveries.DeliveriesEventArgs a)
     {
-      bcd.Raise(MacDataKey, this, a);
+      EventHandlers.Raise(MacDataKey, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseDataIndication3(ElteTec.Ztc.ZtcDataPacket a)
@@ -54,7 +54,7 @@ namespace ZigBeeBridge
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnGetPibConfirmed(Results.ResultArgs a)
     {
-      bcd.Raise(ZtcEventKey071, this, a);
+      EventHandlers.Raise(ZtcEventKey071, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseGetPibConfirm(ElteTec.Ztc.ZtcDataPacket a)
@@ -73,7 +73,7 @@ namespace ZigBeeBridge
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnSetPibConfirmed(Values.ValueArgs a)
     {
-      bcd.Raise(ZtcEventKey072, this, a);
+      EventHandlers.Raise(ZtcEventKey072, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseSetPibConfirm(ElteTec.Ztc.ZtcDataPacket a)
@@ -93,7 +93,7 @@ namespace ZigBeeBridge
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnSetDefaultPibConfirmed(Options2.OptionArgs a)
     {
-      bcd.Raise(ZtcEventKey073, this, a);
+      EventHandlers.Raise(ZtcEventKey073, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseSetDefaultPibConfirm(ElteTec.Ztc.ZtcDataPacket a)
@@ -112,7 +112,7 @@ namespace ZigBeeBridge
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnRxEnableConfirmed(Channels.ChannelArgs a)
     {
-      bcd.Raise(ZtcEventKey074, this, a);
+      EventHandlers.Raise(ZtcEventKey074, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseRxEnableConfirm(ElteTec.Ztc.ZtcDataPacket a)
@@ -134,7 +134,7 @@ namespace ZigBeeBridge
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnScanConfirmed(Profiles.ProfileArgs a)
     {
-      bcd.Raise(ZtcEventKey075, this, a);
+      EventHandlers.Raise(ZtcEventKey075, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseScanConfirm(ElteTec.Ztc.ZtcDataPacket a)
@@ -155,7 +155,7 @@ namespace ZigBeeBridge
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnStartConfirmed(Sessions2.SessionArgs a)
     {
-      bcd.Raise(ZtcEventKey076, this, a);
+      EventHandlers.Raise(ZtcEventKey076, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseStartConfirm(ElteTec.Ztc.ZtcDataPacket a)
@@ -194,19 +194,19 @@ namespace ZigBeeBridge
       {
         // This key must stay the same as the one in OnPurgeConfirmed, or handlers added here are
         // never called.
-        bcd.Add(ZtcEventKey067, value);
+        EventHandlers.Add(ZtcEventKey067, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey067, value);
+        EventHandlers.Remove(ZtcEventKey067, value);
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnPurgeConfirmed(Returns.ReturnsEventArgs a)
     {
       // The same key is used by the PurgeConfirmed2 accessors.
-      bcd.Raise(ZtcEventKey067, this, a);
+      EventHandlers.Raise(ZtcEventKey067, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParsePurgeConfirm(ElteTec.Ztc.ZtcDataPacket a)
@@ -224,7 +224,7 @@ namespace ZigBeeBridge
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnAssociateIndicated(Quotes.QuotesEventArgs a)
     {
-      bcd.Raise(ZtcEventKey068, this, a);
+      EventHandlers.Raise(ZtcEventKey068, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseAssociateIndication2(ElteTec.Ztc.ZtcDataPacket a)
@@ -267,18 +267,18 @@ namespace ZigBeeBridge
       {
         // This key is shared with OnAssociateIndicated; changing one without the other breaks
         // delivery.
-        bcd.Add(ZtcEventKey068, value);
+        EventHandlers.Add(ZtcEventKey068, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey068, value);
+        EventHandlers.Remove(ZtcEventKey068, value);
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnCommStatusIndicated(Targeting.TargetArgs a)
     {
-      bcd.Raise(ZtcEventKey069, this, a);
+      EventHandlers.Raise(ZtcEventKey069, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseCommStatus(ElteTec.Ztc.ZtcDataPacket a)
@@ -312,18 +312,18 @@ namespace ZigBeeBridge
       add
       {
         // This key is shared with OnCommStatusIndicated.
-        bcd.Add(ZtcEventKey069, value);
+        EventHandlers.Add(ZtcEventKey069, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey069, value);
+        EventHandlers.Remove(ZtcEventKey069, value);
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void OnDisassociateIndicated(Sourcing.SourceArgs a)
     {
-      bcd.Raise(ZtcEventKey070, this, a);
+      EventHandlers.Raise(ZtcEventKey070, this, a);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseDisassociateIndication2(ElteTec.Ztc.ZtcDataPacket a)
@@ -359,12 +359,12 @@ namespace ZigBeeBridge
       add
       {
         // This key is shared with OnDisassociateIndicated.
-        bcd.Add(ZtcEventKey070, value);
+        EventHandlers.Add(ZtcEventKey070, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey070, value);
+        EventHandlers.Remove(ZtcEventKey070, value);
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -382,12 +382,12 @@ namespace ZigBeeBridge
       add
       {
         // This key is shared with OnGetPibConfirmed.
-        bcd.Add(ZtcEventKey071, value);
+        EventHandlers.Add(ZtcEventKey071, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey071, value);
+        EventHandlers.Remove(ZtcEventKey071, value);
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -406,12 +406,12 @@ namespace ZigBeeBridge
       add
       {
         // This key is shared with OnSetPibConfirmed.
-        bcd.Add(ZtcEventKey072, value);
+        EventHandlers.Add(ZtcEventKey072, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey072, value);
+        EventHandlers.Remove(ZtcEventKey072, value);
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -430,12 +430,12 @@ namespace ZigBeeBridge
       add
       {
         // This key is shared with OnSetDefaultPibConfirmed.
-        bcd.Add(ZtcEventKey073, value);
+        EventHandlers.Add(ZtcEventKey073, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey073, value);
+        EventHandlers.Remove(ZtcEventKey073, value);
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -454,12 +454,12 @@ namespace ZigBeeBridge
       add
       {
         // This key is shared with OnRxEnableConfirmed.
-        bcd.Add(ZtcEventKey074, value);
+        EventHandlers.Add(ZtcEventKey074, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey074, value);
+        EventHandlers.Remove(ZtcEventKey074, value);
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -479,12 +479,12 @@ namespace ZigBeeBridge
       add
       {
         // This key is shared with OnScanConfirmed.
-        bcd.Add(ZtcEventKey075, value);
+        EventHandlers.Add(ZtcEventKey075, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey075, value);
+        EventHandlers.Remove(ZtcEventKey075, value);
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -510,12 +510,12 @@ namespace ZigBeeBridge
       add
       {
         // This key is shared with OnStartConfirmed.
-        bcd.Add(ZtcEventKey076, value);
+        EventHandlers.Add(ZtcEventKey076, value);
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        bcd.Remove(ZtcEventKey076, value);
+        EventHandlers.Remove(ZtcEventKey076, value);
       }
     }
   }

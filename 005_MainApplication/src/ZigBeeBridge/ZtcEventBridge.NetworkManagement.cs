@@ -76,13 +76,13 @@ namespace ZigBeeBridge
             // "NumInClusters" against "NumOfOutCluster". Copy them from the spec rather than
             // making them uniform.
             data.xoJa3BI57 = packet.GetParamValueAsUInt16("DestAddress");
-            data.kUTlGruLK = packet.GetParamValueAsUInt16("NWKAddress");
+            data.NWKAddress = packet.GetParamValueAsUInt16("NWKAddress");
             data.Ur7SlUDYV = packet.GetParamValueAsUInt16("ProfileId");
             // The counts and the arrays are read separately and never checked against each other,
             // so a handler must not assume a count equals the length of its array.
             data.qsmXYYCNl = packet.GetParamValueAsByte("NumInClusters");
             data.SvJJBGX1O = packet.GetParamValueAsUInt16Array("InClusterList");
-            data.dbr = packet.GetParamValueAsByte("NumOfOutCluster");
+            data.NumOfOutCluster = packet.GetParamValueAsByte("NumOfOutCluster");
             data.wx48O89ON = packet.GetParamValueAsUInt16Array("OutClusterList");
 
             // Handlers receive the same data object that was filled here. A handler that changes
@@ -95,17 +95,17 @@ namespace ZigBeeBridge
         {
             // Each request takes a fresh packet from the frame catalog entry, so values set here
             // never carry over into the next send of the same request.
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().V23kIuEdZ5.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().UserDescriptorRequestFrameA2_14.GetNewZtcPacket();
 
             // Parameters are set and read by name, so each string must match the frame spec's
             // spelling exactly. The send and parse methods for one message use the same names and
             // must be changed together.
-            packet.SetParamValueAsUInt16("DestAddress", request.xoJa3BI57);
-            packet.SetParamValueAsUInt16("NWKAddress", request.kUTlGruLK);
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt16("NWKAddress", request.NWKAddress);
             // The length byte is taken from the request as given and is not derived from the array
             // below. The caller must keep the two consistent.
-            packet.SetParamValueAsByte("LengthOfTheUserDescriptor", request.Ur7SlUDYV);
-            packet.SetParamValueAsByteArray("UserDesc", request.qsmXYYCNl);
+            packet.SetParamValueAsByte("LengthOfTheUserDescriptor", request.LengthOfTheUserDescriptor);
+            packet.SetParamValueAsByteArray("UserDesc", request.UserDesc);
 
             // Every send in this class uses 0xa2 as the first byte and a different second byte per
             // request. The pair must stay matched to the packet layout taken from the catalog,
@@ -150,10 +150,10 @@ namespace ZigBeeBridge
         {
             StreamData data = new StreamData();
 
-            data.xoJa3BI57 = packet.GetParamValueAsUInt16("DestAddress");
-            data.kUTlGruLK = packet.GetParamValueAsUInt16("NWKAddress");
-            data.Ur7SlUDYV = packet.GetParamValueAsByte("LengthOfTheUserDescriptor");
-            data.qsmXYYCNl = packet.GetParamValueAsByteArray("UserDesc");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            data.NWKAddress = packet.GetParamValueAsUInt16("NWKAddress");
+            data.LengthOfTheUserDescriptor = packet.GetParamValueAsByte("LengthOfTheUserDescriptor");
+            data.UserDesc = packet.GetParamValueAsByteArray("UserDesc");
 
             OnUserDescriptorReceived(new StreamEventArgs(data));
         }
@@ -161,14 +161,14 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendScanRequest(ScanRequestData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().SINkw2BS6t.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ScanRequestFrameA2_30.GetNewZtcPacket();
 
-            packet.SetParamValueAsUInt16("DestAddress", request.xoJa3BI57);
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
             // The channel set is written as a 32-bit value, while the duration and start index are
             // single bytes. Narrowing the channel field would drop its upper bits.
-            packet.SetParamValueAsUInt32("ScanChannels", request.kUTlGruLK);
-            packet.SetParamValueAsByte("ScanDuration", request.Ur7SlUDYV);
-            packet.SetParamValueAsByte("StartIndex", request.qsmXYYCNl);
+            packet.SetParamValueAsUInt32("ScanChannels", request.ScanChannels);
+            packet.SetParamValueAsByte("ScanDuration", request.ScanDuration);
+            packet.SetParamValueAsByte("StartIndex", request.StartIndex);
 
             Framer.Send(0xa2, 0x30, packet.GetBytes());
         }
@@ -213,10 +213,10 @@ namespace ZigBeeBridge
             // parameters that SendScanRequest writes.
             ScanRequestData data = new ScanRequestData();
 
-            data.xoJa3BI57 = packet.GetParamValueAsUInt16("DestAddress");
-            data.kUTlGruLK = packet.GetParamValueAsUInt32("ScanChannels");
-            data.Ur7SlUDYV = packet.GetParamValueAsByte("ScanDuration");
-            data.qsmXYYCNl = packet.GetParamValueAsByte("StartIndex");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            data.ScanChannels = packet.GetParamValueAsUInt32("ScanChannels");
+            data.ScanDuration = packet.GetParamValueAsByte("ScanDuration");
+            data.StartIndex = packet.GetParamValueAsByte("StartIndex");
 
             OnScanStarted(new UserEventArgs(data));
         }
@@ -224,11 +224,11 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendDeviceListRequest(ChannelData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().u2wkL3fDAy.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DeviceListRequestFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsUInt16("DestAddress", request.xoJa3BI57);
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
             // The start index is one byte, so a list can be paged from index 0 to 255 at most.
-            packet.SetParamValueAsByte("StartIndex", request.kUTlGruLK);
+            packet.SetParamValueAsByte("StartIndex", request.StartIndex);
 
             Framer.Send(0xa2, 0x31, packet.GetBytes());
         }
@@ -272,8 +272,8 @@ namespace ZigBeeBridge
 
             // Paging requests send only the destination and start index, and the matching parse
             // reads back just those two values.
-            data.xoJa3BI57 = packet.GetParamValueAsUInt16("DestAddress");
-            data.kUTlGruLK = packet.GetParamValueAsByte("StartIndex");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            data.StartIndex = packet.GetParamValueAsByte("StartIndex");
 
             OnDeviceListReceived(new ChannelEventArgs(data));
         }
@@ -281,13 +281,13 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendNeighborListRequest(MessageData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ow4ktYgLUF.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NeighborListRequestFrame.GetNewZtcPacket();
 
             // Neighbor, router, join, network update, energy scan and track messages use the field
-            // names QuPani57d, HT3lcIWp5 and so on, while the earlier messages use xoJa3BI57 and
-            // kUTlGruLK. Match each message's own data type when editing.
-            packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
-            packet.SetParamValueAsByte("StartIndex", request.HT3lcIWp5);
+            // names DestAddress, StartIndex and so on of their own data types, as the earlier messages do
+            // with theirs. Match each message's own data type when editing.
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsByte("StartIndex", request.StartIndex);
 
             Framer.Send(0xa2, 0x32, packet.GetBytes());
         }
@@ -328,8 +328,8 @@ namespace ZigBeeBridge
         {
             MessageData data = new MessageData();
 
-            data.QuPani57d = packet.GetParamValueAsUInt16("DestAddress");
-            data.HT3lcIWp5 = packet.GetParamValueAsByte("StartIndex");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            data.StartIndex = packet.GetParamValueAsByte("StartIndex");
 
             OnNeighborListReceived(new MessageEventArgs(data));
         }
@@ -337,10 +337,10 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendRouterListRequest(PacketData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().P12kDBd19D.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().RouterListRequestFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
-            packet.SetParamValueAsByte("StartIndex", request.HT3lcIWp5);
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsByte("StartIndex", request.StartIndex);
 
             Framer.Send(0xa2, 0x33, packet.GetBytes());
         }
@@ -381,8 +381,8 @@ namespace ZigBeeBridge
         {
             PacketData data = new PacketData();
 
-            data.QuPani57d = packet.GetParamValueAsUInt16("DestAddress");
-            data.HT3lcIWp5 = packet.GetParamValueAsByte("StartIndex");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            data.StartIndex = packet.GetParamValueAsByte("StartIndex");
 
             OnRouterListReceived(new PacketEventArgs(data));
         }
@@ -390,13 +390,13 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendDeviceAddressRequest(DeviceAddressRequestData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().HBgkG2YFQ9.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DeviceAddressRequestFrameA2_34.GetNewZtcPacket();
 
-            packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
             // The device address is a 64-bit value, unlike the 16-bit destination address set just
             // above.
-            packet.SetParamValueAsUInt64("DeviceAddress", request.HT3lcIWp5);
-            packet.SetParamValueAsByte("Options", request.otQSHWuA1);
+            packet.SetParamValueAsUInt64("DeviceAddress", request.DeviceAddress);
+            packet.SetParamValueAsByte("Options", request.Options);
 
             Framer.Send(0xa2, 0x34, packet.GetBytes());
         }
@@ -438,9 +438,9 @@ namespace ZigBeeBridge
         {
             DeviceAddressRequestData data = new DeviceAddressRequestData();
 
-            data.QuPani57d = packet.GetParamValueAsUInt16("DestAddress");
-            data.HT3lcIWp5 = packet.GetParamValueAsUInt64("DeviceAddress");
-            data.otQSHWuA1 = packet.GetParamValueAsByte("Options");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            data.DeviceAddress = packet.GetParamValueAsUInt64("DeviceAddress");
+            data.Options = packet.GetParamValueAsByte("Options");
 
             OnDeviceAddressReceived(new RecordEventArgs(data));
         }
@@ -448,12 +448,12 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendJoinRequest(JoinRequestData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().jy9kUY2yVt.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().JoinRequestFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
             // Written as a 64-bit value. The capability byte follows it in this packet.
-            packet.SetParamValueAsUInt64("DevIEEEAddr", request.HT3lcIWp5);
-            packet.SetParamValueAsByte("CapabilityInfo", request.otQSHWuA1);
+            packet.SetParamValueAsUInt64("DevIEEEAddr", request.DevIEEEAddr);
+            packet.SetParamValueAsByte("CapabilityInfo", request.CapabilityInfo);
 
             Framer.Send(0xa2, 0x35, packet.GetBytes());
         }
@@ -496,9 +496,9 @@ namespace ZigBeeBridge
             // layout affects both directions.
             JoinRequestData data = new JoinRequestData();
 
-            data.QuPani57d = packet.GetParamValueAsUInt16("DestAddress");
-            data.HT3lcIWp5 = packet.GetParamValueAsUInt64("DevIEEEAddr");
-            data.otQSHWuA1 = packet.GetParamValueAsByte("CapabilityInfo");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            data.DevIEEEAddr = packet.GetParamValueAsUInt64("DevIEEEAddr");
+            data.CapabilityInfo = packet.GetParamValueAsByte("CapabilityInfo");
 
             OnJoinResponseReceived(new ProfileEventArgs(data));
         }
@@ -506,20 +506,20 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendNetworkUpdateRequest(NetworkUpdateRequestData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().F2gkynLy06.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NetworkUpdateRequestFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
-            packet.SetParamValueAsUInt32("ScanChannels", request.HT3lcIWp5);
-            packet.SetParamValueAsByte("ScanDuration", request.otQSHWuA1);
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt32("ScanChannels", request.ScanChannels);
+            packet.SetParamValueAsByte("ScanDuration", request.ScanDuration);
             // The enum is cast to a byte on send. Any enum value outside 0 to 255 would be
             // truncated.
-            packet.SetParamValueAsByte("Add_parameter", (Byte)request.sNiYSDk11);
-            // These four parameters come from nested members of PeUJGlKB4 and are sent no matter
+            packet.SetParamValueAsByte("Add_parameter", (Byte)request.AddParameter);
+            // These four parameters come from nested members of AddedParameters and are sent no matter
             // which Add_parameter value was chosen.
-            packet.SetParamValueAsByte("Added_ParametersScanCount", request.PeUJGlKB4.vZyaMvYcc);
-            packet.SetParamValueAsByte("Added_ParametersnwkUpdateId", request.PeUJGlKB4.e5clun96s);
-            packet.SetParamValueAsByte("nwkUpdateId_And_nwkManagerAddrnwkUpdateId", request.PeUJGlKB4.M2rRSS5t7.UKcaG59tI);
-            packet.SetParamValueAsUInt16("nwkUpdateId_And_nwkManagerAddrnwkManagerAddr", request.PeUJGlKB4.M2rRSS5t7.RRrlNvkZ5);
+            packet.SetParamValueAsByte("Added_ParametersScanCount", request.AddedParameters.ScanCount);
+            packet.SetParamValueAsByte("Added_ParametersnwkUpdateId", request.AddedParameters.NwkUpdateId);
+            packet.SetParamValueAsByte("nwkUpdateId_And_nwkManagerAddrnwkUpdateId", request.AddedParameters.NwkUpdateIdAndNwkManagerAddr.NwkUpdateId);
+            packet.SetParamValueAsUInt16("nwkUpdateId_And_nwkManagerAddrnwkManagerAddr", request.AddedParameters.NwkUpdateIdAndNwkManagerAddr.NwkManagerAddr);
 
             Framer.Send(0xa2, 0x38, packet.GetBytes());
         }
@@ -559,20 +559,20 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ParseNetworkUpdate(ZtcDataPacket packet)
         {
-            // The parse below assigns into PeUJGlKB4 and PeUJGlKB4.M2rRSS5t7 without creating
+            // The parse below assigns into AddedParameters and AddedParameters.NwkUpdateIdAndNwkManagerAddr without creating
             // them. It depends on the constructor leaving those members ready to be written.
             NetworkUpdateRequestData data = new NetworkUpdateRequestData();
 
-            data.QuPani57d = packet.GetParamValueAsUInt16("DestAddress");
-            data.HT3lcIWp5 = packet.GetParamValueAsUInt32("ScanChannels");
-            data.otQSHWuA1 = packet.GetParamValueAsByte("ScanDuration");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            data.ScanChannels = packet.GetParamValueAsUInt32("ScanChannels");
+            data.ScanDuration = packet.GetParamValueAsByte("ScanDuration");
             // The byte is cast straight to the enum with no range check. An unknown value arrives
             // as an unnamed numeric enum value instead of causing an error.
-            data.sNiYSDk11 = (AdditionalParameterType)packet.GetParamValueAsByte("Add_parameter");
-            data.PeUJGlKB4.vZyaMvYcc = packet.GetParamValueAsByte("Added_ParametersScanCount");
-            data.PeUJGlKB4.e5clun96s = packet.GetParamValueAsByte("Added_ParametersnwkUpdateId");
-            data.PeUJGlKB4.M2rRSS5t7.UKcaG59tI = packet.GetParamValueAsByte("nwkUpdateId_And_nwkManagerAddrnwkUpdateId");
-            data.PeUJGlKB4.M2rRSS5t7.RRrlNvkZ5 = packet.GetParamValueAsUInt16("nwkUpdateId_And_nwkManagerAddrnwkManagerAddr");
+            data.AddParameter = (AdditionalParameterType)packet.GetParamValueAsByte("Add_parameter");
+            data.AddedParameters.ScanCount = packet.GetParamValueAsByte("Added_ParametersScanCount");
+            data.AddedParameters.NwkUpdateId = packet.GetParamValueAsByte("Added_ParametersnwkUpdateId");
+            data.AddedParameters.NwkUpdateIdAndNwkManagerAddr.NwkUpdateId = packet.GetParamValueAsByte("nwkUpdateId_And_nwkManagerAddrnwkUpdateId");
+            data.AddedParameters.NwkUpdateIdAndNwkManagerAddr.NwkManagerAddr = packet.GetParamValueAsUInt16("nwkUpdateId_And_nwkManagerAddrnwkManagerAddr");
 
             OnNetworkUpdateReceived(new QueryEventArgs(data));
         }
@@ -580,21 +580,21 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendScanResultNotification(EnergyScanResultData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().PmLkp2vXpC.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ScanResultNotificationFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
             // The status enum is narrowed to one byte here, and ParseEnergyScan casts it back
             // without validation.
-            packet.SetParamValueAsByte("Status", (Byte)request.HT3lcIWp5);
+            packet.SetParamValueAsByte("Status", (Byte)request.Status);
             // The scanned channels are written as 32 bits and the transmission counters as 16 bits
             // each. For example, 300 failures fits in the 16-bit field, but 70000 would not.
-            packet.SetParamValueAsUInt32("ScannedChannels", request.otQSHWuA1);
-            packet.SetParamValueAsUInt16("TotalTransmissions", request.sNiYSDk11);
-            packet.SetParamValueAsUInt16("TransmissionFailures", request.PeUJGlKB4);
+            packet.SetParamValueAsUInt32("ScannedChannels", request.ScannedChannels);
+            packet.SetParamValueAsUInt16("TotalTransmissions", request.TotalTransmissions);
+            packet.SetParamValueAsUInt16("TransmissionFailures", request.TransmissionFailures);
             // The list count is sent as given and is not computed from the length of EnergyValues.
             // The caller must keep them in agreement.
-            packet.SetParamValueAsByte("ScannedChannelListCount", request.YiOt2uJg1);
-            packet.SetParamValueAsByteArray("EnergyValues", request.Fke8PUsqJ);
+            packet.SetParamValueAsByte("ScannedChannelListCount", request.ScannedChannelListCount);
+            packet.SetParamValueAsByteArray("EnergyValues", request.EnergyValues);
 
             Framer.Send(0xa2, 0xb8, packet.GetBytes());
         }
@@ -636,17 +636,17 @@ namespace ZigBeeBridge
         {
             EnergyScanResultData data = new EnergyScanResultData();
 
-            data.QuPani57d = packet.GetParamValueAsUInt16("DestAddress");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
             // An out-of-range status byte still produces a ScanStatus value, because enum casts do
             // not validate.
-            data.HT3lcIWp5 = (ScanStatus)packet.GetParamValueAsByte("Status");
-            data.otQSHWuA1 = packet.GetParamValueAsUInt32("ScannedChannels");
-            data.sNiYSDk11 = packet.GetParamValueAsUInt16("TotalTransmissions");
-            data.PeUJGlKB4 = packet.GetParamValueAsUInt16("TransmissionFailures");
+            data.Status = (ScanStatus)packet.GetParamValueAsByte("Status");
+            data.ScannedChannels = packet.GetParamValueAsUInt32("ScannedChannels");
+            data.TotalTransmissions = packet.GetParamValueAsUInt16("TotalTransmissions");
+            data.TransmissionFailures = packet.GetParamValueAsUInt16("TransmissionFailures");
             // The count and the energy value array are read independently. Handlers should bound
             // loops by the array length, not by the count.
-            data.YiOt2uJg1 = packet.GetParamValueAsByte("ScannedChannelListCount");
-            data.Fke8PUsqJ = packet.GetParamValueAsByteArray("EnergyValues");
+            data.ScannedChannelListCount = packet.GetParamValueAsByte("ScannedChannelListCount");
+            data.EnergyValues = packet.GetParamValueAsByteArray("EnergyValues");
 
             OnEnergyScanReceived(new ResultEventArgs(data));
         }
@@ -654,11 +654,11 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendTrackRequest(EventData request)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Q4fkQ9iU9a.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().TrackRequestFrame.GetNewZtcPacket();
 
-            packet.SetParamValueAsUInt16("DestAddress", request.QuPani57d);
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
             // Track is sent as a single byte taken directly from the request.
-            packet.SetParamValueAsByte("Track", request.HT3lcIWp5);
+            packet.SetParamValueAsByte("Track", request.Track);
 
             Framer.Send(0xa2, 0x3c, packet.GetBytes());
         }
@@ -699,8 +699,8 @@ namespace ZigBeeBridge
         {
             EventData data = new EventData();
 
-            data.QuPani57d = packet.GetParamValueAsUInt16("DestAddress");
-            data.HT3lcIWp5 = packet.GetParamValueAsByte("Track");
+            data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            data.Track = packet.GetParamValueAsByte("Track");
 
             OnTrackStatusReceived(new NotificationEventArgs(data));
         }
@@ -708,23 +708,23 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendApsKeyPairSet(ApsKeyPairRequestData request)
         {
-            // The key pair set request is built from HT3lcIWp5.vZyaMvYcc for the pair fields and
-            // from HT3lcIWp5 itself for the two trailing values. All eight parameters are always
+            // The key pair set request is built from AIBAttributeValue.ApsDeviceKeyPairSet for the pair fields and
+            // from AIBAttributeValue itself for the two trailing values. All eight parameters are always
             // written.
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().TVvki257P4.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ApsKeyPairSetFrame.GetNewZtcPacket();
 
             // The attribute enum is narrowed to one byte.
-            packet.SetParamValueAsByte("AIBAttribute", (Byte)request.QuPani57d);
-            packet.SetParamValueAsUInt64("apsDeviceKeyPairSetaDeviceAddress", request.HT3lcIWp5.vZyaMvYcc.UKcaG59tI);
+            packet.SetParamValueAsByte("AIBAttribute", (Byte)request.AIBAttribute);
+            packet.SetParamValueAsUInt64("apsDeviceKeyPairSetaDeviceAddress", request.AIBAttributeValue.ApsDeviceKeyPairSet.DeviceAddress);
             // Byte arrays are passed through as given. Their lengths are not checked here against
             // what the packet layout expects.
-            packet.SetParamValueAsByteArray("apsDeviceKeyPairSetaMasterKey", request.HT3lcIWp5.vZyaMvYcc.RRrlNvkZ5);
-            packet.SetParamValueAsByteArray("apsDeviceKeyPairSetaLinkKey", request.HT3lcIWp5.vZyaMvYcc.Vn2Rn8fer);
+            packet.SetParamValueAsByteArray("apsDeviceKeyPairSetaMasterKey", request.AIBAttributeValue.ApsDeviceKeyPairSet.MasterKey);
+            packet.SetParamValueAsByteArray("apsDeviceKeyPairSetaLinkKey", request.AIBAttributeValue.ApsDeviceKeyPairSet.LinkKey);
             // The frame counters are written as 32-bit values.
-            packet.SetParamValueAsUInt32("apsDeviceKeyPairSetaOutgoingFrameCounter", request.HT3lcIWp5.vZyaMvYcc.CHOfWsOjR);
-            packet.SetParamValueAsUInt32("apsDeviceKeyPairSetaIncomingFrameCounter", request.HT3lcIWp5.vZyaMvYcc.o2dJ2QNjs);
-            packet.SetParamValueAsUInt64("AIBAttributeValueapsTrustCenterAddress", request.HT3lcIWp5.e5clun96s);
-            packet.SetParamValueAsByte("AIBAttributeValueapsDeviceKeyPairCurrent", request.HT3lcIWp5.M2rRSS5t7);
+            packet.SetParamValueAsUInt32("apsDeviceKeyPairSetaOutgoingFrameCounter", request.AIBAttributeValue.ApsDeviceKeyPairSet.OutgoingFrameCounter);
+            packet.SetParamValueAsUInt32("apsDeviceKeyPairSetaIncomingFrameCounter", request.AIBAttributeValue.ApsDeviceKeyPairSet.IncomingFrameCounter);
+            packet.SetParamValueAsUInt64("AIBAttributeValueapsTrustCenterAddress", request.AIBAttributeValue.ApsTrustCenterAddress);
+            packet.SetParamValueAsByte("AIBAttributeValueapsDeviceKeyPairCurrent", request.AIBAttributeValue.ApsDeviceKeyPairCurrent);
 
             Framer.Send(0xa2, 0xfa, packet.GetBytes());
         }

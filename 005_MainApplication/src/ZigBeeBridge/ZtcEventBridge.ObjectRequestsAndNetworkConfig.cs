@@ -17,13 +17,13 @@ namespace ZigBeeBridge
             // Each parameter name is a lookup key into the frame's spec and must match the
             // spelling there exactly. The typed getter must also match the width declared for that
             // parameter.
-            attributeControlData.Id8a2YOqi = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
-            attributeControlData.aV9lTLmGO = ztcDataPacket.GetParamValueAsByte("DstEndPoint");
+            attributeControlData.NextFragmentPresent = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
+            attributeControlData.DstEndPoint = ztcDataPacket.GetParamValueAsByte("DstEndPoint");
             // ObjHandle and AttrType are read as 16-bit values. The other fields in this frame are
             // single bytes.
-            attributeControlData.nspSnpaWe = ztcDataPacket.GetParamValueAsUInt16("ObjHandle");
-            attributeControlData.SpEi2U9Cn = ztcDataPacket.GetParamValueAsUInt16("AttrType");
-            attributeControlData.SSoJLL7OB = ztcDataPacket.GetParamValueAsByte("IsEnabled");
+            attributeControlData.ObjHandle = ztcDataPacket.GetParamValueAsUInt16("ObjHandle");
+            attributeControlData.AttrType = ztcDataPacket.GetParamValueAsUInt16("AttrType");
+            attributeControlData.IsEnabled = ztcDataPacket.GetParamValueAsByte("IsEnabled");
             // The event is raised only after every field is filled in, so handlers never see a
             // half-parsed request.
             OnEnabledChanged(new Dispatch.DispatchEventArgs(attributeControlData));
@@ -38,11 +38,11 @@ namespace ZigBeeBridge
         {
             // A new packet is taken from the catalog entry for this message type. Using the wrong
             // entry gives a packet whose parameter names do not match the ones set below.
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().WMvrItBEge.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.Id8a2YOqi);
-            ztcDataPacket.SetParamValueAsByte("DstEndPoint", message.aV9lTLmGO);
-            ztcDataPacket.SetParamValueAsByte("SendUnknownConfigurationResponse", message.nspSnpaWe);
-            ztcDataPacket.SetParamValueAsByte("Origin", message.SpEi2U9Cn);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().ObjectRequestFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsByte("DstEndPoint", message.DstEndPoint);
+            ztcDataPacket.SetParamValueAsByte("SendUnknownConfigurationResponse", message.SendUnknownConfigurationResponse);
+            ztcDataPacket.SetParamValueAsByte("Origin", message.Origin);
             // The two leading arguments select which frame this is on the wire. They must stay
             // paired with the catalog entry used above.
             this.Framer.Send(182, 134, ztcDataPacket.GetBytes());
@@ -73,10 +73,10 @@ namespace ZigBeeBridge
         protected void ParseObjectRequest(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
         {
             InvoiceLine objectRequest = new InvoiceLine();
-            objectRequest.Id8a2YOqi = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
-            objectRequest.aV9lTLmGO = ztcDataPacket.GetParamValueAsByte("DstEndPoint");
-            objectRequest.nspSnpaWe = ztcDataPacket.GetParamValueAsByte("SendUnknownConfigurationResponse");
-            objectRequest.SpEi2U9Cn = ztcDataPacket.GetParamValueAsByte("Origin");
+            objectRequest.NextFragmentPresent = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
+            objectRequest.DstEndPoint = ztcDataPacket.GetParamValueAsByte("DstEndPoint");
+            objectRequest.SendUnknownConfigurationResponse = ztcDataPacket.GetParamValueAsByte("SendUnknownConfigurationResponse");
+            objectRequest.Origin = ztcDataPacket.GetParamValueAsByte("Origin");
             OnObjectRequestReceived(new Invoice2.InvoiceEventArgs(objectRequest));
         }
 
@@ -86,12 +86,12 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendScanReport(ScanReportData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().qgfrw1TYae.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.HqHa8GLHR);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", message.edulAA0na);
-            ztcDataPacket.SetParamValueAsUInt16("InvokeId", message.I0VSQ9bia);
-            ztcDataPacket.SetParamValueAsUInt16("DataRequestId", message.Qa6d57k86);
-            ztcDataPacket.SetParamValueAsUInt16("ScanReportNo", message.IvOJXehT0);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().ScanReportFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", message.SrcEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("InvokeId", message.InvokeId);
+            ztcDataPacket.SetParamValueAsUInt16("DataRequestId", message.DataRequestId);
+            ztcDataPacket.SetParamValueAsUInt16("ScanReportNo", message.ScanReportNo);
             // Sent under its own frame pair, next to the object request pair.
             this.Framer.Send(182, 135, ztcDataPacket.GetBytes());
         }
@@ -113,11 +113,11 @@ namespace ZigBeeBridge
         protected void ParseScanReport(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
         {
             ScanReportData scanReport = new ScanReportData();
-            scanReport.HqHa8GLHR = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
-            scanReport.edulAA0na = ztcDataPacket.GetParamValueAsByte("SrcEndPoint");
-            scanReport.I0VSQ9bia = ztcDataPacket.GetParamValueAsUInt16("InvokeId");
-            scanReport.Qa6d57k86 = ztcDataPacket.GetParamValueAsUInt16("DataRequestId");
-            scanReport.IvOJXehT0 = ztcDataPacket.GetParamValueAsUInt16("ScanReportNo");
+            scanReport.NextFragmentPresent = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
+            scanReport.SrcEndPoint = ztcDataPacket.GetParamValueAsByte("SrcEndPoint");
+            scanReport.InvokeId = ztcDataPacket.GetParamValueAsUInt16("InvokeId");
+            scanReport.DataRequestId = ztcDataPacket.GetParamValueAsUInt16("DataRequestId");
+            scanReport.ScanReportNo = ztcDataPacket.GetParamValueAsUInt16("ScanReportNo");
             OnScanReportReceived(new Profile2.ProfileEventArgs(scanReport));
         }
 
@@ -127,13 +127,13 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendDeviceAddress(DeviceAddressData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().lNnrLjehHP.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.HqHa8GLHR);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", message.edulAA0na);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().DeviceAddressFrameB6_88.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", message.SrcEndPoint);
             // DstAddr and Reason are 16-bit values, while DstEndPont is a single byte.
-            ztcDataPacket.SetParamValueAsUInt16("DstAddr", message.I0VSQ9bia);
-            ztcDataPacket.SetParamValueAsByte("DstEndPont", message.Qa6d57k86);
-            ztcDataPacket.SetParamValueAsUInt16("Reason", message.IvOJXehT0);
+            ztcDataPacket.SetParamValueAsUInt16("DstAddr", message.DstAddr);
+            ztcDataPacket.SetParamValueAsByte("DstEndPont", message.DstEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("Reason", message.Reason);
             this.Framer.Send(182, 136, ztcDataPacket.GetBytes());
         }
 
@@ -158,11 +158,11 @@ namespace ZigBeeBridge
         protected void ParseDeviceAddress2(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
         {
             DeviceAddressData deviceAddress = new DeviceAddressData();
-            deviceAddress.HqHa8GLHR = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
-            deviceAddress.edulAA0na = ztcDataPacket.GetParamValueAsByte("SrcEndPoint");
-            deviceAddress.I0VSQ9bia = ztcDataPacket.GetParamValueAsUInt16("DstAddr");
-            deviceAddress.Qa6d57k86 = ztcDataPacket.GetParamValueAsByte("DstEndPont");
-            deviceAddress.IvOJXehT0 = ztcDataPacket.GetParamValueAsUInt16("Reason");
+            deviceAddress.NextFragmentPresent = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
+            deviceAddress.SrcEndPoint = ztcDataPacket.GetParamValueAsByte("SrcEndPoint");
+            deviceAddress.DstAddr = ztcDataPacket.GetParamValueAsUInt16("DstAddr");
+            deviceAddress.DstEndPoint = ztcDataPacket.GetParamValueAsByte("DstEndPont");
+            deviceAddress.Reason = ztcDataPacket.GetParamValueAsUInt16("Reason");
             OnDeviceAddressReceived(new Session2.SessionEventArgs(deviceAddress));
         }
 
@@ -172,12 +172,12 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendAddressRequest(AddressRequestData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().Nv6rtABWJ6.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.HqHa8GLHR);
-            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", message.edulAA0na);
-            ztcDataPacket.SetParamValueAsUInt16("DstAddr", message.I0VSQ9bia);
-            ztcDataPacket.SetParamValueAsByte("DstEndPont", message.Qa6d57k86);
-            ztcDataPacket.SetParamValueAsUInt16("InvokeId", message.IvOJXehT0);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().AddressRequestFrameB6_89.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("NextFragmentPresent", message.NextFragmentPresent);
+            ztcDataPacket.SetParamValueAsByte("SrcEndPoint", message.SrcEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("DstAddr", message.DstAddr);
+            ztcDataPacket.SetParamValueAsByte("DstEndPont", message.DstEndPoint);
+            ztcDataPacket.SetParamValueAsUInt16("InvokeId", message.InvokeId);
             this.Framer.Send(182, 137, ztcDataPacket.GetBytes());
         }
 
@@ -198,11 +198,11 @@ namespace ZigBeeBridge
         protected void ParseAddressRequest(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
         {
             AddressRequestData addressRequest = new AddressRequestData();
-            addressRequest.HqHa8GLHR = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
-            addressRequest.edulAA0na = ztcDataPacket.GetParamValueAsByte("SrcEndPoint");
-            addressRequest.I0VSQ9bia = ztcDataPacket.GetParamValueAsUInt16("DstAddr");
-            addressRequest.Qa6d57k86 = ztcDataPacket.GetParamValueAsByte("DstEndPont");
-            addressRequest.IvOJXehT0 = ztcDataPacket.GetParamValueAsUInt16("InvokeId");
+            addressRequest.NextFragmentPresent = ztcDataPacket.GetParamValueAsByte("NextFragmentPresent");
+            addressRequest.SrcEndPoint = ztcDataPacket.GetParamValueAsByte("SrcEndPoint");
+            addressRequest.DstAddr = ztcDataPacket.GetParamValueAsUInt16("DstAddr");
+            addressRequest.DstEndPoint = ztcDataPacket.GetParamValueAsByte("DstEndPont");
+            addressRequest.InvokeId = ztcDataPacket.GetParamValueAsUInt16("InvokeId");
             OnAddressRequestReceived(new SyncEventArgs(addressRequest));
         }
 
@@ -213,34 +213,34 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendNetworkConfiguration(Metric message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().RA5rDAHB6Z.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsUInt16("ShortAddress", message.HqHa8GLHR);
-            ztcDataPacket.SetParamValueAsUInt64("ExtendedPANId", message.edulAA0na);
-            ztcDataPacket.SetParamValueAsUInt64("APSUseExtendedPANId", message.I0VSQ9bia);
-            ztcDataPacket.SetParamValueAsUInt16("PANId", message.Qa6d57k86);
-            ztcDataPacket.SetParamValueAsUInt32("ChannelsMask", message.IvOJXehT0);
-            ztcDataPacket.SetParamValueAsByte("ProtocolVersion", message.KuQKyrFRI);
-            ztcDataPacket.SetParamValueAsByte("StackProfile", message.hAg8YIIVt);
-            ztcDataPacket.SetParamValueAsByte("StartupControl", message.WrDyApRgG);
-            ztcDataPacket.SetParamValueAsUInt64("TrustCenterAddress", message.UTgN9CU8K);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().NetworkConfigurationFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsUInt16("ShortAddress", message.ShortAddress);
+            ztcDataPacket.SetParamValueAsUInt64("ExtendedPANId", message.ExtendedPANId);
+            ztcDataPacket.SetParamValueAsUInt64("APSUseExtendedPANId", message.APSUseExtendedPANId);
+            ztcDataPacket.SetParamValueAsUInt16("PANId", message.PANId);
+            ztcDataPacket.SetParamValueAsUInt32("ChannelsMask", message.ChannelsMask);
+            ztcDataPacket.SetParamValueAsByte("ProtocolVersion", message.ProtocolVersion);
+            ztcDataPacket.SetParamValueAsByte("StackProfile", message.StackProfile);
+            ztcDataPacket.SetParamValueAsByte("StartupControl", message.StartupControl);
+            ztcDataPacket.SetParamValueAsUInt64("TrustCenterAddress", message.TrustCenterAddress);
             // TrustCenterMasterKey, NetworkKey and PreconfiguredTrustCenterLinkKey are passed as
             // arrays. ParseNetworkConfiguration reads them back the same way.
-            ztcDataPacket.SetParamValueAsByteArray("TrustCenterMasterKey", message.x7EO5otu3);
-            ztcDataPacket.SetParamValueAsByteArray("NetworkKey", message.KoG0imCg9);
-            ztcDataPacket.SetParamValueAsByte("UseInsecureJoin", message.CT4pCOTPj);
-            ztcDataPacket.SetParamValueAsByteArray("PreconfiguredTrustCenterLinkKey", message.HoIxguTZU);
-            ztcDataPacket.SetParamValueAsByte("ActiveNwkKeySeqNumber", message.s5ZQ8OcI3);
-            ztcDataPacket.SetParamValueAsByte("NetworkKeyType", message.dhf);
-            ztcDataPacket.SetParamValueAsUInt16("NetworkManagerAddress", message.FcMqvdZXd);
-            ztcDataPacket.SetParamValueAsByte("Scanattempts", message.UA0toVFDt);
-            ztcDataPacket.SetParamValueAsUInt16("Timebetweenscans", message.xdIXG2o7L);
-            ztcDataPacket.SetParamValueAsUInt16("RejoinInterval", message.TwuiIahif);
-            ztcDataPacket.SetParamValueAsUInt16("MaximumRejoinInterval", message.ntrYMfvwf);
-            ztcDataPacket.SetParamValueAsUInt16("IndirectPollRate", message.MiajSoty5);
-            ztcDataPacket.SetParamValueAsByte("ParentLinkRetryThreshold", message.uEUM6E64M);
-            ztcDataPacket.SetParamValueAsByte("IsConcentrator", message.fYtVY9KwN);
-            ztcDataPacket.SetParamValueAsByte("ConcentratorRadius", message.en0H5ub3N);
-            ztcDataPacket.SetParamValueAsByte("ConcentratorDiscoveryTime", message.dhg);
+            ztcDataPacket.SetParamValueAsByteArray("TrustCenterMasterKey", message.TrustCenterMasterKey);
+            ztcDataPacket.SetParamValueAsByteArray("NetworkKey", message.NetworkKey);
+            ztcDataPacket.SetParamValueAsByte("UseInsecureJoin", message.UseInsecureJoin);
+            ztcDataPacket.SetParamValueAsByteArray("PreconfiguredTrustCenterLinkKey", message.PreconfiguredTrustCenterLinkKey);
+            ztcDataPacket.SetParamValueAsByte("ActiveNwkKeySeqNumber", message.ActiveNwkKeySeqNumber);
+            ztcDataPacket.SetParamValueAsByte("NetworkKeyType", message.NetworkKeyType);
+            ztcDataPacket.SetParamValueAsUInt16("NetworkManagerAddress", message.NetworkManagerAddress);
+            ztcDataPacket.SetParamValueAsByte("Scanattempts", message.ScanAttempts);
+            ztcDataPacket.SetParamValueAsUInt16("Timebetweenscans", message.TimeBetweenScans);
+            ztcDataPacket.SetParamValueAsUInt16("RejoinInterval", message.RejoinInterval);
+            ztcDataPacket.SetParamValueAsUInt16("MaximumRejoinInterval", message.MaximumRejoinInterval);
+            ztcDataPacket.SetParamValueAsUInt16("IndirectPollRate", message.IndirectPollRate);
+            ztcDataPacket.SetParamValueAsByte("ParentLinkRetryThreshold", message.ParentLinkRetryThreshold);
+            ztcDataPacket.SetParamValueAsByte("IsConcentrator", message.IsConcentrator);
+            ztcDataPacket.SetParamValueAsByte("ConcentratorRadius", message.ConcentratorRadius);
+            ztcDataPacket.SetParamValueAsByte("ConcentratorDiscoveryTime", message.ConcentratorDiscoveryTime);
             // This frame pair is in a different group from the attribute and object messages
             // above. Both numbers must stay as they are for the stack to recognise the frame.
             this.Framer.Send(80, 3, ztcDataPacket.GetBytes());
@@ -268,31 +268,31 @@ namespace ZigBeeBridge
         protected void ParseNetworkConfiguration(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
         {
             Metric networkConfiguration = new Metric();
-            networkConfiguration.HqHa8GLHR = ztcDataPacket.GetParamValueAsUInt16("ShortAddress");
-            networkConfiguration.edulAA0na = ztcDataPacket.GetParamValueAsUInt64("ExtendedPANId");
-            networkConfiguration.I0VSQ9bia = ztcDataPacket.GetParamValueAsUInt64("APSUseExtendedPANId");
-            networkConfiguration.Qa6d57k86 = ztcDataPacket.GetParamValueAsUInt16("PANId");
-            networkConfiguration.IvOJXehT0 = ztcDataPacket.GetParamValueAsUInt32("ChannelsMask");
-            networkConfiguration.KuQKyrFRI = ztcDataPacket.GetParamValueAsByte("ProtocolVersion");
-            networkConfiguration.hAg8YIIVt = ztcDataPacket.GetParamValueAsByte("StackProfile");
-            networkConfiguration.WrDyApRgG = ztcDataPacket.GetParamValueAsByte("StartupControl");
-            networkConfiguration.UTgN9CU8K = ztcDataPacket.GetParamValueAsUInt64("TrustCenterAddress");
-            networkConfiguration.x7EO5otu3 = ztcDataPacket.GetParamValueAsByteArray("TrustCenterMasterKey");
-            networkConfiguration.KoG0imCg9 = ztcDataPacket.GetParamValueAsByteArray("NetworkKey");
-            networkConfiguration.CT4pCOTPj = ztcDataPacket.GetParamValueAsByte("UseInsecureJoin");
-            networkConfiguration.HoIxguTZU = ztcDataPacket.GetParamValueAsByteArray("PreconfiguredTrustCenterLinkKey");
-            networkConfiguration.s5ZQ8OcI3 = ztcDataPacket.GetParamValueAsByte("ActiveNwkKeySeqNumber");
-            networkConfiguration.dhf = ztcDataPacket.GetParamValueAsByte("NetworkKeyType");
-            networkConfiguration.FcMqvdZXd = ztcDataPacket.GetParamValueAsUInt16("NetworkManagerAddress");
-            networkConfiguration.UA0toVFDt = ztcDataPacket.GetParamValueAsByte("Scanattempts");
-            networkConfiguration.xdIXG2o7L = ztcDataPacket.GetParamValueAsUInt16("Timebetweenscans");
-            networkConfiguration.TwuiIahif = ztcDataPacket.GetParamValueAsUInt16("RejoinInterval");
-            networkConfiguration.ntrYMfvwf = ztcDataPacket.GetParamValueAsUInt16("MaximumRejoinInterval");
-            networkConfiguration.MiajSoty5 = ztcDataPacket.GetParamValueAsUInt16("IndirectPollRate");
-            networkConfiguration.uEUM6E64M = ztcDataPacket.GetParamValueAsByte("ParentLinkRetryThreshold");
-            networkConfiguration.fYtVY9KwN = ztcDataPacket.GetParamValueAsByte("IsConcentrator");
-            networkConfiguration.en0H5ub3N = ztcDataPacket.GetParamValueAsByte("ConcentratorRadius");
-            networkConfiguration.dhg = ztcDataPacket.GetParamValueAsByte("ConcentratorDiscoveryTime");
+            networkConfiguration.ShortAddress = ztcDataPacket.GetParamValueAsUInt16("ShortAddress");
+            networkConfiguration.ExtendedPANId = ztcDataPacket.GetParamValueAsUInt64("ExtendedPANId");
+            networkConfiguration.APSUseExtendedPANId = ztcDataPacket.GetParamValueAsUInt64("APSUseExtendedPANId");
+            networkConfiguration.PANId = ztcDataPacket.GetParamValueAsUInt16("PANId");
+            networkConfiguration.ChannelsMask = ztcDataPacket.GetParamValueAsUInt32("ChannelsMask");
+            networkConfiguration.ProtocolVersion = ztcDataPacket.GetParamValueAsByte("ProtocolVersion");
+            networkConfiguration.StackProfile = ztcDataPacket.GetParamValueAsByte("StackProfile");
+            networkConfiguration.StartupControl = ztcDataPacket.GetParamValueAsByte("StartupControl");
+            networkConfiguration.TrustCenterAddress = ztcDataPacket.GetParamValueAsUInt64("TrustCenterAddress");
+            networkConfiguration.TrustCenterMasterKey = ztcDataPacket.GetParamValueAsByteArray("TrustCenterMasterKey");
+            networkConfiguration.NetworkKey = ztcDataPacket.GetParamValueAsByteArray("NetworkKey");
+            networkConfiguration.UseInsecureJoin = ztcDataPacket.GetParamValueAsByte("UseInsecureJoin");
+            networkConfiguration.PreconfiguredTrustCenterLinkKey = ztcDataPacket.GetParamValueAsByteArray("PreconfiguredTrustCenterLinkKey");
+            networkConfiguration.ActiveNwkKeySeqNumber = ztcDataPacket.GetParamValueAsByte("ActiveNwkKeySeqNumber");
+            networkConfiguration.NetworkKeyType = ztcDataPacket.GetParamValueAsByte("NetworkKeyType");
+            networkConfiguration.NetworkManagerAddress = ztcDataPacket.GetParamValueAsUInt16("NetworkManagerAddress");
+            networkConfiguration.ScanAttempts = ztcDataPacket.GetParamValueAsByte("Scanattempts");
+            networkConfiguration.TimeBetweenScans = ztcDataPacket.GetParamValueAsUInt16("Timebetweenscans");
+            networkConfiguration.RejoinInterval = ztcDataPacket.GetParamValueAsUInt16("RejoinInterval");
+            networkConfiguration.MaximumRejoinInterval = ztcDataPacket.GetParamValueAsUInt16("MaximumRejoinInterval");
+            networkConfiguration.IndirectPollRate = ztcDataPacket.GetParamValueAsUInt16("IndirectPollRate");
+            networkConfiguration.ParentLinkRetryThreshold = ztcDataPacket.GetParamValueAsByte("ParentLinkRetryThreshold");
+            networkConfiguration.IsConcentrator = ztcDataPacket.GetParamValueAsByte("IsConcentrator");
+            networkConfiguration.ConcentratorRadius = ztcDataPacket.GetParamValueAsByte("ConcentratorRadius");
+            networkConfiguration.ConcentratorDiscoveryTime = ztcDataPacket.GetParamValueAsByte("ConcentratorDiscoveryTime");
             // Raised once, after all 25 fields are read.
             OnNetworkConfigurationRequested(new Telemetry.TelemetryEventArgs(networkConfiguration));
         }
@@ -303,8 +303,8 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendNetworkStatus(NetworkStatusData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().R9wrG7KScI.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().NetworkStatusFrame50_04.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("Status", (byte)message.Status);
             this.Framer.Send(80, 4, ztcDataPacket.GetBytes());
         }
 
@@ -325,7 +325,7 @@ namespace ZigBeeBridge
             // The byte is cast straight to NetworkStatusCode with no range check. A status the
             // enum does not define still passes through as a numbered value, so handlers must
             // allow for values outside the named members.
-            networkStatus.HqHa8GLHR = (NetworkStatusCode)ztcDataPacket.GetParamValueAsByte("Status");
+            networkStatus.Status = (NetworkStatusCode)ztcDataPacket.GetParamValueAsByte("Status");
             OnNetworkStatusReceived(new Timeline.TimelineEventArgs(networkStatus));
         }
 
@@ -335,8 +335,8 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendDeviceStatus(AddedItemData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().onCrUVbwD4.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().DeviceStatusFrameA4_E7.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("Status", (byte)message.Status);
             this.Framer.Send(164, 231, ztcDataPacket.GetBytes());
         }
 
@@ -355,7 +355,7 @@ namespace ZigBeeBridge
         {
             AddedItemData deviceStatus = new AddedItemData();
             // Any byte becomes a DeviceState, including values the enum does not name.
-            deviceStatus.HqHa8GLHR = (DeviceState)ztcDataPacket.GetParamValueAsByte("Status");
+            deviceStatus.Status = (DeviceState)ztcDataPacket.GetParamValueAsByte("Status");
             OnDeviceStatusReceived(new App.Events.ItemAdded.ItemAddedEventArgs(deviceStatus));
         }
 
@@ -364,20 +364,20 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendSeed(IRemovedItem message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().Nw7ryX7Ah4.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsUInt16("Seed", message.HqHa8GLHR);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().SeedFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsUInt16("Seed", message.Seed);
             this.Framer.Send(164, 208, ztcDataPacket.GetBytes());
         }
 
         public event EventHandler<App.Events.ItemRemoved.ItemRemovedEventArgs> SeedReceived
         {
-            add { this.eventSet.Add(ZtcEventBridge.MuOaJfotV7H, value); }
-            remove { this.eventSet.Remove(ZtcEventBridge.MuOaJfotV7H, value); }
+            add { this.eventSet.Add(ZtcEventBridge.SeedReceivedKey, value); }
+            remove { this.eventSet.Remove(ZtcEventBridge.SeedReceivedKey, value); }
         }
 
         protected virtual void OnSeedReceived(App.Events.ItemRemoved.ItemRemovedEventArgs e)
         {
-            this.eventSet.Raise<App.Events.ItemRemoved.ItemRemovedEventArgs>(ZtcEventBridge.MuOaJfotV7H, this, e);
+            this.eventSet.Raise<App.Events.ItemRemoved.ItemRemovedEventArgs>(ZtcEventBridge.SeedReceivedKey, this, e);
         }
 
         /// <summary>
@@ -386,7 +386,7 @@ namespace ZigBeeBridge
         protected void ParseSeed(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
         {
             IRemovedItem seed = new IRemovedItem();
-            seed.HqHa8GLHR = ztcDataPacket.GetParamValueAsUInt16("Seed");
+            seed.Seed = ztcDataPacket.GetParamValueAsUInt16("Seed");
             OnSeedReceived(new App.Events.ItemRemoved.ItemRemovedEventArgs(seed));
         }
 
@@ -395,8 +395,8 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendResultStatus(ResultStatusData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().MqUrpDcaqS.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().ResultStatusFrame.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("Status", (byte)message.Status);
             this.Framer.Send(164, 192, ztcDataPacket.GetBytes());
         }
 
@@ -415,7 +415,7 @@ namespace ZigBeeBridge
         {
             ResultStatusData resultStatus = new ResultStatusData();
             // Casts without checking that the value is a defined ResultCode.
-            resultStatus.HqHa8GLHR = (ResultCode)ztcDataPacket.GetParamValueAsByte("Status");
+            resultStatus.Status = (ResultCode)ztcDataPacket.GetParamValueAsByte("Status");
             OnResultStatusReceived(new App.Events.ItemUpdated.ItemUpdatedEventArgs(resultStatus));
         }
 
@@ -425,8 +425,8 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendChannelStatus(ChannelStatusData message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().OQWrQl4KO9.GetNewZtcPacket();
-            ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().ChannelStatusFrameA4_C1.GetNewZtcPacket();
+            ztcDataPacket.SetParamValueAsByte("Status", (byte)message.State);
             this.Framer.Send(164, 193, ztcDataPacket.GetBytes());
         }
 
@@ -445,7 +445,7 @@ namespace ZigBeeBridge
         {
             ChannelStatusData channelStatus = new ChannelStatusData();
             // Casts without checking that the value is a defined ChannelState.
-            channelStatus.HqHa8GLHR = (ChannelState)ztcDataPacket.GetParamValueAsByte("Status");
+            channelStatus.State = (ChannelState)ztcDataPacket.GetParamValueAsByte("Status");
             OnChannelStatusReceived(new App.Events.SessionStarted.SessionStartedEventArgs(channelStatus));
         }
 
@@ -455,7 +455,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendStatusUpdate(ReceivedMessage message)
         {
-            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().XlsrofeMY1.GetNewZtcPacket();
+            ElteTec.Ztc.ZtcDataPacket ztcDataPacket = FrameSpecs.FrameCatalog.GetInstance().StatusUpdateFrame.GetNewZtcPacket();
             ztcDataPacket.SetParamValueAsByte("Status", (byte)message.HqHa8GLHR);
             this.Framer.Send(164, 232, ztcDataPacket.GetBytes());
         }

@@ -239,11 +239,11 @@ namespace ZigBeeBridge
         {
             add
             {
-                this.eventSet.Add(G5fan7AUNB4, value);
+                this.eventSet.Add(ImageRequestReceivedKey, value);
             }
             remove
             {
-                this.eventSet.Remove(G5fan7AUNB4, value);
+                this.eventSet.Remove(ImageRequestReceivedKey, value);
             }
         }
 
@@ -252,7 +252,7 @@ namespace ZigBeeBridge
         /// </summary>
         protected virtual void OnImageRequest(RequestStartedEventArgs e)
         {
-            this.eventSet.Raise(G5fan7AUNB4, this, e);
+            this.eventSet.Raise(ImageRequestReceivedKey, this, e);
         }
 
         /// <summary>
@@ -283,11 +283,11 @@ namespace ZigBeeBridge
         {
             add
             {
-                this.eventSet.Add(YvRanaIRKUS, value);
+                this.eventSet.Add(BufferSizesReceivedKey, value);
             }
             remove
             {
-                this.eventSet.Remove(YvRanaIRKUS, value);
+                this.eventSet.Remove(BufferSizesReceivedKey, value);
             }
         }
 
@@ -296,7 +296,7 @@ namespace ZigBeeBridge
         /// </summary>
         protected virtual void OnBufferSizes(RequestCompletedEventArgs e)
         {
-            this.eventSet.Raise(YvRanaIRKUS, this, e);
+            this.eventSet.Raise(BufferSizesReceivedKey, this, e);
         }
 
         /// <summary>
@@ -406,11 +406,11 @@ namespace ZigBeeBridge
         {
             add
             {
-                this.eventSet.Add(amBann2Mwhr, value);
+                this.eventSet.Add(MaxPayloadConfirmedKey, value);
             }
             remove
             {
-                this.eventSet.Remove(amBann2Mwhr, value);
+                this.eventSet.Remove(MaxPayloadConfirmedKey, value);
             }
         }
         
@@ -419,7 +419,7 @@ namespace ZigBeeBridge
         /// </summary>
         protected virtual void OnMaxPayloadConfirmed(FileRenamedEventArgs e)
         {
-            this.eventSet.Raise(amBann2Mwhr, this, e);
+            this.eventSet.Raise(MaxPayloadConfirmedKey, this, e);
         }
         
         /// <summary>
@@ -528,11 +528,11 @@ namespace ZigBeeBridge
         {
             add
             {
-                this.eventSet.Add(COXansorJHR, value);
+                this.eventSet.Add(StatusConfirmedKey, value);
             }
             remove
             {
-                this.eventSet.Remove(COXansorJHR, value);
+                this.eventSet.Remove(StatusConfirmedKey, value);
             }
         }
         
@@ -541,7 +541,7 @@ namespace ZigBeeBridge
         /// </summary>
         protected virtual void OnStatusConfirmed(ProgressChangedEventArgs e)
         {
-            this.eventSet.Raise(COXansorJHR, this, e);
+            this.eventSet.Raise(StatusConfirmedKey, this, e);
         }
         
         /// <summary>

@@ -46,12 +46,12 @@ namespace ZigBeeBridge
         {
             // Each send asks the catalog for a fresh packet, so no parameter value carries over
             // from an earlier request.
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().OEHVM0TFLY.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("MessageAddress", request.dhl);
-            packet.SetParamValueAsByte("Status", request.E1XlfAxXD);
-            packet.SetParamValueAsByte("OpcodeGroup", request.m4CSXEFLi);
-            packet.SetParamValueAsByte("OpcodeMessagetype", request.BkVdkZPs6);
-            packet.SetParamValueAsByteArray("Data", request.rAJJuotHY);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().DataRequestFrameA4_FF.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("MessageAddress", request.MessageAddress);
+            packet.SetParamValueAsByte("Status", request.Status);
+            packet.SetParamValueAsByte("OpcodeGroup", request.OpcodeGroup);
+            packet.SetParamValueAsByte("OpcodeMessagetype", request.OpcodeMessagetype);
+            packet.SetParamValueAsByteArray("Data", request.Data);
             // Every request in this file goes out under opcode group 164; only the second argument
             // changes, and it must match the opcode the device expects for the packet shape taken
             // from the frame catalog above.
@@ -72,11 +72,11 @@ namespace ZigBeeBridge
         protected void ParseDataIndication(ElteTec.Ztc.ZtcDataPacket packet)
         {
             vZCJPJvyafYuKJmp5lf.ConfigSaveInfo request = new vZCJPJvyafYuKJmp5lf.ConfigSaveInfo();
-            request.dhl = packet.GetParamValueAsUInt16("MessageAddress");
-            request.E1XlfAxXD = packet.GetParamValueAsByte("Status");
-            request.m4CSXEFLi = packet.GetParamValueAsByte("OpcodeGroup");
-            request.BkVdkZPs6 = packet.GetParamValueAsByte("OpcodeMessagetype");
-            request.rAJJuotHY = packet.GetParamValueAsByteArray("Data");
+            request.MessageAddress = packet.GetParamValueAsUInt16("MessageAddress");
+            request.Status = packet.GetParamValueAsByte("Status");
+            request.OpcodeGroup = packet.GetParamValueAsByte("OpcodeGroup");
+            request.OpcodeMessagetype = packet.GetParamValueAsByte("OpcodeMessagetype");
+            request.Data = packet.GetParamValueAsByteArray("Data");
             OnDataIndicationReceived(new App.Events.ConfigSaved.ConfigSavedEventArgs(request));
         }
         /// <summary>
@@ -85,8 +85,8 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendDeviceModeRequest(BFcag7vF2Ttakur7YWg.LoginInfo info)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().gcsVA6hk0A.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", (byte)info.dhm);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().DeviceModeRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)info.Status);
             Framer.Send(164, 0, packet.GetBytes());
         }
 
@@ -104,7 +104,7 @@ namespace ZigBeeBridge
         protected void ParseModeChanged(ElteTec.Ztc.ZtcDataPacket packet)
         {
             BFcag7vF2Ttakur7YWg.LoginInfo info = new BFcag7vF2Ttakur7YWg.LoginInfo();
-            info.dhm = (XAnm1q4dTC7CrsnHFCo.DeviceMode)packet.GetParamValueAsByte("Status");
+            info.Status = (XAnm1q4dTC7CrsnHFCo.DeviceMode)packet.GetParamValueAsByte("Status");
             OnModeChanged(new App.Events.UserLoggedIn.UserLoggedInEventArgs(info));
         }
         /// <summary>
@@ -114,21 +114,21 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendRadioConfigRequest(RHOFRNvQ7p6s1R18yKg.LogoutInfo request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().TgvVH66Coy.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", (byte)request.dhn);
-            packet.SetParamValueAsByte("UARTTxBlocking", request.E1XlfAxXD);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().RadioConfigRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)request.Status);
+            packet.SetParamValueAsByte("UARTTxBlocking", request.UARTTxBlocking);
             // The handler mode enums are cast to byte, so any mode value above 255 would be cut
             // down to its low byte.
-            packet.SetParamValueAsByte("SAPHandlerModesMCPS", (byte)request.m4CSXEFLi.vZyaMvYcc);
-            packet.SetParamValueAsByte("SAPHandlerModesMLME", (byte)request.m4CSXEFLi.e5clun96s);
-            packet.SetParamValueAsByte("SAPHandlerModesASP", (byte)request.m4CSXEFLi.M2rRSS5t7);
-            packet.SetParamValueAsByte("SAPHandlerModesNLDE", (byte)request.m4CSXEFLi.v6kWBHpeF);
-            packet.SetParamValueAsByte("SAPHandlerModesNLME", (byte)request.m4CSXEFLi.kSCJMfrnC);
-            packet.SetParamValueAsByte("SAPHandlerModesAPSDE", (byte)request.m4CSXEFLi.WfPvHQ08T);
-            packet.SetParamValueAsByte("SAPHandlerModesAPSME", (byte)request.m4CSXEFLi.dho);
-            packet.SetParamValueAsByte("SAPHandlerModesAFDE", (byte)request.m4CSXEFLi.CMy3Eb0yJ);
-            packet.SetParamValueAsByte("SAPHandlerModesZDP", (byte)request.m4CSXEFLi.dhp);
-            packet.SetParamValueAsByte("SAPHandlerModesHealthcare", (byte)request.m4CSXEFLi.tpJxwMW9I);
+            packet.SetParamValueAsByte("SAPHandlerModesMCPS", (byte)request.SAPHandlerModes.MCPS);
+            packet.SetParamValueAsByte("SAPHandlerModesMLME", (byte)request.SAPHandlerModes.MLME);
+            packet.SetParamValueAsByte("SAPHandlerModesASP", (byte)request.SAPHandlerModes.ASP);
+            packet.SetParamValueAsByte("SAPHandlerModesNLDE", (byte)request.SAPHandlerModes.NLDE);
+            packet.SetParamValueAsByte("SAPHandlerModesNLME", (byte)request.SAPHandlerModes.NLME);
+            packet.SetParamValueAsByte("SAPHandlerModesAPSDE", (byte)request.SAPHandlerModes.APSDE);
+            packet.SetParamValueAsByte("SAPHandlerModesAPSME", (byte)request.SAPHandlerModes.APSME);
+            packet.SetParamValueAsByte("SAPHandlerModesAFDE", (byte)request.SAPHandlerModes.AFDE);
+            packet.SetParamValueAsByte("SAPHandlerModesZDP", (byte)request.SAPHandlerModes.ZDP);
+            packet.SetParamValueAsByte("SAPHandlerModesHealthcare", (byte)request.SAPHandlerModes.Healthcare);
             Framer.Send(164, 2, packet.GetBytes());
         }
 
@@ -150,20 +150,20 @@ namespace ZigBeeBridge
         protected void ParseRadioConfig(ElteTec.Ztc.ZtcDataPacket packet)
         {
             RHOFRNvQ7p6s1R18yKg.LogoutInfo request = new RHOFRNvQ7p6s1R18yKg.LogoutInfo();
-            request.dhn = (duf5j24ndx3DN6qpGMG.RadioStatus)packet.GetParamValueAsByte("Status");
-            request.E1XlfAxXD = packet.GetParamValueAsByte("UARTTxBlocking");
+            request.Status = (duf5j24ndx3DN6qpGMG.RadioStatus)packet.GetParamValueAsByte("Status");
+            request.UARTTxBlocking = packet.GetParamValueAsByte("UARTTxBlocking");
             // Writes into the nested handler mode object on the new request, so this relies on
             // that object already existing once the request is built.
-            request.m4CSXEFLi.vZyaMvYcc = (wuPJUp4N9Q85PPB0wCa.McpsHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesMCPS");
-            request.m4CSXEFLi.e5clun96s = (dc.MlmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesMLME");
-            request.m4CSXEFLi.M2rRSS5t7 = (Mm0QXG4cTPgXn9OJMIc.AspHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesASP");
-            request.m4CSXEFLi.v6kWBHpeF = (bm.NldeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesNLDE");
-            request.m4CSXEFLi.kSCJMfrnC = (cwVPNc4vH4ilFqrkI50.NlmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesNLME");
-            request.m4CSXEFLi.WfPvHQ08T = (T2abQI4bbtXAoV7yRd8.ApsdeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAPSDE");
-            request.m4CSXEFLi.dho = (binSb14yVkv0VoVcUBN.ApsmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAPSME");
-            request.m4CSXEFLi.CMy3Eb0yJ = (bz.AfdeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAFDE");
-            request.m4CSXEFLi.dhp = (dbKVaO4QTuqvb03AnFS.ZdpHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesZDP");
-            request.m4CSXEFLi.tpJxwMW9I = (qVPlko4LXfPlg9IBUnb.HealthcareHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesHealthcare");
+            request.SAPHandlerModes.MCPS = (wuPJUp4N9Q85PPB0wCa.McpsHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesMCPS");
+            request.SAPHandlerModes.MLME = (dc.MlmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesMLME");
+            request.SAPHandlerModes.ASP = (Mm0QXG4cTPgXn9OJMIc.AspHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesASP");
+            request.SAPHandlerModes.NLDE = (bm.NldeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesNLDE");
+            request.SAPHandlerModes.NLME = (cwVPNc4vH4ilFqrkI50.NlmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesNLME");
+            request.SAPHandlerModes.APSDE = (T2abQI4bbtXAoV7yRd8.ApsdeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAPSDE");
+            request.SAPHandlerModes.APSME = (binSb14yVkv0VoVcUBN.ApsmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAPSME");
+            request.SAPHandlerModes.AFDE = (bz.AfdeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAFDE");
+            request.SAPHandlerModes.ZDP = (dbKVaO4QTuqvb03AnFS.ZdpHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesZDP");
+            request.SAPHandlerModes.Healthcare = (qVPlko4LXfPlg9IBUnb.HealthcareHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesHealthcare");
             OnRadioConfigChanged(new App.Events.UserLoggedOut.UserLoggedOutEventArgs(request));
         }
         /// <summary>
@@ -171,9 +171,9 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendSapIdRequest(QsPovMvL8mfZB4Ifxqn.DeviceAttachInfo request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().Dx6VP7h0t6.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", (byte)request.dhq);
-            packet.SetParamValueAsByte("SapID", (byte)request.E1XlfAxXD);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().SapIdRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", (byte)request.Status);
+            packet.SetParamValueAsByte("SapID", (byte)request.SapID);
             Framer.Send(164, 4, packet.GetBytes());
         }
 
@@ -191,8 +191,8 @@ namespace ZigBeeBridge
         protected void ParseSapId(ElteTec.Ztc.ZtcDataPacket packet)
         {
             QsPovMvL8mfZB4Ifxqn.DeviceAttachInfo request = new QsPovMvL8mfZB4Ifxqn.DeviceAttachInfo();
-            request.dhq = (CHViRi4K1pbZyBreNkv.SapStatus)packet.GetParamValueAsByte("Status");
-            request.E1XlfAxXD = (Q5dvGd41kxIsOQ4Icrl.SapId)packet.GetParamValueAsByte("SapID");
+            request.Status = (CHViRi4K1pbZyBreNkv.SapStatus)packet.GetParamValueAsByte("Status");
+            request.SapID = (Q5dvGd41kxIsOQ4Icrl.SapId)packet.GetParamValueAsByte("SapID");
             OnSapIdChanged(new App.Events.DeviceAttached.DeviceAttachedEventArgs(request));
         }
         /// <summary>
@@ -201,8 +201,8 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendStackStatusRequest(dPJP1svKoGMZYraXQq6.DeviceDetachInfo request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().FfJVnSpfjM.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", request.dhr);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().StackStatusRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", request.Status);
             Framer.Send(164, 5, packet.GetBytes());
         }
 
@@ -220,13 +220,13 @@ namespace ZigBeeBridge
         protected void ParseStackStatus(ElteTec.Ztc.ZtcDataPacket packet)
         {
             dPJP1svKoGMZYraXQq6.DeviceDetachInfo request = new dPJP1svKoGMZYraXQq6.DeviceDetachInfo();
-            request.dhr = packet.GetParamValueAsByte("Status");
+            request.Status = packet.GetParamValueAsByte("Status");
             OnStackStatusChanged(new App.Events.DeviceDetached.DeviceDetachedEventArgs(request));
         }
         internal void SendNetworkStateRequest(lV65Qnv1aphO74cGwbF.NetworkStatePayload request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().MINVK1b0kg.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", request.dhs);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().NetworkStateRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", request.Status);
             Framer.Send(164, 6, packet.GetBytes());
         }
 
@@ -244,13 +244,13 @@ namespace ZigBeeBridge
         protected void ParseNetworkState(ElteTec.Ztc.ZtcDataPacket packet)
         {
             lV65Qnv1aphO74cGwbF.NetworkStatePayload request = new lV65Qnv1aphO74cGwbF.NetworkStatePayload();
-            request.dhs = packet.GetParamValueAsByte("Status");
+            request.Status = packet.GetParamValueAsByte("Status");
             OnNetworkStateChanged(new App.Events.TaskQueued.TaskQueuedEventArgs(request));
         }
         internal void SendNodeInfoRequest(L7bIonvrXGixxkn19Nk.FinishedTask request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().sYkVWudDQv.GetNewZtcPacket();
-            packet.SetParamValueAsByte("Status", request.dht);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().NodeInfoRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("Status", request.Status);
             Framer.Send(164, 7, packet.GetBytes());
         }
 
@@ -268,16 +268,16 @@ namespace ZigBeeBridge
         protected void ParseNodeInfo(ElteTec.Ztc.ZtcDataPacket packet)
         {
             L7bIonvrXGixxkn19Nk.FinishedTask request = new L7bIonvrXGixxkn19Nk.FinishedTask();
-            request.dht = packet.GetParamValueAsByte("Status");
+            request.Status = packet.GetParamValueAsByte("Status");
             OnNodeInfoChanged(new App.Events.TaskFinished.TaskFinishedEventArgs(request));
         }
         internal void SendPowerRequest(SMHJTOv3YKJrgthjps2.CommandInfo request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().xjlVfOICgn.GetNewZtcPacket();
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().PowerRequestFrame.GetNewZtcPacket();
             // The power, permit join and link packets use a lowercase "status" parameter name
             // while the others use "Status"; each Send and Parse pair must use the same spelling
             // as its packet definition.
-            packet.SetParamValueAsByte("status", request.dhu);
+            packet.SetParamValueAsByte("status", request.Status);
             Framer.Send(164, 10, packet.GetBytes());
         }
 
@@ -295,13 +295,13 @@ namespace ZigBeeBridge
         protected void ParsePower(ElteTec.Ztc.ZtcDataPacket packet)
         {
             SMHJTOv3YKJrgthjps2.CommandInfo request = new SMHJTOv3YKJrgthjps2.CommandInfo();
-            request.dhu = packet.GetParamValueAsByte("status");
+            request.Status = packet.GetParamValueAsByte("status");
             OnPowerChanged(new App.Events.CommandExecuted.CommandExecutedEventArgs(request));
         }
         internal void SendPermitJoinRequest(KyBM6XvznEm7Rtxs6TS.PermitJoinPayload request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().LknVzlERHP.GetNewZtcPacket();
-            packet.SetParamValueAsByte("status", request.dhv);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().PermitJoinRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("status", request.Status);
             Framer.Send(164, 11, packet.GetBytes());
         }
 
@@ -319,31 +319,31 @@ namespace ZigBeeBridge
         protected void ParsePermitJoin(ElteTec.Ztc.ZtcDataPacket packet)
         {
             KyBM6XvznEm7Rtxs6TS.PermitJoinPayload request = new KyBM6XvznEm7Rtxs6TS.PermitJoinPayload();
-            request.dhv = packet.GetParamValueAsByte("status");
+            request.Status = packet.GetParamValueAsByte("status");
             OnPermitJoinChanged(new App.Events.RecordLoaded.RecordLoadedEventArgs(request));
         }
         internal void SendApsLinkRequest(mp5mTsMaLSWKtnEsZYX.ApsLinkPayload request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().tPmGlirJ9K.GetNewZtcPacket();
-            packet.SetParamValueAsByte("status", request.dhw);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().ApsLinkRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("status", request.Status);
             Framer.Send(164, 15, packet.GetBytes());
         }
 
         public event EventHandler<App.Events.RecordDeleted.RecordDeletedEventArgs> ApsLinkChanged
         {
-            add { eventSet.Add(tIpaneFcMuE, value); }
-            remove { eventSet.Remove(tIpaneFcMuE, value); }
+            add { eventSet.Add(ApsLinkChangedKey, value); }
+            remove { eventSet.Remove(ApsLinkChangedKey, value); }
         }
 
         protected virtual void OnApsLinkChanged(App.Events.RecordDeleted.RecordDeletedEventArgs e)
         {
-            eventSet.Raise(tIpaneFcMuE, this, e);
+            eventSet.Raise(ApsLinkChangedKey, this, e);
         }
 
         protected void ParseApsLink(ElteTec.Ztc.ZtcDataPacket packet)
         {
             mp5mTsMaLSWKtnEsZYX.ApsLinkPayload request = new mp5mTsMaLSWKtnEsZYX.ApsLinkPayload();
-            request.dhw = packet.GetParamValueAsByte("status");
+            request.Status = packet.GetParamValueAsByte("status");
             OnApsLinkChanged(new App.Events.RecordDeleted.RecordDeletedEventArgs(request));
         }
         /// <summary>
@@ -353,24 +353,24 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendApsKeyRequest(emwyYmMSPmptAuZjgBS.ApsKeyPayload request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().ONpGJKA0Jp.GetNewZtcPacket();
-            packet.SetParamValueAsUInt64("DeviceIEEEAddress", request.dhx);
-            packet.SetParamValueAsByte("ApsKeyType", (byte)request.E1XlfAxXD);
-            packet.SetParamValueAsUInt32("IncomingFrameCounter", request.m4CSXEFLi);
-            packet.SetParamValueAsUInt32("OutgoingFrameCounter", request.BkVdkZPs6);
-            packet.SetParamValueAsByteArray("ApsDeviceKey", request.rAJJuotHY);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().ApsKeyRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsUInt64("DeviceIEEEAddress", request.DeviceIEEEAddress);
+            packet.SetParamValueAsByte("ApsKeyType", (byte)request.ApsKeyType);
+            packet.SetParamValueAsUInt32("IncomingFrameCounter", request.IncomingFrameCounter);
+            packet.SetParamValueAsUInt32("OutgoingFrameCounter", request.OutgoingFrameCounter);
+            packet.SetParamValueAsByteArray("ApsDeviceKey", request.ApsDeviceKey);
             Framer.Send(164, 59, packet.GetBytes());
         }
 
         public event EventHandler<App.Events.LayoutChanged.LayoutChangedEventArgs> ApsKeyChanged
         {
-            add { eventSet.Add(okgan2sxXig, value); }
-            remove { eventSet.Remove(okgan2sxXig, value); }
+            add { eventSet.Add(ApsKeyChangedKey, value); }
+            remove { eventSet.Remove(ApsKeyChangedKey, value); }
         }
 
         protected virtual void OnApsKeyChanged(App.Events.LayoutChanged.LayoutChangedEventArgs e)
         {
-            eventSet.Raise(okgan2sxXig, this, e);
+            eventSet.Raise(ApsKeyChangedKey, this, e);
         }
 
         /// <summary>
@@ -380,11 +380,11 @@ namespace ZigBeeBridge
         protected void ParseApsKey(ElteTec.Ztc.ZtcDataPacket packet)
         {
             emwyYmMSPmptAuZjgBS.ApsKeyPayload request = new emwyYmMSPmptAuZjgBS.ApsKeyPayload();
-            request.dhx = packet.GetParamValueAsUInt64("DeviceIEEEAddress");
-            request.E1XlfAxXD = (ic.ApsKeyType)packet.GetParamValueAsByte("ApsKeyType");
-            request.m4CSXEFLi = packet.GetParamValueAsUInt32("IncomingFrameCounter");
-            request.BkVdkZPs6 = packet.GetParamValueAsUInt32("OutgoingFrameCounter");
-            request.rAJJuotHY = packet.GetParamValueAsByteArray("ApsDeviceKey");
+            request.DeviceIEEEAddress = packet.GetParamValueAsUInt64("DeviceIEEEAddress");
+            request.ApsKeyType = (ic.ApsKeyType)packet.GetParamValueAsByte("ApsKeyType");
+            request.IncomingFrameCounter = packet.GetParamValueAsUInt32("IncomingFrameCounter");
+            request.OutgoingFrameCounter = packet.GetParamValueAsUInt32("OutgoingFrameCounter");
+            request.ApsDeviceKey = packet.GetParamValueAsByteArray("ApsDeviceKey");
             OnApsKeyChanged(new App.Events.LayoutChanged.LayoutChangedEventArgs(request));
         }
         /// <summary>
@@ -392,15 +392,15 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendApsSetStatusRequest(XyuymIMJwT9hvMlh0KW.ApsSetStatusData request)
         {
-            var  packet = FrameSpecs.FrameCatalog.GetInstance().hsjGvL7biM.GetNewZtcPacket();
-            packet.SetParamValueAsByte("ApsSetStatus", (byte)request.dhy);
+            var  packet = FrameSpecs.FrameCatalog.GetInstance().ApsSetStatusRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("ApsSetStatus", (byte)request.ApsSetStatus);
             Framer.Send(164, 62, packet.GetBytes());
         }
 
         public event EventHandler<Orders3.OrderEventArgs> ApsSetStatusChanged
         {
-            add { eventSet.Add(gVCanure8h5, value); }
-            remove { eventSet.Remove(gVCanure8h5, value); }
+            add { eventSet.Add(ApsSetStatusChangedKey, value); }
+            remove { eventSet.Remove(ApsSetStatusChangedKey, value); }
         }
         #endregion
     }

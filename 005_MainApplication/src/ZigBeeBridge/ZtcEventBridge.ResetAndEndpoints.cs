@@ -25,7 +25,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleStartupPacket(ZtcDataPacket a)
         {
-            uS7mlWo9cKyd1EHXQQK.vAoy7VoCtucy3rQvouJ value = new uS7mlWo9cKyd1EHXQQK.vAoy7VoCtucy3rQvouJ();
+            uS7mlWo9cKyd1EHXQQK.StartupResult value = new uS7mlWo9cKyd1EHXQQK.StartupResult();
 			RaiseStartup(new hm.ResultEventArgs(value));
         }
 
@@ -35,11 +35,11 @@ namespace ZigBeeBridge
         /// reply.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendResetRequest(l.Rrac3Oot23aVQEcmEIJ a)
+        internal void SendResetRequest(l.ResetRequest a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Hjx0WKLkrU.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ResetRequestFrameA3_06.GetNewZtcPacket();
             // The reset type is narrowed to byte, so only its low 8 bits are sent.
-            packet.SetParamValueAsByte("ResetType", (byte)a.x96al88Wg);
+            packet.SetParamValueAsByte("ResetType", (byte)a.ResetType);
             Framer.Send(163, 6, packet.GetBytes());
         }
 
@@ -72,17 +72,17 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleResetPacket(ZtcDataPacket a)
         {
-            l.Rrac3Oot23aVQEcmEIJ value = new l.Rrac3Oot23aVQEcmEIJ();
+            l.ResetRequest value = new l.ResetRequest();
             // The byte is cast to the reset-type enum without validation; an unknown code still
             // produces a value.
-            value.x96al88Wg = (K5LxdJlkniDtxUunAEC.S5nMaIlpoNOEdMbxKue)a.GetParamValueAsByte("ResetType");
+            value.ResetType = (K5LxdJlkniDtxUunAEC.ResetTypeCode)a.GetParamValueAsByte("ResetType");
             RaiseResetReceived(new It4hA90hj49BbX3EK78.CommandEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendDeviceReset(fl.DeviceResetInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().VS80fdh4Xi.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DeviceResetFrame.GetNewZtcPacket();
             Framer.Send(163, 8, packet.GetBytes());
         }
 
@@ -115,8 +115,8 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendEndPointConfig(GHM5tOok0TrZX703Sgt.DeviceData a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().eWA0zeMBja.GetNewZtcPacket();
-            packet.SetParamValueAsByte("EPNumber", a.x96al88Wg);
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().EndPointConfigFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("EPNumber", a.EPNumber);
             Framer.Send(163, 10, packet.GetBytes());
         }
 
@@ -142,15 +142,15 @@ namespace ZigBeeBridge
         protected void HandleEndPointConfigPacket(ZtcDataPacket a)
         {
             GHM5tOok0TrZX703Sgt.DeviceData value = new GHM5tOok0TrZX703Sgt.DeviceData();
-            value.x96al88Wg = a.GetParamValueAsByte("EPNumber");
+            value.EPNumber = a.GetParamValueAsByte("EPNumber");
             RaiseEndPointConfigured(new yQ3iJr0dYuY7oq3Mv7Y.DeviceEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendEndPointRemove(PObYb5oHipCJvDogIKR.EndPointRemoveInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().j5LIlxWjjj.GetNewZtcPacket();
-            packet.SetParamValueAsByte("EPNumber", a.x96al88Wg);
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().EndPointRemoveFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("EPNumber", a.EPNumber);
             Framer.Send(163, 9, packet.GetBytes());
         }
 
@@ -177,14 +177,14 @@ namespace ZigBeeBridge
         protected void HandleEndPointRemovedPacket(ZtcDataPacket a)
         {
             PObYb5oHipCJvDogIKR.EndPointRemoveInfo value = new PObYb5oHipCJvDogIKR.EndPointRemoveInfo();
-            value.x96al88Wg = a.GetParamValueAsByte("EPNumber");
+            value.EPNumber = a.GetParamValueAsByte("EPNumber");
             RaiseEndPointRemoved(new j1KKDQ0nEFSFTaKXlN7.LayerEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendStatusRequest(n7bum0o5Q1yC3YW9Ohn.StatusInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ENfIJ7V95p.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().StatusRequestFrameA3_12.GetNewZtcPacket();
             Framer.Send(163, 18, packet.GetBytes());
         }
 
@@ -220,8 +220,8 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendActiveEndPoint(iHRFFso8dGQ1Sba94yo.ActiveEndPointInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().pFrIvRQJ82.GetNewZtcPacket();
-            packet.SetParamValueAsByte("EndPoint", a.x96al88Wg);
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ActiveEndPointFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("EndPoint", a.EndPoint);
             Framer.Send(163, 13, packet.GetBytes());
         }
 
@@ -244,14 +244,14 @@ namespace ZigBeeBridge
         protected void HandleActiveEndPointPacket(ZtcDataPacket a)
         {
             iHRFFso8dGQ1Sba94yo.ActiveEndPointInfo value = new iHRFFso8dGQ1Sba94yo.ActiveEndPointInfo();
-            value.x96al88Wg = a.GetParamValueAsByte("EndPoint");
+            value.EndPoint = a.GetParamValueAsByte("EndPoint");
             RaiseActiveEndPointChanged(new wtMN6g0PBfPt5srNOoE.SensorEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendNodeListRequest(RLidTkohoY86EUecEfD.HandlerData a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().lwiI0n8SwN.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NodeListRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 14, packet.GetBytes());
         }
 
@@ -280,7 +280,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendConfigurationRequest(HPvYLxoVLXC1FrtCVAG.ConfigurationInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Uf4I6iOAJd.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ConfigurationRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 16, packet.GetBytes());
         }
 
@@ -309,7 +309,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendValueRequest(VmQOtModhItvLPCZQ1F.CursorData a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().xgeIhJSoEf.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ValueRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 22, packet.GetBytes());
         }
 
@@ -341,7 +341,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendStateRequest(nU9ySfonpbhMZg3PakM.ClientData a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Ge5IxhNqrQ.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().StateRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 2, packet.GetBytes());
         }
 
@@ -374,26 +374,26 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void RequestStateAsync(nU9ySfonpbhMZg3PakM.ClientData request, EventHandler<App.Events.UserLoggedOut.UserLoggedOutEventArgs> callback, int timeoutInMilliseconds)
         {
-            new StateRequestOperation(timeoutInMilliseconds, this, request, callback).ytLalcLsV();
+            new StateRequestOperation(timeoutInMilliseconds, this, request, callback).Start();
         }
 
         /// <summary>
-        /// Stored under LmPaagDpUN0. RaiseCounterReceived must keep using the same key, or
+        /// Stored under CounterReceivedKey. RaiseCounterReceived must keep using the same key, or
         /// subscribers will not be called.
         /// </summary>
         public event EventHandler<r99TbC0v4uMxmL1pDri.ServerEventArgs> CounterReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { eventSet.Add(LmPaagDpUN0, value); }
+            add { eventSet.Add(CounterReceivedKey, value); }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { eventSet.Remove(LmPaagDpUN0, value); }
+            remove { eventSet.Remove(CounterReceivedKey, value); }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void RaiseCounterReceived(r99TbC0v4uMxmL1pDri.ServerEventArgs a)
         {
-            eventSet.Raise(LmPaagDpUN0, this, a);
+            eventSet.Raise(CounterReceivedKey, this, a);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -410,7 +410,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendCounterRequest(DxZEqXouCY8xr2RNdiS.CounterInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().eKqIdyAHeZ.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().CounterRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 12, packet.GetBytes());
         }
 
@@ -422,22 +422,22 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendStackConfig(VsLQ4boP4rOYR7Gh6hv.StackConfig a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().fy5IVWuZoC.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().StackConfigFrame.GetNewZtcPacket();
             // Parameter names are matched as strings against the frame definition, so a renamed
             // field in the catalog is not caught at compile time.
-            packet.SetParamValueAsByte("UARTTxBlocking", a.FdEaf2Xok);
+            packet.SetParamValueAsByte("UARTTxBlocking", a.UARTTxBlocking);
             // Each mode is cast to byte. If an enum holds a value above 255, only the low byte
             // goes on the wire: 256 is sent as 0 and 300 as 44.
-            packet.SetParamValueAsByte("MCPS", (byte)a.F9NlSuq8n);
-            packet.SetParamValueAsByte("MLME", (byte)a.TXySjViCk);
-            packet.SetParamValueAsByte("ASP", (byte)a.CETIxXO1C);
-            packet.SetParamValueAsByte("NLDE", (byte)a.H1MKDp9PB);
-            packet.SetParamValueAsByte("NLME", (byte)a.cxo);
-            packet.SetParamValueAsByte("APSDE", (byte)a.RaO8xvZC2);
-            packet.SetParamValueAsByte("AFDE", (byte)a.XAkw1YQQi);
-            packet.SetParamValueAsByte("APSME", (byte)a.MkEjMhRZP);
-            packet.SetParamValueAsByte("ZDP", (byte)a.xLQg9GAOs);
-            packet.SetParamValueAsByte("HealthCare", (byte)a.VNkYuFlSS);
+            packet.SetParamValueAsByte("MCPS", (byte)a.MCPS);
+            packet.SetParamValueAsByte("MLME", (byte)a.MLME);
+            packet.SetParamValueAsByte("ASP", (byte)a.ASP);
+            packet.SetParamValueAsByte("NLDE", (byte)a.NLDE);
+            packet.SetParamValueAsByte("NLME", (byte)a.NLME);
+            packet.SetParamValueAsByte("APSDE", (byte)a.APSDE);
+            packet.SetParamValueAsByte("AFDE", (byte)a.AFDE);
+            packet.SetParamValueAsByte("APSME", (byte)a.APSME);
+            packet.SetParamValueAsByte("ZDP", (byte)a.ZDP);
+            packet.SetParamValueAsByte("HealthCare", (byte)a.HealthCare);
             Framer.Send(163, 0, packet.GetBytes());
         }
 
@@ -465,19 +465,19 @@ namespace ZigBeeBridge
         protected void HandleStackConfigPacket(ZtcDataPacket a)
         {
             VsLQ4boP4rOYR7Gh6hv.StackConfig value = new VsLQ4boP4rOYR7Gh6hv.StackConfig();
-            value.FdEaf2Xok = a.GetParamValueAsByte("UARTTxBlocking");
+            value.UARTTxBlocking = a.GetParamValueAsByte("UARTTxBlocking");
             // The casts use the same parameter names as SendStackConfig; both sides must stay in
             // step with the frame catalog.
-            value.F9NlSuq8n = (y5f48WlHf3xby1o22qM.McpsMode)a.GetParamValueAsByte("MCPS");
-            value.TXySjViCk = (PT5fMpl5AU39iIvDN5e.MlmeMode)a.GetParamValueAsByte("MLME");
-            value.CETIxXO1C = (gx.AspMode)a.GetParamValueAsByte("ASP");
-            value.H1MKDp9PB = (ibB0uHlhrUaiibIkLM4.NldeMode)a.GetParamValueAsByte("NLDE");
-            value.cxo = (xTsusjlV3RwPUS9sTSH.NlmeMode)a.GetParamValueAsByte("NLME");
-            value.RaO8xvZC2 = (llsx8sldnfi0VredwRD.ApsdeMode)a.GetParamValueAsByte("APSDE");
-            value.XAkw1YQQi = (JhsRnclnnPel5qn5rco.AfdeMode)a.GetParamValueAsByte("AFDE");
-            value.MkEjMhRZP = (BeE6mJlu1GlNcxDjVhq.ApsmeMode)a.GetParamValueAsByte("APSME");
-            value.xLQg9GAOs = (qKNNNUlPToQVmCg4fJ3.ZdpMode)a.GetParamValueAsByte("ZDP");
-            value.VNkYuFlSS = (KJOwnflNON5a13Twr4o.HealthCareMode)a.GetParamValueAsByte("HealthCare");
+            value.MCPS = (y5f48WlHf3xby1o22qM.McpsMode)a.GetParamValueAsByte("MCPS");
+            value.MLME = (PT5fMpl5AU39iIvDN5e.MlmeMode)a.GetParamValueAsByte("MLME");
+            value.ASP = (gx.AspMode)a.GetParamValueAsByte("ASP");
+            value.NLDE = (ibB0uHlhrUaiibIkLM4.NldeMode)a.GetParamValueAsByte("NLDE");
+            value.NLME = (xTsusjlV3RwPUS9sTSH.NlmeMode)a.GetParamValueAsByte("NLME");
+            value.APSDE = (llsx8sldnfi0VredwRD.ApsdeMode)a.GetParamValueAsByte("APSDE");
+            value.AFDE = (JhsRnclnnPel5qn5rco.AfdeMode)a.GetParamValueAsByte("AFDE");
+            value.APSME = (BeE6mJlu1GlNcxDjVhq.ApsmeMode)a.GetParamValueAsByte("APSME");
+            value.ZDP = (qKNNNUlPToQVmCg4fJ3.ZdpMode)a.GetParamValueAsByte("ZDP");
+            value.HealthCare = (KJOwnflNON5a13Twr4o.HealthCareMode)a.GetParamValueAsByte("HealthCare");
             RaiseStackConfigured(new Billing.BillingEventArgs(value));
         }
 
@@ -491,7 +491,7 @@ namespace ZigBeeBridge
             // The operation gets this bridge as well as the request, so it can send through it and
             // listen for the reply on it; the bridge keeps no reference to the operation
             // afterwards.
-            new StackConfigRequestOperation(timeoutInMilliseconds, this, request, callback).ytLalcLsV();
+            new StackConfigRequestOperation(timeoutInMilliseconds, this, request, callback).Start();
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendDiagnosticsRequest(yxmDCioNwDXpy7dldj1.DiagnosticsInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ZaOIZMbY4I.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DiagnosticsRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 229, packet.GetBytes());
         }
 
@@ -534,13 +534,13 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void RequestDiagnosticsAsync(yxmDCioNwDXpy7dldj1.DiagnosticsInfo request, EventHandler<Reviews.ReviewEventArgs> callback, int timeoutInMilliseconds)
         {
-            new DiagnosticsRequestOperation(timeoutInMilliseconds, this, request, callback).ytLalcLsV();
+            new DiagnosticsRequestOperation(timeoutInMilliseconds, this, request, callback).Start();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SendAuxiliaryRequest(StackMessages.AuxiliaryInfo a)
         {
-            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().fynIqdxL3L.GetNewZtcPacket();
+            ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().AuxiliaryRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 230, packet.GetBytes());
         }
 	}

@@ -19,29 +19,29 @@ namespace ZigBeeBridge
 x9CjjGENyowh1xJ5oi6.Payload29 e = new x9CjjGENyowh1xJ5oi6.Payload29();
     // The byte is cast to the enum without a range check. A value outside the defined members
     // reaches handlers as an unnamed enum value rather than failing here.
-    e.czc = (OIuT1HS5rXfoE0nDfYh.SecurityKeyType) packet.GetParamValueAsByte ("KeyType") ;
-    e.rd1lXemfH.vZyaMvYcc.UKcaG59tI = packet.GetParamValueAsUInt64 ("TrustcentermasterKeyDestAddress") ;
-    e.rd1lXemfH.vZyaMvYcc.RRrlNvkZ5 = packet.GetParamValueAsUInt64 ("TrustcentermasterKeyaParentAddr") ;
+    e.KeyType = (OIuT1HS5rXfoE0nDfYh.SecurityKeyType) packet.GetParamValueAsByte ("KeyType") ;
+    e.KeyData.TrustCenterMasterKey.DestAddress = packet.GetParamValueAsUInt64 ("TrustcentermasterKeyDestAddress") ;
+    e.KeyData.TrustCenterMasterKey.ParentAddr = packet.GetParamValueAsUInt64 ("TrustcentermasterKeyaParentAddr") ;
     // Byte-array fields come back at whatever length the packet parameter has. Nothing here checks
     // them against an expected key size.
-    e.rd1lXemfH.vZyaMvYcc.Vn2Rn8fer = packet.GetParamValueAsByteArray ("TrustcentermasterKeyaTCMasterKey") ;
-    e.rd1lXemfH.e5clun96s.UKcaG59tI = packet.GetParamValueAsUInt64 ("NetworkKeyDestAddress") ;
+    e.KeyData.TrustCenterMasterKey.TCMasterKey = packet.GetParamValueAsByteArray ("TrustcentermasterKeyaTCMasterKey") ;
+    e.KeyData.NetworkKey.DestAddress = packet.GetParamValueAsUInt64 ("NetworkKeyDestAddress") ;
     // The key sequence number is a single byte here, while the master-key parent address above is
     // read as a 64-bit value. Each getter's width must match the parameter as the frame catalog
     // defines it.
-    e.rd1lXemfH.e5clun96s.RRrlNvkZ5 = packet.GetParamValueAsByte ("NetworkKeykeySeqNum") ;
-    e.rd1lXemfH.e5clun96s.Vn2Rn8fer = packet.GetParamValueAsByteArray ("NetworkKeyaNetKey") ;
-    e.rd1lXemfH.e5clun96s.CHOfWsOjR = packet.GetParamValueAsByte ("NetworkKeyuseParent") ;
-    e.rd1lXemfH.e5clun96s.o2dJ2QNjs = packet.GetParamValueAsUInt64 ("NetworkKeyaParentAddr") ;
-    e.rd1lXemfH.M2rRSS5t7.UKcaG59tI = packet.GetParamValueAsUInt64 ("ApplicationMasterNLinkKeyDestAddress") ;
-    e.rd1lXemfH.M2rRSS5t7.RRrlNvkZ5 = packet.GetParamValueAsUInt64 ("ApplicationMasterNLinkKeyaPartnerAddr") ;
-    e.rd1lXemfH.M2rRSS5t7.Vn2Rn8fer = packet.GetParamValueAsByte ("ApplicationMasterNLinkKeyinitiator") ;
-    e.rd1lXemfH.M2rRSS5t7.CHOfWsOjR = packet.GetParamValueAsByteArray ("ApplicationMasterNLinkKeyaKey") ;
-    e.rd1lXemfH.v6kWBHpeF.UKcaG59tI = packet.GetParamValueAsUInt64 ("HighSecurityNetworkKeyDestAddress") ;
-    e.rd1lXemfH.v6kWBHpeF.RRrlNvkZ5 = packet.GetParamValueAsByte ("HighSecurityNetworkKeykeySeqNum") ;
-    e.rd1lXemfH.v6kWBHpeF.Vn2Rn8fer = packet.GetParamValueAsByteArray ("HighSecurityNetworkKeyaNetKey") ;
-    e.rd1lXemfH.v6kWBHpeF.CHOfWsOjR = packet.GetParamValueAsByte ("HighSecurityNetworkKeyuseParent") ;
-    e.rd1lXemfH.v6kWBHpeF.o2dJ2QNjs = packet.GetParamValueAsUInt64 ("HighSecurityNetworkKeyaParentAddr") ;
+    e.KeyData.NetworkKey.KeySeqNum = packet.GetParamValueAsByte ("NetworkKeykeySeqNum") ;
+    e.KeyData.NetworkKey.NetKey = packet.GetParamValueAsByteArray ("NetworkKeyaNetKey") ;
+    e.KeyData.NetworkKey.UseParent = packet.GetParamValueAsByte ("NetworkKeyuseParent") ;
+    e.KeyData.NetworkKey.ParentAddr = packet.GetParamValueAsUInt64 ("NetworkKeyaParentAddr") ;
+    e.KeyData.ApplicationMasterNLinkKey.DestAddress = packet.GetParamValueAsUInt64 ("ApplicationMasterNLinkKeyDestAddress") ;
+    e.KeyData.ApplicationMasterNLinkKey.PartnerAddr = packet.GetParamValueAsUInt64 ("ApplicationMasterNLinkKeyaPartnerAddr") ;
+    e.KeyData.ApplicationMasterNLinkKey.Initiator = packet.GetParamValueAsByte ("ApplicationMasterNLinkKeyinitiator") ;
+    e.KeyData.ApplicationMasterNLinkKey.Key = packet.GetParamValueAsByteArray ("ApplicationMasterNLinkKeyaKey") ;
+    e.KeyData.HighSecurityNetworkKey.DestAddress = packet.GetParamValueAsUInt64 ("HighSecurityNetworkKeyDestAddress") ;
+    e.KeyData.HighSecurityNetworkKey.KeySeqNum = packet.GetParamValueAsByte ("HighSecurityNetworkKeykeySeqNum") ;
+    e.KeyData.HighSecurityNetworkKey.NetKey = packet.GetParamValueAsByteArray ("HighSecurityNetworkKeyaNetKey") ;
+    e.KeyData.HighSecurityNetworkKey.UseParent = packet.GetParamValueAsByte ("HighSecurityNetworkKeyuseParent") ;
+    e.KeyData.HighSecurityNetworkKey.ParentAddr = packet.GetParamValueAsUInt64 ("HighSecurityNetworkKeyaParentAddr") ;
       OnSecurityKeysSet(new App.Events.Group29.PayloadEventArgs29(e));
     }
 
@@ -53,9 +53,9 @@ x9CjjGENyowh1xJ5oi6.Payload29 e = new x9CjjGENyowh1xJ5oi6.Payload29();
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendParentChild(cKHXl3EEnYtECB5u4fS.ParentChildAddresses info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().IcAhaMX9oW.GetNewZtcPacket();
-    packet.SetParamValueAsUInt64 ("ParentAddress", info.czd) ;
-    packet.SetParamValueAsUInt64 ("ChildAddress", info.rd1lXemfH) ;
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ParentChildFrame.GetNewZtcPacket();
+    packet.SetParamValueAsUInt64 ("ParentAddress", info.ParentAddress) ;
+    packet.SetParamValueAsUInt64 ("ChildAddress", info.ChildAddress) ;
     // The two numbers are the code pair for this command. The matching parse path relies on the
     // board using the same pair, so they must not be changed on their own.
     Framer.Send(153,244, packet.GetBytes());
@@ -87,22 +87,22 @@ x9CjjGENyowh1xJ5oi6.Payload29 e = new x9CjjGENyowh1xJ5oi6.Payload29();
     protected void ParseParentChild(ElteTec.Ztc.ZtcDataPacket packet)
     {
 cKHXl3EEnYtECB5u4fS.ParentChildAddresses e = new cKHXl3EEnYtECB5u4fS.ParentChildAddresses();
-    e.czd = packet.GetParamValueAsUInt64 ("ParentAddress") ;
-    e.rd1lXemfH = packet.GetParamValueAsUInt64 ("ChildAddress") ;
+    e.ParentAddress = packet.GetParamValueAsUInt64 ("ParentAddress") ;
+    e.ChildAddress = packet.GetParamValueAsUInt64 ("ChildAddress") ;
       OnParentChildUpdated(new App.Events.Group30.PayloadEventArgs30(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendChallenge(ZvIwTDEcGErbSSaLXgq.ChallengeRequest info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().gkwhcWmL56.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ChallengeFrame.GetNewZtcPacket();
     // This key string must stay byte-for-byte identical to the one ParseChallenge2 reads.
     // Parameters are looked up by exact name, so correcting the spelling in only one place would
     // drop the partner address.
-    packet.SetParamValueAsUInt64 ("ParnerAddress", info.cze) ;
+    packet.SetParamValueAsUInt64 ("ParnerAddress", info.ParnerAddress) ;
     // The enum is narrowed to a byte. Members above 255 would be truncated silently.
-    packet.SetParamValueAsByte ("Action", (byte) info.rd1lXemfH) ;
-    packet.SetParamValueAsByteArray ("RandomChallenge", info.czf) ;
+    packet.SetParamValueAsByte ("Action", (byte) info.Action) ;
+    packet.SetParamValueAsByteArray ("RandomChallenge", info.RandomChallenge) ;
     Framer.Send(153,245, packet.GetBytes());
     }
 
@@ -123,23 +123,23 @@ cKHXl3EEnYtECB5u4fS.ParentChildAddresses e = new cKHXl3EEnYtECB5u4fS.ParentChild
     protected void ParseChallenge2(ElteTec.Ztc.ZtcDataPacket packet)
     {
 ZvIwTDEcGErbSSaLXgq.ChallengeRequest e = new ZvIwTDEcGErbSSaLXgq.ChallengeRequest();
-    e.cze = packet.GetParamValueAsUInt64 ("ParnerAddress") ;
+    e.ParnerAddress = packet.GetParamValueAsUInt64 ("ParnerAddress") ;
     // The byte is cast to the action enum without validation, so undefined values pass through to
     // handlers.
-    e.rd1lXemfH = (hoX38TS83agmGbyuQMI.ChallengeAction) packet.GetParamValueAsByte ("Action") ;
-    e.czf = packet.GetParamValueAsByteArray ("RandomChallenge") ;
+    e.Action = (hoX38TS83agmGbyuQMI.ChallengeAction) packet.GetParamValueAsByte ("Action") ;
+    e.RandomChallenge = packet.GetParamValueAsByteArray ("RandomChallenge") ;
       OnChallengeReceived(new App.Events.Group31.PayloadEventArgs31(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendKeyRequest(LubwxLEIuNXJH8EQZyx.KeyRequestInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().eveh8Dw23I.GetNewZtcPacket();
-    packet.SetParamValueAsUInt64 ("DestAddress", info.czg) ;
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().KeyRequestFrame99_D3.GetNewZtcPacket();
+    packet.SetParamValueAsUInt64 ("DestAddress", info.DestAddress) ;
     // KeyType is sent as one byte. The parse side casts it back to the request-type enum
     // unchecked.
-    packet.SetParamValueAsByte ("KeyType", (byte) info.rd1lXemfH) ;
-    packet.SetParamValueAsUInt64 ("PartnerAddress", info.czh) ;
+    packet.SetParamValueAsByte ("KeyType", (byte) info.KeyType) ;
+    packet.SetParamValueAsUInt64 ("PartnerAddress", info.PartnerAddress) ;
     Framer.Send(153,211, packet.GetBytes());
     }
 
@@ -160,19 +160,19 @@ ZvIwTDEcGErbSSaLXgq.ChallengeRequest e = new ZvIwTDEcGErbSSaLXgq.ChallengeReques
     protected void ParseKeyRequest(ElteTec.Ztc.ZtcDataPacket packet)
     {
 LubwxLEIuNXJH8EQZyx.KeyRequestInfo e = new LubwxLEIuNXJH8EQZyx.KeyRequestInfo();
-    e.czg = packet.GetParamValueAsUInt64 ("DestAddress") ;
-    e.rd1lXemfH = (k.KeyRequestType) packet.GetParamValueAsByte ("KeyType") ;
-    e.czh = packet.GetParamValueAsUInt64 ("PartnerAddress") ;
+    e.DestAddress = packet.GetParamValueAsUInt64 ("DestAddress") ;
+    e.KeyType = (k.KeyRequestType) packet.GetParamValueAsByte ("KeyType") ;
+    e.PartnerAddress = packet.GetParamValueAsUInt64 ("PartnerAddress") ;
       OnKeyRequested(new App.Events.Group32.PayloadEventArgs32(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendKeySequence(cp.KeySequenceInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().bzf.GetNewZtcPacket();
-    packet.SetParamValueAsUInt64 ("DestAddress", info.czi) ;
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().KeySequenceFrame.GetNewZtcPacket();
+    packet.SetParamValueAsUInt64 ("DestAddress", info.DestAddress) ;
     // The sequence number is one byte on the wire, so it runs from 0 to 255.
-    packet.SetParamValueAsByte ("KeySeqNumber", info.rd1lXemfH) ;
+    packet.SetParamValueAsByte ("KeySeqNumber", info.KeySeqNumber) ;
     Framer.Send(153,212, packet.GetBytes());
     }
 
@@ -193,39 +193,39 @@ LubwxLEIuNXJH8EQZyx.KeyRequestInfo e = new LubwxLEIuNXJH8EQZyx.KeyRequestInfo();
     protected void ParseKeySequence(ElteTec.Ztc.ZtcDataPacket packet)
     {
 cp.KeySequenceInfo e = new cp.KeySequenceInfo();
-    e.czi = packet.GetParamValueAsUInt64 ("DestAddress") ;
-    e.rd1lXemfH = packet.GetParamValueAsByte ("KeySeqNumber") ;
+    e.DestAddress = packet.GetParamValueAsUInt64 ("DestAddress") ;
+    e.KeySeqNumber = packet.GetParamValueAsByte ("KeySeqNumber") ;
       OnKeySequenceUpdated(new App.Events.Group33.PayloadEventArgs33(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendAcceptance(RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().nuEhNkQSMF.GetNewZtcPacket();
-    packet.SetParamValueAsUInt64 ("InitiatorAddress", info.czj) ;
-    packet.SetParamValueAsByte ("Accept", info.rd1lXemfH) ;
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().AcceptanceFrame.GetNewZtcPacket();
+    packet.SetParamValueAsUInt64 ("InitiatorAddress", info.InitiatorAddress) ;
+    packet.SetParamValueAsByte ("Accept", info.Accept) ;
     Framer.Send(153,208, packet.GetBytes());
     }
 
 		public event System.EventHandler<App.ItemChanged.ItemChangedArgs> AcceptanceReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-			add { eventSet.Add(iY0aSnQUtxs, value); }
+			add { eventSet.Add(AcceptanceReceivedKey, value); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-			remove { eventSet.Remove(iY0aSnQUtxs, value); }
+			remove { eventSet.Remove(AcceptanceReceivedKey, value); }
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void OnAcceptanceReceived(App.ItemChanged.ItemChangedArgs args)
 		{
-			eventSet.Raise(iY0aSnQUtxs, this, args);
+			eventSet.Raise(AcceptanceReceivedKey, this, args);
 		}
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseAcceptance(ElteTec.Ztc.ZtcDataPacket packet)
     {
 RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo e = new RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo();
-    e.czj = packet.GetParamValueAsUInt64 ("InitiatorAddress") ;
-    e.rd1lXemfH = packet.GetParamValueAsByte ("Accept") ;
+    e.InitiatorAddress = packet.GetParamValueAsUInt64 ("InitiatorAddress") ;
+    e.Accept = packet.GetParamValueAsByte ("Accept") ;
       // The acceptance record is wrapped in the generic item-changed argument type. Handlers must
       // cast it back to AcceptanceInfo to read the initiator address and accept flag.
       OnAcceptanceReceived(new App.ItemChanged.ItemChangedArgs(e));
@@ -239,11 +239,11 @@ RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo e = new RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo();
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendTableEntryPage(JvHHlhEyh2CaeR8INq3.TableEntryPageInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().bzh.GetNewZtcPacket();
-    packet.SetParamValueAsByte ("iId", (byte) info.czk) ;
-    packet.SetParamValueAsByte ("iIndex", info.rd1lXemfH) ;
-    packet.SetParamValueAsByte ("iEntries", info.czl) ;
-    packet.SetParamValueAsByte ("iEntrySize", info.nXe0Tvn0g) ;
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().TableEntryPageFrame.GetNewZtcPacket();
+    packet.SetParamValueAsByte ("iId", (byte) info.IId) ;
+    packet.SetParamValueAsByte ("iIndex", info.Index) ;
+    packet.SetParamValueAsByte ("iEntries", info.Entries) ;
+    packet.SetParamValueAsByte ("iEntrySize", info.EntrySize) ;
     // Table-page commands use a different first code from the security commands above. Both codes
     // must match what the board expects for this frame.
     Framer.Send(163,32, packet.GetBytes());
@@ -266,10 +266,10 @@ RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo e = new RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo();
     protected void ParseTableEntryPage(ElteTec.Ztc.ZtcDataPacket packet)
     {
 JvHHlhEyh2CaeR8INq3.TableEntryPageInfo e = new JvHHlhEyh2CaeR8INq3.TableEntryPageInfo();
-    e.czk = (ytXOmXSV6lMrs8Rm3El.TableEntryIdType) packet.GetParamValueAsByte ("iId") ;
-    e.rd1lXemfH = packet.GetParamValueAsByte ("iIndex") ;
-    e.czl = packet.GetParamValueAsByte ("iEntries") ;
-    e.nXe0Tvn0g = packet.GetParamValueAsByte ("iEntrySize") ;
+    e.IId = (ytXOmXSV6lMrs8Rm3El.TableEntryIdType) packet.GetParamValueAsByte ("iId") ;
+    e.Index = packet.GetParamValueAsByte ("iIndex") ;
+    e.Entries = packet.GetParamValueAsByte ("iEntries") ;
+    e.EntrySize = packet.GetParamValueAsByte ("iEntrySize") ;
       OnTableEntryPageReceived(new App.ItemAdded.ItemAddedArgs(e));
     }
 
@@ -281,44 +281,44 @@ JvHHlhEyh2CaeR8INq3.TableEntryPageInfo e = new JvHHlhEyh2CaeR8INq3.TableEntryPag
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendSecurityTable(UQW3bIEFJApljgUn9e1.SecurityTableInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().syjhkOUAAm.GetNewZtcPacket();
-    packet.SetParamValueAsByte ("iId", (byte) info.czm) ;
-    packet.SetParamValueAsByte ("iIndex", info.rd1lXemfH) ;
-    packet.SetParamValueAsByte ("iEntries", info.czn) ;
-    packet.SetParamValueAsByte ("iEntrySize", info.nXe0Tvn0g) ;
-    packet.SetParamValueAsByteArray ("DataSASApsTcMasterKey", info.CI2JClAaF.vZyaMvYcc) ;
-    packet.SetParamValueAsByteArray ("DataSASApsTcLinkKey", info.CI2JClAaF.e5clun96s) ;
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().SecurityTableFrame.GetNewZtcPacket();
+    packet.SetParamValueAsByte ("iId", (byte) info.IId) ;
+    packet.SetParamValueAsByte ("iIndex", info.Index) ;
+    packet.SetParamValueAsByte ("iEntries", info.Entries) ;
+    packet.SetParamValueAsByte ("iEntrySize", info.EntrySize) ;
+    packet.SetParamValueAsByteArray ("DataSASApsTcMasterKey", info.Data.SASApsTcMasterKey) ;
+    packet.SetParamValueAsByteArray ("DataSASApsTcLinkKey", info.Data.SASApsTcLinkKey) ;
     // The device address index is sent as one byte, not as a full address. It refers to a slot
     // rather than holding the 64-bit address itself.
-    packet.SetParamValueAsByte ("apsDeviceKeyPairSetaDeviceAddressIndex", info.CI2JClAaF.M2rRSS5t7.UKcaG59tI) ;
-    packet.SetParamValueAsByteArray ("apsDeviceKeyPairSetaKey", info.CI2JClAaF.M2rRSS5t7.RRrlNvkZ5) ;
-    packet.SetParamValueAsByte ("apsDeviceKeyPairSetKeyType", (byte) info.CI2JClAaF.M2rRSS5t7.Vn2Rn8fer) ;
+    packet.SetParamValueAsByte ("apsDeviceKeyPairSetaDeviceAddressIndex", info.Data.ApsDeviceKeyPairSet.DeviceAddressIndex) ;
+    packet.SetParamValueAsByteArray ("apsDeviceKeyPairSetaKey", info.Data.ApsDeviceKeyPairSet.Key) ;
+    packet.SetParamValueAsByte ("apsDeviceKeyPairSetKeyType", (byte) info.Data.ApsDeviceKeyPairSet.KeyType) ;
     // The outgoing and incoming frame counters are 32-bit values. Keep both as UInt32 on the send
     // and the parse side.
-    packet.SetParamValueAsUInt32 ("apsDeviceKeyPairSetaOutgoingFrameCounter", info.CI2JClAaF.M2rRSS5t7.CHOfWsOjR) ;
-    packet.SetParamValueAsUInt32 ("apsDeviceKeyPairSetaIncomingFrameCounter", info.CI2JClAaF.M2rRSS5t7.o2dJ2QNjs) ;
-    packet.SetParamValueAsUInt64 ("DataapsTrustCenterAddress", info.CI2JClAaF.v6kWBHpeF) ;
-    packet.SetParamValueAsUInt16 ("DataapsSecurityTimeoutPeriod", info.CI2JClAaF.kSCJMfrnC) ;
-    packet.SetParamValueAsUInt64 ("apsAddressMapaIEEEAddr", info.CI2JClAaF.WfPvHQ08T.UKcaG59tI) ;
-    packet.SetParamValueAsUInt16 ("apsAddressMapaNwkAddr", info.CI2JClAaF.WfPvHQ08T.RRrlNvkZ5) ;
-    packet.SetParamValueAsByte ("apsBindingTableSrcEndPoint", info.CI2JClAaF.czo.UKcaG59tI) ;
-    packet.SetParamValueAsUInt16 ("apsBindingTableDestination", info.CI2JClAaF.czo.RRrlNvkZ5) ;
-    packet.SetParamValueAsByte ("apsBindingTableDstEndPoint", info.CI2JClAaF.czo.Vn2Rn8fer) ;
+    packet.SetParamValueAsUInt32 ("apsDeviceKeyPairSetaOutgoingFrameCounter", info.Data.ApsDeviceKeyPairSet.OutgoingFrameCounter) ;
+    packet.SetParamValueAsUInt32 ("apsDeviceKeyPairSetaIncomingFrameCounter", info.Data.ApsDeviceKeyPairSet.IncomingFrameCounter) ;
+    packet.SetParamValueAsUInt64 ("DataapsTrustCenterAddress", info.Data.ApsTrustCenterAddress) ;
+    packet.SetParamValueAsUInt16 ("DataapsSecurityTimeoutPeriod", info.Data.ApsSecurityTimeoutPeriod) ;
+    packet.SetParamValueAsUInt64 ("apsAddressMapaIEEEAddr", info.Data.ApsAddressMap.IEEEAddr) ;
+    packet.SetParamValueAsUInt16 ("apsAddressMapaNwkAddr", info.Data.ApsAddressMap.NwkAddr) ;
+    packet.SetParamValueAsByte ("apsBindingTableSrcEndPoint", info.Data.ApsBindingTable.SrcEndPoint) ;
+    packet.SetParamValueAsUInt16 ("apsBindingTableDestination", info.Data.ApsBindingTable.Destination) ;
+    packet.SetParamValueAsByte ("apsBindingTableDstEndPoint", info.Data.ApsBindingTable.DstEndPoint) ;
     // The cluster count is sent as given. It is not taken from the length of the cluster-id array
     // below, so the caller must keep the two consistent.
-    packet.SetParamValueAsByte ("apsBindingTableClusterCount", info.CI2JClAaF.czo.CHOfWsOjR) ;
+    packet.SetParamValueAsByte ("apsBindingTableClusterCount", info.Data.ApsBindingTable.ClusterCount) ;
     // Cluster ids are written as an array of 16-bit values.
-    packet.SetParamValueAsUInt16Array ("apsBindingTableClusterId", info.CI2JClAaF.czo.o2dJ2QNjs) ;
-    packet.SetParamValueAsByte ("DataapsDesignatedCoordinator", info.CI2JClAaF.CMy3Eb0yJ) ;
+    packet.SetParamValueAsUInt16Array ("apsBindingTableClusterId", info.Data.ApsBindingTable.ClusterId) ;
+    packet.SetParamValueAsByte ("DataapsDesignatedCoordinator", info.Data.ApsDesignatedCoordinator) ;
     // The channel mask is a 32-bit field. Each bit position stands for one channel.
-    packet.SetParamValueAsUInt32 ("DataapsChannelMask", info.CI2JClAaF.czp) ;
-    packet.SetParamValueAsUInt64 ("DataapsUseExtendedPANID", info.CI2JClAaF.tpJxwMW9I) ;
-    packet.SetParamValueAsUInt16 ("apsGroupTableGroupID", info.CI2JClAaF.czq.UKcaG59tI) ;
-    packet.SetParamValueAsByte ("apsGroupTableEndPoint", info.CI2JClAaF.czq.RRrlNvkZ5) ;
-    packet.SetParamValueAsByte ("DataapsNonmemberRadius", info.CI2JClAaF.uaABtJ6sA) ;
-    packet.SetParamValueAsByte ("DataapsUseInsecureJoin", info.CI2JClAaF.H4TTxplii) ;
-    packet.SetParamValueAsByte ("DataapsInterframeDelay", info.CI2JClAaF.ZtgbgbxCj) ;
-    packet.SetParamValueAsByte ("DataapsMaxWindowSize", info.CI2JClAaF.aIMAqpu28) ;
+    packet.SetParamValueAsUInt32 ("DataapsChannelMask", info.Data.ApsChannelMask) ;
+    packet.SetParamValueAsUInt64 ("DataapsUseExtendedPANID", info.Data.ApsUseExtendedPANID) ;
+    packet.SetParamValueAsUInt16 ("apsGroupTableGroupID", info.Data.ApsGroupTable.GroupID) ;
+    packet.SetParamValueAsByte ("apsGroupTableEndPoint", info.Data.ApsGroupTable.EndPoint) ;
+    packet.SetParamValueAsByte ("DataapsNonmemberRadius", info.Data.ApsNonmemberRadius) ;
+    packet.SetParamValueAsByte ("DataapsUseInsecureJoin", info.Data.ApsUseInsecureJoin) ;
+    packet.SetParamValueAsByte ("DataapsInterframeDelay", info.Data.ApsInterframeDelay) ;
+    packet.SetParamValueAsByte ("DataapsMaxWindowSize", info.Data.ApsMaxWindowSize) ;
     Framer.Send(163,33, packet.GetBytes());
     }
 
@@ -344,46 +344,46 @@ JvHHlhEyh2CaeR8INq3.TableEntryPageInfo e = new JvHHlhEyh2CaeR8INq3.TableEntryPag
     protected void ParseSecurityTable(ElteTec.Ztc.ZtcDataPacket packet)
     {
 UQW3bIEFJApljgUn9e1.SecurityTableInfo e = new UQW3bIEFJApljgUn9e1.SecurityTableInfo();
-    e.czm = (Wn93rFSdyI9lYspQteq.SecurityTableId) packet.GetParamValueAsByte ("iId") ;
-    e.rd1lXemfH = packet.GetParamValueAsByte ("iIndex") ;
-    e.czn = packet.GetParamValueAsByte ("iEntries") ;
-    e.nXe0Tvn0g = packet.GetParamValueAsByte ("iEntrySize") ;
-    e.CI2JClAaF.vZyaMvYcc = packet.GetParamValueAsByteArray ("DataSASApsTcMasterKey") ;
-    e.CI2JClAaF.e5clun96s = packet.GetParamValueAsByteArray ("DataSASApsTcLinkKey") ;
-    e.CI2JClAaF.M2rRSS5t7.UKcaG59tI = packet.GetParamValueAsByte ("apsDeviceKeyPairSetaDeviceAddressIndex") ;
-    e.CI2JClAaF.M2rRSS5t7.RRrlNvkZ5 = packet.GetParamValueAsByteArray ("apsDeviceKeyPairSetaKey") ;
+    e.IId = (Wn93rFSdyI9lYspQteq.SecurityTableId) packet.GetParamValueAsByte ("iId") ;
+    e.Index = packet.GetParamValueAsByte ("iIndex") ;
+    e.Entries = packet.GetParamValueAsByte ("iEntries") ;
+    e.EntrySize = packet.GetParamValueAsByte ("iEntrySize") ;
+    e.Data.SASApsTcMasterKey = packet.GetParamValueAsByteArray ("DataSASApsTcMasterKey") ;
+    e.Data.SASApsTcLinkKey = packet.GetParamValueAsByteArray ("DataSASApsTcLinkKey") ;
+    e.Data.ApsDeviceKeyPairSet.DeviceAddressIndex = packet.GetParamValueAsByte ("apsDeviceKeyPairSetaDeviceAddressIndex") ;
+    e.Data.ApsDeviceKeyPairSet.Key = packet.GetParamValueAsByteArray ("apsDeviceKeyPairSetaKey") ;
     // The key type is cast to the enum without a range check.
-    e.CI2JClAaF.M2rRSS5t7.Vn2Rn8fer = (s1LqGuSn0WPU2iul7cM.DeviceKeyType) packet.GetParamValueAsByte ("apsDeviceKeyPairSetKeyType") ;
-    e.CI2JClAaF.M2rRSS5t7.CHOfWsOjR = packet.GetParamValueAsUInt32 ("apsDeviceKeyPairSetaOutgoingFrameCounter") ;
-    e.CI2JClAaF.M2rRSS5t7.o2dJ2QNjs = packet.GetParamValueAsUInt32 ("apsDeviceKeyPairSetaIncomingFrameCounter") ;
-    e.CI2JClAaF.v6kWBHpeF = packet.GetParamValueAsUInt64 ("DataapsTrustCenterAddress") ;
-    e.CI2JClAaF.kSCJMfrnC = packet.GetParamValueAsUInt16 ("DataapsSecurityTimeoutPeriod") ;
-    e.CI2JClAaF.WfPvHQ08T.UKcaG59tI = packet.GetParamValueAsUInt64 ("apsAddressMapaIEEEAddr") ;
-    e.CI2JClAaF.WfPvHQ08T.RRrlNvkZ5 = packet.GetParamValueAsUInt16 ("apsAddressMapaNwkAddr") ;
-    e.CI2JClAaF.czo.UKcaG59tI = packet.GetParamValueAsByte ("apsBindingTableSrcEndPoint") ;
-    e.CI2JClAaF.czo.RRrlNvkZ5 = packet.GetParamValueAsUInt16 ("apsBindingTableDestination") ;
-    e.CI2JClAaF.czo.Vn2Rn8fer = packet.GetParamValueAsByte ("apsBindingTableDstEndPoint") ;
-    e.CI2JClAaF.czo.CHOfWsOjR = packet.GetParamValueAsByte ("apsBindingTableClusterCount") ;
+    e.Data.ApsDeviceKeyPairSet.KeyType = (s1LqGuSn0WPU2iul7cM.DeviceKeyType) packet.GetParamValueAsByte ("apsDeviceKeyPairSetKeyType") ;
+    e.Data.ApsDeviceKeyPairSet.OutgoingFrameCounter = packet.GetParamValueAsUInt32 ("apsDeviceKeyPairSetaOutgoingFrameCounter") ;
+    e.Data.ApsDeviceKeyPairSet.IncomingFrameCounter = packet.GetParamValueAsUInt32 ("apsDeviceKeyPairSetaIncomingFrameCounter") ;
+    e.Data.ApsTrustCenterAddress = packet.GetParamValueAsUInt64 ("DataapsTrustCenterAddress") ;
+    e.Data.ApsSecurityTimeoutPeriod = packet.GetParamValueAsUInt16 ("DataapsSecurityTimeoutPeriod") ;
+    e.Data.ApsAddressMap.IEEEAddr = packet.GetParamValueAsUInt64 ("apsAddressMapaIEEEAddr") ;
+    e.Data.ApsAddressMap.NwkAddr = packet.GetParamValueAsUInt16 ("apsAddressMapaNwkAddr") ;
+    e.Data.ApsBindingTable.SrcEndPoint = packet.GetParamValueAsByte ("apsBindingTableSrcEndPoint") ;
+    e.Data.ApsBindingTable.Destination = packet.GetParamValueAsUInt16 ("apsBindingTableDestination") ;
+    e.Data.ApsBindingTable.DstEndPoint = packet.GetParamValueAsByte ("apsBindingTableDstEndPoint") ;
+    e.Data.ApsBindingTable.ClusterCount = packet.GetParamValueAsByte ("apsBindingTableClusterCount") ;
     // The array length comes from the packet parameter and is not checked against the cluster
     // count read above.
-    e.CI2JClAaF.czo.o2dJ2QNjs = packet.GetParamValueAsUInt16Array ("apsBindingTableClusterId") ;
-    e.CI2JClAaF.CMy3Eb0yJ = packet.GetParamValueAsByte ("DataapsDesignatedCoordinator") ;
-    e.CI2JClAaF.czp = packet.GetParamValueAsUInt32 ("DataapsChannelMask") ;
-    e.CI2JClAaF.tpJxwMW9I = packet.GetParamValueAsUInt64 ("DataapsUseExtendedPANID") ;
-    e.CI2JClAaF.czq.UKcaG59tI = packet.GetParamValueAsUInt16 ("apsGroupTableGroupID") ;
-    e.CI2JClAaF.czq.RRrlNvkZ5 = packet.GetParamValueAsByte ("apsGroupTableEndPoint") ;
-    e.CI2JClAaF.uaABtJ6sA = packet.GetParamValueAsByte ("DataapsNonmemberRadius") ;
-    e.CI2JClAaF.H4TTxplii = packet.GetParamValueAsByte ("DataapsUseInsecureJoin") ;
-    e.CI2JClAaF.ZtgbgbxCj = packet.GetParamValueAsByte ("DataapsInterframeDelay") ;
-    e.CI2JClAaF.aIMAqpu28 = packet.GetParamValueAsByte ("DataapsMaxWindowSize") ;
+    e.Data.ApsBindingTable.ClusterId = packet.GetParamValueAsUInt16Array ("apsBindingTableClusterId") ;
+    e.Data.ApsDesignatedCoordinator = packet.GetParamValueAsByte ("DataapsDesignatedCoordinator") ;
+    e.Data.ApsChannelMask = packet.GetParamValueAsUInt32 ("DataapsChannelMask") ;
+    e.Data.ApsUseExtendedPANID = packet.GetParamValueAsUInt64 ("DataapsUseExtendedPANID") ;
+    e.Data.ApsGroupTable.GroupID = packet.GetParamValueAsUInt16 ("apsGroupTableGroupID") ;
+    e.Data.ApsGroupTable.EndPoint = packet.GetParamValueAsByte ("apsGroupTableEndPoint") ;
+    e.Data.ApsNonmemberRadius = packet.GetParamValueAsByte ("DataapsNonmemberRadius") ;
+    e.Data.ApsUseInsecureJoin = packet.GetParamValueAsByte ("DataapsUseInsecureJoin") ;
+    e.Data.ApsInterframeDelay = packet.GetParamValueAsByte ("DataapsInterframeDelay") ;
+    e.Data.ApsMaxWindowSize = packet.GetParamValueAsByte ("DataapsMaxWindowSize") ;
       OnSecurityTableReceived(new App.ItemRemoved.ItemRemovedArgs(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendReset(v0skkvEQOWD1qJjMTA3.ResetInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().bzi.GetNewZtcPacket();
-    packet.SetParamValueAsByte ("ResetType", (byte) info.czr) ;
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ResetFrame.GetNewZtcPacket();
+    packet.SetParamValueAsByte ("ResetType", (byte) info.ResetType) ;
     // ResetType is the only parameter. Its byte value is cast straight back to the enum in
     // ParseReset.
     Framer.Send(153,11, packet.GetBytes());
@@ -406,7 +406,7 @@ UQW3bIEFJApljgUn9e1.SecurityTableInfo e = new UQW3bIEFJApljgUn9e1.SecurityTableI
     protected void ParseReset(ElteTec.Ztc.ZtcDataPacket packet)
     {
 v0skkvEQOWD1qJjMTA3.ResetInfo e = new v0skkvEQOWD1qJjMTA3.ResetInfo();
-    e.czr = (E1QR3rSuhiNAhUnT5kW.ResetType) packet.GetParamValueAsByte ("ResetType") ;
+    e.ResetType = (E1QR3rSuhiNAhUnT5kW.ResetType) packet.GetParamValueAsByte ("ResetType") ;
       OnResetRequested(new App.StatusChanged.StatusChangedArgs(e));
     }
 
@@ -417,7 +417,7 @@ v0skkvEQOWD1qJjMTA3.ResetInfo e = new v0skkvEQOWD1qJjMTA3.ResetInfo();
         [MethodImpl(MethodImplOptions.NoInlining)]
     internal void SendPlainRequest(wNdcppELt4hj5KHsBjN.PlainRequestInfo info)
     {
-    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().Q5WhrSSXJJ.GetNewZtcPacket();
+    ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().PlainRequestFrame00_10.GetNewZtcPacket();
     Framer.Send(0,16, packet.GetBytes());
     }
 

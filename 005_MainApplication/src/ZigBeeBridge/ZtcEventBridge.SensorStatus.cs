@@ -94,19 +94,19 @@ namespace ZigBeeBridge
       public event System.EventHandler<StockMovedArgs> PayloadChanged {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          add {
-            // The key for this event is vjOaraF1LhO. It must be the same identifier in add, remove
+            // The key for this event is PayloadChangedKey. It must be the same identifier in add, remove
             // and OnPayloadChanged.
-            this.eventSet.Add(vjOaraF1LhO, value);
+            this.eventSet.Add(PayloadChangedKey, value);
          }
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          remove {
-            this.eventSet.Remove(vjOaraF1LhO, value);
+            this.eventSet.Remove(PayloadChangedKey, value);
          }
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       protected virtual void OnPayloadChanged(StockMovedArgs a)
       {
-         this.eventSet.Raise(vjOaraF1LhO, this, a);
+         this.eventSet.Raise(PayloadChangedKey, this, a);
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -218,19 +218,19 @@ namespace ZigBeeBridge
       public event System.EventHandler<ClaimFiledArgs> SensorStatusChanged {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          add {
-            // The sensor event's key is TpoarJ0jWOd. Keep it identical across add, remove and
+            // The sensor event's key is SensorStatusChangedKey. Keep it identical across add, remove and
             // raise.
-            this.eventSet.Add(TpoarJ0jWOd, value);
+            this.eventSet.Add(SensorStatusChangedKey, value);
          }
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          remove {
-            this.eventSet.Remove(TpoarJ0jWOd, value);
+            this.eventSet.Remove(SensorStatusChangedKey, value);
          }
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       protected virtual void OnSensorStatusChanged(ClaimFiledArgs a)
       {
-         this.eventSet.Raise(TpoarJ0jWOd, this, a);
+         this.eventSet.Raise(SensorStatusChangedKey, this, a);
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -250,18 +250,18 @@ namespace ZigBeeBridge
       public event System.EventHandler<LevelStatusChangedArgs> LevelStatusChanged {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          add {
-            // The level event's key is wpAarnwDEPN. It is used in the same three places.
-            this.eventSet.Add(wpAarnwDEPN, value);
+            // The level event's key is LevelStatusChangedKey. It is used in the same three places.
+            this.eventSet.Add(LevelStatusChangedKey, value);
          }
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          remove {
-            this.eventSet.Remove(wpAarnwDEPN, value);
+            this.eventSet.Remove(LevelStatusChangedKey, value);
          }
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       protected virtual void OnLevelStatusChanged(LevelStatusChangedArgs a)
       {
-         this.eventSet.Raise(wpAarnwDEPN, this, a);
+         this.eventSet.Raise(LevelStatusChangedKey, this, a);
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -281,18 +281,18 @@ namespace ZigBeeBridge
       public event System.EventHandler<CatalogItemArgs> ColorStatusChanged {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          add {
-            // The colour event's key is bckar8lTkge.
-            this.eventSet.Add(bckar8lTkge, value);
+            // The colour event's key is ColorStatusChangedKey.
+            this.eventSet.Add(ColorStatusChangedKey, value);
          }
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          remove {
-            this.eventSet.Remove(bckar8lTkge, value);
+            this.eventSet.Remove(ColorStatusChangedKey, value);
          }
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       protected virtual void OnColorStatusChanged(CatalogItemArgs a)
       {
-         this.eventSet.Raise(bckar8lTkge, this, a);
+         this.eventSet.Raise(ColorStatusChangedKey, this, a);
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -402,18 +402,18 @@ namespace ZigBeeBridge
       public event System.EventHandler<LocationChangedArgs> FlowStatusChanged {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          add {
-            // The flow event's key is dRsarYiwWag.
-            this.eventSet.Add(dRsarYiwWag, value);
+            // The flow event's key is FlowStatusChangedKey.
+            this.eventSet.Add(FlowStatusChangedKey, value);
          }
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          remove {
-            this.eventSet.Remove(dRsarYiwWag, value);
+            this.eventSet.Remove(FlowStatusChangedKey, value);
          }
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       protected virtual void OnFlowStatusChanged(LocationChangedArgs a)
       {
-         this.eventSet.Raise(dRsarYiwWag, this, a);
+         this.eventSet.Raise(FlowStatusChangedKey, this, a);
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -433,18 +433,18 @@ namespace ZigBeeBridge
       public event System.EventHandler<PreferenceSavedArgs> PressureStatusChanged {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          add {
-            // The pressure event's key is MCbarcTBUyc.
-            this.eventSet.Add(MCbarcTBUyc, value);
+            // The pressure event's key is PressureStatusChangedKey.
+            this.eventSet.Add(PressureStatusChangedKey, value);
          }
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          remove {
-            this.eventSet.Remove(MCbarcTBUyc, value);
+            this.eventSet.Remove(PressureStatusChangedKey, value);
          }
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       protected virtual void OnPressureStatusChanged(PreferenceSavedArgs a)
       {
-         this.eventSet.Raise(MCbarcTBUyc, this, a);
+         this.eventSet.Raise(PressureStatusChangedKey, this, a);
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -134,14 +134,14 @@ namespace ZigBeeBridge
             // This event uses its own key field. It must stay distinct from every other event's
             // key, or listeners of different events would get each other's arguments.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add => eventSet.Add(hNCa8tMLSY7, value);
+            add => eventSet.Add(JoinStateChangedKey, value);
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove => eventSet.Remove(hNCa8tMLSY7, value);
+            remove => eventSet.Remove(JoinStateChangedKey, value);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnJoinStateChanged(Billing2.BillingArgs e)
-            =>eventSet.Raise(hNCa8tMLSY7, this, e);
+            =>eventSet.Raise(JoinStateChangedKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveJoinState(ZtcDataPacket packet)
@@ -223,14 +223,14 @@ namespace ZigBeeBridge
             // The countdown timer event shares nothing with the countdown period event except the
             // payload layout. Each has its own key so their listeners stay apart.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add => eventSet.Add(ghra8htrBHl, value);
+            add => eventSet.Add(CountdownTimerChangedKey, value);
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove => eventSet.Remove(ghra8htrBHl, value);
+            remove => eventSet.Remove(CountdownTimerChangedKey, value);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnCountdownTimerChanged(Shipping2.ShippingArgs e)
-            =>eventSet.Raise(ghra8htrBHl, this, e);
+            =>eventSet.Raise(CountdownTimerChangedKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveCountdownTimer(ZtcDataPacket packet)
@@ -343,14 +343,14 @@ namespace ZigBeeBridge
         public event System.EventHandler<Profiles2.ProfileArgs> BrightnessLevelChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add => eventSet.Add(waca897xB3w, value);
+            add => eventSet.Add(BrightnessLevelChangedKey, value);
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove => eventSet.Remove(waca897xB3w, value);
+            remove => eventSet.Remove(BrightnessLevelChangedKey, value);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnBrightnessLevelChanged(Profiles2.ProfileArgs e)
-            =>eventSet.Raise(waca897xB3w, this, e);
+            =>eventSet.Raise(BrightnessLevelChangedKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveBrightnessLevel(ZtcDataPacket packet)

@@ -284,20 +284,20 @@ namespace ZigBeeBridge
 		{
 			add
 			{
-				// ParentStatus uses the Ffia8Vtk6vO key for add, remove and raise alike; all three
+				// ParentStatus uses the ParentStatusKey key for add, remove and raise alike; all three
 				// must stay in step.
-				eventSet.Add(Ffia8Vtk6vO, value);
+				eventSet.Add(ParentStatusKey, value);
 			}
 
 			remove
 			{
-				eventSet.Remove(Ffia8Vtk6vO, value);
+				eventSet.Remove(ParentStatusKey, value);
 			}
 		}
 
 		protected virtual void OnParentStatus(App.Receipts.ReceiptEventArgs args)
 		{
-			eventSet.Raise(Ffia8Vtk6vO, this, args);
+			eventSet.Raise(ParentStatusKey, this, args);
 		}
 
 		protected void HandleParentStatus(ElteTec.Ztc.ZtcDataPacket packet)
@@ -319,19 +319,19 @@ namespace ZigBeeBridge
 		{
 			add
 			{
-				// NeighborStatus is keyed by w9ta8RsleQC in all three accessors.
-				eventSet.Add(w9ta8RsleQC, value);
+				// NeighborStatus is keyed by NeighborStatusKey in all three accessors.
+				eventSet.Add(NeighborStatusKey, value);
 			}
 
 			remove
 			{
-				eventSet.Remove(w9ta8RsleQC, value);
+				eventSet.Remove(NeighborStatusKey, value);
 			}
 		}
 
 		protected virtual void OnNeighborStatus(App.Changes.ChangeEventArgs args)
 		{
-			eventSet.Raise(w9ta8RsleQC, this, args);
+			eventSet.Raise(NeighborStatusKey, this, args);
 		}
 
 		protected void HandleNeighborStatus(ElteTec.Ztc.ZtcDataPacket packet)

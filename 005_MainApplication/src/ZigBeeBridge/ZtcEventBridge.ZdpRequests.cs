@@ -31,9 +31,9 @@ namespace ZigBeeBridge {
             // Handlers are kept in the shared eventSet under this event's key rather than in a
             // delegate field. Adding and removing must use the same key as the Raise call.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { eventSet.Add(UTsaSY5LDEX, value); }
+            add { eventSet.Add(BindRequestReceivedKey, value); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { eventSet.Remove(UTsaSY5LDEX, value); }
+            remove { eventSet.Remove(BindRequestReceivedKey, value); }
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace ZigBeeBridge {
         {
             // Raises through eventSet with the same key used by add and remove. A different key
             // would reach no subscribers.
-            eventSet.Raise(UTsaSY5LDEX, this, e);
+            eventSet.Raise(BindRequestReceivedKey, this, e);
         }
 
         /// <summary>
@@ -60,17 +60,17 @@ namespace ZigBeeBridge {
             // raises BindRequestReceived with it wrapped in the event args.
             BindRequestArgs
                 request = new BindRequestArgs();
-            request.czs = packet.GetParamValueAsUInt16("DestAddress");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
             // SrcAddr and DstAddr are read as 64-bit values, while DestAddress is 16-bit. A
             // matching Send must use the same widths, or the bytes go out at a different size.
-            request.czt = packet.GetParamValueAsUInt64("SrcAddr");
-            request.tCsSditaD = packet.GetParamValueAsByte("SrcEndPoint");
-            request.KKk2oqYXs = packet.GetParamValueAsUInt16("ClusterId");
+            request.SrcAddr = packet.GetParamValueAsUInt64("SrcAddr");
+            request.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+            request.ClusterId = packet.GetParamValueAsUInt16("ClusterId");
             // DstAddrMode travels with the 64-bit DstAddr. The mode byte is copied as received and
             // never checked against the address here.
-            request.Yn6JC39lc = packet.GetParamValueAsByte("DstAddrMode");
-            request.Zfbw5Zp8w = packet.GetParamValueAsUInt64("DstAddr");
-            request.czu = packet.GetParamValueAsByte("DstEndPoint");
+            request.DstAddrMode = packet.GetParamValueAsByte("DstAddrMode");
+            request.DstAddr = packet.GetParamValueAsUInt64("DstAddr");
+            request.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
             // Listeners get the request only inside the event args object. The event itself
             // carries no packet.
             OnBindRequestReceived(new ErrorRaisedArgs(request));
@@ -87,14 +87,14 @@ namespace ZigBeeBridge {
             // The packet comes from the bind entry of the frame catalog. Its parameter names must
             // match the ones set below exactly, since values are looked up by name string. The
             // same names are read back in HandleBindRequest.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().SJSh402s5i.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.czs);
-            packet.SetParamValueAsUInt64("SrcAddr", request.czt);
-            packet.SetParamValueAsByte("SrcEndPoint", request.tCsSditaD);
-            packet.SetParamValueAsUInt16("ClusterId", request.KKk2oqYXs);
-            packet.SetParamValueAsByte("DstAddrMode", request.Yn6JC39lc);
-            packet.SetParamValueAsUInt64("DstAddr", request.Zfbw5Zp8w);
-            packet.SetParamValueAsByte("DstEndPoint", request.czu);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().BindRequestFrameA2_21.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt64("SrcAddr", request.SrcAddr);
+            packet.SetParamValueAsByte("SrcEndPoint", request.SrcEndPoint);
+            packet.SetParamValueAsUInt16("ClusterId", request.ClusterId);
+            packet.SetParamValueAsByte("DstAddrMode", request.DstAddrMode);
+            packet.SetParamValueAsUInt64("DstAddr", request.DstAddr);
+            packet.SetParamValueAsByte("DstEndPoint", request.DstEndPoint);
             // The first argument is 162 for every request in this class, and only the second value
             // changes. Each Send method must pass the value for its own request type; a value
             // copied from another region would go out as a different request with this packet's
@@ -133,13 +133,13 @@ namespace ZigBeeBridge {
             // member names for DestAddress, SrcAddr and DstEndPoint differ.
             UnbindRequestArgs
                 request = new UnbindRequestArgs();
-            request.czv = packet.GetParamValueAsUInt16("DestAddress");
-            request.czw = packet.GetParamValueAsUInt64("SrcAddr");
-            request.tCsSditaD = packet.GetParamValueAsByte("SrcEndPoint");
-            request.KKk2oqYXs = packet.GetParamValueAsUInt16("ClusterId");
-            request.Yn6JC39lc = packet.GetParamValueAsByte("DstAddrMode");
-            request.Zfbw5Zp8w = packet.GetParamValueAsUInt64("DstAddr");
-            request.czx = packet.GetParamValueAsByte("DstEndPoint");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.SrcAddr = packet.GetParamValueAsUInt64("SrcAddr");
+            request.SrcEndPoint = packet.GetParamValueAsByte("SrcEndPoint");
+            request.ClusterId = packet.GetParamValueAsUInt16("ClusterId");
+            request.DstAddrMode = packet.GetParamValueAsByte("DstAddrMode");
+            request.DstAddr = packet.GetParamValueAsUInt64("DstAddr");
+            request.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
             OnUnbindRequestReceived(new ConnectionOpenedArgs(request));
         }
 
@@ -149,14 +149,14 @@ namespace ZigBeeBridge {
 
             // The unbind packet has the same parameter names and widths as bind. Only the catalog
             // entry and the second Send value tell the two apart.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().dSGhTtZUQM.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.czv);
-            packet.SetParamValueAsUInt64("SrcAddr", request.czw);
-            packet.SetParamValueAsByte("SrcEndPoint", request.tCsSditaD);
-            packet.SetParamValueAsUInt16("ClusterId", request.KKk2oqYXs);
-            packet.SetParamValueAsByte("DstAddrMode", request.Yn6JC39lc);
-            packet.SetParamValueAsUInt64("DstAddr", request.Zfbw5Zp8w);
-            packet.SetParamValueAsByte("DstEndPoint", request.czx);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().UnbindRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt64("SrcAddr", request.SrcAddr);
+            packet.SetParamValueAsByte("SrcEndPoint", request.SrcEndPoint);
+            packet.SetParamValueAsUInt16("ClusterId", request.ClusterId);
+            packet.SetParamValueAsByte("DstAddrMode", request.DstAddrMode);
+            packet.SetParamValueAsUInt64("DstAddr", request.DstAddr);
+            packet.SetParamValueAsByte("DstEndPoint", request.DstEndPoint);
             // Matches the bind Send except for the second value, which selects unbind.
             Framer.Send((UInt16)162, (UInt16)0x0022, packet.GetBytes());
         }
@@ -192,8 +192,8 @@ namespace ZigBeeBridge {
             // 16-bit.
             PowerDescriptorRequestArgs
                 request = new PowerDescriptorRequestArgs();
-            request.czy = packet.GetParamValueAsUInt16("DestAddress");
-            request.czz = packet.GetParamValueAsUInt16("NwkAddressOfInterest");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.NwkAddressOfInterest = packet.GetParamValueAsUInt16("NwkAddressOfInterest");
             OnPowerDescriptorRequestReceived(new ConnectionClosedArgs(request));
         }
 
@@ -202,9 +202,9 @@ namespace ZigBeeBridge {
         {
 
             // Writes the two 16-bit fields that HandlePowerDescriptorRequest reads back.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().OZkhmOh7uk.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.czy);
-            packet.SetParamValueAsUInt16("NwkAddressOfInterest", request.czz);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().PowerDescriptorRequestFrameA2_03.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt16("NwkAddressOfInterest", request.NwkAddressOfInterest);
             Framer.Send((UInt16)162, (UInt16)0x0003, packet.GetBytes());
         }
         #endregion
@@ -239,8 +239,8 @@ namespace ZigBeeBridge {
             // entry, event and second Send value.
             NodeDescriptorRequestArgs
                 request = new NodeDescriptorRequestArgs();
-            request.daa = packet.GetParamValueAsUInt16("DestAddress");
-            request.dab = packet.GetParamValueAsUInt16("NwkAddressOfInterest");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.NwkAddressOfInterest = packet.GetParamValueAsUInt16("NwkAddressOfInterest");
             OnNodeDescriptorRequestReceived(new MessageReceivedArgs(request));
         }
 
@@ -248,9 +248,9 @@ namespace ZigBeeBridge {
         internal void SendNodeDescriptorRequest(NodeDescriptorRequestArgs request)
         {
 
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().X6LhMH3y4d.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.daa);
-            packet.SetParamValueAsUInt16("NwkAddressOfInterest", request.dab);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().NodeDescriptorRequestFrameA2_02.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt16("NwkAddressOfInterest", request.NwkAddressOfInterest);
             Framer.Send((UInt16)162, (UInt16)0x0002, packet.GetBytes());
         }
         #endregion
@@ -285,10 +285,10 @@ namespace ZigBeeBridge {
             // through unchanged in both directions.
             PermitJoiningRequestArgs
                 request = new PermitJoiningRequestArgs();
-            request.dac = packet.GetParamValueAsUInt16("DestAddress");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
             // The parameter name starts with a lower-case letter. Lookups are by exact string, so
             // the casing must be kept.
-            request.dad = packet.GetParamValueAsByte("permitDuration");
+            request.PermitDuration = packet.GetParamValueAsByte("permitDuration");
             OnPermitJoiningRequestReceived(new MessageSentArgs(request));
         }
 
@@ -297,9 +297,9 @@ namespace ZigBeeBridge {
         {
 
             // Builds the permit joining frame with DestAddress and the one-byte duration.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().r1ChAovpsq.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.dac);
-            packet.SetParamValueAsByte("permitDuration", request.dad);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().PermitJoiningRequestFrameA2_79.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsByte("permitDuration", request.PermitDuration);
             Framer.Send((UInt16)162, (UInt16)0x0079, packet.GetBytes());
         }
         #endregion
@@ -334,7 +334,7 @@ namespace ZigBeeBridge {
             // CheckNeighborTableForRouting flag.
             RoutingCheckRequestArgs
                 request = new RoutingCheckRequestArgs();
-            request.dae = packet.GetParamValueAsByte("CheckNeighborTableForRouting");
+            request.CheckNeighborTableForRouting = packet.GetParamValueAsByte("CheckNeighborTableForRouting");
             OnRoutingCheckRequestReceived(new TaskStartedArgs(request));
         }
 
@@ -343,8 +343,8 @@ namespace ZigBeeBridge {
         {
 
             // Writes only the single byte that HandleRoutingCheckRequest reads.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().S5ThHIKsni.GetNewZtcPacket();
-            packet.SetParamValueAsByte("CheckNeighborTableForRouting", request.dae);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().RoutingCheckRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsByte("CheckNeighborTableForRouting", request.CheckNeighborTableForRouting);
             Framer.Send((UInt16)162, (UInt16)0x00FE, packet.GetBytes());
         }
         #endregion
@@ -379,9 +379,9 @@ namespace ZigBeeBridge {
             // byte. Keep the widths as they are read here.
             DeviceAnnounceArgs
                 request = new DeviceAnnounceArgs();
-            request.daf = packet.GetParamValueAsUInt16("DestAddress");
-            request.dag = packet.GetParamValueAsUInt16("NWKAddr");
-            request.tCsSditaD = packet.GetParamValueAsUInt64("IEEEAddr");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.NWKAddr = packet.GetParamValueAsUInt16("NWKAddr");
+            request.IEEEAddr = packet.GetParamValueAsUInt64("IEEEAddr");
             OnDeviceAnnounceReceived(new TaskCompletedArgs(request));
         }
 
@@ -390,10 +390,10 @@ namespace ZigBeeBridge {
         {
 
             // Sends both the 16-bit NWKAddr and the 64-bit IEEEAddr of the announced device.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().akthPALkeL.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.daf);
-            packet.SetParamValueAsUInt16("NWKAddr", request.dag);
-            packet.SetParamValueAsUInt64("IEEEAddr", request.tCsSditaD);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().DeviceAnnounceFrameA2_12.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt16("NWKAddr", request.NWKAddr);
+            packet.SetParamValueAsUInt64("IEEEAddr", request.IEEEAddr);
             Framer.Send((UInt16)162, (UInt16)0x0012, packet.GetBytes());
         }
         #endregion
@@ -428,10 +428,10 @@ namespace ZigBeeBridge {
             // being looked up.
             NwkAddressRequestArgs
                 request = new NwkAddressRequestArgs();
-            request.dah = packet.GetParamValueAsUInt16("DestAddress");
-            request.dai = packet.GetParamValueAsUInt64("IEEEAddress");
-            request.tCsSditaD = packet.GetParamValueAsByte("RequestType");
-            request.KKk2oqYXs = packet.GetParamValueAsByte("StartIndex");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.IEEEAddress = packet.GetParamValueAsUInt64("IEEEAddress");
+            request.RequestType = packet.GetParamValueAsByte("RequestType");
+            request.StartIndex = packet.GetParamValueAsByte("StartIndex");
             OnNwkAddressRequestReceived(new FileOpenedArgs(request));
         }
 
@@ -442,11 +442,11 @@ namespace ZigBeeBridge {
             // The parameter names for this frame are "IEEEAddress" and "NWKAddress". They differ
             // from the "IEEEAddr" and "NWKAddr" used by device announce, so names must not be
             // copied between regions.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().bzl.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.dah);
-            packet.SetParamValueAsUInt64("IEEEAddress", request.dai);
-            packet.SetParamValueAsByte("RequestType", request.tCsSditaD);
-            packet.SetParamValueAsByte("StartIndex", request.KKk2oqYXs);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().NwkAddressRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt64("IEEEAddress", request.IEEEAddress);
+            packet.SetParamValueAsByte("RequestType", request.RequestType);
+            packet.SetParamValueAsByte("StartIndex", request.StartIndex);
             // The second value here is zero, which is a valid per-request value and not a
             // placeholder.
             Framer.Send((UInt16)162, (UInt16)0x0000, packet.GetBytes());
@@ -483,10 +483,10 @@ namespace ZigBeeBridge {
             // same RequestType and StartIndex bytes.
             IeeeAddressRequestArgs
                 request = new IeeeAddressRequestArgs();
-            request.daj = packet.GetParamValueAsUInt16("DestAddress");
-            request.dak = packet.GetParamValueAsUInt16("NWKAddress");
-            request.tCsSditaD = packet.GetParamValueAsByte("RequestType");
-            request.KKk2oqYXs = packet.GetParamValueAsByte("StartIndex");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.NWKAddress = packet.GetParamValueAsUInt16("NWKAddress");
+            request.RequestType = packet.GetParamValueAsByte("RequestType");
+            request.StartIndex = packet.GetParamValueAsByte("StartIndex");
             OnIeeeAddressRequestReceived(new FileSavedArgs(request));
         }
 
@@ -495,11 +495,11 @@ namespace ZigBeeBridge {
         {
 
             // Writes the four fields read by HandleIeeeAddressRequest, in the same widths.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().aYRhKEcqee.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.daj);
-            packet.SetParamValueAsUInt16("NWKAddress", request.dak);
-            packet.SetParamValueAsByte("RequestType", request.tCsSditaD);
-            packet.SetParamValueAsByte("StartIndex", request.KKk2oqYXs);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().IeeeAddressRequestFrameA2_01.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt16("NWKAddress", request.NWKAddress);
+            packet.SetParamValueAsByte("RequestType", request.RequestType);
+            packet.SetParamValueAsByte("StartIndex", request.StartIndex);
             Framer.Send((UInt16)162, (UInt16)0x0001, packet.GetBytes());
         }
         #endregion
@@ -533,8 +533,8 @@ namespace ZigBeeBridge {
             // Only the target address and the 16-bit NWKAddress are carried.
             ActiveEndpointRequestArgs
                 request = new ActiveEndpointRequestArgs();
-            request.dal = packet.GetParamValueAsUInt16("DestAddress");
-            request.dam = packet.GetParamValueAsUInt16("NWKAddress");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.NWKAddress = packet.GetParamValueAsUInt16("NWKAddress");
             OnActiveEndpointRequestReceived(new RequestReceivedArgs(request));
         }
 
@@ -543,9 +543,9 @@ namespace ZigBeeBridge {
         {
 
             // Builds the active endpoint frame from the two 16-bit fields.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().x56hWMmPyM.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.dal);
-            packet.SetParamValueAsUInt16("NWKAddress", request.dam);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().ActiveEndpointRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt16("NWKAddress", request.NWKAddress);
             Framer.Send((UInt16)162, (UInt16)0x0005, packet.GetBytes());
         }
         #endregion
@@ -580,9 +580,9 @@ namespace ZigBeeBridge {
             // in the address lookups, and lookups are case-exact.
             ChildTableRequestArgs
                 request = new ChildTableRequestArgs();
-            request.dan = packet.GetParamValueAsUInt16("DestAddress");
-            request.dao = packet.GetParamValueAsUInt16("NWKAddress");
-            request.tCsSditaD = packet.GetParamValueAsByte("startIndex");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.NWKAddress = packet.GetParamValueAsUInt16("NWKAddress");
+            request.StartIndex = packet.GetParamValueAsByte("startIndex");
             OnChildTableRequestReceived(new ResponseReceivedArgs(request));
         }
 
@@ -592,10 +592,10 @@ namespace ZigBeeBridge {
 
             // Writes the child table fields. Any listing past one frame is paged through
             // startIndex.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().IqjhfiSsWj.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.dan);
-            packet.SetParamValueAsUInt16("NWKAddress", request.dao);
-            packet.SetParamValueAsByte("startIndex", request.tCsSditaD);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().ChildTableRequestFrame.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt16("NWKAddress", request.NWKAddress);
+            packet.SetParamValueAsByte("startIndex", request.StartIndex);
             Framer.Send((UInt16)162, (UInt16)0x001E, packet.GetBytes());
         }
         #endregion
@@ -629,8 +629,8 @@ namespace ZigBeeBridge {
             // Only DestAddress and NWKAddress are read from the device info frame.
             DeviceInfoRequestArgs
                 request = new DeviceInfoRequestArgs();
-            request.dap = packet.GetParamValueAsUInt16("DestAddress");
-            request.daq = packet.GetParamValueAsUInt16("NWKAddress");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.NWKAddress = packet.GetParamValueAsUInt16("NWKAddress");
             OnDeviceInfoRequestReceived(new SelectionChangedArgs(request));
         }
 
@@ -639,9 +639,9 @@ namespace ZigBeeBridge {
         {
 
             // Builds the device info frame from the two 16-bit fields.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().c11hz3rjw0.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.dap);
-            packet.SetParamValueAsUInt16("NWKAddress", request.daq);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().DeviceInfoRequestFrameA2_10.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt16("NWKAddress", request.NWKAddress);
             Framer.Send((UInt16)162, (UInt16)0x0010, packet.GetBytes());
         }
         #endregion
@@ -654,9 +654,9 @@ namespace ZigBeeBridge {
         public event EventHandler<FocusChangedArgs> SimpleDescriptorRequestReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { eventSet.Add(CdvaS2fICSL, value); }
+            add { eventSet.Add(SimpleDescriptorRequestReceivedKey, value); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { eventSet.Remove(CdvaS2fICSL, value); }
+            remove { eventSet.Remove(SimpleDescriptorRequestReceivedKey, value); }
         }
 
         /// <summary>
@@ -666,7 +666,7 @@ namespace ZigBeeBridge {
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnSimpleDescriptorRequestReceived(FocusChangedArgs e)
         {
-            eventSet.Raise(CdvaS2fICSL, this, e);
+            eventSet.Raise(SimpleDescriptorRequestReceivedKey, this, e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -676,9 +676,9 @@ namespace ZigBeeBridge {
             // "SrcEndPoint" and "DstEndPoint" used by bind.
             SimpleDescriptorRequestArgs
                 request = new SimpleDescriptorRequestArgs();
-            request.dar = packet.GetParamValueAsUInt16("DestAddress");
-            request.das = packet.GetParamValueAsUInt16("NWKAddress");
-            request.tCsSditaD = packet.GetParamValueAsByte("endPoint");
+            request.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
+            request.NWKAddress = packet.GetParamValueAsUInt16("NWKAddress");
+            request.EndPoint = packet.GetParamValueAsByte("endPoint");
             OnSimpleDescriptorRequestReceived(new FocusChangedArgs(request));
         }
 
@@ -688,10 +688,10 @@ namespace ZigBeeBridge {
 
             // Writes the target address, NWKAddress and the one-byte endpoint whose descriptor is
             // asked for.
-            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().bzo.GetNewZtcPacket();
-            packet.SetParamValueAsUInt16("DestAddress", request.dar);
-            packet.SetParamValueAsUInt16("NWKAddress", request.das);
-            packet.SetParamValueAsByte("endPoint", request.tCsSditaD);
+            Ztc.ZtcDataPacket packet = FrameCatalog.GetInstance().SimpleDescriptorRequestFrameA2_04.GetNewZtcPacket();
+            packet.SetParamValueAsUInt16("DestAddress", request.DestAddress);
+            packet.SetParamValueAsUInt16("NWKAddress", request.NWKAddress);
+            packet.SetParamValueAsByte("endPoint", request.EndPoint);
             Framer.Send((UInt16)162, (UInt16)0x0004, packet.GetBytes());
         }
 

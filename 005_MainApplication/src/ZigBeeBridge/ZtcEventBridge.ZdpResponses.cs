@@ -23,15 +23,15 @@ namespace ZigBeeBridge
             devices.bf3aSNyMl = (IeeeAddrStatusCode)packet.GetParamValueAsByte("Status"); /* status */
             // The parameter names read here must match the names SendIeeeAddrRequest writes, or a
             // round trip loses the field.
-            devices.WKGlw1t3S = packet.GetParamValueAsUInt64("IEEEAddrRemoteDev"); /* Remote Dev Address */
-            devices.djz = packet.GetParamValueAsUInt16("NWKAddrRemoteDev"); /* The Remote Dev's Network Address */
+            devices.IEEEAddrRemoteDev = packet.GetParamValueAsUInt64("IEEEAddrRemoteDev"); /* Remote Dev Address */
+            devices.NWKAddrRemoteDev = packet.GetParamValueAsUInt16("NWKAddrRemoteDev"); /* The Remote Dev's Network Address */
             // The count byte and the address list are read separately, and nothing here checks
             // that the list length equals this count.
-            devices.ctEsha6oZ = packet.GetParamValueAsByte("NumOfAssociatedDevice"); /* total count of associated devices */
+            devices.NumOfAssociatedDevice = packet.GetParamValueAsByte("NumOfAssociatedDevice"); /* total count of associated devices */
             devices.pZZJOSVDI = packet.GetParamValueAsByte("StartIndex"); /* start index in associated device list */
             // The list holds only the slice starting at StartIndex, so a receiver needs StartIndex
             // to place these addresses in the full list.
-            devices.yxXYDbdSs = packet.GetParamValueAsUInt16Array("ListOfShortAddress"); /* list of short address */
+            devices.ListOfShortAddress = packet.GetParamValueAsUInt16Array("ListOfShortAddress"); /* list of short address */
 
             //Send the event
             OnAssociatedDevicesResponseReceived(new Events.Group04.Payload04EventArgs(devices));
@@ -46,16 +46,16 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().VZqy3qXpN2.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().IeeeAddrRequestFrame.GetNewZtcPacket();
 
             // The cast to Byte keeps only the low byte of the enum value, so status codes must fit
             // in 0 to 255 to survive the round trip.
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* status */
-            ztcPacket.SetParamValueAsUInt64("IEEEAddrRemoteDev", request.WKGlw1t3S); /*Remote Dev Address */
-            ztcPacket.SetParamValueAsUInt16("NWKAddrRemoteDev", request.dka); /* The Remote Dev's Network Address*/
-            ztcPacket.SetParamValueAsByte("NumOfAssociatedDevice", request.ctEsha6oZ); /* total count of associated devices */
-            ztcPacket.SetParamValueAsByte("StartIndex", request.pZZJOSVDI); /* start index in associated device list */
-            ztcPacket.SetParamValueAsUInt16Array("ListOfShortAddress", request.yxXYDbdSs); /* list of short address */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* status */
+            ztcPacket.SetParamValueAsUInt64("IEEEAddrRemoteDev", request.IEEEAddrRemoteDev); /*Remote Dev Address */
+            ztcPacket.SetParamValueAsUInt16("NWKAddrRemoteDev", request.NWKAddrRemoteDev); /* The Remote Dev's Network Address*/
+            ztcPacket.SetParamValueAsByte("NumOfAssociatedDevice", request.NumOfAssociatedDevice); /* total count of associated devices */
+            ztcPacket.SetParamValueAsByte("StartIndex", request.StartIndex); /* start index in associated device list */
+            ztcPacket.SetParamValueAsUInt16Array("ListOfShortAddress", request.ListOfShortAddress); /* list of short address */
 
             // The first argument is the same for every send in this class. Only the second byte
             // differs, and it selects the frame type, so each send method must keep its own value.
@@ -99,16 +99,16 @@ namespace ZigBeeBridge
             Model05 data = new Model05();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (NwkAddrStatusCode)packet.GetParamValueAsByte("Status"); /* status */
+            data.Status = (NwkAddrStatusCode)packet.GetParamValueAsByte("Status"); /* status */
             // This uses the same field names as SendIeeeAddrRequest, so a packet that was sent can
             // be parsed back into an equal Model05.
-            data.WKGlw1t3S = packet.GetParamValueAsUInt64("IEEEAddrRemoteDev"); /* Remote Dev Address */
-            data.dka = packet.GetParamValueAsUInt16("NWKAddrRemoteDev"); /* The Remote Dev's Network Address */
-            data.ctEsha6oZ = packet.GetParamValueAsByte("NumOfAssociatedDevice"); /* total count of associated devices */
-            data.pZZJOSVDI = packet.GetParamValueAsByte("StartIndex"); /* start index in associated device list */
+            data.IEEEAddrRemoteDev = packet.GetParamValueAsUInt64("IEEEAddrRemoteDev"); /* Remote Dev Address */
+            data.NWKAddrRemoteDev = packet.GetParamValueAsUInt16("NWKAddrRemoteDev"); /* The Remote Dev's Network Address */
+            data.NumOfAssociatedDevice = packet.GetParamValueAsByte("NumOfAssociatedDevice"); /* total count of associated devices */
+            data.StartIndex = packet.GetParamValueAsByte("StartIndex"); /* start index in associated device list */
             // The list is taken as the packet decodes it, and its length is not compared with
             // NumOfAssociatedDevice.
-            data.yxXYDbdSs = packet.GetParamValueAsUInt16Array("ListOfShortAddress"); /* list of short address */
+            data.ListOfShortAddress = packet.GetParamValueAsUInt16Array("ListOfShortAddress"); /* list of short address */
 
             //Send the event
             OnIeeeAddrResponse(new Events.Group05.Payload05EventArgs(data));
@@ -123,9 +123,9 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().Qy3m7IgGxR.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().StatusRequestFrameA0_E3.GetNewZtcPacket();
 
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* status */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* status */
 
             // This frame type byte has to stay paired with the catalog entry used to build the
             // packet.
@@ -161,7 +161,7 @@ namespace ZigBeeBridge
             Model06 data = new Model06();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (StatusCode)packet.GetParamValueAsByte("Status"); /* status */
+            data.Status = (StatusCode)packet.GetParamValueAsByte("Status"); /* status */
 
             //Send the event
             OnStatusResponse(new Events.Group06.Payload06EventArgs(data));
@@ -177,15 +177,15 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().sdSmSaVUqa.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().UserDescriptorRequestFrame.GetNewZtcPacket();
 
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* status */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* status */
             // The address goes on the wire as 16 bits under the name NwkAddress, which is the name
             // the parse method reads.
-            ztcPacket.SetParamValueAsUInt16("NwkAddress", request.WKGlw1t3S); /* Address */
-            ztcPacket.SetParamValueAsByte("length", request.dkb); /* length */
+            ztcPacket.SetParamValueAsUInt16("NwkAddress", request.NwkAddress); /* Address */
+            ztcPacket.SetParamValueAsByte("length", request.Length); /* length */
             // The descriptor bytes are written as given, with no check against the length byte.
-            ztcPacket.SetParamValueAsByteArray("UserDescriptor", request.ctEsha6oZ); /* User Desc */
+            ztcPacket.SetParamValueAsByteArray("UserDescriptor", request.UserDescriptor); /* User Desc */
 
             // This frame type byte has to stay paired with the catalog entry used to build the
             // packet.
@@ -222,12 +222,12 @@ namespace ZigBeeBridge
             Model07 data = new Model07();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (UserDescriptorStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
-            data.WKGlw1t3S = packet.GetParamValueAsUInt16("NwkAddress"); /* Nwk Address */
+            data.Status = (UserDescriptorStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
+            data.NwkAddress = packet.GetParamValueAsUInt16("NwkAddress"); /* Nwk Address */
             // Length and descriptor are read independently, so they can disagree if the packet
             // carries inconsistent values.
-            data.dkb = packet.GetParamValueAsByte("length"); /* Length */
-            data.ctEsha6oZ = packet.GetParamValueAsByteArray("UserDescriptor"); /* User Desc */
+            data.Length = packet.GetParamValueAsByte("length"); /* Length */
+            data.UserDescriptor = packet.GetParamValueAsByteArray("UserDescriptor"); /* User Desc */
 
             //Send the event
             OnUserDescriptorResponse(new Events.Group07.Payload07EventArgs(data));
@@ -239,11 +239,11 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().MEwmELinZK.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().NodeOfInterestRequestFrame.GetNewZtcPacket();
 
             // Carries only a status and the 16-bit address of the node of interest.
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
-            ztcPacket.SetParamValueAsUInt16("NwkAddrOfInterest", request.WKGlw1t3S); /* NwkAddrOfInterest */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* Status */
+            ztcPacket.SetParamValueAsUInt16("NwkAddrOfInterest", request.NwkAddrOfInterest); /* NwkAddrOfInterest */
 
             Framer.Send(0xA0, 0x94, ztcPacket.GetBytes());
         }
@@ -274,10 +274,10 @@ namespace ZigBeeBridge
             Model08 data = new Model08();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (NodeOfInterestStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
+            data.Status = (NodeOfInterestStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
             // The parameter name must match the one SendNodeOfInterestRequest writes exactly, or
             // the field is not found.
-            data.WKGlw1t3S = packet.GetParamValueAsUInt16("NwkAddrOfInterest"); /* NwkAddrOfInterest */
+            data.NwkAddrOfInterest = packet.GetParamValueAsUInt16("NwkAddrOfInterest"); /* NwkAddrOfInterest */
 
             //Send the event
             OnNodeOfInterestResponse(new Events.Group08.Payload08EventArgs(data));
@@ -289,15 +289,15 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().d40mFkEsbQ.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().ActiveEndpointsRequestFrameA0_85.GetNewZtcPacket();
 
             // Status, address, endpoint count and endpoint list make up the whole frame.
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
-            ztcPacket.SetParamValueAsUInt16("NwkAddress", request.WKGlw1t3S); /* NwkAddrOfInterest */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* Status */
+            ztcPacket.SetParamValueAsUInt16("NwkAddress", request.NwkAddress); /* NwkAddrOfInterest */
             // The count byte is sent as given, with nothing tying it to the length of the endpoint
             // list.
-            ztcPacket.SetParamValueAsByte("ActiveEPCount", request.dkc); /* ActiveEPCount */
-            ztcPacket.SetParamValueAsByteArray("ActiveEPList", request.ctEsha6oZ); /* ActiveEPList */
+            ztcPacket.SetParamValueAsByte("ActiveEPCount", request.ActiveEPCount); /* ActiveEPCount */
+            ztcPacket.SetParamValueAsByteArray("ActiveEPList", request.ActiveEPList); /* ActiveEPList */
 
             Framer.Send(0xA0, 0x85, ztcPacket.GetBytes());
         }
@@ -330,12 +330,12 @@ namespace ZigBeeBridge
             ActiveEndpointsRequestData data = new ActiveEndpointsRequestData();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (ActiveEndpointsStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
+            data.Status = (ActiveEndpointsStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
             // The field names match SendActiveEndpointsRequestA0_85 so the round trip preserves every
             // value.
-            data.WKGlw1t3S = packet.GetParamValueAsUInt16("NwkAddress"); /* NwkAddrOfInterest */
-            data.dkc = packet.GetParamValueAsByte("ActiveEPCount"); /* ActiveEPCount */
-            data.ctEsha6oZ = packet.GetParamValueAsByteArray("ActiveEPList"); /* ActiveEPList */
+            data.NwkAddress = packet.GetParamValueAsUInt16("NwkAddress"); /* NwkAddrOfInterest */
+            data.ActiveEPCount = packet.GetParamValueAsByte("ActiveEPCount"); /* ActiveEPCount */
+            data.ActiveEPList = packet.GetParamValueAsByteArray("ActiveEPList"); /* ActiveEPList */
 
             //Send the event
             OnActiveEndpointsResponse(new Events.Group09.Payload09EventArgs(data));
@@ -351,15 +351,15 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().hcQmIXhmrw.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().SimpleDescriptorRequestFrameA0_9E.GetNewZtcPacket();
 
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
-            ztcPacket.SetParamValueAsUInt16("NwkAddress", request.WKGlw1t3S); /* NwkAddrOfInterest */
-            ztcPacket.SetParamValueAsByte("ActiveEPCount", request.dkd); /* ActiveEPCount */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* Status */
+            ztcPacket.SetParamValueAsUInt16("NwkAddress", request.NwkAddress); /* NwkAddrOfInterest */
+            ztcPacket.SetParamValueAsByte("ActiveEPCount", request.ActiveEPCount); /* ActiveEPCount */
             // The parameter name here starts with a lowercase letter, which differs from
             // StartIndex in other frames. The parse method uses the same spelling.
-            ztcPacket.SetParamValueAsByte("startIndex", request.ctEsha6oZ); /* startIndex */
-            ztcPacket.SetParamValueAsByteArray("ActiveEPList", request.pZZJOSVDI); /* ActiveEPList */
+            ztcPacket.SetParamValueAsByte("startIndex", request.StartIndex); /* startIndex */
+            ztcPacket.SetParamValueAsByteArray("ActiveEPList", request.ActiveEPList); /* ActiveEPList */
 
             Framer.Send(0xA0, 0x9E, ztcPacket.GetBytes());
         }
@@ -396,11 +396,11 @@ namespace ZigBeeBridge
             Model10 data = new Model10();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (SimpleDescriptorStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
-            data.WKGlw1t3S = packet.GetParamValueAsUInt16("NwkAddress"); /* NwkAddress */
-            data.dkd = packet.GetParamValueAsByte("ActiveEPCount"); /* Active EP Count */
-            data.ctEsha6oZ = packet.GetParamValueAsByte("startIndex"); /* startIndex */
-            data.pZZJOSVDI = packet.GetParamValueAsByteArray("ActiveEPList"); /* ActiveEPList */
+            data.Status = (SimpleDescriptorStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
+            data.NwkAddress = packet.GetParamValueAsUInt16("NwkAddress"); /* NwkAddress */
+            data.ActiveEPCount = packet.GetParamValueAsByte("ActiveEPCount"); /* Active EP Count */
+            data.StartIndex = packet.GetParamValueAsByte("startIndex"); /* startIndex */
+            data.ActiveEPList = packet.GetParamValueAsByteArray("ActiveEPList"); /* ActiveEPList */
 
             //Send the event
             OnSimpleDescriptorResponse(new Events.Group10.Payload10EventArgs(data));
@@ -415,12 +415,12 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().bpumwKPplN.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().ComplexDescriptorRequestFrame.GetNewZtcPacket();
 
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
-            ztcPacket.SetParamValueAsUInt16("NwkAddress", request.WKGlw1t3S); /* NwkAddrOfInterest */
-            ztcPacket.SetParamValueAsByte("length", request.dke); /* Length */
-            ztcPacket.SetParamValueAsByteArray("ComplexDescriptor", request.ctEsha6oZ); /* Complex Desc */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* Status */
+            ztcPacket.SetParamValueAsUInt16("NwkAddress", request.NwkAddress); /* NwkAddrOfInterest */
+            ztcPacket.SetParamValueAsByte("length", request.Length); /* Length */
+            ztcPacket.SetParamValueAsByteArray("ComplexDescriptor", request.ComplexDescriptor); /* Complex Desc */
 
             Framer.Send(0xA0, 0x90, ztcPacket.GetBytes());
         }
@@ -428,17 +428,17 @@ namespace ZigBeeBridge
 
         public event EventHandler<Events.Group11.Payload11EventArgs> ComplexDescriptorResponse
         {
-            // The key Y6ZasbalTyY is shared by add, remove and OnComplexDescriptorResponse.
+            // The key ComplexDescriptorResponseKey is shared by add, remove and OnComplexDescriptorResponse.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { eventSet.Add(Y6ZasbalTyY, value); }
+            add { eventSet.Add(ComplexDescriptorResponseKey, value); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { eventSet.Remove(Y6ZasbalTyY, value); }
+            remove { eventSet.Remove(ComplexDescriptorResponseKey, value); }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnComplexDescriptorResponse(Events.Group11.Payload11EventArgs e)
         {
-            eventSet.Raise(Y6ZasbalTyY, this, e);
+            eventSet.Raise(ComplexDescriptorResponseKey, this, e);
         }
 
         #endregion ComplexDescriptorResponse
@@ -452,11 +452,11 @@ namespace ZigBeeBridge
             ComplexDescriptorRequestData data = new ComplexDescriptorRequestData();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (ComplexDescriptorStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
-            data.WKGlw1t3S = packet.GetParamValueAsUInt16("NwkAddress"); /* Nwk Address */
+            data.Status = (ComplexDescriptorStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
+            data.NwkAddress = packet.GetParamValueAsUInt16("NwkAddress"); /* Nwk Address */
             // Length and descriptor bytes are read separately, with no cross-check.
-            data.dke = packet.GetParamValueAsByte("length"); /* Length */
-            data.ctEsha6oZ = packet.GetParamValueAsByteArray("ComplexDescriptor"); /* Complex Desc */
+            data.Length = packet.GetParamValueAsByte("length"); /* Length */
+            data.ComplexDescriptor = packet.GetParamValueAsByteArray("ComplexDescriptor"); /* Complex Desc */
 
             //Send the event
             OnComplexDescriptorResponse(new Events.Group11.Payload11EventArgs(data));
@@ -472,13 +472,13 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().cga.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().MatchDescriptorRequestFrame.GetNewZtcPacket();
 
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
-            ztcPacket.SetParamValueAsUInt16("NWKAddrOfInterest", request.WKGlw1t3S); /* NWKAddrOfInterest */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* Status */
+            ztcPacket.SetParamValueAsUInt16("NWKAddrOfInterest", request.NWKAddrOfInterest); /* NWKAddrOfInterest */
             // MatchLength is sent as given, independent of the MatchList length.
-            ztcPacket.SetParamValueAsByte("MatchLength", request.dkf); /* MatchLength */
-            ztcPacket.SetParamValueAsByteArray("MatchList", request.ctEsha6oZ); /* MatchList */
+            ztcPacket.SetParamValueAsByte("MatchLength", request.MatchLength); /* MatchLength */
+            ztcPacket.SetParamValueAsByteArray("MatchList", request.MatchList); /* MatchList */
 
             Framer.Send(0xA0, 0x86, ztcPacket.GetBytes());
         }
@@ -509,10 +509,10 @@ namespace ZigBeeBridge
             MatchDescriptorRequestData data = new MatchDescriptorRequestData();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (MatchDescriptorStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
-            data.WKGlw1t3S = packet.GetParamValueAsUInt16("NWKAddrOfInterest"); /* NWKAddrOfInterest */
-            data.dkf = packet.GetParamValueAsByte("MatchLength"); /* MatchLength */
-            data.ctEsha6oZ = packet.GetParamValueAsByteArray("MatchList"); /* MatchList */
+            data.Status = (MatchDescriptorStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
+            data.NWKAddrOfInterest = packet.GetParamValueAsUInt16("NWKAddrOfInterest"); /* NWKAddrOfInterest */
+            data.MatchLength = packet.GetParamValueAsByte("MatchLength"); /* MatchLength */
+            data.MatchList = packet.GetParamValueAsByteArray("MatchList"); /* MatchList */
 
             //Send the event
             OnMatchDescriptorResponse(new Events.Group12.Payload12EventArgs(data));
@@ -530,13 +530,13 @@ namespace ZigBeeBridge
             Model13 data = new Model13();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (NetworkListStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
-            data.WKGlw1t3S = packet.GetParamValueAsByte("NetworkCount"); /* NetworkCount */
-            data.dkg = packet.GetParamValueAsByte("StartIndex"); /* StartIndex */
-            data.ctEsha6oZ = packet.GetParamValueAsByte("NetworkListCount"); /* NetworkListCount */
+            data.Status = (NetworkListStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
+            data.NetworkCount = packet.GetParamValueAsByte("NetworkCount"); /* NetworkCount */
+            data.StartIndex = packet.GetParamValueAsByte("StartIndex"); /* StartIndex */
+            data.NetworkListCount = packet.GetParamValueAsByte("NetworkListCount"); /* NetworkListCount */
             // The outer array holds the entries of this reply only. StartIndex gives their
             // position in the full table.
-            data.pZZJOSVDI = packet.GetParamValueAsByteArrayArray("NetworkList"); /* NetworkList */
+            data.NetworkList = packet.GetParamValueAsByteArrayArray("NetworkList"); /* NetworkList */
 
             //Send the event
             OnNetworkListResponse(new Events.Group13.Payload13EventArgs(data));
@@ -551,13 +551,13 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().ijYmtdlApt.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().NetworkListRequestFrame.GetNewZtcPacket();
 
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
-            ztcPacket.SetParamValueAsByte("NetworkCount", request.WKGlw1t3S); /* NetworkCount */
-            ztcPacket.SetParamValueAsByte("StartIndex", request.dkg); /* StartIndex */
-            ztcPacket.SetParamValueAsByte("NetworkListCount", request.ctEsha6oZ); /* NetworkListCount */
-            ztcPacket.SetParamValueAsByteArrayArray("NetworkList", request.pZZJOSVDI); /* NetworkList */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* Status */
+            ztcPacket.SetParamValueAsByte("NetworkCount", request.NetworkCount); /* NetworkCount */
+            ztcPacket.SetParamValueAsByte("StartIndex", request.StartIndex); /* StartIndex */
+            ztcPacket.SetParamValueAsByte("NetworkListCount", request.NetworkListCount); /* NetworkListCount */
+            ztcPacket.SetParamValueAsByteArrayArray("NetworkList", request.NetworkList); /* NetworkList */
 
             Framer.Send(0xA0, 0xB0, ztcPacket.GetBytes());
         }
@@ -591,12 +591,12 @@ namespace ZigBeeBridge
             Model14 data = new Model14();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (NeighborTableStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
-            data.WKGlw1t3S = packet.GetParamValueAsByte("NeighborTableEntries"); /* NeighborTableEntries */
-            data.dkh = packet.GetParamValueAsByte("StartIndex"); /* StartIndex */
-            data.ctEsha6oZ = packet.GetParamValueAsByte("NeighborTableListCount"); /* NeighborTableListCount */
+            data.Status = (NeighborTableStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
+            data.NeighborTableEntries = packet.GetParamValueAsByte("NeighborTableEntries"); /* NeighborTableEntries */
+            data.StartIndex = packet.GetParamValueAsByte("StartIndex"); /* StartIndex */
+            data.NeighborTableListCount = packet.GetParamValueAsByte("NeighborTableListCount"); /* NeighborTableListCount */
             // Each inner array is one neighbor entry, kept in its raw bytes.
-            data.pZZJOSVDI = packet.GetParamValueAsByteArrayArray("NeighborTableList"); /* NeighborTableList */
+            data.NeighborTableList = packet.GetParamValueAsByteArrayArray("NeighborTableList"); /* NeighborTableList */
 
             //Send the event
             OnNeighborTableResponse(new Payload14EventArgs(data));
@@ -611,13 +611,13 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().cvGmGZ9ZQU.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().RoutingTableRequestFrameA0_B2.GetNewZtcPacket();
 
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
-            ztcPacket.SetParamValueAsByte("RoutingTableEntries", request.WKGlw1t3S); /* RoutingTableEntries */
-            ztcPacket.SetParamValueAsByte("StartIndex", request.dki); /* StartIndex */
-            ztcPacket.SetParamValueAsByte("RoutingTableListCount", request.ctEsha6oZ); /* RoutingTableListCount */
-            ztcPacket.SetParamValueAsByteArrayArray("RoutingTableList", request.pZZJOSVDI); /* RoutingTableList */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* Status */
+            ztcPacket.SetParamValueAsByte("RoutingTableEntries", request.RoutingTableEntries); /* RoutingTableEntries */
+            ztcPacket.SetParamValueAsByte("StartIndex", request.StartIndex); /* StartIndex */
+            ztcPacket.SetParamValueAsByte("RoutingTableListCount", request.RoutingTableListCount); /* RoutingTableListCount */
+            ztcPacket.SetParamValueAsByteArrayArray("RoutingTableList", request.RoutingTableList); /* RoutingTableList */
 
             // This frame type byte has to stay paired with the catalog entry used to build the
             // packet.
@@ -654,11 +654,11 @@ namespace ZigBeeBridge
             Model15 data = new Model15();
 
             // Translate the packet into parameters
-            data.bf3aSNyMl = (RoutingTableStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
-            data.WKGlw1t3S = packet.GetParamValueAsByte("RoutingTableEntries"); /* RoutingTableEntries */
-            data.dki = packet.GetParamValueAsByte("StartIndex"); /* StartIndex */
-            data.ctEsha6oZ = packet.GetParamValueAsByte("RoutingTableListCount"); /* RoutingTableListCount */
-            data.pZZJOSVDI = packet.GetParamValueAsByteArrayArray("RoutingTableList"); /* RoutingTableList */
+            data.Status = (RoutingTableStatusCode)packet.GetParamValueAsByte("Status"); /* Status */
+            data.RoutingTableEntries = packet.GetParamValueAsByte("RoutingTableEntries"); /* RoutingTableEntries */
+            data.StartIndex = packet.GetParamValueAsByte("StartIndex"); /* StartIndex */
+            data.RoutingTableListCount = packet.GetParamValueAsByte("RoutingTableListCount"); /* RoutingTableListCount */
+            data.RoutingTableList = packet.GetParamValueAsByteArrayArray("RoutingTableList"); /* RoutingTableList */
 
             //Send the event
             OnRoutingTableResponse(new Events.Group15.Payload15EventArgs(data));
@@ -673,13 +673,13 @@ namespace ZigBeeBridge
         {
             // create  new packet and return a values to the packet
 
-            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().px3mDHinf3.GetNewZtcPacket();
+            ZtcDataPacket ztcPacket = FrameSpecs.FrameCatalog.GetInstance().NeighborTableRequestFrameA0_B1.GetNewZtcPacket();
 
-            ztcPacket.SetParamValueAsByte("Status", (Byte)request.bf3aSNyMl); /* Status */
-            ztcPacket.SetParamValueAsByte("NeighborTableEntries", request.WKGlw1t3S); /* NeighborTableEntries */
-            ztcPacket.SetParamValueAsByte("StartIndex", request.dkh); /* StartIndex */
-            ztcPacket.SetParamValueAsByte("NeighborTableListCount", request.ctEsha6oZ); /* NeighborTableListCount */
-            ztcPacket.SetParamValueAsByteArrayArray("NeighborTableList", request.pZZJOSVDI); /* NeighborTableList */
+            ztcPacket.SetParamValueAsByte("Status", (Byte)request.Status); /* Status */
+            ztcPacket.SetParamValueAsByte("NeighborTableEntries", request.NeighborTableEntries); /* NeighborTableEntries */
+            ztcPacket.SetParamValueAsByte("StartIndex", request.StartIndex); /* StartIndex */
+            ztcPacket.SetParamValueAsByte("NeighborTableListCount", request.NeighborTableListCount); /* NeighborTableListCount */
+            ztcPacket.SetParamValueAsByteArrayArray("NeighborTableList", request.NeighborTableList); /* NeighborTableList */
 
             // This frame type byte has to stay paired with the catalog entry used to build the
             // packet.
@@ -689,17 +689,17 @@ namespace ZigBeeBridge
 
         public event EventHandler<Events.Group15.Payload15EventArgs> RoutingTableResponse
         {
-            // The key WKmas1BGbK3 is shared by add, remove and OnRoutingTableResponse.
+            // The key RoutingTableResponseKey is shared by add, remove and OnRoutingTableResponse.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { eventSet.Add(WKmas1BGbK3, value); }
+            add { eventSet.Add(RoutingTableResponseKey, value); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { eventSet.Remove(WKmas1BGbK3, value); }
+            remove { eventSet.Remove(RoutingTableResponseKey, value); }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnRoutingTableResponse(Events.Group15.Payload15EventArgs e)
         {
-            eventSet.Raise(WKmas1BGbK3, this, e);
+            eventSet.Raise(RoutingTableResponseKey, this, e);
         }
 
         #endregion RoutingTableListResponse

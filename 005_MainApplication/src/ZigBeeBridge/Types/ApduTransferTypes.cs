@@ -60,86 +60,86 @@ namespace ZigBeeBridge
 {
     public class AttributeRequestArgs
     {
-        public byte Id8a2YOqi;
-        public byte aV9lTLmGO;
-        public ushort nspSnpaWe;
-        public ushort SpEi2U9Cn;
+        public byte NextFragmentPresent;
+        public byte DstEndPoint;
+        public ushort ObjHandle;
+        public ushort AttrType;
     }
     public class AttributeValueArgs
     {
-        public byte Id8a2YOqi;
-        public byte aV9lTLmGO;
-        public ushort nspSnpaWe;
-        public ushort SpEi2U9Cn;
-        public byte SSoJLL7OB;
-        public byte[] YoIM1XEcq;
+        public byte NextFragmentPresent;
+        public byte DstEndPoint;
+        public ushort ObjHandle;
+        public ushort AttrType;
+        public byte ValueLen;
+        public byte[] Value;
     }
     public class Balance
     {
-        public byte Id8a2YOqi;
-        public byte aV9lTLmGO;
-        public ushort nspSnpaWe;
-        public ushort SpEi2U9Cn;
+        public byte NextFragmentPresent;
+        public byte DstEndPoint;
+        public ushort OldHandle;
+        public ushort NewHandle;
     }
     public class ConnectControlUpdateArgs
     {
-        public byte Id8a2YOqi;
-        public ulong aV9lTLmGO;
-        public byte nspSnpaWe;
-        public ushort SpEi2U9Cn;
-        public byte SSoJLL7OB;
-        public byte YoIM1XEcq;
-        public byte CbJ8Q13yn;
-        public byte OZ5yeDDjO;
-        public ushort bAJG464ps;
-        public ulong jO9HNgwoO;
-        public byte itv0ybyVA;
+        public byte DestAddressMode;
+        public ulong DestAddress;
+        public byte DestEndPoint;
+        public ushort ClusterId;
+        public byte SrcEndPoint;
+        public byte TxOptions;
+        public byte Radius;
+        public byte ConnectControlPreemtible;
+        public ushort IdleTimeout;
+        public ulong ManagerTargetAddress;
+        public byte ManagerEndpoint;
     }
     public class DataRequestArgs
     {
-        public byte Id8a2YOqi;
-        public ulong aV9lTLmGO;
-        public byte nspSnpaWe;
-        public ushort SpEi2U9Cn;
-        public byte SSoJLL7OB;
-        public byte YoIM1XEcq;
-        public byte CbJ8Q13yn;
-        public ushort OZ5yeDDjO;
-        public byte[] bAJG464ps;
+        public byte DestAddressMode;
+        public ulong DestAddress;
+        public byte DestEndPoint;
+        public ushort ClusterId;
+        public byte SrcEndPoint;
+        public byte TxOptions;
+        public byte Radius;
+        public ushort APDULen;
+        public byte[] APDU;
     }
     public class FragmentPresenceArgs
     {
-        public byte Id8a2YOqi;
-        public byte aV9lTLmGO;
+        public byte NextFragmentPresent;
+        public byte DstEndPoint;
     }
     public class ManagerAddressArgs
     {
-        public byte Id8a2YOqi;
-        public ulong aV9lTLmGO;
-        public byte nspSnpaWe;
-        public ushort SpEi2U9Cn;
-        public byte SSoJLL7OB;
-        public byte YoIM1XEcq;
-        public byte CbJ8Q13yn;
-        public ulong OZ5yeDDjO;
+        public byte DestAddressMode;
+        public ulong DestAddress;
+        public byte DestEndPoint;
+        public ushort ClusterId;
+        public byte SrcEndPoint;
+        public byte TxOptions;
+        public byte Radius;
+        public ulong ManagerAddress;
     }
     public class ObjectHandleArgs
     {
-        public byte Id8a2YOqi;
-        public byte aV9lTLmGO;
-        public ushort nspSnpaWe;
+        public byte NextFragmentPresent;
+        public byte DstEndPoint;
+        public ushort ObjHandle;
     }
-    public class PartitionThresholdArgs { public byte Id8a2YOqi; }
+    public class PartitionThresholdArgs { public byte PartitionThreshold; }
     public class StatusNotificationArgs
     {
-        public byte Id8a2YOqi;
-        public ulong aV9lTLmGO;
-        public byte nspSnpaWe;
-        public ushort SpEi2U9Cn;
-        public byte SSoJLL7OB;
-        public byte YoIM1XEcq;
-        public byte CbJ8Q13yn;
-        public StatusNotificationType OZ5yeDDjO;
+        public byte DestAddressMode;
+        public ulong DestAddress;
+        public byte DestEndPoint;
+        public ushort ClusterId;
+        public byte SrcEndPoint;
+        public byte TxOptions;
+        public byte Radius;
+        public StatusNotificationType StatusNotification;
     }
     public enum StatusNotificationType { }
 }

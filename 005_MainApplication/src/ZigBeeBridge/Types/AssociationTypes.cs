@@ -5,14 +5,14 @@ namespace E4oBa7YyB4gSZ3FLItn
 {
     public class AssociationConfirmData
     {
-        public byte Vd4aGW6Wk;
-        public ushort r6Yls90Iw;
-        public byte dlw;
-        public byte gf0Onx1OD;
-        public ushort qZ6JSGpLi;
-        public ushort ef1hcwyge;
-        public ushort NHt8AY9HW;
-        public byte jdfxDWTj2;
+        public byte NextFragmentPresent;
+        public ushort SourceAddress;
+        public byte SrcEndPoint;
+        public byte DstEndPoint;
+        public ushort Choice;
+        public ushort Length;
+        public ushort AssociationResult;
+        public byte DataProtoList;
     }
 }
 
@@ -20,8 +20,8 @@ namespace GUxJZYYQ323wDNBWZJ2
 {
     public class FragmentConfirmData
     {
-        public byte hqva81PNB;
-        public byte dmc;
+        public byte NextFragmentPresent;
+        public byte FragmentData;
     }
 }
 
@@ -29,14 +29,14 @@ namespace HVRLkeLHdSZVQ6L6krB
 {
     public class AssociationVersionData
     {
-        public byte Vd4aGW6Wk;
-        public ushort r6Yls90Iw;
-        public byte dlv;
-        public byte gf0Onx1OD;
-        public ushort qZ6JSGpLi;
-        public ushort ef1hcwyge;
-        public uint NHt8AY9HW;
-        public byte jdfxDWTj2;
+        public byte NextFragmentPresent;
+        public ushort SourceAddress;
+        public byte SrcEndPoint;
+        public byte DstEndPoint;
+        public ushort Choice;
+        public ushort Length;
+        public uint AssociationVersion;
+        public byte DataProtoList;
     }
 }
 
@@ -44,16 +44,16 @@ namespace RaBo57YL5Ww5krdpscC
 {
     public class RorsConfirmData
     {
-        public byte hqva81PNB;
-        public ushort dmg;
-        public byte dmh;
-        public byte Tk1Ioif5x;
-        public ushort dmi;
-        public ushort RrFfJuZTV;
-        public ushort gUT8r1IFk;
-        public ushort DJIyMgNG3;
-        public ushort A2LiUhwjy;
-        public byte Bv0YBvpPI;
+        public byte NextFragmentPresent;
+        public ushort SourceAddress;
+        public byte SrcEndPoint;
+        public byte DstEndPoint;
+        public ushort Choice;
+        public ushort ChoiceLength;
+        public ushort OctetStringLength;
+        public ushort InvokeId;
+        public ushort RorsChoice;
+        public byte ObjectData;
     }
 }
 
@@ -66,8 +66,8 @@ namespace U0YqT2L8X5sfqwVe57f
 {
     public class FragmentData
     {
-        public byte hqva81PNB;
-        public byte dmb;
+        public byte NextFragmentPresent;
+        public byte Data;
     }
 }
 
@@ -112,16 +112,16 @@ namespace cXKaPBYFUmNVbFtPydP
 {
     public class ObjectInvokeRequestData
     {
-        public byte Vd4aGW6Wk;
-        public ushort r6Yls90Iw;
-        public byte dlz;
-        public byte gf0Onx1OD;
-        public ushort qZ6JSGpLi;
-        public ushort ef1hcwyge;
-        public ushort NHt8AY9HW;
-        public ushort jdfxDWTj2;
-        public ushort tAgcZW32v;
-        public byte Ex6YiMT4M;
+        public byte NextFragmentPresent;
+        public ushort SourceAddress;
+        public byte SrcEndPoint;
+        public byte DstEndPoint;
+        public ushort Choice;
+        public ushort ChoiceLength;
+        public ushort OctetStringLength;
+        public ushort InvokeId;
+        public ushort RoivChoice;
+        public byte ObjectData;
     }
 }
 
@@ -139,16 +139,16 @@ namespace hi
 {
     public class RorsIndicationData
     {
-        public byte hqva81PNB;
-        public ushort dmd;
-        public byte dme;
-        public byte Tk1Ioif5x;
-        public ushort dmf;
-        public ushort RrFfJuZTV;
-        public ushort gUT8r1IFk;
-        public ushort DJIyMgNG3;
-        public ushort A2LiUhwjy;
-        public byte Bv0YBvpPI;
+        public byte NextFragmentPresent;
+        public ushort SourceAddress;
+        public byte SrcEndPoint;
+        public byte DstEndPoint;
+        public ushort Choice;
+        public ushort ChoiceLength;
+        public ushort OctetStringLength;
+        public ushort InvokeId;
+        public ushort RorsChoice;
+        public byte ObjectData;
     }
 }
 
@@ -156,14 +156,14 @@ namespace hu
 {
     public class AssociationResponseData
     {
-        public byte Vd4aGW6Wk;
-        public ushort r6Yls90Iw;
-        public byte dlu;
-        public byte gf0Onx1OD;
-        public ushort qZ6JSGpLi;
-        public ushort ef1hcwyge;
-        public ushort NHt8AY9HW;
-        public byte jdfxDWTj2;
+        public byte NextFragmentPresent;
+        public ushort SourceAddress;
+        public byte SrcEndPoint;
+        public byte DstEndPoint;
+        public ushort Choice;
+        public ushort Length;
+        public ushort AssociationResult;
+        public byte DataProtoList;
     }
 }
 
@@ -181,16 +181,16 @@ namespace t05iPJL56cTgpHnonSD
 {
     public class ObjectInvokeResponseData
     {
-        public byte Vd4aGW6Wk;
-        public ushort r6Yls90Iw;
-        public byte dlx;
-        public byte gf0Onx1OD;
-        public ushort qZ6JSGpLi;
-        public ushort ef1hcwyge;
-        public ushort NHt8AY9HW;
-        public ushort jdfxDWTj2;
-        public ushort tAgcZW32v;
-        public byte Ex6YiMT4M;
+        public byte NextFragmentPresent;
+        public ushort SourceAddress;
+        public byte SrcEndPoint;
+        public byte DstEndPoint;
+        public ushort Choice;
+        public ushort ChoiceLength;
+        public ushort OctetStringLength;
+        public ushort InvokeId;
+        public ushort RoivChoice;
+        public byte ObjectData;
     }
 }
 

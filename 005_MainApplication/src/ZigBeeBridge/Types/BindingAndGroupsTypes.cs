@@ -63,24 +63,24 @@ namespace App.Events.Group29
 
 namespace IpV93gEkPxeTk6n7DBI
 {
-    public class MaxLenPayload { public byte i5JaFAgPv; }
+    public class MaxLenPayload { public byte MaxLen; }
 }
 
 namespace JrPxNPE04NE31eT9D7P
 {
-    public class FragAckMaskPayload { public byte i5JaFAgPv; }
+    public class FragAckMaskPayload { public byte FragAckMask; }
 }
 
 namespace KiSKkiE8HRbKqdBvuLQ
 {
     public class BindingPayload
     {
-        public ulong i5JaFAgPv;
-        public byte iFDlonyuv;
-        public ushort WJ5SFO6iD;
-        public byte cys;
-        public ulong vLnJip2kF;
-        public byte oovmTJil0;
+        public ulong SrcAddr;
+        public byte SrcEndPoint;
+        public ushort ClusterId;
+        public byte DstAddrMode;
+        public ulong DstAddr;
+        public byte DstEndPoint;
     }
 }
 
@@ -98,10 +98,10 @@ namespace PRAfkqEP4pQerRX8mfA
 {
     public class DeviceAnnouncePayload
     {
-        public ulong cza;
-        public ulong rd1lXemfH;
-        public ushort czb;
-        public global::Nnai3jSHHQmRVMQjLn0.DeviceStatus nXe0Tvn0g;
+        public ulong DestAddress;
+        public ulong DeviceAddress;
+        public ushort DeviceShortAddress;
+        public global::Nnai3jSHHQmRVMQjLn0.DeviceStatus Status;
     }
 }
 
@@ -109,8 +109,8 @@ namespace Rq488QEVRjmb9dH2cRD
 {
     public class GroupAddPayload
     {
-        public ushort cyv;
-        public byte rd1lXemfH;
+        public ushort GroupId;
+        public byte EndPoint;
     }
 }
 
@@ -118,24 +118,24 @@ namespace ZyksDLEu8pQ2UblEKj3
 {
     public class KeyEstablishmentPayload
     {
-        public ulong cyy;
-        public global::ik.UseParentFlag rd1lXemfH;
-        public ulong cyz;
-        public global::PDZTiESkXW3AZdJcJu7.KeyEstablishmentMethod nXe0Tvn0g;
+        public ulong ResponderAddress;
+        public global::ik.UseParentFlag UseParent;
+        public ulong ResponderParentAddress;
+        public global::PDZTiESkXW3AZdJcJu7.KeyEstablishmentMethod KeyEstablishmentMethod;
     }
 }
 
 namespace bTuPIMEnULWAQRVA4DE
 {
-    public class EndPointPayload { public byte cyx; }
+    public class EndPointPayload { public byte EndPoint; }
 }
 
 namespace iY6qscEdMXEuwIqU6q6
 {
     public class GroupRemovePayload
     {
-        public ushort cyw;
-        public byte rd1lXemfH;
+        public ushort GroupId;
+        public byte EndPoint;
     }
 }
 
@@ -148,65 +148,65 @@ namespace it
 {
     public class Payload23
     {
-        public ulong cyt;
-        public byte rd1lXemfH;
-        public ushort cyu;
-        public byte nXe0Tvn0g;
-        public ulong CI2JClAaF;
-        public byte VOLyOY4LT;
+        public ulong SrcAddr;
+        public byte SrcEndPoint;
+        public ushort ClusterId;
+        public byte DstAddrMode;
+        public ulong DstAddr;
+        public byte DstEndPoint;
     }
 }
 
 namespace mYoLXREHvQgDahtmMxZ
 {
-    public class Payload20 { public byte i5JaFAgPv; }
+    public class Payload20 { public byte WindowSize; }
 }
 
 namespace qESxq3E5HYgVEGyfW8K
 {
-    public class InterframeDelayPayload { public byte i5JaFAgPv; }
+    public class InterframeDelayPayload { public byte InterframeDelay; }
 }
 
 namespace x9CjjGENyowh1xJ5oi6
 {
     public class Payload29
     {
-        public global::OIuT1HS5rXfoE0nDfYh.SecurityKeyType czc;
-        public Rd1lXemfHPart rd1lXemfH = new Rd1lXemfHPart();
-        public class Rd1lXemfHPart
+        public global::OIuT1HS5rXfoE0nDfYh.SecurityKeyType KeyType;
+        public KeyDataPart KeyData = new KeyDataPart();
+        public class KeyDataPart
         {
-            public VZyaMvYccPart vZyaMvYcc = new VZyaMvYccPart();
-            public E5clun96sPart e5clun96s = new E5clun96sPart();
-            public M2rRSS5t7Part M2rRSS5t7 = new M2rRSS5t7Part();
-            public V6kWBHpeFPart v6kWBHpeF = new V6kWBHpeFPart();
-            public class VZyaMvYccPart
+            public TrustCenterMasterKeyPart TrustCenterMasterKey = new TrustCenterMasterKeyPart();
+            public NetworkKeyPart NetworkKey = new NetworkKeyPart();
+            public ApplicationMasterNLinkKeyPart ApplicationMasterNLinkKey = new ApplicationMasterNLinkKeyPart();
+            public HighSecurityNetworkKeyPart HighSecurityNetworkKey = new HighSecurityNetworkKeyPart();
+            public class TrustCenterMasterKeyPart
             {
-                public ulong UKcaG59tI;
-                public ulong RRrlNvkZ5;
-                public byte[] Vn2Rn8fer;
+                public ulong DestAddress;
+                public ulong ParentAddr;
+                public byte[] TCMasterKey;
             }
-            public class E5clun96sPart
+            public class NetworkKeyPart
             {
-                public ulong UKcaG59tI;
-                public byte RRrlNvkZ5;
-                public byte[] Vn2Rn8fer;
-                public byte CHOfWsOjR;
-                public ulong o2dJ2QNjs;
+                public ulong DestAddress;
+                public byte KeySeqNum;
+                public byte[] NetKey;
+                public byte UseParent;
+                public ulong ParentAddr;
             }
-            public class M2rRSS5t7Part
+            public class ApplicationMasterNLinkKeyPart
             {
-                public ulong UKcaG59tI;
-                public ulong RRrlNvkZ5;
-                public byte Vn2Rn8fer;
-                public byte[] CHOfWsOjR;
+                public ulong DestAddress;
+                public ulong PartnerAddr;
+                public byte Initiator;
+                public byte[] Key;
             }
-            public class V6kWBHpeFPart
+            public class HighSecurityNetworkKeyPart
             {
-                public ulong UKcaG59tI;
-                public byte RRrlNvkZ5;
-                public byte[] Vn2Rn8fer;
-                public byte CHOfWsOjR;
-                public ulong o2dJ2QNjs;
+                public ulong DestAddress;
+                public byte KeySeqNum;
+                public byte[] NetKey;
+                public byte UseParent;
+                public ulong ParentAddr;
             }
         }
     }

@@ -6,29 +6,29 @@ namespace ZigBeeBridge
     internal partial class ZtcEventBridge
     {
         // Keys the event accessors use beyond those declared in ZtcEventBridge.cs.
-        protected static readonly EventKey AGIasrIr0PR = new EventKey();
-        protected static readonly EventKey AgkantnJ9We = new EventKey();
-        protected static readonly EventKey COXansorJHR = new EventKey();
-        protected static readonly EventKey CdvaS2fICSL = new EventKey();
-        protected static readonly EventKey D0AaSucoVj3 = new EventKey();
+        protected static readonly EventKey ModeKey = new EventKey();
+        protected static readonly EventKey SizeAndIdChangedKey = new EventKey();
+        protected static readonly EventKey StatusConfirmedKey = new EventKey();
+        protected static readonly EventKey SimpleDescriptorRequestReceivedKey = new EventKey();
+        protected static readonly EventKey EndpointRequestReceivedKey = new EventKey();
         protected static readonly EventKey EstablishmentRequestKey = new EventKey();
-        protected static readonly EventKey Ffia8Vtk6vO = new EventKey();
-        protected static readonly EventKey G5fan7AUNB4 = new EventKey();
-        protected static readonly EventKey GMcasCg030l = new EventKey();
-        protected static readonly EventKey GoHaloYSPdJ = new EventKey();
-        protected static readonly EventKey Hcuald0dRWJ = new EventKey();
-        protected static readonly EventKey LAvaalDRDQR = new EventKey();
-        protected static readonly EventKey LmPaagDpUN0 = new EventKey();
-        protected static readonly EventKey LvpanIOudCv = new EventKey();
-        protected static readonly EventKey M2kaPlteGgr = new EventKey();
-        protected static readonly EventKey MCbarcTBUyc = new EventKey();
-        protected static readonly EventKey MdhasMmme3A = new EventKey();
-        protected static readonly EventKey Mogas50DZs4 = new EventKey();
-        protected static readonly EventKey MuOaJfotV7H = new EventKey();
-        protected static readonly EventKey NReasV1xDVa = new EventKey();
-        protected static readonly EventKey PEZaseloDC7 = new EventKey();
-        protected static readonly EventKey RAfarZES9JY = new EventKey();
-        protected static readonly EventKey REfanvoVMBR = new EventKey();
+        protected static readonly EventKey ParentStatusKey = new EventKey();
+        protected static readonly EventKey ImageRequestReceivedKey = new EventKey();
+        protected static readonly EventKey TableResponseReceivedKey = new EventKey();
+        protected static readonly EventKey InterframeDelayChangedKey = new EventKey();
+        protected static readonly EventKey BindingChangedKey = new EventKey();
+        protected static readonly EventKey CurrentImageReceivedKey = new EventKey();
+        protected static readonly EventKey CounterReceivedKey = new EventKey();
+        protected static readonly EventKey ApsStatusChangedKey = new EventKey();
+        protected static readonly EventKey NetworkAddressReceivedKey = new EventKey();
+        protected static readonly EventKey PressureStatusChangedKey = new EventKey();
+        protected static readonly EventKey GroupAddKey = new EventKey();
+        protected static readonly EventKey RouteKey = new EventKey();
+        protected static readonly EventKey SeedReceivedKey = new EventKey();
+        protected static readonly EventKey StatusReceived5Key = new EventKey();
+        protected static readonly EventKey AddressConfirmReceivedKey = new EventKey();
+        protected static readonly EventKey AssociationConfirmKey = new EventKey();
+        protected static readonly EventKey NetworkStateReceivedKey = new EventKey();
         protected static readonly EventKey RejectReceivedKey = new EventKey();
         protected static readonly EventKey Status135EventKey = new EventKey();
         protected static readonly EventKey Status136EventKey = new EventKey();
@@ -38,50 +38,50 @@ namespace ZigBeeBridge
         protected static readonly EventKey StatusReport169Key = new EventKey();
         protected static readonly EventKey StatusReport171Key = new EventKey();
         protected static readonly EventKey StatusReport175Key = new EventKey();
-        protected static readonly EventKey TFEanzold8a = new EventKey();
-        protected static readonly EventKey TpoarJ0jWOd = new EventKey();
-        protected static readonly EventKey UTsaSY5LDEX = new EventKey();
-        protected static readonly EventKey WKmas1BGbK3 = new EventKey();
-        protected static readonly EventKey Xchas03NRAE = new EventKey();
-        protected static readonly EventKey Y6ZasbalTyY = new EventKey();
-        protected static readonly EventKey YqPalphEp4o = new EventKey();
-        protected static readonly EventKey YvRanaIRKUS = new EventKey();
+        protected static readonly EventKey OrphanIndicationKey = new EventKey();
+        protected static readonly EventKey SensorStatusChangedKey = new EventKey();
+        protected static readonly EventKey BindRequestReceivedKey = new EventKey();
+        protected static readonly EventKey RoutingTableResponseKey = new EventKey();
+        protected static readonly EventKey AssociatedDevicesResponseReceivedKey = new EventKey();
+        protected static readonly EventKey ComplexDescriptorResponseKey = new EventKey();
+        protected static readonly EventKey GroupAddedKey = new EventKey();
+        protected static readonly EventKey BufferSizesReceivedKey = new EventKey();
         protected static readonly EventKey ZtcEventKey172 = new EventKey();
-        protected static readonly EventKey a95ajPADfud = new EventKey();
-        protected static readonly EventKey amBann2Mwhr = new EventKey();
-        protected static readonly EventKey bckar8lTkge = new EventKey();
-        protected static readonly EventKey cMhanp2rfLd = new EventKey();
+        protected static readonly EventKey EstablishmentStatusChangedKey = new EventKey();
+        protected static readonly EventKey MaxPayloadConfirmedKey = new EventKey();
+        protected static readonly EventKey ColorStatusChangedKey = new EventKey();
+        protected static readonly EventKey PibAttributeConfirmKey = new EventKey();
         protected static readonly EventKey cgDaSSSU8o0 = new EventKey();
-        protected static readonly EventKey d2MalzA5cLR = new EventKey();
-        protected static readonly EventKey dRsarYiwWag = new EventKey();
-        protected static readonly EventKey ddsasT0vXCi = new EventKey();
-        protected static readonly EventKey gBIarbWrZad = new EventKey();
-        protected static readonly EventKey gVCanure8h5 = new EventKey();
-        protected static readonly EventKey ghra8htrBHl = new EventKey();
-        protected static readonly EventKey hNCa8tMLSY7 = new EventKey();
-        protected static readonly EventKey iY0aSnQUtxs = new EventKey();
-        protected static readonly EventKey jnCaroklTkA = new EventKey();
-        protected static readonly EventKey k6sanooA69C = new EventKey();
-        protected static readonly EventKey l7handSCxcx = new EventKey();
-        protected static readonly EventKey lXxaPSpam0u = new EventKey();
+        protected static readonly EventKey KeyEstablishmentRequestedKey = new EventKey();
+        protected static readonly EventKey FlowStatusChangedKey = new EventKey();
+        protected static readonly EventKey NodeDescriptorResponseReceivedA0_82Key = new EventKey();
+        protected static readonly EventKey ResponseReceived2Key = new EventKey();
+        protected static readonly EventKey ApsSetStatusChangedKey = new EventKey();
+        protected static readonly EventKey CountdownTimerChangedKey = new EventKey();
+        protected static readonly EventKey JoinStateChangedKey = new EventKey();
+        protected static readonly EventKey AcceptanceReceivedKey = new EventKey();
+        protected static readonly EventKey AssociationResponseKey = new EventKey();
+        protected static readonly EventKey DisassociateIndicationKey = new EventKey();
+        protected static readonly EventKey SyncLossIndicationKey = new EventKey();
+        protected static readonly EventKey LongAddressReceivedKey = new EventKey();
         protected static readonly EventKey mroas8HAF89 = new EventKey();
-        protected static readonly EventKey nGiarETJXnT = new EventKey();
-        protected static readonly EventKey nIyan6gHPng = new EventKey();
-        protected static readonly EventKey nPEass0kZwm = new EventKey();
-        protected static readonly EventKey okgan2sxXig = new EventKey();
-        protected static readonly EventKey tIpaneFcMuE = new EventKey();
-        protected static readonly EventKey tOjaaTNdfeR = new EventKey();
-        protected static readonly EventKey tTTan0MYPuk = new EventKey();
-        protected static readonly EventKey vjOaraF1LhO = new EventKey();
-        protected static readonly EventKey w9ta8RsleQC = new EventKey();
-        protected static readonly EventKey waca897xB3w = new EventKey();
-        protected static readonly EventKey wpAarnwDEPN = new EventKey();
-        protected static readonly EventKey xfwarfWImod = new EventKey();
-        private EventSet bcd { get { return eventSet; } }
-        private EventHandler<ElteTec.RenvoBex.ZTC.ZtcSerialLogEntryEventArgs> Isda7o4rAia;
-        protected virtual void XFLaHDtWfGH(global::Events.Group29.Payload29EventArgs e) { eventSet.Raise(EstablishmentRequestKey, this, e); }
+        protected static readonly EventKey StatusReceived4Key = new EventKey();
+        protected static readonly EventKey ResetStatusReceivedKey = new EventKey();
+        protected static readonly EventKey StageKey = new EventKey();
+        protected static readonly EventKey ApsKeyChangedKey = new EventKey();
+        protected static readonly EventKey ApsLinkChangedKey = new EventKey();
+        protected static readonly EventKey DeviceAddressReceived3Key = new EventKey();
+        protected static readonly EventKey NwkAddressListReceivedKey = new EventKey();
+        protected static readonly EventKey PayloadChangedKey = new EventKey();
+        protected static readonly EventKey NeighborStatusKey = new EventKey();
+        protected static readonly EventKey BrightnessLevelChangedKey = new EventKey();
+        protected static readonly EventKey LevelStatusChangedKey = new EventKey();
+        protected static readonly EventKey AssociationReceivedKey = new EventKey();
+        private EventSet EventHandlers { get { return eventSet; } }
+        private EventHandler<ElteTec.RenvoBex.ZTC.ZtcSerialLogEntryEventArgs> logEntryReceived;
+        protected virtual void OnEstablishmentRequest(global::Events.Group29.Payload29EventArgs e) { eventSet.Raise(EstablishmentRequestKey, this, e); }
         // The receive tables, by op group then op code: each handler with the layout whose fields it reads.
-        private void bgj()
+        private void BuildReceiveTables()
         {
             ClusterEntries = new Dictionary<byte, Dictionary<byte, ClusterCommandInfo>>();
             FrameDescriptions = new Dictionary<byte, Dictionary<byte, ElteTec.Ztc.ZtcFrameDescription>>();
@@ -539,14 +539,14 @@ namespace ZigBeeBridge
             public DataSetWaiter(int timeout, ZtcEventBridge bridge, global::DataSetMessages.DataSetMessage request, EventHandler<global::Carts3.CartEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendDataSet(Request); }
             protected override void Listen(EventHandler<global::Carts3.CartEventArgs> handler, bool on) { if (on) Bridge.DeviceStatusChanged += handler; else Bridge.DeviceStatusChanged -= handler; }
-            public void ytLalcLsV() { Run(); }
+            public void Start() { Run(); }
         }
         internal class DiagnosticsRequestOperation : BridgeOperation<global::yxmDCioNwDXpy7dldj1.DiagnosticsInfo, global::Reviews.ReviewEventArgs>
         {
             public DiagnosticsRequestOperation(int timeout, ZtcEventBridge bridge, global::yxmDCioNwDXpy7dldj1.DiagnosticsInfo request, EventHandler<global::Reviews.ReviewEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendDiagnosticsRequest(Request); }
             protected override void Listen(EventHandler<global::Reviews.ReviewEventArgs> handler, bool on) { if (on) Bridge.SizeAndIdChanged += handler; else Bridge.SizeAndIdChanged -= handler; }
-            public void ytLalcLsV() { Run(); }
+            public void Start() { Run(); }
         }
         internal class DisassociateOperation : BridgeOperation<global::ZigBeeBridge.SourceDescriptor, global::Bundles.BundleEventArgs>
         {
@@ -571,7 +571,7 @@ namespace ZigBeeBridge
             public RejoinWaiter(int timeout, ZtcEventBridge bridge, global::RejoinMessages.RejoinMessage request, EventHandler<global::Refunds3.RefundEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendRejoin(Request); }
             protected override void Listen(EventHandler<global::Refunds3.RefundEventArgs> handler, bool on) { if (on) Bridge.DeviceAddressChanged += handler; else Bridge.DeviceAddressChanged -= handler; }
-            public void ytLalcLsV() { Run(); }
+            public void Start() { Run(); }
         }
         internal class RxEnableOperation : BridgeOperation<global::ZigBeeBridge.ChannelInfo, global::App.Statuses.StatusEventArgs>
         {
@@ -609,14 +609,14 @@ namespace ZigBeeBridge
             public StackConfigRequestOperation(int timeout, ZtcEventBridge bridge, global::VsLQ4boP4rOYR7Gh6hv.StackConfig request, EventHandler<global::App.Events.UserLoggedIn.UserLoggedInEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendStackConfig(Request); }
             protected override void Listen(EventHandler<global::App.Events.UserLoggedIn.UserLoggedInEventArgs> handler, bool on) { if (on) Bridge.ModeChanged += handler; else Bridge.ModeChanged -= handler; }
-            public void ytLalcLsV() { Run(); }
+            public void Start() { Run(); }
         }
         internal class StackStartWaiter : BridgeOperation<global::StackMessages.AuxiliaryInfo, global::Returns2.ReturnEventArgs>
         {
             public StackStartWaiter(int timeout, ZtcEventBridge bridge, global::StackMessages.AuxiliaryInfo request, EventHandler<global::Returns2.ReturnEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendAuxiliaryRequest(Request); }
             protected override void Listen(EventHandler<global::Returns2.ReturnEventArgs> handler, bool on) { if (on) Bridge.HeadersReceived += handler; else Bridge.HeadersReceived -= handler; }
-            public void ytLalcLsV() { Run(); }
+            public void Start() { Run(); }
         }
         internal class StartOperation : BridgeOperation<global::ZigBeeBridge.SessionToken, global::App.Contexts.ContextEventArgs>
         {
@@ -629,7 +629,7 @@ namespace ZigBeeBridge
             public StateRequestOperation(int timeout, ZtcEventBridge bridge, global::nU9ySfonpbhMZg3PakM.ClientData request, EventHandler<global::App.Events.UserLoggedOut.UserLoggedOutEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendStateRequest(Request); }
             protected override void Listen(EventHandler<global::App.Events.UserLoggedOut.UserLoggedOutEventArgs> handler, bool on) { if (on) Bridge.RadioConfigChanged += handler; else Bridge.RadioConfigChanged -= handler; }
-            public void ytLalcLsV() { Run(); }
+            public void Start() { Run(); }
         }
     }
 }

@@ -70,8 +70,8 @@ namespace CCZ75SyKEcnaMqdtoAh
 {
     public class EndpointStatusMessage
     {
-        public global::DEakDn9r9g9kqGeU61e.EndpointStatusCode vULaJLZuN;
-        public byte WxFlrjAY6;
+        public global::DEakDn9r9g9kqGeU61e.EndpointStatusCode Status;
+        public byte Endpoint;
     }
 }
 
@@ -92,41 +92,41 @@ namespace F1RRmD9IIqemoGG1jfS
 
 namespace SbTxjNyFnNgXYNOvqSu
 {
-    public class ProfileSettings { public global::r1Jjvh9LsbCbV0AwkYe.RouteCode UtEaiuqPI; }
+    public class ProfileSettings { public global::r1Jjvh9LsbCbV0AwkYe.RouteCode Status; }
 }
 
 namespace T8YdaIyI1GVuorSP3w5
 {
-    public class MessageBody { public global::sAeORE9b6pXjhvpOJQ1.ModeCode UtEaiuqPI; }
+    public class MessageBody { public global::sAeORE9b6pXjhvpOJQ1.ModeCode Status; }
 }
 
 namespace VtyOQ2yvbnHQafMR5Em
 {
-    public class HealthMessage { public global::nY4Jdh9yP6rsUUYt2G4.HealthCode UtEaiuqPI; }
+    public class HealthMessage { public global::nY4Jdh9yP6rsUUYt2G4.HealthCode Status; }
 }
 
 namespace Wa3D9kyN5VJUQBefjL7
 {
-    public class DeviceStatusMessage { public global::b3yjkU9c2h399RRRZyt.DeviceStatusCode UtEaiuqPI; }
+    public class DeviceStatusMessage { public global::b3yjkU9c2h399RRRZyt.DeviceStatusCode Status; }
 }
 
 namespace aj
 {
     public class BindRequestMessage
     {
-        public global::jo.BindRequestCode UtEaiuqPI;
-        public ulong OLul4Lk1l;
-        public byte ubySwluwC;
-        public ushort dju;
-        public byte FreJdVlIG;
-        public ulong MGl2q1u5U;
-        public byte Zir8AlekD;
+        public global::jo.BindRequestCode Status;
+        public ulong SrcAddr;
+        public byte SrcEndpoint;
+        public ushort ClusterId;
+        public byte DstAddrMode;
+        public ulong DstAddr;
+        public byte DstEndpoint;
     }
 }
 
 namespace b2a7wwyEHVNYorcTuTZ
 {
-    public class SnapshotState { public global::F1RRmD9IIqemoGG1jfS.StageCode UtEaiuqPI; }
+    public class SnapshotState { public global::F1RRmD9IIqemoGG1jfS.StageCode Status; }
 }
 
 namespace b3yjkU9c2h399RRRZyt
@@ -143,10 +143,10 @@ namespace dv
 {
     public class DataBlockMessage
     {
-        public byte UtEaiuqPI;
-        public byte OLul4Lk1l;
-        public byte ubySwluwC;
-        public byte[] djt;
+        public byte BlockNumber;
+        public byte MoreBlocks;
+        public byte DataLen;
+        public byte[] PData;
     }
 }
 
@@ -154,19 +154,19 @@ namespace dz
 {
     public class ApsDataIndicationInfo
     {
-        public global::gD3ZKK93jOMGgAdy6qV.ApsStatus vULaJLZuN;
-        public ulong WxFlrjAY6;
-        public byte RG4STBtNs;
-        public ushort X4TyU8cqq;
-        public byte RM5JiShr1;
-        public ulong Ao90TLSgp;
-        public byte DAr82Ww1M;
+        public global::gD3ZKK93jOMGgAdy6qV.ApsStatus Status;
+        public ulong SrcAddr;
+        public byte SrcEndpoint;
+        public ushort ClusterId;
+        public byte DstAddrMode;
+        public ulong DstAddr;
+        public byte DstEndpoint;
     }
 }
 
 namespace gd
 {
-    public class LevelMessage { public global::ckU7lM9vjbI47EBMqpG.LevelCode UtEaiuqPI; }
+    public class LevelMessage { public global::ckU7lM9vjbI47EBMqpG.LevelCode Status; }
 }
 
 namespace jo
@@ -178,9 +178,9 @@ namespace kKyVtFyQg04e2CVdiAM
 {
     public class GroupAddMessage
     {
-        public global::sk4usj9Kn3AEFPR3QQX.GroupAddCode UtEaiuqPI;
-        public ushort OLul4Lk1l;
-        public byte ubySwluwC;
+        public global::sk4usj9Kn3AEFPR3QQX.GroupAddCode Status;
+        public ushort GroupId;
+        public byte Endpoint;
     }
 }
 
@@ -191,7 +191,7 @@ namespace nY4Jdh9yP6rsUUYt2G4
 
 namespace py1RKiyPThHKwFrmZTu
 {
-    public class AssignedConfirmMessage { public byte UtEaiuqPI; }
+    public class AssignedConfirmMessage { public byte AssignedConfirmID; }
 }
 
 namespace qMeglO9FJ04eGqFw3Ta
@@ -216,15 +216,15 @@ namespace sk4usj9Kn3AEFPR3QQX
 
 namespace uUtiSaybO5sLsI2Enrb
 {
-    public class ProfileMessage { public global::qMeglO9FJ04eGqFw3Ta.ProfileCode UtEaiuqPI; }
+    public class ProfileMessage { public global::qMeglO9FJ04eGqFw3Ta.ProfileCode Status; }
 }
 
 namespace ygFGL8yLobm4VrEw90i
 {
     public class GroupRemoveMessage
     {
-        public global::Cs7lMS91swjkA7nIk93.GroupRemoveCode UtEaiuqPI;
-        public ushort OLul4Lk1l;
-        public byte ubySwluwC;
+        public global::Cs7lMS91swjkA7nIk93.GroupRemoveCode Status;
+        public ushort GroupId;
+        public byte Endpoint;
     }
 }

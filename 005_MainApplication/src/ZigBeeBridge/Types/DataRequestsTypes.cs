@@ -51,100 +51,100 @@ namespace ZigBeeBridge
     public enum AibAttribute { }
     public class BulkDataRequestMessage
     {
-        public byte QuPani57d;
-        public byte HT3lcIWp5;
-        public byte otQSHWuA1;
-        public ulong sNiYSDk11;
-        public byte PeUJGlKB4;
-        public byte YiOt2uJg1;
-        public byte Fke8PUsqJ;
-        public byte SPNvjMV2K;
-        public byte U8SyvAcaS;
-        public byte Vi5sB2NFT;
-        public G52XmZnByPart G52XmZnBy = new G52XmZnByPart();
-        public class G52XmZnByPart
+        public byte NoOfTransactions;
+        public byte SrcEndPoint;
+        public byte AddressMode;
+        public ulong DstAddress;
+        public byte EpAddress;
+        public byte ClusterId;
+        public byte TxOptions;
+        public byte DiscoverRoute;
+        public byte RadiusCounter;
+        public byte DataType;
+        public ZbdataMSGDataFormatPart ZbdataMSGDataFormat = new ZbdataMSGDataFormatPart();
+        public class ZbdataMSGDataFormatPart
         {
-            public byte[] vZyaMvYcc;
-            public byte e5clun96s;
-            public byte M2rRSS5t7;
-            public byte[] v6kWBHpeF;
+            public byte[] Reserved;
+            public byte TransSeqNumber;
+            public byte DataLength;
+            public byte[] Data;
         }
     }
     public class ContextData
     {
-        public NibAttributeId QuPani57d;
-        public byte HT3lcIWp5;
-        public OtQSHWuA1Part otQSHWuA1 = new OtQSHWuA1Part();
-        public class OtQSHWuA1Part
+        public NibAttributeId NIBAttribute;
+        public byte NIBAttributeLength;
+        public NIBAttributeValuePart NIBAttributeValue = new NIBAttributeValuePart();
+        public class NIBAttributeValuePart
         {
-            public VZyaMvYccPart vZyaMvYcc = new VZyaMvYccPart();
-            public byte e5clun96s;
-            public byte M2rRSS5t7;
-            public class VZyaMvYccPart
+            public NwkSecurityMaterialSetPart NwkSecurityMaterialSet = new NwkSecurityMaterialSetPart();
+            public byte NwkActiveKeySeqNumber;
+            public byte NwkSecurityMaterialSetCurrent;
+            public class NwkSecurityMaterialSetPart
             {
-                public byte UKcaG59tI;
-                public uint RRrlNvkZ5;
-                public byte[] Vn2Rn8fer;
-                public byte CHOfWsOjR;
+                public byte KeySeqNumber;
+                public uint OutgoingFrameCounter;
+                public byte[] Key;
+                public byte IncomingFrameCounterIndex;
             }
         }
     }
     public class DataRequestMessage
     {
-        public byte QuPani57d;
-        public byte HT3lcIWp5;
-        public ulong otQSHWuA1;
-        public byte sNiYSDk11;
-        public byte PeUJGlKB4;
-        public byte YiOt2uJg1;
-        public byte Fke8PUsqJ;
-        public byte SPNvjMV2K;
-        public byte U8SyvAcaS;
-        public Vi5sB2NFTPart Vi5sB2NFT = new Vi5sB2NFTPart();
-        public class Vi5sB2NFTPart
+        public byte SrcEndPoint;
+        public byte AddressMode;
+        public ulong DstAddress;
+        public byte EpAddress;
+        public byte ClusterId;
+        public byte TxOptions;
+        public byte DiscoverRoute;
+        public byte RadiusCounter;
+        public byte DataType;
+        public ZbdataDataFormatPart ZbdataDataFormat = new ZbdataDataFormatPart();
+        public class ZbdataDataFormatPart
         {
-            public byte vZyaMvYcc;
-            public byte[] e5clun96s;
-            public byte M2rRSS5t7;
-            public byte v6kWBHpeF;
-            public ushort kSCJMfrnC;
-            public byte WfPvHQ08T;
-            public byte[] dbs;
+            public byte ErrorCode;
+            public byte[] Reserved;
+            public byte TransSeqNumber;
+            public byte ZbdataDataFormatcommandTypeNAttrDataType;
+            public ushort AttributeId;
+            public byte DataLength;
+            public byte[] PData;
         }
     }
     public class HandleData
     {
-        public byte QuPani57d;
-        public byte HT3lcIWp5;
-        public ulong otQSHWuA1;
-        public byte sNiYSDk11;
-        public byte PeUJGlKB4;
-        public byte YiOt2uJg1;
-        public byte Fke8PUsqJ;
-        public byte SPNvjMV2K;
-        public byte U8SyvAcaS;
-        public Vi5sB2NFTPart Vi5sB2NFT = new Vi5sB2NFTPart();
-        public class Vi5sB2NFTPart
+        public byte SrcEndPoint;
+        public byte AddressMode;
+        public ulong DstAddress;
+        public byte EpAddress;
+        public byte ClusterId;
+        public byte TxOptions;
+        public byte DiscoverRoute;
+        public byte RadiusCounter;
+        public byte DataType;
+        public ZbdataMSGDataFormatPart ZbdataMSGDataFormat = new ZbdataMSGDataFormatPart();
+        public class ZbdataMSGDataFormatPart
         {
-            public byte[] vZyaMvYcc;
-            public byte e5clun96s;
-            public byte M2rRSS5t7;
-            public byte[] v6kWBHpeF;
+            public byte[] Reserved;
+            public byte TransSeqNumber;
+            public byte DataLength;
+            public byte[] Data;
         }
     }
     public class JobData
     {
-        public ushort QuPani57d;
-        public ushort HT3lcIWp5;
+        public ushort NetworkAddress;
+        public ushort PacketLength;
     }
-    public class LongAddressRequestMessage { public ushort QuPani57d; }
-    public class NetworkAddressMessage { public ushort QuPani57d; }
+    public class LongAddressRequestMessage { public ushort NetworkAddress; }
+    public class NetworkAddressMessage { public ushort NetworkAddress; }
     public enum NibAttributeId { }
     public class PacketTestRequestMessage
     {
-        public ushort QuPani57d;
-        public byte HT3lcIWp5;
-        public byte otQSHWuA1;
-        public ushort sNiYSDk11;
+        public ushort NetworkAddress;
+        public byte PacketLength;
+        public byte Interval;
+        public ushort NumOfPackets;
     }
 }

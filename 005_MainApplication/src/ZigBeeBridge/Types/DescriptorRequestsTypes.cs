@@ -121,20 +121,20 @@ namespace ZigBeeBridge
         public ulong pIEEEAddr;
         public byte pActiveEPCount;
         public byte[] pActiveEPList;
-        public ActiveEndpointsStatusCode bf3aSNyMl;
-        public ushort WKGlw1t3S;
-        public byte dkc;
-        public byte[] ctEsha6oZ;
+        public ActiveEndpointsStatusCode Status;
+        public ushort NwkAddress;
+        public byte ActiveEPCount;
+        public byte[] ActiveEPList;
     }
     public class AddressRequestData
     {
         public ushort pDstAddr;
         public ushort pNWKAddr;
-        public byte HqHa8GLHR;
-        public byte edulAA0na;
-        public ushort I0VSQ9bia;
-        public byte Qa6d57k86;
-        public ushort IvOJXehT0;
+        public byte NextFragmentPresent;
+        public byte SrcEndPoint;
+        public ushort DstAddr;
+        public byte DstEndPoint;
+        public ushort InvokeId;
     }
     public class DeviceInfoRequestData
     {

@@ -138,11 +138,11 @@ namespace ZigBeeBridge
         public byte StartIndex;
         public ushort[] ShortAddressList;
         public IeeeAddrStatusCode bf3aSNyMl;
-        public ulong WKGlw1t3S;
-        public ushort djz;
-        public byte ctEsha6oZ;
+        public ulong IEEEAddrRemoteDev;
+        public ushort NWKAddrRemoteDev;
+        public byte NumOfAssociatedDevice;
         public byte pZZJOSVDI;
-        public ushort[] yxXYDbdSs;
+        public ushort[] ListOfShortAddress;
     }
     public enum SimpleDescriptorStatusCode { }
     public enum StatusCode { }

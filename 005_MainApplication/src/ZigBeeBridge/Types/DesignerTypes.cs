@@ -5,9 +5,9 @@ namespace ApsKeyMessages
 {
     public class ApsKeyMessage
     {
-        public ulong FdEaf2Xok;
-        public byte F9NlSuq8n;
-        public byte[] TXySjViCk;
+        public ulong IEEEAddress;
+        public byte KeyType;
+        public byte[] ApsKey;
     }
 }
 
@@ -15,8 +15,8 @@ namespace AuthorizedDevicesMessages
 {
     public class AuthorizedDevicesMessage
     {
-        public byte xN1asK9jk;
-        public byte[][] epolMZ5Xu;
+        public byte Counter;
+        public byte[][] AuthorizedDevices;
     }
 }
 
@@ -32,7 +32,7 @@ namespace Catalog2
 
 namespace ChannelMessages
 {
-    public class ChannelMessage { public byte FdEaf2Xok; }
+    public class ChannelMessage { public byte Channel; }
 }
 
 namespace Customers
@@ -42,30 +42,30 @@ namespace Customers
 
 namespace DataSetMessages
 {
-    public class DataSetMessage { public byte FdEaf2Xok; }
+    public class DataSetMessage { public byte DataSet; }
 }
 
 namespace DeviceAddressMessages
 {
-    public class DeviceAddressMessage { public ulong FdEaf2Xok; }
+    public class DeviceAddressMessage { public ulong IEEEAddress; }
 }
 
 namespace EndPointMessages
 {
     public class EndPointDescriptionMessage
     {
-        public FdEaf2XokPart FdEaf2Xok = new FdEaf2XokPart();
-        public byte F9NlSuq8n;
-        public class FdEaf2XokPart
+        public EndPointDescriptionPart EndPointDescription = new EndPointDescriptionPart();
+        public byte MaximumWindowSize;
+        public class EndPointDescriptionPart
         {
-            public byte vZyaMvYcc;
-            public ushort e5clun96s;
-            public ushort M2rRSS5t7;
-            public byte v6kWBHpeF;
-            public byte kSCJMfrnC;
-            public ushort[] WfPvHQ08T;
-            public byte cxp;
-            public ushort[] CMy3Eb0yJ;
+            public byte EndPoint;
+            public ushort ApplicationProfileId;
+            public ushort ApplicationDeviceId;
+            public byte ApplicationDeviceandVersionFlags;
+            public byte ApplicationNumberInClusters;
+            public ushort[] ApplicationNumberInClustersList;
+            public byte ApplicationNumberOutClusters;
+            public ushort[] ApplicationNumberOutClustersList;
         }
     }
 }
@@ -77,7 +77,7 @@ namespace Exports
 
 namespace IeeeAddressMessages
 {
-    public class IeeeAddressMessage { public ulong FdEaf2Xok; }
+    public class IeeeAddressMessage { public ulong IEEEAddress; }
 }
 
 namespace Imports2
@@ -104,9 +104,9 @@ namespace NeighborTableMessages
 {
     public class NeighborTableMessage
     {
-        public byte xN1asK9jk;
-        public ushort[] epolMZ5Xu;
-        public byte[] FEfSo0S3q;
+        public byte Counter;
+        public ushort[] ListOfNwkAddresses;
+        public byte[] ListOfLQI;
     }
 }
 
@@ -139,8 +139,8 @@ namespace RemoveDeviceMessages
 {
     public class RemoveDeviceMessage
     {
-        public byte xN1asK9jk;
-        public ulong epolMZ5Xu;
+        public byte RemoveAll;
+        public ulong DeviceToRemove;
     }
 }
 
@@ -173,7 +173,7 @@ namespace WindowMessages
 {
     public class WindowSizeMessage
     {
-        public byte FdEaf2Xok;
-        public byte F9NlSuq8n;
+        public byte EndPoint;
+        public byte WindowSize;
     }
 }

@@ -78,38 +78,38 @@ namespace Warehouses
 
 namespace ZigBeeBridge
 {
-    public class AckStatusData { public byte XwkabINHC; }
-    public class BytesWrittenData { public byte XwkabINHC; }
+    public class AckStatusData { public byte Status; }
+    public class BytesWrittenData { public byte NumberOfBytesWritten; }
     public enum ChannelCode { }
-    public class DataReadData { public byte[] XwkabINHC; }
+    public class DataReadData { public byte[] ReadData; }
     public class DeviceListData
     {
-        public byte K1ZaRUKI5;
-        public byte isolxgG6Q;
-        public byte[][] Y9uSy0Ioq;
+        public byte Status;
+        public byte Counter;
+        public byte[][] ListOfDevices;
     }
     public enum DeviceStateCode { }
-    public class DeviceStateRequest { public DeviceStateCode K1ZaRUKI5; }
+    public class DeviceStateRequest { public DeviceStateCode Status; }
     public enum DeviceStateUpdateCode { }
-    public class DeviceStateUpdateData { public DeviceStateUpdateCode K1ZaRUKI5; }
+    public class DeviceStateUpdateData { public DeviceStateUpdateCode Status; }
     public enum DeviceStatus { }
     public class EchoData
     {
-        public byte XwkabINHC;
-        public byte[] dT8ldr4Xx;
+        public byte EchoLength;
+        public byte[] Data;
     }
     public enum JoinStatusCode { }
-    public class JoinStatusData { public JoinStatusCode K1ZaRUKI5; }
+    public class JoinStatusData { public JoinStatusCode Status; }
     public enum NetworkStateCode { }
-    public class NetworkStateData { public NetworkStateCode K1ZaRUKI5; }
+    public class NetworkStateData { public NetworkStateCode Status; }
     public class NwkAddressListData
     {
-        public byte K1ZaRUKI5;
-        public byte isolxgG6Q;
-        public ushort[] Y9uSy0Ioq;
+        public byte Status;
+        public byte Counter;
+        public ushort[] ListOfNwkAddresses;
     }
     public enum RebootStatusCode { }
-    public class RebootStatusData { public RebootStatusCode XwkabINHC; }
+    public class RebootStatusData { public RebootStatusCode Status; }
     public enum ResetStatusCode { }
-    public class ResetStatusData { public ResetStatusCode XwkabINHC; }
+    public class ResetStatusData { public ResetStatusCode Status; }
 }

@@ -15,9 +15,9 @@ namespace DYixEGM0HwgIB8YUrUl
 {
     public class SizeAndIdData
     {
-        public byte K1ZaRUKI5;
-        public byte isolxgG6Q;
-        public byte[][] Y9uSy0Ioq;
+        public byte Status;
+        public byte Count;
+        public byte[][] SizeandID;
     }
 }
 
@@ -30,20 +30,20 @@ namespace G5rj5VMknjbvSSC9wob
 {
     public class HeadersData
     {
-        public byte K1ZaRUKI5;
-        public byte isolxgG6Q;
-        public byte[][] Y9uSy0Ioq;
+        public byte Status;
+        public byte NumberOfPages;
+        public byte[][] Headers;
     }
 }
 
 namespace GbXZEZJJKASUmTPgTFy
 {
-    public class ConfigAttribConfirmData { public global::R2WHVcM8Un5GjJp7N2F.ConfigAttribStatus K1ZaRUKI5; }
+    public class ConfigAttribConfirmData { public global::R2WHVcM8Un5GjJp7N2F.ConfigAttribStatus ConfigAttribConfirm; }
 }
 
 namespace GyNROsMuAjUW0l1NrNA
 {
-    public class NodeStatusData { public byte K1ZaRUKI5; }
+    public class NodeStatusData { public byte Status; }
 }
 
 namespace Invoices
@@ -53,7 +53,7 @@ namespace Invoices
 
 namespace LvYS6bMnR3O1snSM9wR
 {
-    public class RoutingStatusData { public global::SIKxbTMdZhrKQRFaj2j.RoutingStatus K1ZaRUKI5; }
+    public class RoutingStatusData { public global::SIKxbTMdZhrKQRFaj2j.RoutingStatus Status; }
 }
 
 namespace Mf2SFSMAlSuyeBXIRkE
@@ -108,12 +108,12 @@ namespace Vendors
 
 namespace ZigBeeBridge
 {
-    public class DeviceStateData { public DeviceStatus K1ZaRUKI5; }
+    public class DeviceStateData { public DeviceStatus Status; }
 }
 
 namespace bbJCveMhxlrqybkktFi
 {
-    public class DeviceStatusData { public global::OOXO4ghyeX3OkvjwnHA.DeviceStatusCode K1ZaRUKI5; }
+    public class DeviceStatusData { public global::OOXO4ghyeX3OkvjwnHA.DeviceStatusCode Status; }
 }
 
 namespace be
@@ -123,15 +123,15 @@ namespace be
 
 namespace dOUbcjM9R6EZPLuxWN7
 {
-    public class ApsStatusData { public global::MmFIsmMVDhQ50fS79dI.ApsStatusCode dhz; }
+    public class ApsStatusData { public global::MmFIsmMVDhQ50fS79dI.ApsStatusCode ApsSetStatus; }
 }
 
 namespace ia
 {
     public class ActiveEndpointsData
     {
-        public byte K1ZaRUKI5;
-        public byte isolxgG6Q;
+        public byte Status;
+        public byte ActiveEndPoints;
     }
 }
 
@@ -139,8 +139,8 @@ namespace ktuF5Z438ES3qi5fuMA
 {
     public class WindowSizeData
     {
-        public byte K1ZaRUKI5;
-        public byte isolxgG6Q;
+        public byte Status;
+        public byte WindowSize;
     }
 }
 
@@ -148,15 +148,15 @@ namespace qjiQCtMHxukkNbIBUhB
 {
     public class SimpleDescriptorData
     {
-        public global::NJ8iAi4zY6dePpbRUOo.DescriptorStatus K1ZaRUKI5;
-        public byte isolxgG6Q;
-        public ushort Y9uSy0Ioq;
-        public ushort pKpfxx7o7;
-        public byte dia;
-        public byte Z37HVrFfP;
-        public ushort[] dib;
-        public byte ZZ2y3Mxsd;
-        public ushort[] rkqNDss0x;
+        public global::NJ8iAi4zY6dePpbRUOo.DescriptorStatus Status;
+        public byte EndPoint;
+        public ushort ApplicationProfileId;
+        public ushort ApplicationDeviceId;
+        public byte ApplicationDeviceandVersionFlags;
+        public byte ApplicationNumberInClusters;
+        public ushort[] InClusters;
+        public byte ApplicationNumberOutClusters;
+        public ushort[] OutClusters;
     }
 }
 
@@ -164,8 +164,8 @@ namespace t4GgOfM5OwYrUExoaww
 {
     public class EndpointListData
     {
-        public global::NTCnepJAPcaVi5iSJCe.EndpointListStatus K1ZaRUKI5;
-        public byte isolxgG6Q;
-        public byte[] Y9uSy0Ioq;
+        public global::NTCnepJAPcaVi5iSJCe.EndpointListStatus Status;
+        public byte ListLength;
+        public byte[] EndPointList;
     }
 }

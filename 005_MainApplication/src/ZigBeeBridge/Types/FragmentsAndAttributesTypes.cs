@@ -5,9 +5,9 @@ namespace AEt1B4eKGhlghdZerDi
 {
     public class FragmentInfoData
     {
-        public byte Vd4aGW6Wk;
-        public byte r6Yls90Iw;
-        public byte dln;
+        public byte NextFragmentPresent;
+        public byte SrcEndPoint;
+        public byte ObjectCount;
     }
 }
 
@@ -15,9 +15,9 @@ namespace CQb1Fae1tkgQY4j74RW
 {
     public class FragmentStatusData
     {
-        public byte Vd4aGW6Wk;
-        public byte r6Yls90Iw;
-        public global::fkKuMhGPRqKyWvdpRvT.h7kQBdGYFhj8veN3ZdS dlo;
+        public byte NextFragmentPresent;
+        public byte SrcEndPoint;
+        public global::fkKuMhGPRqKyWvdpRvT.FragmentStatusCode Status;
     }
 }
 
@@ -48,18 +48,18 @@ namespace Events.Template
 
 namespace FDWYPhGnlQnQJbdELpZ
 {
-    public enum tkp6laGf59yyu4A9y8g { }
+    public enum SrcAddressMode { }
 }
 
 namespace JU4H8Wezkqc4jaMRKX6
 {
     public class AttributeStatusData
     {
-        public byte Vd4aGW6Wk;
-        public byte r6Yls90Iw;
-        public ushort dlr;
-        public ushort gf0Onx1OD;
-        public global::f5LHIiGNqUujE6ZKSuU.mb qZ6JSGpLi;
+        public byte NextFragmentPresent;
+        public byte SrcEndPoint;
+        public ushort ObjHandle;
+        public ushort AttrType;
+        public global::f5LHIiGNqUujE6ZKSuU.mb Status;
     }
 }
 
@@ -67,14 +67,14 @@ namespace MGhP3ULSFxdGRbwOQwi
 {
     public class AssociationData
     {
-        public byte Vd4aGW6Wk;
-        public ushort r6Yls90Iw;
-        public byte dlt;
-        public byte gf0Onx1OD;
-        public ushort qZ6JSGpLi;
-        public ushort ef1hcwyge;
-        public uint NHt8AY9HW;
-        public byte jdfxDWTj2;
+        public byte NextFragmentPresent;
+        public ushort SourceAddress;
+        public byte SrcEndPoint;
+        public byte DstEndPoint;
+        public ushort Choice;
+        public ushort Length;
+        public uint AssociationVersion;
+        public byte DataProtoList;
     }
 }
 
@@ -82,8 +82,8 @@ namespace MNhYPNeFEp562JjeJGc
 {
     public class DataConfirmData
     {
-        public byte Vd4aGW6Wk;
-        public global::VOEsG8GdxVYwnTXi0ab.yBoJMRGwUxmZ95E3b3a r6Yls90Iw;
+        public byte MsduHandle;
+        public global::VOEsG8GdxVYwnTXi0ab.DataConfirmStatus Status;
     }
 }
 
@@ -91,17 +91,17 @@ namespace NDNsF0eQAkXQ3ljF4nB
 {
     public class DataIndicationData
     {
-        public global::FDWYPhGnlQnQJbdELpZ.tkp6laGf59yyu4A9y8g Vd4aGW6Wk;
-        public ushort r6Yls90Iw;
-        public ulong dll;
-        public global::msoVKEGuxJPoSoRHrEA.AeCbaWGse6un4tdGvWQ gf0Onx1OD;
-        public ushort qZ6JSGpLi;
-        public ulong ef1hcwyge;
-        public ushort NHt8AY9HW;
-        public ushort jdfxDWTj2;
-        public byte tAgcZW32v;
-        public byte[] dlm;
-        public byte Ex6YiMT4M;
+        public global::FDWYPhGnlQnQJbdELpZ.SrcAddressMode SrcAddrMode;
+        public ushort SrcPanId;
+        public ulong SrcAddress;
+        public global::msoVKEGuxJPoSoRHrEA.DstAddressMode DstAddrMode;
+        public ushort DstPanId;
+        public ulong DstAddress;
+        public ushort ProfileId;
+        public ushort ClusterId;
+        public byte AsduLength;
+        public byte[] Asdu;
+        public byte LinkQuality;
     }
 }
 
@@ -109,13 +109,13 @@ namespace NvMWw9e3h2j5rNZUBlP
 {
     public class AttributeValueData
     {
-        public byte Vd4aGW6Wk;
-        public byte r6Yls90Iw;
-        public ushort dlq;
-        public ushort gf0Onx1OD;
-        public byte qZ6JSGpLi;
-        public byte ef1hcwyge;
-        public byte[] NHt8AY9HW;
+        public byte NextFragmentPresent;
+        public byte SrcEndPoint;
+        public ushort ObjHandle;
+        public ushort AttrType;
+        public byte AttrEnabled;
+        public byte ValueLen;
+        public byte[] Value;
     }
 }
 
@@ -123,11 +123,11 @@ namespace TaUca2erUUxcyMUv3Ng
 {
     public class AttributeTypesData
     {
-        public byte Vd4aGW6Wk;
-        public byte r6Yls90Iw;
-        public ushort dlp;
-        public byte gf0Onx1OD;
-        public ushort[] qZ6JSGpLi;
+        public byte NextFragmentPresent;
+        public byte SrcEndPoint;
+        public ushort ObjHandle;
+        public byte AttrCount;
+        public ushort[] AttributeTypes;
     }
 }
 
@@ -138,17 +138,17 @@ namespace UXn6G4YPofbFsfVGCPR
 
 namespace VOEsG8GdxVYwnTXi0ab
 {
-    public enum yBoJMRGwUxmZ95E3b3a { }
+    public enum DataConfirmStatus { }
 }
 
 namespace Va2ZL4GEVBCxdZ9KRmP
 {
-    public enum PmbnIpGiABu3grInjft { }
+    public enum AttributeResultStatus { }
 }
 
 namespace XoKenteLpKQS2xRKXbx
 {
-    public class ResponseData { public byte Vd4aGW6Wk; }
+    public class ResponseData { public byte Status; }
 }
 
 namespace YtPcEeYVG4eBth3fK8U
@@ -158,18 +158,18 @@ namespace YtPcEeYVG4eBth3fK8U
 
 namespace bi
 {
-    public class StatusMessage { public byte Vd4aGW6Wk; }
+    public class StatusMessage { public byte Status; }
 }
 
 namespace cf
 {
     public class AttributeResultData
     {
-        public byte Vd4aGW6Wk;
-        public byte r6Yls90Iw;
-        public ushort dls;
-        public ushort gf0Onx1OD;
-        public global::Va2ZL4GEVBCxdZ9KRmP.PmbnIpGiABu3grInjft qZ6JSGpLi;
+        public byte NextFragmentPresent;
+        public byte SrcEndPoint;
+        public ushort ObjHandle;
+        public ushort AttrType;
+        public global::Va2ZL4GEVBCxdZ9KRmP.AttributeResultStatus Status;
     }
 }
 
@@ -190,7 +190,7 @@ namespace f5LHIiGNqUujE6ZKSuU
 
 namespace fkKuMhGPRqKyWvdpRvT
 {
-    public enum h7kQBdGYFhj8veN3ZdS { }
+    public enum FragmentStatusCode { }
 }
 
 namespace lZZJWvYd8PqCjEEnsIw
@@ -200,7 +200,7 @@ namespace lZZJWvYd8PqCjEEnsIw
 
 namespace msoVKEGuxJPoSoRHrEA
 {
-    public enum AeCbaWGse6un4tdGvWQ { }
+    public enum DstAddressMode { }
 }
 
 namespace pn1kYyYnUfC9agXCgV7
@@ -210,5 +210,5 @@ namespace pn1kYyYnUfC9agXCgV7
 
 namespace vifkO4eyZw3k3nykygI
 {
-    public class StatusRequestData { public byte Vd4aGW6Wk; }
+    public class StatusRequestData { public byte Status; }
 }

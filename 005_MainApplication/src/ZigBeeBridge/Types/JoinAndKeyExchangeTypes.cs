@@ -5,8 +5,8 @@ namespace ALC85oAhQgK0ATN7Bpl
 {
     public class EstablishmentStatus
     {
-        public ulong I1EaCpqIl;
-        public global::qGOJSuAuQeCsIUvqhSh.EstablishmentStatusCode Q4vlvjnOT;
+        public ulong Address;
+        public global::qGOJSuAuQeCsIUvqhSh.EstablishmentStatusCode Status;
     }
 }
 
@@ -14,10 +14,10 @@ namespace ASVLkaFn5TxZKuTTWuT
 {
     public class DeviceJoinedInfo
     {
-        public ulong I1EaCpqIl;
-        public ulong Q4vlvjnOT;
-        public ushort oyNSGY5uf;
-        public global::u3r8CVFPexV7xsJM3fP.DeviceJoinedStatus Z81uG74N8;
+        public ulong SrcAddress;
+        public ulong DeviceAddress;
+        public ushort DeviceShortAddress;
+        public global::u3r8CVFPexV7xsJM3fP.DeviceJoinedStatus Status;
     }
 }
 
@@ -25,8 +25,8 @@ namespace AoU6rsAPwkbw3uBZOAH
 {
     public class ChildAddressInfo
     {
-        public ulong I1EaCpqIl;
-        public ulong Q4vlvjnOT;
+        public ulong SrcAddress;
+        public ulong ChildAddress;
     }
 }
 
@@ -84,33 +84,33 @@ namespace Galmevan.ZigBee.Apl
 {
     public class Model35
     {
-        public ulong I1EaCpqIl;
-        public global::WpuPutnA040ibSKcwiY.TransportKeyType Q4vlvjnOT;
-        public OyNSGY5ufPart oyNSGY5uf = new OyNSGY5ufPart();
-        public class OyNSGY5ufPart
+        public ulong SrcAddress;
+        public global::WpuPutnA040ibSKcwiY.TransportKeyType KeyType;
+        public KeyDataPart KeyData = new KeyDataPart();
+        public class KeyDataPart
         {
-            public RS3aAHoR7Part RS3aAHoR7 = new RS3aAHoR7Part();
-            public SdZlbVmDrPart SdZlbVmDr = new SdZlbVmDrPart();
-            public AU4RC99QcPart aU4RC99Qc = new AU4RC99QcPart();
-            public UYIb4AerEPart uYIb4AerE = new UYIb4AerEPart();
-            public class RS3aAHoR7Part { public byte A3TaDT6nS; }
-            public class SdZlbVmDrPart
+            public TrustCenterMasterKeyPart TrustCenterMasterKey = new TrustCenterMasterKeyPart();
+            public NetworkKeyPart NetworkKey = new NetworkKeyPart();
+            public ApplicationMasterOrLinkKeyPart ApplicationMasterOrLinkKey = new ApplicationMasterOrLinkKeyPart();
+            public HighSecurityNetworkKeyPart HighSecurityNetworkKey = new HighSecurityNetworkKeyPart();
+            public class TrustCenterMasterKeyPart { public byte TcMasterKey; }
+            public class NetworkKeyPart
             {
-                public byte A3TaDT6nS;
-                public byte c75lwcdFu;
+                public byte KeySeqNum;
+                public byte NetKey;
             }
-            public class AU4RC99QcPart
+            public class ApplicationMasterOrLinkKeyPart
             {
-                public ulong A3TaDT6nS;
-                public byte c75lwcdFu;
-                public byte[] D1wRni7bW;
+                public ulong PartnerAddr;
+                public byte Initiator;
+                public byte[] Key;
             }
-            public class UYIb4AerEPart
+            public class HighSecurityNetworkKeyPart
             {
-                public byte A3TaDT6nS;
-                public byte[] c75lwcdFu;
-                public byte D1wRni7bW;
-                public ulong GsmekJco1;
+                public byte KeySeqNum;
+                public byte[] NetKey;
+                public byte UseParent;
+                public ulong ParentAddr;
             }
         }
     }
@@ -125,8 +125,8 @@ namespace NPv7UWFbr1Y0DSokvA6
 {
     public class EstablishmentRequest
     {
-        public ulong I1EaCpqIl;
-        public global::pqSLk5FNXpwpJUGM2PY.EstablishmentMethod Q4vlvjnOT;
+        public ulong AInitiatorAddress;
+        public global::pqSLk5FNXpwpJUGM2PY.EstablishmentMethod KeyEstablishmentMethod;
     }
 }
 
@@ -139,9 +139,9 @@ namespace bt
 {
     public class Model33
     {
-        public ulong I1EaCpqIl;
-        public global::uh9yXFAnIKE4HiJepYM.PartnerKeyType Q4vlvjnOT;
-        public ulong oyNSGY5uf;
+        public ulong SrcAddress;
+        public global::uh9yXFAnIKE4HiJepYM.PartnerKeyType KeyType;
+        public ulong PartnerAddress;
     }
 }
 
@@ -149,8 +149,8 @@ namespace icF0Y1FIJH9mxVdXSIL
 {
     public class KeySequenceInfo
     {
-        public ulong I1EaCpqIl;
-        public byte Q4vlvjnOT;
+        public ulong SrcAddress;
+        public byte KeySeqNumber;
     }
 }
 
@@ -158,8 +158,8 @@ namespace ka56WDFuBGJnZIADPPv
 {
     public class ChallengeInfo
     {
-        public ulong I1EaCpqIl;
-        public byte[] Q4vlvjnOT;
+        public ulong InitiatorAddress;
+        public byte[] RandomChallenge;
     }
 }
 
@@ -167,8 +167,8 @@ namespace medFoPAdHCE4TCcXLcu
 {
     public class DeviceStatusInfo
     {
-        public ulong gMFayDxb6;
-        public global::xpphRZFddlLsvo2Wqv1.DeviceStatusCode FTdla5FSY;
+        public ulong Address;
+        public global::xpphRZFddlLsvo2Wqv1.DeviceStatusCode Status;
     }
 }
 
@@ -176,8 +176,8 @@ namespace minuR3FykyPjEuyH4pF
 {
     public class Customer2
     {
-        public byte gMFayDxb6;
-        public byte FTdla5FSY;
+        public byte TxAttempts;
+        public byte TxFailures;
     }
 }
 

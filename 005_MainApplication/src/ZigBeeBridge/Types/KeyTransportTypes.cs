@@ -70,26 +70,26 @@ namespace EfCVYfOJHUkH776wKPL
 {
     public class DeviceAnnounceInfo
     {
-        public ulong vULaJLZuN;
-        public ulong WxFlrjAY6;
-        public ushort RG4STBtNs;
-        public global::hx.DeviceAnnounceStatus X4TyU8cqq;
+        public ulong SrcAddress;
+        public ulong DeviceAddress;
+        public ushort DeviceShortAddress;
+        public global::hx.DeviceAnnounceStatus Status;
     }
 }
 
 namespace H21H7jy3HfD8ntVAUTa
 {
-    public class EntryDetails { public global::ft.StatusCode vULaJLZuN; }
+    public class EntryDetails { public global::ft.StatusCode Status; }
 }
 
 namespace NrAauNOHHjX2hpltFot
 {
     public class BlockDataInfo
     {
-        public byte vULaJLZuN;
-        public byte WxFlrjAY6;
-        public byte RG4STBtNs;
-        public byte[] X4TyU8cqq;
+        public byte BlockNumber;
+        public byte MoreBlocks;
+        public byte DataLen;
+        public byte[] PData;
     }
 }
 
@@ -97,13 +97,13 @@ namespace R3MWYYyrZgjTX3grwL8
 {
     public class CursorPosition
     {
-        public global::gq.TableStatus vULaJLZuN;
-        public global::o9ZiT8taPHySni5icDu.TableId WxFlrjAY6;
-        public byte RG4STBtNs;
-        public byte X4TyU8cqq;
-        public byte RM5JiShr1;
-        public ushort Ao90TLSgp;
-        public byte[] DAr82Ww1M;
+        public global::gq.TableStatus Status;
+        public global::o9ZiT8taPHySni5icDu.TableId IId;
+        public byte Index;
+        public byte Entries;
+        public byte EntrySize;
+        public ushort DataLength;
+        public byte[] Data;
     }
 }
 
@@ -111,8 +111,8 @@ namespace VIROQOO03D8JoTRGSmY
 {
     public class KeySeqInfo
     {
-        public ulong vULaJLZuN;
-        public byte WxFlrjAY6;
+        public ulong SrcAddress;
+        public byte KeySeqNumber;
     }
 }
 
@@ -120,8 +120,8 @@ namespace XHNZ2xO9AwnGD8ZJlnb
 {
     public class BufferChunk
     {
-        public ulong vULaJLZuN;
-        public ulong WxFlrjAY6;
+        public ulong SrcAddress;
+        public ulong ChildAddress;
     }
 }
 
@@ -129,33 +129,33 @@ namespace ZpajxLOk8DUT0P9pFrT
 {
     public class GaugeReading
     {
-        public ulong vULaJLZuN;
-        public global::odbtqqtHNhOjEY0GC3n.TransportKeyType WxFlrjAY6;
-        public RG4STBtNsPart RG4STBtNs = new RG4STBtNsPart();
-        public class RG4STBtNsPart
+        public ulong SrcAddress;
+        public global::odbtqqtHNhOjEY0GC3n.TransportKeyType KeyType;
+        public KeyDataPart KeyData = new KeyDataPart();
+        public class KeyDataPart
         {
-            public RS3aAHoR7Part RS3aAHoR7 = new RS3aAHoR7Part();
-            public SdZlbVmDrPart SdZlbVmDr = new SdZlbVmDrPart();
-            public AU4RC99QcPart aU4RC99Qc = new AU4RC99QcPart();
-            public UYIb4AerEPart uYIb4AerE = new UYIb4AerEPart();
-            public class RS3aAHoR7Part { public byte UKcaG59tI; }
-            public class SdZlbVmDrPart
+            public TrustCenterMasterKeyPart TrustCenterMasterKey = new TrustCenterMasterKeyPart();
+            public NetworkKeyPart NetworkKey = new NetworkKeyPart();
+            public ApplicationMasterOrLinkKeyPart ApplicationMasterOrLinkKey = new ApplicationMasterOrLinkKeyPart();
+            public HighSecurityNetworkKeyPart HighSecurityNetworkKey = new HighSecurityNetworkKeyPart();
+            public class TrustCenterMasterKeyPart { public byte TcMasterKey; }
+            public class NetworkKeyPart
             {
-                public byte UKcaG59tI;
-                public byte RRrlNvkZ5;
+                public byte KeySeqNum;
+                public byte NetKey;
             }
-            public class AU4RC99QcPart
+            public class ApplicationMasterOrLinkKeyPart
             {
-                public ulong UKcaG59tI;
-                public byte RRrlNvkZ5;
-                public byte[] Vn2Rn8fer;
+                public ulong PartnerAddr;
+                public byte Initiator;
+                public byte[] Key;
             }
-            public class UYIb4AerEPart
+            public class HighSecurityNetworkKeyPart
             {
-                public byte UKcaG59tI;
-                public byte[] RRrlNvkZ5;
-                public byte Vn2Rn8fer;
-                public ulong CHOfWsOjR;
+                public byte KeySeqNum;
+                public byte[] NetKey;
+                public byte UseParent;
+                public ulong ParentAddr;
             }
         }
     }
@@ -165,8 +165,8 @@ namespace byLdGkOSTgDwmoj5GQa
 {
     public class KeyEstablishmentInfo
     {
-        public ulong vULaJLZuN;
-        public global::cj.KeyEstablishmentMethod WxFlrjAY6;
+        public ulong InitiatorAddress;
+        public global::cj.KeyEstablishmentMethod KeyEstablishmentMethod;
     }
 }
 
@@ -174,9 +174,9 @@ namespace c6BWi9OAMOTyRA9QSBJ
 {
     public class KeyBinding
     {
-        public ulong vULaJLZuN;
-        public global::lk1D36tkwvF05phQTh2.KeyType WxFlrjAY6;
-        public ulong RG4STBtNs;
+        public ulong SrcAddress;
+        public global::lk1D36tkwvF05phQTh2.KeyType KeyType;
+        public ulong PartnerAddress;
     }
 }
 
@@ -189,8 +189,8 @@ namespace fi
 {
     public class AddressConfirmInfo
     {
-        public ulong vULaJLZuN;
-        public global::qkqywDt9l5qETEMMHmQ.AddressConfirmCode WxFlrjAY6;
+        public ulong Address;
+        public global::qkqywDt9l5qETEMMHmQ.AddressConfirmCode Status;
     }
 }
 
@@ -238,7 +238,7 @@ namespace wAXIlFyzECK4NQg0b08
 {
     public class AddressStatusInfo
     {
-        public ulong vULaJLZuN;
-        public global::AxueWntJtqeSj8aPmhd.AddressStatusCode WxFlrjAY6;
+        public ulong Address;
+        public global::AxueWntJtqeSj8aPmhd.AddressStatusCode Status;
     }
 }

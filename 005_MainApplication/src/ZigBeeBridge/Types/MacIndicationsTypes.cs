@@ -45,9 +45,9 @@ namespace JPfl5ab55XupyXrdyGC
 {
     public class OrphanArgs
     {
-        public ulong XwkabINHC;
-        public byte dT8ldr4Xx;
-        public byte gwWS8frWg;
+        public ulong OrphanAddress;
+        public byte SecurityUse;
+        public byte ACLEntry;
     }
 }
 
@@ -58,12 +58,12 @@ namespace Messages2
 
 namespace NaGu3dbhIUUus7Kmj2p
 {
-    public class RxEnableArgs { public byte XwkabINHC; }
+    public class RxEnableArgs { public byte Status; }
 }
 
 namespace RbPfGMb9gkl6tBJyDlv
 {
-    public class SyncLossArgs { public global::hfO4p7JP9yjW7Wcoykn.SyncLossReason XwkabINHC; }
+    public class SyncLossArgs { public global::hfO4p7JP9yjW7Wcoykn.SyncLossReason Status; }
 }
 
 namespace Receipts
@@ -78,7 +78,7 @@ namespace Rewards
 
 namespace SToL9pb8LblCfUH1TmA
 {
-    public class PollConfirmArgs { public global::df.PollStatus XwkabINHC; }
+    public class PollConfirmArgs { public global::df.PollStatus Status; }
 }
 
 namespace Shifts
@@ -90,10 +90,10 @@ namespace TWJpCfbkdRGL4eljxdO
 {
     public class ConfigValue
     {
-        public ushort XwkabINHC;
-        public byte dT8ldr4Xx;
-        public byte gwWS8frWg;
-        public byte t6FpEjvA3;
+        public ushort DeviceAddress;
+        public byte SecurityUse;
+        public byte ACLEntry;
+        public byte GTSCharacteristics;
     }
 }
 
@@ -106,10 +106,10 @@ namespace WgXfG4b0o8MU3vr5InW
 {
     public class PibAttributeArgs
     {
-        public global::EFITVPJEtSyLBoCjawO.PibStatus XwkabINHC;
-        public global::v1FQBNJc6HBUKcINX8L.PibAttributeId dT8ldr4Xx;
-        public ushort gwWS8frWg;
-        public byte[] t6FpEjvA3;
+        public global::EFITVPJEtSyLBoCjawO.PibStatus Status;
+        public global::v1FQBNJc6HBUKcINX8L.PibAttributeId PIBAttribute;
+        public ushort DataLength;
+        public byte[] PIBAttributeValue;
     }
 }
 
@@ -125,17 +125,17 @@ namespace df
 
 namespace gE60rMMzPMZFK5enYNH
 {
-    public class ValueArgs { public ushort XwkabINHC; }
+    public class ValueArgs { public ushort Value; }
 }
 
 namespace gfB2CSbJ2eJV33Lhr9M
 {
     public class DisassociateArgs
     {
-        public ulong XwkabINHC;
-        public byte dT8ldr4Xx;
-        public byte gwWS8frWg;
-        public global::uyUImfJuxpdKyyRJoJ0.DisassociateReason t6FpEjvA3;
+        public ulong DeviceAddress;
+        public byte SecurityUse;
+        public byte ACLEntry;
+        public global::uyUImfJuxpdKyyRJoJ0.DisassociateReason DisassociateReason;
     }
 }
 
@@ -148,26 +148,26 @@ namespace iz
 {
     public class BeaconNotifyArgs
     {
-        public byte XwkabINHC;
-        public byte dT8ldr4Xx;
-        public byte gwWS8frWg;
-        public ushort[] t6FpEjvA3;
-        public ulong[] Wa6JQmaqZ;
-        public UMlVM3Ha6Part UMlVM3Ha6 = new UMlVM3Ha6Part();
-        public byte[] SN38f99dK;
-        public class UMlVM3Ha6Part
+        public byte BSN;
+        public byte PendAddrSpec;
+        public byte SduLength;
+        public ushort[] AddrList16bit;
+        public ulong[] AddrList64bit;
+        public PanDescriptorPart PanDescriptor = new PanDescriptorPart();
+        public byte[] Sdu;
+        public class PanDescriptorPart
         {
-            public ulong vZyaMvYcc;
-            public ushort e5clun96s;
-            public global::yaJcw6JNySi9AuyCLu2.AddressMode M2rRSS5t7;
-            public byte v6kWBHpeF;
-            public byte kSCJMfrnC;
-            public byte WfPvHQ08T;
-            public byte dic;
-            public ushort CMy3Eb0yJ;
-            public byte did;
-            public byte tpJxwMW9I;
-            public byte[] die;
+            public ulong CoordAddress;
+            public ushort CoordPANId;
+            public global::yaJcw6JNySi9AuyCLu2.AddressMode CoordAddrMode;
+            public byte LogicalChannel;
+            public byte SecurityUse;
+            public byte ACLEntry;
+            public byte SecurityFailure;
+            public ushort SuperFrameSpec;
+            public byte GTSPermit;
+            public byte LinkQuality;
+            public byte[] TimeStamp;
         }
     }
 }
@@ -181,10 +181,10 @@ namespace u4ISDGbas2cT7RHJ5ak
 {
     public class AssociateArgs
     {
-        public ulong XwkabINHC;
-        public byte dT8ldr4Xx;
-        public byte gwWS8frWg;
-        public byte t6FpEjvA3;
+        public ulong DeviceAddress;
+        public byte SecurityUse;
+        public byte ACLEntry;
+        public byte CapabilityInformation;
     }
 }
 
@@ -202,8 +202,8 @@ namespace w8PiLkbSIeUjL54ytfr
 {
     public class AssociateConfirmArgs
     {
-        public ushort XwkabINHC;
-        public global::BWTQgOJnssyhACPg98G.ConfirmStatus dT8ldr4Xx;
+        public ushort AssocShortAddress;
+        public global::BWTQgOJnssyhACPg98G.ConfirmStatus Status;
     }
 }
 
@@ -211,8 +211,8 @@ namespace yTkmbEbHcPBqumF3qii
 {
     public class GtsConfirmArgs
     {
-        public global::tEgOqHJIWiJGLHyMu6K.GtsStatus XwkabINHC;
-        public byte dT8ldr4Xx;
+        public global::tEgOqHJIWiJGLHyMu6K.GtsStatus Status;
+        public byte GTSCharacteristics;
     }
 }
 

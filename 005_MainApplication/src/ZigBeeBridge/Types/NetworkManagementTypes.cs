@@ -20,10 +20,10 @@ namespace Hx8fyic0HCihSV9wHxY
 {
     public class StreamData
     {
-        public ushort xoJa3BI57;
-        public ushort kUTlGruLK;
-        public byte Ur7SlUDYV;
-        public byte[] qsmXYYCNl;
+        public ushort DestAddress;
+        public ushort NWKAddress;
+        public byte LengthOfTheUserDescriptor;
+        public byte[] UserDesc;
     }
 }
 
@@ -41,8 +41,8 @@ namespace NPIrI7ckdTkopbEgk5f
 {
     public class MessageData
     {
-        public ushort QuPani57d;
-        public byte HT3lcIWp5;
+        public ushort DestAddress;
+        public byte StartIndex;
     }
 }
 
@@ -80,9 +80,9 @@ namespace Users
 {
     public class JoinRequestData
     {
-        public ushort QuPani57d;
-        public ulong HT3lcIWp5;
-        public byte otQSHWuA1;
+        public ushort DestAddress;
+        public ulong DevIEEEAddr;
+        public byte CapabilityInfo;
     }
 }
 
@@ -90,13 +90,13 @@ namespace We207ic9B95miw6UKCU
 {
     public class EnergyScanResultData
     {
-        public ushort QuPani57d;
-        public global::jM7JxVc5gJmOnKqaqPm.ScanStatus HT3lcIWp5;
-        public uint otQSHWuA1;
-        public ushort sNiYSDk11;
-        public ushort PeUJGlKB4;
-        public byte YiOt2uJg1;
-        public byte[] Fke8PUsqJ;
+        public ushort DestAddress;
+        public global::jM7JxVc5gJmOnKqaqPm.ScanStatus Status;
+        public uint ScannedChannels;
+        public ushort TotalTransmissions;
+        public ushort TransmissionFailures;
+        public byte ScannedChannelListCount;
+        public byte[] EnergyValues;
     }
 }
 
@@ -104,9 +104,9 @@ namespace WvHletcSmA2obDnBdwS
 {
     public class DeviceAddressRequestData
     {
-        public ushort QuPani57d;
-        public ulong HT3lcIWp5;
-        public byte otQSHWuA1;
+        public ushort DestAddress;
+        public ulong DeviceAddress;
+        public byte Options;
     }
 }
 
@@ -114,8 +114,8 @@ namespace XH5S93cHhdTrm9RuAah
 {
     public class EventData
     {
-        public ushort QuPani57d;
-        public byte HT3lcIWp5;
+        public ushort DestAddress;
+        public byte Track;
     }
 }
 
@@ -123,29 +123,29 @@ namespace ZigBeeBridge
 {
     public class ApsKeyPairRequestData
     {
-        public AibAttribute QuPani57d;
-        public HT3lcIWp5Part HT3lcIWp5 = new HT3lcIWp5Part();
-        public class HT3lcIWp5Part
+        public AibAttribute AIBAttribute;
+        public AIBAttributeValuePart AIBAttributeValue = new AIBAttributeValuePart();
+        public class AIBAttributeValuePart
         {
-            public VZyaMvYccPart vZyaMvYcc = new VZyaMvYccPart();
-            public ulong e5clun96s;
-            public byte M2rRSS5t7;
-            public class VZyaMvYccPart
+            public ApsDeviceKeyPairSetPart ApsDeviceKeyPairSet = new ApsDeviceKeyPairSetPart();
+            public ulong ApsTrustCenterAddress;
+            public byte ApsDeviceKeyPairCurrent;
+            public class ApsDeviceKeyPairSetPart
             {
-                public ulong UKcaG59tI;
-                public byte[] RRrlNvkZ5;
-                public byte[] Vn2Rn8fer;
-                public uint CHOfWsOjR;
-                public uint o2dJ2QNjs;
+                public ulong DeviceAddress;
+                public byte[] MasterKey;
+                public byte[] LinkKey;
+                public uint OutgoingFrameCounter;
+                public uint IncomingFrameCounter;
             }
         }
     }
     public class ChannelData
     {
-        public ushort xoJa3BI57;
-        public byte kUTlGruLK;
-        public ChannelCode K1ZaRUKI5;
-        public byte isolxgG6Q;
+        public ushort DestAddress;
+        public byte StartIndex;
+        public ChannelCode Status;
+        public byte Channel;
     }
     public class FileData
     {
@@ -157,17 +157,17 @@ namespace ZigBeeBridge
         public byte NumOutClusters;
         public ushort[] OutClusterList;
         public ushort xoJa3BI57;
-        public ushort kUTlGruLK;
+        public ushort NWKAddress;
         public ushort Ur7SlUDYV;
         public byte qsmXYYCNl;
         public ushort[] SvJJBGX1O;
-        public byte dbr;
+        public byte NumOfOutCluster;
         public ushort[] wx48O89ON;
     }
     public class PacketData
     {
-        public ushort QuPani57d;
-        public byte HT3lcIWp5;
+        public ushort DestAddress;
+        public byte StartIndex;
         public SasSource Source;
     }
 }
@@ -176,10 +176,10 @@ namespace hl
 {
     public class ScanRequestData
     {
-        public ushort xoJa3BI57;
-        public uint kUTlGruLK;
-        public byte Ur7SlUDYV;
-        public byte qsmXYYCNl;
+        public ushort DestAddress;
+        public uint ScanChannels;
+        public byte ScanDuration;
+        public byte StartIndex;
     }
 }
 
@@ -192,20 +192,20 @@ namespace u3lVuWcJxGhgtedkrEM
 {
     public class NetworkUpdateRequestData
     {
-        public ushort QuPani57d;
-        public uint HT3lcIWp5;
-        public byte otQSHWuA1;
-        public global::yQQo2nSPqXm1uNOtS2M.AdditionalParameterType sNiYSDk11;
-        public PeUJGlKB4Part PeUJGlKB4 = new PeUJGlKB4Part();
-        public class PeUJGlKB4Part
+        public ushort DestAddress;
+        public uint ScanChannels;
+        public byte ScanDuration;
+        public global::yQQo2nSPqXm1uNOtS2M.AdditionalParameterType AddParameter;
+        public AddedParametersPart AddedParameters = new AddedParametersPart();
+        public class AddedParametersPart
         {
-            public byte vZyaMvYcc;
-            public byte e5clun96s;
-            public M2rRSS5t7Part M2rRSS5t7 = new M2rRSS5t7Part();
-            public class M2rRSS5t7Part
+            public byte ScanCount;
+            public byte NwkUpdateId;
+            public NwkUpdateIdAndNwkManagerAddrPart NwkUpdateIdAndNwkManagerAddr = new NwkUpdateIdAndNwkManagerAddrPart();
+            public class NwkUpdateIdAndNwkManagerAddrPart
             {
-                public byte UKcaG59tI;
-                public ushort RRrlNvkZ5;
+                public byte NwkUpdateId;
+                public ushort NwkManagerAddr;
             }
         }
     }

@@ -48,84 +48,84 @@ namespace Timeline
 
 namespace ZigBeeBridge
 {
-    public class AddedItemData { public DeviceState HqHa8GLHR; }
+    public class AddedItemData { public DeviceState Status; }
     public class AttributeControlData
     {
-        public byte Id8a2YOqi;
-        public byte aV9lTLmGO;
-        public ushort nspSnpaWe;
-        public ushort SpEi2U9Cn;
-        public byte SSoJLL7OB;
+        public byte NextFragmentPresent;
+        public byte DstEndPoint;
+        public ushort ObjHandle;
+        public ushort AttrType;
+        public byte IsEnabled;
     }
     public enum ChannelState { }
     public class ChannelStatusData
     {
-        public ChannelState HqHa8GLHR;
-        public byte K1ZaRUKI5;
+        public ChannelState State;
+        public byte Status;
     }
     public class DeviceAddressData
     {
-        public byte HqHa8GLHR;
-        public byte edulAA0na;
-        public ushort I0VSQ9bia;
-        public byte Qa6d57k86;
-        public ushort IvOJXehT0;
-        public byte K1ZaRUKI5;
-        public ulong isolxgG6Q;
+        public byte NextFragmentPresent;
+        public byte SrcEndPoint;
+        public ushort DstAddr;
+        public byte DstEndPoint;
+        public ushort Reason;
+        public byte Status;
+        public ulong DeviceAddr;
     }
     public enum DeviceState { }
-    public class IRemovedItem { public ushort HqHa8GLHR; }
+    public class IRemovedItem { public ushort Seed; }
     public class InvoiceLine
     {
-        public byte Id8a2YOqi;
-        public byte aV9lTLmGO;
-        public byte nspSnpaWe;
-        public byte SpEi2U9Cn;
+        public byte NextFragmentPresent;
+        public byte DstEndPoint;
+        public byte SendUnknownConfigurationResponse;
+        public byte Origin;
     }
     public class Metric
     {
-        public ushort HqHa8GLHR;
-        public ulong edulAA0na;
-        public ulong I0VSQ9bia;
-        public ushort Qa6d57k86;
-        public uint IvOJXehT0;
-        public byte KuQKyrFRI;
-        public byte hAg8YIIVt;
-        public byte WrDyApRgG;
-        public ulong UTgN9CU8K;
-        public byte[] x7EO5otu3;
-        public byte[] KoG0imCg9;
-        public byte CT4pCOTPj;
-        public byte[] HoIxguTZU;
-        public byte s5ZQ8OcI3;
-        public byte dhf;
-        public ushort FcMqvdZXd;
-        public byte UA0toVFDt;
-        public ushort xdIXG2o7L;
-        public ushort TwuiIahif;
-        public ushort ntrYMfvwf;
-        public ushort MiajSoty5;
-        public byte uEUM6E64M;
-        public byte fYtVY9KwN;
-        public byte en0H5ub3N;
-        public byte dhg;
+        public ushort ShortAddress;
+        public ulong ExtendedPANId;
+        public ulong APSUseExtendedPANId;
+        public ushort PANId;
+        public uint ChannelsMask;
+        public byte ProtocolVersion;
+        public byte StackProfile;
+        public byte StartupControl;
+        public ulong TrustCenterAddress;
+        public byte[] TrustCenterMasterKey;
+        public byte[] NetworkKey;
+        public byte UseInsecureJoin;
+        public byte[] PreconfiguredTrustCenterLinkKey;
+        public byte ActiveNwkKeySeqNumber;
+        public byte NetworkKeyType;
+        public ushort NetworkManagerAddress;
+        public byte ScanAttempts;
+        public ushort TimeBetweenScans;
+        public ushort RejoinInterval;
+        public ushort MaximumRejoinInterval;
+        public ushort IndirectPollRate;
+        public byte ParentLinkRetryThreshold;
+        public byte IsConcentrator;
+        public byte ConcentratorRadius;
+        public byte ConcentratorDiscoveryTime;
     }
     public enum NetworkStatusCode { }
-    public class NetworkStatusData { public NetworkStatusCode HqHa8GLHR; }
+    public class NetworkStatusData { public NetworkStatusCode Status; }
     public class ReceivedMessage
     {
         public byte HqHa8GLHR;
         public global::SMXX5r45AsJF6TEXYbA.UpgradeStatus Status;
     }
     public enum ResultCode { }
-    public class ResultStatusData { public ResultCode HqHa8GLHR; }
+    public class ResultStatusData { public ResultCode Status; }
     public class ScanReportData
     {
-        public byte HqHa8GLHR;
-        public byte edulAA0na;
-        public ushort I0VSQ9bia;
-        public ushort Qa6d57k86;
-        public ushort IvOJXehT0;
+        public byte NextFragmentPresent;
+        public byte SrcEndPoint;
+        public ushort InvokeId;
+        public ushort DataRequestId;
+        public ushort ScanReportNo;
     }
     public class SyncEventArgs : EventArgs { public readonly AddressRequestData Payload; public SyncEventArgs(AddressRequestData payload) { Payload = payload; } }
 }

@@ -63,7 +63,7 @@ namespace App.Events.UserLoggedOut
 
 namespace BFcag7vF2Ttakur7YWg
 {
-    public class LoginInfo { public global::XAnm1q4dTC7CrsnHFCo.DeviceMode dhm; }
+    public class LoginInfo { public global::XAnm1q4dTC7CrsnHFCo.DeviceMode Status; }
 }
 
 namespace CHViRi4K1pbZyBreNkv
@@ -73,12 +73,12 @@ namespace CHViRi4K1pbZyBreNkv
 
 namespace KyBM6XvznEm7Rtxs6TS
 {
-    public class PermitJoinPayload { public byte dhv; }
+    public class PermitJoinPayload { public byte Status; }
 }
 
 namespace L7bIonvrXGixxkn19Nk
 {
-    public class FinishedTask { public byte dht; }
+    public class FinishedTask { public byte Status; }
 }
 
 namespace Mdx8H3vbDvWN0Pnmb8g
@@ -109,8 +109,8 @@ namespace QsPovMvL8mfZB4Ifxqn
 {
     public class DeviceAttachInfo
     {
-        public global::CHViRi4K1pbZyBreNkv.SapStatus dhq;
-        public global::Q5dvGd41kxIsOQ4Icrl.SapId E1XlfAxXD;
+        public global::CHViRi4K1pbZyBreNkv.SapStatus Status;
+        public global::Q5dvGd41kxIsOQ4Icrl.SapId SapID;
     }
 }
 
@@ -118,28 +118,28 @@ namespace RHOFRNvQ7p6s1R18yKg
 {
     public class LogoutInfo
     {
-        public global::duf5j24ndx3DN6qpGMG.RadioStatus dhn;
-        public byte E1XlfAxXD;
-        public M4CSXEFLiPart m4CSXEFLi = new M4CSXEFLiPart();
-        public class M4CSXEFLiPart
+        public global::duf5j24ndx3DN6qpGMG.RadioStatus Status;
+        public byte UARTTxBlocking;
+        public SAPHandlerModesPart SAPHandlerModes = new SAPHandlerModesPart();
+        public class SAPHandlerModesPart
         {
-            public global::wuPJUp4N9Q85PPB0wCa.McpsHandlerMode vZyaMvYcc;
-            public global::dc.MlmeHandlerMode e5clun96s;
-            public global::Mm0QXG4cTPgXn9OJMIc.AspHandlerMode M2rRSS5t7;
-            public global::bm.NldeHandlerMode v6kWBHpeF;
-            public global::cwVPNc4vH4ilFqrkI50.NlmeHandlerMode kSCJMfrnC;
-            public global::T2abQI4bbtXAoV7yRd8.ApsdeHandlerMode WfPvHQ08T;
-            public global::binSb14yVkv0VoVcUBN.ApsmeHandlerMode dho;
-            public global::bz.AfdeHandlerMode CMy3Eb0yJ;
-            public global::dbKVaO4QTuqvb03AnFS.ZdpHandlerMode dhp;
-            public global::qVPlko4LXfPlg9IBUnb.HealthcareHandlerMode tpJxwMW9I;
+            public global::wuPJUp4N9Q85PPB0wCa.McpsHandlerMode MCPS;
+            public global::dc.MlmeHandlerMode MLME;
+            public global::Mm0QXG4cTPgXn9OJMIc.AspHandlerMode ASP;
+            public global::bm.NldeHandlerMode NLDE;
+            public global::cwVPNc4vH4ilFqrkI50.NlmeHandlerMode NLME;
+            public global::T2abQI4bbtXAoV7yRd8.ApsdeHandlerMode APSDE;
+            public global::binSb14yVkv0VoVcUBN.ApsmeHandlerMode APSME;
+            public global::bz.AfdeHandlerMode AFDE;
+            public global::dbKVaO4QTuqvb03AnFS.ZdpHandlerMode ZDP;
+            public global::qVPlko4LXfPlg9IBUnb.HealthcareHandlerMode Healthcare;
         }
     }
 }
 
 namespace SMHJTOv3YKJrgthjps2
 {
-    public class CommandInfo { public byte dhu; }
+    public class CommandInfo { public byte Status; }
 }
 
 namespace T2abQI4bbtXAoV7yRd8
@@ -154,7 +154,7 @@ namespace XAnm1q4dTC7CrsnHFCo
 
 namespace XyuymIMJwT9hvMlh0KW
 {
-    public class ApsSetStatusData { public global::Mf2SFSMAlSuyeBXIRkE.ApsSetStatusCode dhy; }
+    public class ApsSetStatusData { public global::Mf2SFSMAlSuyeBXIRkE.ApsSetStatusCode ApsSetStatus; }
 }
 
 namespace binSb14yVkv0VoVcUBN
@@ -179,7 +179,7 @@ namespace cwVPNc4vH4ilFqrkI50
 
 namespace dPJP1svKoGMZYraXQq6
 {
-    public class DeviceDetachInfo { public byte dhr; }
+    public class DeviceDetachInfo { public byte Status; }
 }
 
 namespace dbKVaO4QTuqvb03AnFS
@@ -201,11 +201,11 @@ namespace emwyYmMSPmptAuZjgBS
 {
     public class ApsKeyPayload
     {
-        public ulong dhx;
-        public global::ic.ApsKeyType E1XlfAxXD;
-        public uint m4CSXEFLi;
-        public uint BkVdkZPs6;
-        public byte[] rAJJuotHY;
+        public ulong DeviceIEEEAddress;
+        public global::ic.ApsKeyType ApsKeyType;
+        public uint IncomingFrameCounter;
+        public uint OutgoingFrameCounter;
+        public byte[] ApsDeviceKey;
     }
 }
 
@@ -221,12 +221,12 @@ namespace ic
 
 namespace lV65Qnv1aphO74cGwbF
 {
-    public class NetworkStatePayload { public byte dhs; }
+    public class NetworkStatePayload { public byte Status; }
 }
 
 namespace mp5mTsMaLSWKtnEsZYX
 {
-    public class ApsLinkPayload { public byte dhw; }
+    public class ApsLinkPayload { public byte Status; }
 }
 
 namespace qVPlko4LXfPlg9IBUnb
@@ -238,11 +238,11 @@ namespace vZCJPJvyafYuKJmp5lf
 {
     public class ConfigSaveInfo
     {
-        public ushort dhl;
-        public byte E1XlfAxXD;
-        public byte m4CSXEFLi;
-        public byte BkVdkZPs6;
-        public byte[] rAJJuotHY;
+        public ushort MessageAddress;
+        public byte Status;
+        public byte OpcodeGroup;
+        public byte OpcodeMessagetype;
+        public byte[] Data;
     }
 }
 

@@ -18,7 +18,7 @@ namespace DxZEqXouCY8xr2RNdiS
 
 namespace GHM5tOok0TrZX703Sgt
 {
-    public class DeviceData { public byte x96al88Wg; }
+    public class DeviceData { public byte EPNumber; }
 }
 
 namespace HPvYLxoVLXC1FrtCVAG
@@ -33,7 +33,7 @@ namespace IBRFE60cqh14YWrcWfK
 
 namespace It4hA90hj49BbX3EK78
 {
-    public class CommandEventArgs : EventArgs { public readonly global::l.Rrac3Oot23aVQEcmEIJ Payload; public CommandEventArgs(global::l.Rrac3Oot23aVQEcmEIJ payload) { Payload = payload; } }
+    public class CommandEventArgs : EventArgs { public readonly global::l.ResetRequest Payload; public CommandEventArgs(global::l.ResetRequest payload) { Payload = payload; } }
 }
 
 namespace JhsRnclnnPel5qn5rco
@@ -43,7 +43,7 @@ namespace JhsRnclnnPel5qn5rco
 
 namespace K5LxdJlkniDtxUunAEC
 {
-    public enum S5nMaIlpoNOEdMbxKue { }
+    public enum ResetTypeCode { }
 }
 
 namespace KJOwnflNON5a13Twr4o
@@ -53,7 +53,7 @@ namespace KJOwnflNON5a13Twr4o
 
 namespace PObYb5oHipCJvDogIKR
 {
-    public class EndPointRemoveInfo { public byte x96al88Wg; }
+    public class EndPointRemoveInfo { public byte EPNumber; }
 }
 
 namespace PT5fMpl5AU39iIvDN5e
@@ -95,17 +95,17 @@ namespace VsLQ4boP4rOYR7Gh6hv
 {
     public class StackConfig
     {
-        public byte FdEaf2Xok;
-        public global::y5f48WlHf3xby1o22qM.McpsMode F9NlSuq8n;
-        public global::PT5fMpl5AU39iIvDN5e.MlmeMode TXySjViCk;
-        public global::gx.AspMode CETIxXO1C;
-        public global::ibB0uHlhrUaiibIkLM4.NldeMode H1MKDp9PB;
-        public global::xTsusjlV3RwPUS9sTSH.NlmeMode cxo;
-        public global::llsx8sldnfi0VredwRD.ApsdeMode RaO8xvZC2;
-        public global::JhsRnclnnPel5qn5rco.AfdeMode XAkw1YQQi;
-        public global::BeE6mJlu1GlNcxDjVhq.ApsmeMode MkEjMhRZP;
-        public global::qKNNNUlPToQVmCg4fJ3.ZdpMode xLQg9GAOs;
-        public global::KJOwnflNON5a13Twr4o.HealthCareMode VNkYuFlSS;
+        public byte UARTTxBlocking;
+        public global::y5f48WlHf3xby1o22qM.McpsMode MCPS;
+        public global::PT5fMpl5AU39iIvDN5e.MlmeMode MLME;
+        public global::gx.AspMode ASP;
+        public global::ibB0uHlhrUaiibIkLM4.NldeMode NLDE;
+        public global::xTsusjlV3RwPUS9sTSH.NlmeMode NLME;
+        public global::llsx8sldnfi0VredwRD.ApsdeMode APSDE;
+        public global::JhsRnclnnPel5qn5rco.AfdeMode AFDE;
+        public global::BeE6mJlu1GlNcxDjVhq.ApsmeMode APSME;
+        public global::qKNNNUlPToQVmCg4fJ3.ZdpMode ZDP;
+        public global::KJOwnflNON5a13Twr4o.HealthCareMode HealthCare;
     }
 }
 
@@ -131,12 +131,12 @@ namespace hd
 
 namespace hm
 {
-    public class ResultEventArgs : EventArgs { public readonly global::uS7mlWo9cKyd1EHXQQK.vAoy7VoCtucy3rQvouJ Payload; public ResultEventArgs(global::uS7mlWo9cKyd1EHXQQK.vAoy7VoCtucy3rQvouJ payload) { Payload = payload; } }
+    public class ResultEventArgs : EventArgs { public readonly global::uS7mlWo9cKyd1EHXQQK.StartupResult Payload; public ResultEventArgs(global::uS7mlWo9cKyd1EHXQQK.StartupResult payload) { Payload = payload; } }
 }
 
 namespace iHRFFso8dGQ1Sba94yo
 {
-    public class ActiveEndPointInfo { public byte x96al88Wg; }
+    public class ActiveEndPointInfo { public byte EndPoint; }
 }
 
 namespace ibB0uHlhrUaiibIkLM4
@@ -151,7 +151,7 @@ namespace j1KKDQ0nEFSFTaKXlN7
 
 namespace l
 {
-    public class Rrac3Oot23aVQEcmEIJ { public global::K5LxdJlkniDtxUunAEC.S5nMaIlpoNOEdMbxKue x96al88Wg; }
+    public class ResetRequest { public global::K5LxdJlkniDtxUunAEC.ResetTypeCode ResetType; }
 }
 
 namespace llsx8sldnfi0VredwRD
@@ -186,7 +186,7 @@ namespace r99TbC0v4uMxmL1pDri
 
 namespace uS7mlWo9cKyd1EHXQQK
 {
-    public class vAoy7VoCtucy3rQvouJ { }
+    public class StartupResult { }
 }
 
 namespace wtMN6g0PBfPt5srNOoE

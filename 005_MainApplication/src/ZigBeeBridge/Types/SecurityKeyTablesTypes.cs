@@ -55,10 +55,10 @@ namespace JvHHlhEyh2CaeR8INq3
 {
     public class TableEntryPageInfo
     {
-        public global::ytXOmXSV6lMrs8Rm3El.TableEntryIdType czk;
-        public byte rd1lXemfH;
-        public byte czl;
-        public byte nXe0Tvn0g;
+        public global::ytXOmXSV6lMrs8Rm3El.TableEntryIdType IId;
+        public byte Index;
+        public byte Entries;
+        public byte EntrySize;
     }
 }
 
@@ -66,9 +66,9 @@ namespace LubwxLEIuNXJH8EQZyx
 {
     public class KeyRequestInfo
     {
-        public ulong czg;
-        public global::k.KeyRequestType rd1lXemfH;
-        public ulong czh;
+        public ulong DestAddress;
+        public global::k.KeyRequestType KeyType;
+        public ulong PartnerAddress;
     }
 }
 
@@ -81,8 +81,8 @@ namespace RYVdXnEbqLn2ZmoVW6V
 {
     public class AcceptanceInfo
     {
-        public ulong czj;
-        public byte rd1lXemfH;
+        public ulong InitiatorAddress;
+        public byte Accept;
     }
 }
 
@@ -90,53 +90,53 @@ namespace UQW3bIEFJApljgUn9e1
 {
     public class SecurityTableInfo
     {
-        public global::Wn93rFSdyI9lYspQteq.SecurityTableId czm;
-        public byte rd1lXemfH;
-        public byte czn;
-        public byte nXe0Tvn0g;
-        public CI2JClAaFPart CI2JClAaF = new CI2JClAaFPart();
-        public class CI2JClAaFPart
+        public global::Wn93rFSdyI9lYspQteq.SecurityTableId IId;
+        public byte Index;
+        public byte Entries;
+        public byte EntrySize;
+        public DataPart Data = new DataPart();
+        public class DataPart
         {
-            public byte[] vZyaMvYcc;
-            public byte[] e5clun96s;
-            public M2rRSS5t7Part M2rRSS5t7 = new M2rRSS5t7Part();
-            public ulong v6kWBHpeF;
-            public ushort kSCJMfrnC;
-            public WfPvHQ08TPart WfPvHQ08T = new WfPvHQ08TPart();
-            public CzoPart czo = new CzoPart();
-            public byte CMy3Eb0yJ;
-            public uint czp;
-            public ulong tpJxwMW9I;
-            public CzqPart czq = new CzqPart();
-            public byte uaABtJ6sA;
-            public byte H4TTxplii;
-            public byte ZtgbgbxCj;
-            public byte aIMAqpu28;
-            public class M2rRSS5t7Part
+            public byte[] SASApsTcMasterKey;
+            public byte[] SASApsTcLinkKey;
+            public ApsDeviceKeyPairSetPart ApsDeviceKeyPairSet = new ApsDeviceKeyPairSetPart();
+            public ulong ApsTrustCenterAddress;
+            public ushort ApsSecurityTimeoutPeriod;
+            public ApsAddressMapPart ApsAddressMap = new ApsAddressMapPart();
+            public ApsBindingTablePart ApsBindingTable = new ApsBindingTablePart();
+            public byte ApsDesignatedCoordinator;
+            public uint ApsChannelMask;
+            public ulong ApsUseExtendedPANID;
+            public ApsGroupTablePart ApsGroupTable = new ApsGroupTablePart();
+            public byte ApsNonmemberRadius;
+            public byte ApsUseInsecureJoin;
+            public byte ApsInterframeDelay;
+            public byte ApsMaxWindowSize;
+            public class ApsDeviceKeyPairSetPart
             {
-                public byte UKcaG59tI;
-                public byte[] RRrlNvkZ5;
-                public global::s1LqGuSn0WPU2iul7cM.DeviceKeyType Vn2Rn8fer;
-                public uint CHOfWsOjR;
-                public uint o2dJ2QNjs;
+                public byte DeviceAddressIndex;
+                public byte[] Key;
+                public global::s1LqGuSn0WPU2iul7cM.DeviceKeyType KeyType;
+                public uint OutgoingFrameCounter;
+                public uint IncomingFrameCounter;
             }
-            public class WfPvHQ08TPart
+            public class ApsAddressMapPart
             {
-                public ulong UKcaG59tI;
-                public ushort RRrlNvkZ5;
+                public ulong IEEEAddr;
+                public ushort NwkAddr;
             }
-            public class CzoPart
+            public class ApsBindingTablePart
             {
-                public byte UKcaG59tI;
-                public ushort RRrlNvkZ5;
-                public byte Vn2Rn8fer;
-                public byte CHOfWsOjR;
-                public ushort[] o2dJ2QNjs;
+                public byte SrcEndPoint;
+                public ushort Destination;
+                public byte DstEndPoint;
+                public byte ClusterCount;
+                public ushort[] ClusterId;
             }
-            public class CzqPart
+            public class ApsGroupTablePart
             {
-                public ushort UKcaG59tI;
-                public byte RRrlNvkZ5;
+                public ushort GroupID;
+                public byte EndPoint;
             }
         }
     }
@@ -151,9 +151,9 @@ namespace ZvIwTDEcGErbSSaLXgq
 {
     public class ChallengeRequest
     {
-        public ulong cze;
-        public global::hoX38TS83agmGbyuQMI.ChallengeAction rd1lXemfH;
-        public byte[] czf;
+        public ulong ParnerAddress;
+        public global::hoX38TS83agmGbyuQMI.ChallengeAction Action;
+        public byte[] RandomChallenge;
     }
 }
 
@@ -161,8 +161,8 @@ namespace cKHXl3EEnYtECB5u4fS
 {
     public class ParentChildAddresses
     {
-        public ulong czd;
-        public ulong rd1lXemfH;
+        public ulong ParentAddress;
+        public ulong ChildAddress;
     }
 }
 
@@ -170,8 +170,8 @@ namespace cp
 {
     public class KeySequenceInfo
     {
-        public ulong czi;
-        public byte rd1lXemfH;
+        public ulong DestAddress;
+        public byte KeySeqNumber;
     }
 }
 
@@ -192,7 +192,7 @@ namespace s1LqGuSn0WPU2iul7cM
 
 namespace v0skkvEQOWD1qJjMTA3
 {
-    public class ResetInfo { public global::E1QR3rSuhiNAhUnT5kW.ResetType czr; }
+    public class ResetInfo { public global::E1QR3rSuhiNAhUnT5kW.ResetType ResetType; }
 }
 
 namespace wNdcppELt4hj5KHsBjN

@@ -5,13 +5,13 @@ namespace App.ConnectionClosed
 {
     public class BindRequestArgs
     {
-        public ushort czs;
-        public ulong czt;
-        public byte tCsSditaD;
-        public ushort KKk2oqYXs;
-        public byte Yn6JC39lc;
-        public ulong Zfbw5Zp8w;
-        public byte czu;
+        public ushort DestAddress;
+        public ulong SrcAddr;
+        public byte SrcEndPoint;
+        public ushort ClusterId;
+        public byte DstAddrMode;
+        public ulong DstAddr;
+        public byte DstEndPoint;
     }
     public class ConnectionClosedArgs : EventArgs { public readonly global::App.ErrorRaised.PowerDescriptorRequestArgs Payload; public ConnectionClosedArgs(global::App.ErrorRaised.PowerDescriptorRequestArgs payload) { Payload = payload; } }
 }
@@ -21,13 +21,13 @@ namespace App.ConnectionOpened
     public class ConnectionOpenedArgs : EventArgs { public readonly UnbindRequestArgs Payload; public ConnectionOpenedArgs(UnbindRequestArgs payload) { Payload = payload; } }
     public class UnbindRequestArgs
     {
-        public ushort czv;
-        public ulong czw;
-        public byte tCsSditaD;
-        public ushort KKk2oqYXs;
-        public byte Yn6JC39lc;
-        public ulong Zfbw5Zp8w;
-        public byte czx;
+        public ushort DestAddress;
+        public ulong SrcAddr;
+        public byte SrcEndPoint;
+        public ushort ClusterId;
+        public byte DstAddrMode;
+        public ulong DstAddr;
+        public byte DstEndPoint;
     }
 }
 
@@ -36,8 +36,8 @@ namespace App.ErrorRaised
     public class ErrorRaisedArgs : EventArgs { public readonly global::App.ConnectionClosed.BindRequestArgs Payload; public ErrorRaisedArgs(global::App.ConnectionClosed.BindRequestArgs payload) { Payload = payload; } }
     public class PowerDescriptorRequestArgs
     {
-        public ushort czy;
-        public ushort czz;
+        public ushort DestAddress;
+        public ushort NwkAddressOfInterest;
     }
 }
 
@@ -46,8 +46,8 @@ namespace App.FileOpened
     public class FileOpenedArgs : EventArgs { public readonly global::App.MessageSent.NwkAddressRequestArgs Payload; public FileOpenedArgs(global::App.MessageSent.NwkAddressRequestArgs payload) { Payload = payload; } }
     public class NodeDescriptorRequestArgs
     {
-        public ushort daa;
-        public ushort dab;
+        public ushort DestAddress;
+        public ushort NwkAddressOfInterest;
     }
 }
 
@@ -56,24 +56,24 @@ namespace App.FileSaved
     public class FileSavedArgs : EventArgs { public readonly global::App.RequestReceived.IeeeAddressRequestArgs Payload; public FileSavedArgs(global::App.RequestReceived.IeeeAddressRequestArgs payload) { Payload = payload; } }
     public class PermitJoiningRequestArgs
     {
-        public ushort dac;
-        public byte dad;
+        public ushort DestAddress;
+        public byte PermitDuration;
     }
 }
 
 namespace App.FocusChanged
 {
     public class FocusChangedArgs : EventArgs { public readonly global::App.TaskStarted.SimpleDescriptorRequestArgs Payload; public FocusChangedArgs(global::App.TaskStarted.SimpleDescriptorRequestArgs payload) { Payload = payload; } }
-    public class RoutingCheckRequestArgs { public byte dae; }
+    public class RoutingCheckRequestArgs { public byte CheckNeighborTableForRouting; }
 }
 
 namespace App.MessageReceived
 {
     public class DeviceAnnounceArgs
     {
-        public ushort daf;
-        public ushort dag;
-        public ulong tCsSditaD;
+        public ushort DestAddress;
+        public ushort NWKAddr;
+        public ulong IEEEAddr;
     }
     public class MessageReceivedArgs : EventArgs { public readonly global::App.FileOpened.NodeDescriptorRequestArgs Payload; public MessageReceivedArgs(global::App.FileOpened.NodeDescriptorRequestArgs payload) { Payload = payload; } }
 }
@@ -83,10 +83,10 @@ namespace App.MessageSent
     public class MessageSentArgs : EventArgs { public readonly global::App.FileSaved.PermitJoiningRequestArgs Payload; public MessageSentArgs(global::App.FileSaved.PermitJoiningRequestArgs payload) { Payload = payload; } }
     public class NwkAddressRequestArgs
     {
-        public ushort dah;
-        public ulong dai;
-        public byte tCsSditaD;
-        public byte KKk2oqYXs;
+        public ushort DestAddress;
+        public ulong IEEEAddress;
+        public byte RequestType;
+        public byte StartIndex;
     }
 }
 
@@ -94,10 +94,10 @@ namespace App.RequestReceived
 {
     public class IeeeAddressRequestArgs
     {
-        public ushort daj;
-        public ushort dak;
-        public byte tCsSditaD;
-        public byte KKk2oqYXs;
+        public ushort DestAddress;
+        public ushort NWKAddress;
+        public byte RequestType;
+        public byte StartIndex;
     }
     public class RequestReceivedArgs : EventArgs { public readonly global::App.ResponseReceived.ActiveEndpointRequestArgs Payload; public RequestReceivedArgs(global::App.ResponseReceived.ActiveEndpointRequestArgs payload) { Payload = payload; } }
 }
@@ -106,8 +106,8 @@ namespace App.ResponseReceived
 {
     public class ActiveEndpointRequestArgs
     {
-        public ushort dal;
-        public ushort dam;
+        public ushort DestAddress;
+        public ushort NWKAddress;
     }
     public class ResponseReceivedArgs : EventArgs { public readonly global::App.SelectionChanged.ChildTableRequestArgs Payload; public ResponseReceivedArgs(global::App.SelectionChanged.ChildTableRequestArgs payload) { Payload = payload; } }
 }
@@ -116,9 +116,9 @@ namespace App.SelectionChanged
 {
     public class ChildTableRequestArgs
     {
-        public ushort dan;
-        public ushort dao;
-        public byte tCsSditaD;
+        public ushort DestAddress;
+        public ushort NWKAddress;
+        public byte StartIndex;
     }
     public class SelectionChangedArgs : EventArgs { public readonly global::App.TaskCompleted.DeviceInfoRequestArgs Payload; public SelectionChangedArgs(global::App.TaskCompleted.DeviceInfoRequestArgs payload) { Payload = payload; } }
 }
@@ -127,8 +127,8 @@ namespace App.TaskCompleted
 {
     public class DeviceInfoRequestArgs
     {
-        public ushort dap;
-        public ushort daq;
+        public ushort DestAddress;
+        public ushort NWKAddress;
     }
     public class TaskCompletedArgs : EventArgs { public readonly global::App.MessageReceived.DeviceAnnounceArgs Payload; public TaskCompletedArgs(global::App.MessageReceived.DeviceAnnounceArgs payload) { Payload = payload; } }
 }
@@ -137,9 +137,9 @@ namespace App.TaskStarted
 {
     public class SimpleDescriptorRequestArgs
     {
-        public ushort dar;
-        public ushort das;
-        public byte tCsSditaD;
+        public ushort DestAddress;
+        public ushort NWKAddress;
+        public byte EndPoint;
     }
     public class TaskStartedArgs : EventArgs { public readonly global::App.FocusChanged.RoutingCheckRequestArgs Payload; public TaskStartedArgs(global::App.FocusChanged.RoutingCheckRequestArgs payload) { Payload = payload; } }
 }

@@ -61,74 +61,74 @@ namespace ZigBeeBridge
     public enum ActiveEndpointsStatusCode { }
     public class ComplexDescriptorRequestData
     {
-        public ComplexDescriptorStatusCode bf3aSNyMl;
-        public ushort WKGlw1t3S;
-        public byte dke;
-        public byte[] ctEsha6oZ;
+        public ComplexDescriptorStatusCode Status;
+        public ushort NwkAddress;
+        public byte Length;
+        public byte[] ComplexDescriptor;
     }
     public enum ComplexDescriptorStatusCode { }
     public enum IeeeAddrStatusCode { }
     public class MatchDescriptorRequestData
     {
-        public MatchDescriptorStatusCode bf3aSNyMl;
-        public ushort WKGlw1t3S;
-        public byte dkf;
-        public byte[] ctEsha6oZ;
+        public MatchDescriptorStatusCode Status;
+        public ushort NWKAddrOfInterest;
+        public byte MatchLength;
+        public byte[] MatchList;
     }
     public enum MatchDescriptorStatusCode { }
     public class Model05
     {
-        public NwkAddrStatusCode bf3aSNyMl;
-        public ulong WKGlw1t3S;
-        public ushort dka;
-        public byte ctEsha6oZ;
-        public byte pZZJOSVDI;
-        public ushort[] yxXYDbdSs;
+        public NwkAddrStatusCode Status;
+        public ulong IEEEAddrRemoteDev;
+        public ushort NWKAddrRemoteDev;
+        public byte NumOfAssociatedDevice;
+        public byte StartIndex;
+        public ushort[] ListOfShortAddress;
     }
-    public class Model06 { public StatusCode bf3aSNyMl; }
+    public class Model06 { public StatusCode Status; }
     public class Model07
     {
-        public UserDescriptorStatusCode bf3aSNyMl;
-        public ushort WKGlw1t3S;
-        public byte dkb;
-        public byte[] ctEsha6oZ;
+        public UserDescriptorStatusCode Status;
+        public ushort NwkAddress;
+        public byte Length;
+        public byte[] UserDescriptor;
     }
     public class Model08
     {
-        public NodeOfInterestStatusCode bf3aSNyMl;
-        public ushort WKGlw1t3S;
+        public NodeOfInterestStatusCode Status;
+        public ushort NwkAddrOfInterest;
     }
     public class Model10
     {
-        public SimpleDescriptorStatusCode bf3aSNyMl;
-        public ushort WKGlw1t3S;
-        public byte dkd;
-        public byte ctEsha6oZ;
-        public byte[] pZZJOSVDI;
+        public SimpleDescriptorStatusCode Status;
+        public ushort NwkAddress;
+        public byte ActiveEPCount;
+        public byte StartIndex;
+        public byte[] ActiveEPList;
     }
     public class Model13
     {
-        public NetworkListStatusCode bf3aSNyMl;
-        public byte WKGlw1t3S;
-        public byte dkg;
-        public byte ctEsha6oZ;
-        public byte[][] pZZJOSVDI;
+        public NetworkListStatusCode Status;
+        public byte NetworkCount;
+        public byte StartIndex;
+        public byte NetworkListCount;
+        public byte[][] NetworkList;
     }
     public class Model14
     {
-        public NeighborTableStatusCode bf3aSNyMl;
-        public byte WKGlw1t3S;
-        public byte dkh;
-        public byte ctEsha6oZ;
-        public byte[][] pZZJOSVDI;
+        public NeighborTableStatusCode Status;
+        public byte NeighborTableEntries;
+        public byte StartIndex;
+        public byte NeighborTableListCount;
+        public byte[][] NeighborTableList;
     }
     public class Model15
     {
-        public RoutingTableStatusCode bf3aSNyMl;
-        public byte WKGlw1t3S;
-        public byte dki;
-        public byte ctEsha6oZ;
-        public byte[][] pZZJOSVDI;
+        public RoutingTableStatusCode Status;
+        public byte RoutingTableEntries;
+        public byte StartIndex;
+        public byte RoutingTableListCount;
+        public byte[][] RoutingTableList;
     }
     public enum NeighborTableStatusCode { }
     public enum NetworkListStatusCode { }
