@@ -82,7 +82,7 @@ namespace RENTAVIA
         /// The cluster hint is restored only when the box is blank.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowClusterHint5(object a, EventArgs b)
+        void readAttributeClusterTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(readAttributeClusterTextBox.Text))
             {
@@ -119,7 +119,7 @@ namespace RENTAVIA
         /// The manufacturer ID box takes a 16-bit hex value.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowManuIdHint128(object a, EventArgs b)
+        void readAttributeManufacturerIdTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(readAttributeManufacturerIdTextBox.Text))
             {
@@ -129,7 +129,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowTargetHint2(object a, EventArgs b)
+        void writeAttributeTargetTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(writeAttributeTargetTextBox.Text))
             {
@@ -139,7 +139,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowSrcEpHint115(object a, EventArgs b)
+        void writeAttributeSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(writeAttributeSourceEndpointTextBox.Text))
             {
@@ -149,7 +149,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDstEpHint114(object a, EventArgs b)
+        void writeAttributeDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(writeAttributeDestinationEndpointTextBox.Text))
             {
@@ -159,7 +159,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowClusterHint2(object a, EventArgs b)
+        void writeAttributeClusterTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(writeAttributeClusterTextBox.Text))
             {
@@ -169,7 +169,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowAttribHint2(object a, EventArgs b)
+        void writeAttributeAttributeIdTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(writeAttributeAttributeIdTextBox.Text))
             {
@@ -208,7 +208,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowManuIdHint2(object a, EventArgs b)
+        void writeAttributeManufacturerIdTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(writeAttributeManufacturerIdTextBox.Text))
             {
@@ -218,7 +218,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowTargetHint3(object a, EventArgs b)
+        void configureReportingTargetTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(configureReportingTargetTextBox.Text))
             {
@@ -228,7 +228,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowSrcEpHint32(object a, EventArgs b)
+        void configureReportingSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(configureReportingSourceEndpointTextBox.Text))
             {
@@ -238,7 +238,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDstEpHint32(object a, EventArgs b)
+        void configureReportingDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(configureReportingDestinationEndpointTextBox.Text))
             {
@@ -248,7 +248,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowClusterHint3(object a, EventArgs b)
+        void configureReportingClusterTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(configureReportingClusterTextBox.Text))
             {
@@ -271,7 +271,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowAttribHint3(object a, EventArgs b)
+        void configureReportingAttributeIdTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(configureReportingAttributeIdTextBox.Text))
             {
@@ -330,7 +330,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowTargetHint4(object a, EventArgs b)
+        void readReportingConfigTargetTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(readReportingConfigTargetTextBox.Text))
             {
@@ -340,7 +340,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowSrcEpHint4(object a, EventArgs b)
+        void readReportingConfigSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(readReportingConfigSourceEndpointTextBox.Text))
             {
@@ -350,7 +350,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDstEpHint4(object a, EventArgs b)
+        void readReportingConfigDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(readReportingConfigDestinationEndpointTextBox.Text))
             {
@@ -360,7 +360,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowClusterHint4(object a, EventArgs b)
+        void readReportingConfigClusterTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(readReportingConfigClusterTextBox.Text))
             {
@@ -370,7 +370,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowAttribHint4(object a, EventArgs b)
+        void readReportingConfigAttributeIdTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(readReportingConfigAttributeIdTextBox.Text))
             {
@@ -384,7 +384,7 @@ namespace RENTAVIA
         /// still state the widths.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowTargetHint5(object a, EventArgs b)
+        void textBox80_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(textBox80.Text))
             {
@@ -396,7 +396,7 @@ namespace RENTAVIA
         /// Source endpoint box for the textBox-named group.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowSrcEpHint52(object a, EventArgs b)
+        void textBox82_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(textBox82.Text))
             {
@@ -406,7 +406,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDstEpHint52(object a, EventArgs b)
+        void textBox81_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(textBox81.Text))
             {
@@ -416,7 +416,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowClusterHint52(object a, EventArgs b)
+        void textBox83_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(textBox83.Text))
             {
@@ -426,7 +426,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowTargetHint6(object a, EventArgs b)
+        void discoverAttributesTargetTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverAttributesTargetTextBox.Text))
             {
@@ -436,7 +436,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowSrcEpHint62(object a, EventArgs b)
+        void discoverAttributesSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverAttributesSourceEndpointTextBox.Text))
             {
@@ -446,7 +446,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDstEpHint6(object a, EventArgs b)
+        void discoverAttributesDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverAttributesDestinationEndpointTextBox.Text))
             {
@@ -456,7 +456,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowClusterHint6(object a, EventArgs b)
+        void discoverAttributesClusterTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverAttributesClusterTextBox.Text))
             {
@@ -472,7 +472,7 @@ namespace RENTAVIA
         /// handler only sets text and colour.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowAttribHint5(object a, EventArgs b)
+        void discoverAttributesStartAttributeIdTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverAttributesStartAttributeIdTextBox.Text))
             {
@@ -505,7 +505,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowTargetHint7(object a, EventArgs b)
+        void networkUpdateTargetTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(networkUpdateTargetTextBox.Text))
             {
@@ -562,7 +562,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowTargetHint8(object a, EventArgs b)
+        void discoverCommandsTargetTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverCommandsTargetTextBox.Text))
             {
@@ -572,7 +572,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowSrcEpHint72(object a, EventArgs b)
+        void discoverCommandsSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverCommandsSourceEndpointTextBox.Text))
             {
@@ -582,7 +582,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDstEpHint7(object a, EventArgs b)
+        void discoverCommandsDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverCommandsDestinationEndpointTextBox.Text))
             {
@@ -592,7 +592,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowClusterHint7(object a, EventArgs b)
+        void discoverCommandsClusterTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverCommandsClusterTextBox.Text))
             {
@@ -615,7 +615,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowManuIdHint3(object a, EventArgs b)
+        void discoverCommandsManufacturerIdTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(discoverCommandsManufacturerIdTextBox.Text))
             {
@@ -635,7 +635,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowTargetHint9(object a, EventArgs b)
+        void rawApsDataTargetTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(rawApsDataTargetTextBox.Text))
             {
@@ -645,7 +645,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowSrcEpHint82(object a, EventArgs b)
+        void rawApsDataSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(rawApsDataSourceEndpointTextBox.Text))
             {
@@ -655,7 +655,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDstEpHint82(object a, EventArgs b)
+        void rawApsDataDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(rawApsDataDestinationEndpointTextBox.Text))
             {
@@ -678,7 +678,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowClusterHint8(object a, EventArgs b)
+        void rawApsDataClusterTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(rawApsDataClusterTextBox.Text))
             {
@@ -688,7 +688,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowRadiusHint2(object a, EventArgs b)
+        void rawApsDataRadiusTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(rawApsDataRadiusTextBox.Text))
             {
@@ -762,7 +762,7 @@ namespace RENTAVIA
         /// Second address box with the same 64-bit hint as the first.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowAddressHint22(object a, EventArgs b)
+        void installCodeAddressTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(installCodeAddressTextBox.Text))
             {
@@ -775,7 +775,7 @@ namespace RENTAVIA
         /// Second key box with the same format hint as the first.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowKeyHint2(object a, EventArgs b)
+        void secondKeyTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(secondKeyTextBox.Text))
             {
@@ -802,7 +802,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDioMaskHint2(object a, EventArgs b)
+        void dioOutputMaskTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(dioOutputMaskTextBox.Text))
             {
@@ -812,7 +812,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDioMaskHint3(object a, EventArgs b)
+        void dioOnMaskTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(dioOnMaskTextBox.Text))
             {
@@ -822,7 +822,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDioMaskHint4(object a, EventArgs b)
+        void dioOffMaskTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(dioOffMaskTextBox.Text))
             {
@@ -832,7 +832,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDioMaskHint5(object a, EventArgs b)
+        void ipnRequestPinTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(ipnRequestPinTextBox.Text))
             {
@@ -842,7 +842,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDioMaskHint6(object a, EventArgs b)
+        void ipnPriorityPinTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(ipnPriorityPinTextBox.Text))
             {
@@ -852,7 +852,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ShowDioMaskHint7(object a, EventArgs b)
+        void ipnGrantPinTextBox_Leave(object a, EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(ipnGrantPinTextBox.Text))
             {

@@ -14,7 +14,7 @@ namespace RENTAVIA
         /// of a field so the hint disappears when that field loses focus.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel1(object a, EventArgs b)
+        private void recallSceneSourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
@@ -24,26 +24,26 @@ namespace RENTAVIA
         /// the same label appears for the same field type across different command panels.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt2(object a, EventArgs b)
+        private void recallSceneSourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             // Hint labels give the expected width and base of the value. Endpoints are 8-bit hex.
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel3(object a, EventArgs b)
+        private void recallSceneDestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt4(object a, EventArgs b)
+        private void recallSceneDestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel5(object a, EventArgs b)
+        private void recallSceneGroupIdTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
@@ -52,273 +52,273 @@ namespace RENTAVIA
         /// Group IDs take a 16-bit hex value, twice the width of an endpoint.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowGroupIdPrompt6(object a, EventArgs b)
+        private void recallSceneGroupIdTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Group ID (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel7(object a, EventArgs b)
+        private void recallSceneSceneIdTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSceneIdPrompt8(object a, EventArgs b)
+        private void recallSceneSceneIdTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Scene ID (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel9(object a, EventArgs b)
+        private void hueAddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt10(object a, EventArgs b)
+        private void hueAddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel11(object a, EventArgs b)
+        private void hueSourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt12(object a, EventArgs b)
+        private void hueSourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel13(object a, EventArgs b)
+        private void hueDestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt14(object a, EventArgs b)
+        private void hueDestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel15(object a, EventArgs b)
+        private void hueTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         /// <summary>
-        /// This hue hint asks for an 8-bit value. The hint at ShowHuePrompt89 asks for 16 bits, so
+        /// This hue hint asks for an 8-bit value. The hint at hue16TextBox_MouseEnter asks for 16 bits, so
         /// the width shown depends on which field has focus.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowHuePrompt16(object a, EventArgs b)
+        private void hueTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Hue (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel17(object a, EventArgs b)
+        private void hueDirectionTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         /// <summary>
-        /// This direction hint is 8-bit, while the one at ShowDirectionPrompt91 is 16-bit. Keep
+        /// This direction hint is 8-bit, while the one at hue16DirectionTextBox_MouseEnter is 16-bit. Keep
         /// each label matched to its own field when editing.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDirectionPrompt18(object a, EventArgs b)
+        private void hueDirectionTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Direction (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel19(object a, EventArgs b)
+        private void hueTimeTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTransitionTimePrompt20(object a, EventArgs b)
+        private void hueTimeTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Transition Time (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel21(object a, EventArgs b)
+        private void colourXyAddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt22(object a, EventArgs b)
+        private void colourXyAddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel23(object a, EventArgs b)
+        private void colourXySourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt24(object a, EventArgs b)
+        private void colourXySourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel25(object a, EventArgs b)
+        private void colourXyDestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt26(object a, EventArgs b)
+        private void colourXyDestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel27(object a, EventArgs b)
+        private void colourXTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowXValuePrompt28(object a, EventArgs b)
+        private void colourXTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("X Value (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel29(object a, EventArgs b)
+        private void colourYTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowYValuePrompt30(object a, EventArgs b)
+        private void colourYTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Y Value (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel31(object a, EventArgs b)
+        private void colourXyTimeTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTransitionTimePrompt32(object a, EventArgs b)
+        private void colourXyTimeTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Transition Time (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel33(object a, EventArgs b)
+        private void saturationAddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt34(object a, EventArgs b)
+        private void saturationAddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel35(object a, EventArgs b)
+        private void saturationSourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt36(object a, EventArgs b)
+        private void saturationSourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel37(object a, EventArgs b)
+        private void saturationDestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt38(object a, EventArgs b)
+        private void saturationDestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel39(object a, EventArgs b)
+        private void saturationTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSaturationPrompt40(object a, EventArgs b)
+        private void saturationTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Saturation (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel41(object a, EventArgs b)
+        private void saturationTimeTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTransitionTimePrompt42(object a, EventArgs b)
+        private void saturationTimeTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Transition Time (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel43(object a, EventArgs b)
+        private void colourTemperatureAddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt44(object a, EventArgs b)
+        private void colourTemperatureAddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel45(object a, EventArgs b)
+        private void colourTemperatureSourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt46(object a, EventArgs b)
+        private void colourTemperatureSourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel47(object a, EventArgs b)
+        private void colourTemperatureDestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt48(object a, EventArgs b)
+        private void colourTemperatureDestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel49(object a, EventArgs b)
+        private void colourTemperatureTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
@@ -328,61 +328,61 @@ namespace RENTAVIA
         /// field is read differently from its neighbours.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTemperaturePrompt50(object a, EventArgs b)
+        private void colourTemperatureTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Temperature (16-bit Dec)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel51(object a, EventArgs b)
+        private void colourTemperatureTimeTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTransitionTimePrompt52(object a, EventArgs b)
+        private void colourTemperatureTimeTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Transition Time (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel53(object a, EventArgs b)
+        private void doorLockAddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt54(object a, EventArgs b)
+        private void doorLockAddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel55(object a, EventArgs b)
+        private void doorLockSourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt56(object a, EventArgs b)
+        private void doorLockSourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel57(object a, EventArgs b)
+        private void doorLockDestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt58(object a, EventArgs b)
+        private void doorLockDestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel59(object a, EventArgs b)
+        private void doorLockCommandCombo_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
@@ -392,115 +392,115 @@ namespace RENTAVIA
         /// rather than a typed number.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowLockOrUnlockPrompt60(object a, EventArgs b)
+        private void doorLockCommandCombo_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Lock or Unlock");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel61(object a, EventArgs b)
+        private void iasAddressModeCombo_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddressModePrompt62(object a, EventArgs b)
+        private void iasAddressModeCombo_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Address Mode");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel63(object a, EventArgs b)
+        private void iasAddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt64(object a, EventArgs b)
+        private void iasAddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel65(object a, EventArgs b)
+        private void iasSourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt66(object a, EventArgs b)
+        private void iasSourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel67(object a, EventArgs b)
+        private void iasDestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt68(object a, EventArgs b)
+        private void iasDestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel69(object a, EventArgs b)
+        private void iasResponseCombo_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowResponsePrompt70(object a, EventArgs b)
+        private void iasResponseCombo_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Response");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel71(object a, EventArgs b)
+        private void iasZoneIdTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowZoneIdPrompt72(object a, EventArgs b)
+        private void iasZoneIdTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Zone ID (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel73(object a, EventArgs b)
+        private void onOffGradientAddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt74(object a, EventArgs b)
+        private void onOffGradientAddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel75(object a, EventArgs b)
+        private void onOffGradientSourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt76(object a, EventArgs b)
+        private void onOffGradientSourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel77(object a, EventArgs b)
+        private void onOffGradientDestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt78(object a, EventArgs b)
+        private void onOffGradientDestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
@@ -510,160 +510,160 @@ namespace RENTAVIA
         /// handlers, because its hint is shown back to back with the neighbouring ones.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowOnOffTogglePrompt79(object a, EventArgs b)
+        private void onOffGradientCommandCombo_MouseEnter(object a, EventArgs b)
         {
             ShowHint("On/Off/Toggle");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel80(object a, EventArgs b)
+        private void onOffGradientTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowGradientPrompt81(object a, EventArgs b)
+        private void onOffGradientTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Gradient (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel82(object a, EventArgs b)
+        private void hue16AddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt83(object a, EventArgs b)
+        private void hue16AddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel84(object a, EventArgs b)
+        private void hue16SourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt85(object a, EventArgs b)
+        private void hue16SourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel86(object a, EventArgs b)
+        private void hue16DestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt87(object a, EventArgs b)
+        private void hue16DestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel88(object a, EventArgs b)
+        private void hue16TextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         /// <summary>
-        /// This 16-bit hue hint belongs to a different field from the 8-bit one at ShowHuePrompt16.
+        /// This 16-bit hue hint belongs to a different field from the 8-bit one at hueTextBox_MouseEnter.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowHuePrompt89(object a, EventArgs b)
+        private void hue16TextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Hue (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel90(object a, EventArgs b)
+        private void hue16DirectionTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDirectionPrompt91(object a, EventArgs b)
+        private void hue16DirectionTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Direction (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel92(object a, EventArgs b)
+        private void hue16TimeTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTransitionTimePrompt93(object a, EventArgs b)
+        private void hue16TimeTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Transition Time (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel94(object a, EventArgs b)
+        private void imageNotifyAddressModeCombo_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddressModePrompt95(object a, EventArgs b)
+        private void imageNotifyAddressModeCombo_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Address Mode");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel96(object a, EventArgs b)
+        private void imageNotifyAddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt97(object a, EventArgs b)
+        private void imageNotifyAddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel98(object a, EventArgs b)
+        private void imageNotifySourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt99(object a, EventArgs b)
+        private void imageNotifySourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel100(object a, EventArgs b)
+        private void imageNotifyDestinationEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationEndpointPrompt101(object a, EventArgs b)
+        private void imageNotifyDestinationEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel102(object a, EventArgs b)
+        private void imageNotifyPayloadTypeCombo_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowJitterOptionsPrompt103(object a, EventArgs b)
+        private void imageNotifyPayloadTypeCombo_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Jitter Options");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel104(object a, EventArgs b)
+        private void imageNotifyVersionTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
@@ -672,73 +672,73 @@ namespace RENTAVIA
         /// The version number is the widest value asked for, a 32-bit hex number.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowVersionNumberPrompt105(object a, EventArgs b)
+        private void imageNotifyVersionTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Version Number (32-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel106(object a, EventArgs b)
+        private void imageNotifyImageTypeTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowImageTypePrompt107(object a, EventArgs b)
+        private void imageNotifyImageTypeTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Image Type (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel108(object a, EventArgs b)
+        private void imageNotifyManufacturerIdTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowManufacturerIdPrompt109(object a, EventArgs b)
+        private void imageNotifyManufacturerIdTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Manufacturer ID (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel110(object a, EventArgs b)
+        private void imageNotifyQueryJitterTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowQueryJitterPrompt111(object a, EventArgs b)
+        private void imageNotifyQueryJitterTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Query Jitter (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel112(object a, EventArgs b)
+        private void setWaitForDataAddressTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDestinationAddressPrompt113(object a, EventArgs b)
+        private void setWaitForDataAddressTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel114(object a, EventArgs b)
+        private void setWaitForDataSourceEndpointTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowSourceEndpointPrompt115(object a, EventArgs b)
+        private void setWaitForDataSourceEndpointTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel116(object a, EventArgs b)
+        private void setWaitForDataCurrentTimeTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
@@ -748,25 +748,25 @@ namespace RENTAVIA
         /// transition and delay times.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowCurrentTimePrompt117(object a, EventArgs b)
+        private void setWaitForDataCurrentTimeTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Current Time (32-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel118(object a, EventArgs b)
+        private void setWaitForDataRequestTimeTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowRequestTimePrompt119(object a, EventArgs b)
+        private void setWaitForDataRequestTimeTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Request Time (32-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel120(object a, EventArgs b)
+        private void setWaitForDataBlockDelayTextBox_MouseLeave(object a, EventArgs b)
         {
             HideHint();
         }
@@ -775,13 +775,13 @@ namespace RENTAVIA
         /// The block delay is a 16-bit hex value.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowBlockDelayPrompt121(object a, EventArgs b)
+        private void setWaitForDataBlockDelayTextBox_MouseEnter(object a, EventArgs b)
         {
             ShowHint("Block Delay (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearPanel122(object a, EventArgs b)
+        private void HideHintUnused(object a, EventArgs b)
         {
             HideHint();
         }

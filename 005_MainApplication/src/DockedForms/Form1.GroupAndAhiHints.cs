@@ -9,7 +9,7 @@ namespace RENTAVIA
         /// must stay paired for the same field; reusing one for another field still works because
         /// every one of them does the same thing.
         /// </summary>
-        void ReapplyField1(object sender, EventArgs e)
+        void networkUpdateDurationTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -23,7 +23,7 @@ namespace RENTAVIA
             ShowHint("Duration (8-bit Hex)");
         }
 
-        void ReapplyField2(object sender, EventArgs e)
+        void networkUpdateCountTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -33,7 +33,7 @@ namespace RENTAVIA
             ShowHint("Scan Count (8-bit Hex)");
         }
 
-        void ReapplyField3(object sender, EventArgs e)
+        void networkUpdateManagerAddressTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -43,7 +43,7 @@ namespace RENTAVIA
             ShowHint("Network Manager Address (16-bit Hex)");
         }
 
-        void ReapplyField4(object sender, EventArgs e)
+        void discoverCommandsAddressModeCombo_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -51,12 +51,12 @@ namespace RENTAVIA
         /// <summary>
         /// This hint gives no width or value list, unlike the numeric fields around it.
         /// </summary>
-        void AddressModeHelp1(object sender, EventArgs e)
+        void discoverCommandsAddressModeCombo_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Address Mode");
         }
 
-        void ReapplyField5(object sender, EventArgs e)
+        void discoverCommandsTargetTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -66,42 +66,42 @@ namespace RENTAVIA
         /// panels with numbered handler names. Each copy holds its own string, so editing the
         /// wording of one leaves the others unchanged.
         /// </summary>
-        void DestinationAddressHelp1(object sender, EventArgs e)
+        void discoverCommandsTargetTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
-        void ReapplyField6(object sender, EventArgs e)
+        void discoverCommandsSourceEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void SourceEndpointHelp1(object sender, EventArgs e)
+        void discoverCommandsSourceEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField7(object sender, EventArgs e)
+        void discoverCommandsDestinationEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationEndpointHelp1(object sender, EventArgs e)
+        void discoverCommandsDestinationEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField8(object sender, EventArgs e)
+        void discoverCommandsClusterTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void ClusterIdHelp1(object sender, EventArgs e)
+        void discoverCommandsClusterTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Cluster ID (16-bit Hex)");
         }
 
-        void ReapplyField9(object sender, EventArgs e)
+        void discoverCommandsDirectionCombo_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -115,7 +115,7 @@ namespace RENTAVIA
             ShowHint("To Server or Client");
         }
 
-        void ReapplyField10(object sender, EventArgs e)
+        void discoverCommandsCommandIdTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -125,7 +125,7 @@ namespace RENTAVIA
             ShowHint("Command ID (8-bit Hex)");
         }
 
-        void ReapplyField11(object sender, EventArgs e)
+        void discoverCommandsManufacturerSpecificCombo_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -135,7 +135,7 @@ namespace RENTAVIA
             ShowHint("Standard or Manufacturer Specific");
         }
 
-        void ReapplyField12(object sender, EventArgs e)
+        void discoverCommandsManufacturerIdTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -148,7 +148,7 @@ namespace RENTAVIA
             ShowHint("Manufacturer ID (16-bit Hex)");
         }
 
-        void ReapplyField13(object sender, EventArgs e)
+        void discoverCommandsMaxCommandsTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -158,7 +158,7 @@ namespace RENTAVIA
             ShowHint("Maximum Commands (8-bit Hex)");
         }
 
-        void ReapplyField14(object sender, EventArgs e)
+        void discoverCommandsReceivedOrGeneratedCombo_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -168,27 +168,27 @@ namespace RENTAVIA
             ShowHint("Received or Generated");
         }
 
-        void ReapplyField15(object sender, EventArgs e)
+        void rawApsDataTargetTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationAddressHelp2(object sender, EventArgs e)
+        void rawApsDataTargetTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
-        void ReapplyField16(object sender, EventArgs e)
+        void rawApsDataSourceEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void SourceEndpointHelp2(object sender, EventArgs e)
+        void rawApsDataSourceEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField17(object sender, EventArgs e)
+        void rawApsDataProfileTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -198,27 +198,27 @@ namespace RENTAVIA
             ShowHint("Profile ID (16-bit Hex)");
         }
 
-        void ReapplyField18(object sender, EventArgs e)
+        void rawApsDataDestinationEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationEndpointHelp2(object sender, EventArgs e)
+        void rawApsDataDestinationEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField19(object sender, EventArgs e)
+        void rawApsDataClusterTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void ClusterIdHelp2(object sender, EventArgs e)
+        void rawApsDataClusterTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Cluster ID (16-bit Hex)");
         }
 
-        void ReapplyField20(object sender, EventArgs e)
+        void rawApsDataRadiusTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -228,7 +228,7 @@ namespace RENTAVIA
             ShowHint("Radius/Max Number Of Hops (8-bit Hex)");
         }
 
-        void ReapplyField21(object sender, EventArgs e)
+        void rawApsDataSecurityModeTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -240,7 +240,7 @@ namespace RENTAVIA
             ShowHint("Security Mode (8-bit Hex) - See zps_apl_af.h enum ZPS_teAplAfSecurityMode)");
         }
 
-        void ReapplyField22(object sender, EventArgs e)
+        void rawDataTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -252,51 +252,51 @@ namespace RENTAVIA
             ShowHint("Raw APS data (Array of 8-Bit Hex e.g 00:11:22:33)");
         }
 
-        void ReapplyField23(object sender, EventArgs e)
+        void oobCommissioningDataAddressTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void ExtendedAddressDataHelp1(object sender, EventArgs e)
+        void oobCommissioningDataAddressTextBox_MouseEnter(object sender, EventArgs e)
         {
             // A 64-bit value is up to 16 hex digits, twice the width of the 32-bit pin and mask
             // fields.
             ShowHint("Extended Address Data (64-bit Hex)");
         }
 
-        void ReapplyField24(object sender, EventArgs e)
+        void keyTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void KeyHelp1(object sender, EventArgs e)
+        void keyTextBox_MouseEnter(object sender, EventArgs e)
         {
             // The key is entered as colon-separated bytes, the same layout as the raw APS data
             // field, unlike the plain hex of the address above it.
             ShowHint("Key (Format: Byte:Byte:Byte)");
         }
 
-        void ReapplyField25(object sender, EventArgs e)
+        void installCodeAddressTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void ExtendedAddressDataHelp2(object sender, EventArgs e)
+        void installCodeAddressTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Extended Address Data (64-bit Hex)");
         }
 
-        void ReapplyField26(object sender, EventArgs e)
+        void secondKeyTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void KeyHelp2(object sender, EventArgs e)
+        void secondKeyTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Key (Format: Byte:Byte:Byte)");
         }
 
-        void ReapplyField27(object sender, EventArgs e)
+        void ipnEnableCombo_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -309,7 +309,7 @@ namespace RENTAVIA
             ShowHint("Boolean to Enable IPN");
         }
 
-        void ReapplyField28(object sender, EventArgs e)
+        void ipnRequestPinTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -321,7 +321,7 @@ namespace RENTAVIA
             ShowHint("Output Pin indicating a Tx/Rx Request (32-Bit Hex)");
         }
 
-        void ReapplyField29(object sender, EventArgs e)
+        void ipnPriorityPinTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -331,7 +331,7 @@ namespace RENTAVIA
             ShowHint("The priority pin (32-Bit Hex)");
         }
 
-        void ReapplyField30(object sender, EventArgs e)
+        void ipnGrantPinTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -341,7 +341,7 @@ namespace RENTAVIA
             ShowHint("Input pin indicating whether the request is granted or not (32-Bit Hex)");
         }
 
-        void ReapplyField31(object sender, EventArgs e)
+        void ipnCallbackCombo_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -351,7 +351,7 @@ namespace RENTAVIA
             ShowHint("Enable IPN callback on state change");
         }
 
-        void ReapplyField32(object sender, EventArgs e)
+        void ipnPollPeriodTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -363,7 +363,7 @@ namespace RENTAVIA
             ShowHint("Poll period, units of 62500Hz clock (16-Bit Hex)");
         }
 
-        void ReapplyField33(object sender, EventArgs e)
+        void ipnTimerCombo_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -375,7 +375,7 @@ namespace RENTAVIA
             ShowHint("The hardware timer to be used for the 100us request/response delay");
         }
 
-        void ReapplyField34(object sender, EventArgs e)
+        void txPowerTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -387,7 +387,7 @@ namespace RENTAVIA
             ShowHint("A twos compliment 6 bit value indicating the Tx Power.");
         }
 
-        void ReapplyField35(object sender, EventArgs e)
+        void dioInputMaskTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -399,7 +399,7 @@ namespace RENTAVIA
             ShowHint("DIO Input Mask (32-Bit Hex)");
         }
 
-        void ReapplyField36(object sender, EventArgs e)
+        void dioOutputMaskTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -409,7 +409,7 @@ namespace RENTAVIA
             ShowHint("DIO Output Mask (32-Bit Hex)");
         }
 
-        void ReapplyField37(object sender, EventArgs e)
+        void dioOnMaskTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -419,7 +419,7 @@ namespace RENTAVIA
             ShowHint("DIO Input On Mask (32-Bit Hex)");
         }
 
-        void ReapplyField38(object sender, EventArgs e)
+        void dioOffMaskTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -429,47 +429,47 @@ namespace RENTAVIA
             ShowHint("DIO Output Off Mask (32-Bit Hex)");
         }
 
-        void ReapplyField39(object sender, EventArgs e)
+        void fastPollAddressModeCombo_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void AddressModeHelp2(object sender, EventArgs e)
+        void fastPollAddressModeCombo_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Address Mode");
         }
 
-        void ReapplyField40(object sender, EventArgs e)
+        void fastPollAddressTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationAddressHelp3(object sender, EventArgs e)
+        void fastPollAddressTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
-        void ReapplyField41(object sender, EventArgs e)
+        void fastPollSourceEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void SourceEndpointHelp3(object sender, EventArgs e)
+        void fastPollSourceEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField42(object sender, EventArgs e)
+        void fastPollDestinationEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationEndpointHelp3(object sender, EventArgs e)
+        void fastPollDestinationEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField43(object sender, EventArgs e)
+        void HideFastPollingEnableHelp(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -479,7 +479,7 @@ namespace RENTAVIA
             ShowHint("Enable or Disable Fast Polling");
         }
 
-        void ReapplyField44(object sender, EventArgs e)
+        void fastPollExpiryTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -491,49 +491,49 @@ namespace RENTAVIA
             ShowHint("Fast polling expiry time (1/4 second increments)");
         }
 
-        void ReapplyField45(object sender, EventArgs e)
+        void addGroupAddressTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationAddressHelp4(object sender, EventArgs e)
+        void addGroupAddressTextBox_MouseEnter(object sender, EventArgs e)
         {
             // Text is shown exactly as written, so any change to the wording appears directly in
             // the hint.
             ShowHint("Destionation Address (16-bit Hex)");
         }
 
-        void ReapplyField46(object sender, EventArgs e)
+        void addGroupSourceEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void SourceEndpointHelp4(object sender, EventArgs e)
+        void addGroupSourceEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField47(object sender, EventArgs e)
+        void addGroupDestinationEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationEndpointHelp4(object sender, EventArgs e)
+        void addGroupDestinationEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField48(object sender, EventArgs e)
+        void addGroupGroupIdTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void GroupIdHelp1(object sender, EventArgs e)
+        void addGroupGroupIdTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Group ID (16-bit Hex)");
         }
 
-        void ReapplyField49(object sender, EventArgs e)
+        void addGroupNameLengthTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -547,7 +547,7 @@ namespace RENTAVIA
             ShowHint("Group Name Length (8-bit Hex)");
         }
 
-        void ReapplyField50(object sender, EventArgs e)
+        void addGroupMaxLengthTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -557,7 +557,7 @@ namespace RENTAVIA
             ShowHint("Group Name Maximum Length (8-bit Hex)");
         }
 
-        void ReapplyField51(object sender, EventArgs e)
+        void addGroupGroupNameTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -568,77 +568,77 @@ namespace RENTAVIA
             ShowHint("Group Name (String)");
         }
 
-        void ReapplyField52(object sender, EventArgs e)
+        void viewGroupAddressTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationAddressHelp5(object sender, EventArgs e)
+        void viewGroupAddressTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
-        void ReapplyField53(object sender, EventArgs e)
+        void viewGroupSourceEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void SourceEndpointHelp5(object sender, EventArgs e)
+        void viewGroupSourceEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField54(object sender, EventArgs e)
+        void viewGroupDestinationEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationEndpointHelp5(object sender, EventArgs e)
+        void viewGroupDestinationEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField55(object sender, EventArgs e)
+        void viewGroupGroupIdTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void GroupIdHelp2(object sender, EventArgs e)
+        void viewGroupGroupIdTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Group ID (16-bit Hex)");
         }
 
-        void ReapplyField56(object sender, EventArgs e)
+        void getGroupMembershipAddressTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationAddressHelp6(object sender, EventArgs e)
+        void getGroupMembershipAddressTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
-        void ReapplyField57(object sender, EventArgs e)
+        void getGroupMembershipSourceEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void SourceEndpointHelp6(object sender, EventArgs e)
+        void getGroupMembershipSourceEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField58(object sender, EventArgs e)
+        void getGroupMembershipDestinationEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationEndpointHelp6(object sender, EventArgs e)
+        void getGroupMembershipDestinationEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField59(object sender, EventArgs e)
+        void getGroupMembershipGroupCountTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
@@ -649,62 +649,62 @@ namespace RENTAVIA
             ShowHint("Group Count");
         }
 
-        void ReapplyField60(object sender, EventArgs e)
+        void removeGroupAddressTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationAddressHelp7(object sender, EventArgs e)
+        void removeGroupAddressTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
-        void ReapplyField61(object sender, EventArgs e)
+        void removeGroupSourceEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void SourceEndpointHelp7(object sender, EventArgs e)
+        void removeGroupSourceEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField62(object sender, EventArgs e)
+        void removeGroupDestinationEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationEndpointHelp7(object sender, EventArgs e)
+        void removeGroupDestinationEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
-        void ReapplyField63(object sender, EventArgs e)
+        void removeGroupGroupIdTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void GroupIdHelp3(object sender, EventArgs e)
+        void removeGroupGroupIdTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Group ID (16-bit Hex)");
         }
 
-        void ReapplyField64(object sender, EventArgs e)
+        void removeAllGroupsAddressTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void DestinationAddressHelp8(object sender, EventArgs e)
+        void removeAllGroupsAddressTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
-        void ReapplyField65(object sender, EventArgs e)
+        void removeAllGroupsSourceEndpointTextBox_MouseLeave(object sender, EventArgs e)
         {
             HideHint();
         }
 
-        void SourceEndpointHelp8(object sender, EventArgs e)
+        void removeAllGroupsSourceEndpointTextBox_MouseEnter(object sender, EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }

@@ -13,7 +13,7 @@ namespace RENTAVIA
     public partial class Form1 : DockContent
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown01(object sender, MouseEventArgs e)
+        private void readReportingConfigAttributeIdTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (readReportingConfigAttributeIdTextBox.ForeColor != Color.Black)
             {
@@ -25,7 +25,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown02(object sender, MouseEventArgs e)
+        private void textBox80_MouseDown(object sender, MouseEventArgs e)
         {
             if (textBox80.ForeColor != Color.Black)
             {
@@ -35,7 +35,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown03(object sender, MouseEventArgs e)
+        private void textBox82_MouseDown(object sender, MouseEventArgs e)
         {
             if (textBox82.ForeColor != Color.Black)
             {
@@ -45,7 +45,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown04(object sender, MouseEventArgs e)
+        private void textBox81_MouseDown(object sender, MouseEventArgs e)
         {
             if (textBox81.ForeColor != Color.Black)
             {
@@ -58,7 +58,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown05(object sender, MouseEventArgs e)
+        private void textBox83_MouseDown(object sender, MouseEventArgs e)
         {
             if (textBox83.ForeColor != Color.Black)
             {
@@ -69,7 +69,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown06(object sender, MouseEventArgs e)
+        private void discoverAttributesTargetTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverAttributesTargetTextBox.ForeColor != Color.Black)
             {
@@ -82,7 +82,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown07(object sender, MouseEventArgs e)
+        private void discoverAttributesSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverAttributesSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -94,7 +94,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown08(object sender, MouseEventArgs e)
+        private void discoverAttributesDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverAttributesDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -106,7 +106,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown09(object sender, MouseEventArgs e)
+        private void discoverAttributesClusterTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverAttributesClusterTextBox.ForeColor != Color.Black)
             {
@@ -117,7 +117,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown10(object sender, MouseEventArgs e)
+        private void discoverAttributesStartAttributeIdTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverAttributesStartAttributeIdTextBox.ForeColor != Color.Black)
             {
@@ -129,7 +129,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown11(object sender, MouseEventArgs e)
+        private void discoverAttributesMaxIdsTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverAttributesMaxIdsTextBox.ForeColor != Color.Black)
             {
@@ -142,7 +142,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown12(object sender, MouseEventArgs e)
+        private void manyToOneRouteRequestRadiusTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (manyToOneRouteRequestRadiusTextBox.ForeColor != Color.Black)
             {
@@ -154,7 +154,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown13(object sender, MouseEventArgs e)
+        private void networkUpdateTargetTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (networkUpdateTargetTextBox.ForeColor != Color.Black)
             {
@@ -166,7 +166,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown14(object sender, MouseEventArgs e)
+        private void networkUpdateChannelMaskTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (networkUpdateChannelMaskTextBox.ForeColor != Color.Black)
             {
@@ -177,7 +177,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown15(object sender, MouseEventArgs e)
+        private void networkUpdateDurationTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (networkUpdateDurationTextBox.ForeColor != Color.Black)
             {
@@ -189,7 +189,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown16(object sender, MouseEventArgs e)
+        private void networkUpdateCountTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (networkUpdateCountTextBox.ForeColor != Color.Black)
             {
@@ -200,7 +200,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown17(object sender, MouseEventArgs e)
+        private void networkUpdateManagerAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (networkUpdateManagerAddressTextBox.ForeColor != Color.Black)
             {
@@ -213,7 +213,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown18(object sender, MouseEventArgs e)
+        private void discoverCommandsTargetTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverCommandsTargetTextBox.ForeColor != Color.Black)
             {
@@ -225,7 +225,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown19(object sender, MouseEventArgs e)
+        private void discoverCommandsSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverCommandsSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -236,7 +236,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown20(object sender, MouseEventArgs e)
+        private void discoverCommandsDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverCommandsDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -248,7 +248,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown21(object sender, MouseEventArgs e)
+        private void discoverCommandsClusterTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverCommandsClusterTextBox.ForeColor != Color.Black)
             {
@@ -263,7 +263,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown22(object sender, MouseEventArgs e)
+        private void discoverCommandsCommandIdTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverCommandsCommandIdTextBox.ForeColor != Color.Black)
             {
@@ -274,7 +274,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown23(object sender, MouseEventArgs e)
+        private void discoverCommandsManufacturerIdTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverCommandsManufacturerIdTextBox.ForeColor != Color.Black)
             {
@@ -286,7 +286,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown24(object sender, MouseEventArgs e)
+        private void discoverCommandsMaxCommandsTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (discoverCommandsMaxCommandsTextBox.ForeColor != Color.Black)
             {
@@ -299,7 +299,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown25(object sender, MouseEventArgs e)
+        private void rawApsDataTargetTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (rawApsDataTargetTextBox.ForeColor != Color.Black)
             {
@@ -311,7 +311,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown26(object sender, MouseEventArgs e)
+        private void rawApsDataSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (rawApsDataSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -322,7 +322,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown27(object sender, MouseEventArgs e)
+        private void rawApsDataDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (rawApsDataDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -334,7 +334,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown28(object sender, MouseEventArgs e)
+        private void rawApsDataProfileTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (rawApsDataProfileTextBox.ForeColor != Color.Black)
             {
@@ -344,7 +344,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown29(object sender, MouseEventArgs e)
+        private void rawApsDataClusterTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (rawApsDataClusterTextBox.ForeColor != Color.Black)
             {
@@ -356,7 +356,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown30(object sender, MouseEventArgs e)
+        private void rawApsDataRadiusTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (rawApsDataRadiusTextBox.ForeColor != Color.Black)
             {
@@ -369,7 +369,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown31(object sender, MouseEventArgs e)
+        private void rawApsDataSecurityModeTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (rawApsDataSecurityModeTextBox.ForeColor != Color.Black)
             {
@@ -381,7 +381,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown32(object sender, MouseEventArgs e)
+        private void rawDataTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (rawDataTextBox.ForeColor != Color.Black)
             {
@@ -391,7 +391,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown33(object sender, MouseEventArgs e)
+        private void oobCommissioningDataAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (oobCommissioningDataAddressTextBox.ForeColor != Color.Black)
             {
@@ -405,7 +405,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown34(object sender, MouseEventArgs e)
+        private void keyTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (keyTextBox.ForeColor != Color.Black)
             {
@@ -416,7 +416,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown35(object sender, MouseEventArgs e)
+        private void installCodeAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (installCodeAddressTextBox.ForeColor != Color.Black)
             {
@@ -427,7 +427,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown36(object sender, MouseEventArgs e)
+        private void secondKeyTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (secondKeyTextBox.ForeColor != Color.Black)
             {
@@ -439,7 +439,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown37(object sender, MouseEventArgs e)
+        private void dioInputMaskTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (dioInputMaskTextBox.ForeColor != Color.Black)
             {
@@ -450,7 +450,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown38(object sender, MouseEventArgs e)
+        private void dioOutputMaskTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (dioOutputMaskTextBox.ForeColor != Color.Black)
             {
@@ -462,7 +462,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown39(object sender, MouseEventArgs e)
+        private void dioOnMaskTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (dioOnMaskTextBox.ForeColor != Color.Black)
             {
@@ -475,7 +475,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown40(object sender, MouseEventArgs e)
+        private void dioOffMaskTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (dioOffMaskTextBox.ForeColor != Color.Black)
             {
@@ -487,7 +487,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown41(object sender, MouseEventArgs e)
+        private void ipnRequestPinTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (ipnRequestPinTextBox.ForeColor != Color.Black)
             {
@@ -499,7 +499,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown42(object sender, MouseEventArgs e)
+        private void ipnPriorityPinTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (ipnPriorityPinTextBox.ForeColor != Color.Black)
             {
@@ -512,7 +512,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown43(object sender, MouseEventArgs e)
+        private void ipnGrantPinTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (ipnGrantPinTextBox.ForeColor != Color.Black)
             {
@@ -523,7 +523,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown44(object sender, MouseEventArgs e)
+        private void ipnPollPeriodTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (ipnPollPeriodTextBox.ForeColor != Color.Black)
             {
@@ -535,7 +535,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown45(object sender, MouseEventArgs e)
+        private void txPowerTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (txPowerTextBox.ForeColor != Color.Black)
             {
@@ -548,7 +548,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown46(object sender, MouseEventArgs e)
+        private void fastPollAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (fastPollAddressTextBox.ForeColor != Color.Black)
             {
@@ -559,7 +559,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown47(object sender, MouseEventArgs e)
+        private void fastPollSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (fastPollSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -571,7 +571,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown48(object sender, MouseEventArgs e)
+        private void fastPollDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (fastPollDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -583,7 +583,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown49(object sender, MouseEventArgs e)
+        private void addGroupAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupAddressTextBox.ForeColor != Color.Black)
             {
@@ -594,7 +594,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown50(object sender, MouseEventArgs e)
+        private void addGroupSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -606,7 +606,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown51(object sender, MouseEventArgs e)
+        private void addGroupDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -618,7 +618,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown52(object sender, MouseEventArgs e)
+        private void addGroupGroupIdTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupGroupIdTextBox.ForeColor != Color.Black)
             {
@@ -631,7 +631,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown53(object sender, MouseEventArgs e)
+        private void addGroupNameLengthTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupNameLengthTextBox.ForeColor != Color.Black)
             {
@@ -642,7 +642,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown54(object sender, MouseEventArgs e)
+        private void addGroupMaxLengthTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupMaxLengthTextBox.ForeColor != Color.Black)
             {
@@ -654,7 +654,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown55(object sender, MouseEventArgs e)
+        private void addGroupGroupNameTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupGroupNameTextBox.ForeColor != Color.Black)
             {
@@ -666,7 +666,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown56(object sender, MouseEventArgs e)
+        private void viewGroupAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (viewGroupAddressTextBox.ForeColor != Color.Black)
             {
@@ -679,7 +679,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown57(object sender, MouseEventArgs e)
+        private void viewGroupSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (viewGroupSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -691,7 +691,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown58(object sender, MouseEventArgs e)
+        private void viewGroupDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (viewGroupDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -702,7 +702,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown59(object sender, MouseEventArgs e)
+        private void viewGroupGroupIdTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (viewGroupGroupIdTextBox.ForeColor != Color.Black)
             {
@@ -715,7 +715,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown60(object sender, MouseEventArgs e)
+        private void getGroupMembershipAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (getGroupMembershipAddressTextBox.ForeColor != Color.Black)
             {
@@ -726,7 +726,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown61(object sender, MouseEventArgs e)
+        private void getGroupMembershipSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (getGroupMembershipSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -738,7 +738,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown62(object sender, MouseEventArgs e)
+        private void getGroupMembershipDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (getGroupMembershipDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -751,7 +751,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown63(object sender, MouseEventArgs e)
+        private void getGroupMembershipGroupCountTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (getGroupMembershipGroupCountTextBox.ForeColor != Color.Black)
             {
@@ -762,7 +762,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown64(object sender, MouseEventArgs e)
+        private void removeGroupAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (removeGroupAddressTextBox.ForeColor != Color.Black)
             {
@@ -774,7 +774,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown65(object sender, MouseEventArgs e)
+        private void removeGroupSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (removeGroupSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -787,7 +787,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown66(object sender, MouseEventArgs e)
+        private void removeGroupDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (removeGroupDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -799,7 +799,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown67(object sender, MouseEventArgs e)
+        private void removeGroupGroupIdTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (removeGroupGroupIdTextBox.ForeColor != Color.Black)
             {
@@ -810,7 +810,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown68(object sender, MouseEventArgs e)
+        private void removeAllGroupsAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (removeAllGroupsAddressTextBox.ForeColor != Color.Black)
             {
@@ -822,7 +822,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown69(object sender, MouseEventArgs e)
+        private void removeAllGroupsSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (removeAllGroupsSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -835,7 +835,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown70(object sender, MouseEventArgs e)
+        private void removeAllGroupsDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (removeAllGroupsDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -846,7 +846,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown71(object sender, MouseEventArgs e)
+        private void addGroupIfIdentifyingAddressTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupIfIdentifyingAddressTextBox.ForeColor != Color.Black)
             {
@@ -858,7 +858,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown72(object sender, MouseEventArgs e)
+        private void addGroupIfIdentifyingSourceEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupIfIdentifyingSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -871,7 +871,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown73(object sender, MouseEventArgs e)
+        private void addGroupIfIdentifyingDestinationEndpointTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupIfIdentifyingDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -882,7 +882,7 @@ namespace RENTAVIA
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearAndRecolorOnMouseDown74(object sender, MouseEventArgs e)
+        private void addGroupIfIdentifyingGroupIdTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             if (addGroupIfIdentifyingGroupIdTextBox.ForeColor != Color.Black)
             {

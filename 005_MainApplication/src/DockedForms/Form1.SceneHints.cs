@@ -20,7 +20,7 @@ namespace RENTAVIA
         /// file has the same attribute. Removing it changes only that, not which hint appears.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel1(object sender, System.EventArgs e)
+        private void removeAllGroupsDestinationEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             // Odd-numbered handlers only hide the hint and even-numbered ones show a label. The
             // numeric suffix is what keeps names unique, since the same field name recurs many
@@ -34,7 +34,7 @@ namespace RENTAVIA
         /// will show different hints.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler2(object sender, System.EventArgs e)
+        private void removeAllGroupsDestinationEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // 8-bit hex is one byte, at most two digits: 00 to FF, that is 0 to 255. For example,
             // 0x0B is the single byte 0B.
@@ -42,7 +42,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel3(object sender, System.EventArgs e)
+        private void addGroupIfIdentifyingAddressTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             // Like every refresh handler here, this ignores sender and e. Nothing in it depends on
             // which control raised the event.
@@ -50,7 +50,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler4(object sender, System.EventArgs e)
+        private void addGroupIfIdentifyingAddressTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // 16-bit hex is two bytes, at most four digits: 0000 to FFFF, that is 0 to 65535. For
             // example, 0x1A2B is 6699.
@@ -58,37 +58,37 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel5(object sender, System.EventArgs e)
+        private void addGroupIfIdentifyingSourceEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler6(object sender, System.EventArgs e)
+        private void addGroupIfIdentifyingSourceEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel7(object sender, System.EventArgs e)
+        private void addGroupIfIdentifyingDestinationEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler8(object sender, System.EventArgs e)
+        private void addGroupIfIdentifyingDestinationEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel9(object sender, System.EventArgs e)
+        private void addGroupIfIdentifyingGroupIdTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GroupIdHandler10(object sender, System.EventArgs e)
+        private void addGroupIfIdentifyingGroupIdTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // Group ID has the same 16-bit width as the destination address, up to four hex
             // digits, 0000 to FFFF.
@@ -96,100 +96,100 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel11(object sender, System.EventArgs e)
+        private void identifySendAddressTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler12(object sender, System.EventArgs e)
+        private void identifySendAddressTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel13(object sender, System.EventArgs e)
+        private void identifySendSourceEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler14(object sender, System.EventArgs e)
+        private void identifySendSourceEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel15(object sender, System.EventArgs e)
+        private void identifySendDestinationEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler16(object sender, System.EventArgs e)
+        private void identifySendDestinationEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel17(object sender, System.EventArgs e)
+        private void identifySendTimeTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void TimeHandler16Bit18(object sender, System.EventArgs e)
+        private void identifySendTimeTextBox_MouseEnter(object sender, System.EventArgs e)
         {
-            // This time label is 16-bit, while TimeHandler8Bit38 shows an 8-bit time. The two
+            // This time label is 16-bit, while moveToLevelTimeTextBox_MouseEnter shows an 8-bit time. The two
             // texts differ only in width, so the width in each label has to match the field its
             // button stands for.
             ShowHint("Time (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel19(object sender, System.EventArgs e)
+        private void identifyQueryAddressTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler20(object sender, System.EventArgs e)
+        private void identifyQueryAddressTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel21(object sender, System.EventArgs e)
+        private void identifyQuerySourceEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler22(object sender, System.EventArgs e)
+        private void identifyQuerySourceEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel23(object sender, System.EventArgs e)
+        private void identifyQueryDestinationEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler24(object sender, System.EventArgs e)
+        private void identifyQueryDestinationEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel25(object sender, System.EventArgs e)
+        private void moveToLevelAddressModeCombo_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddressModeHandler26(object sender, System.EventArgs e)
+        private void moveToLevelAddressModeCombo_MouseEnter(object sender, System.EventArgs e)
         {
             // Address Mode gives no width or base in its label, unlike the hex fields around it.
             // The text is shown exactly as written.
@@ -197,306 +197,306 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel27(object sender, System.EventArgs e)
+        private void moveToLevelAddressTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler28(object sender, System.EventArgs e)
+        private void moveToLevelAddressTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel29(object sender, System.EventArgs e)
+        private void moveToLevelSourceEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler30(object sender, System.EventArgs e)
+        private void moveToLevelSourceEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel31(object sender, System.EventArgs e)
+        private void moveToLevelDestinationEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler32(object sender, System.EventArgs e)
+        private void moveToLevelDestinationEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel33(object sender, System.EventArgs e)
+        private void moveToLevelWithOnOffCombo_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void WithOrWithoutOnOffHandler34(object sender, System.EventArgs e)
+        private void moveToLevelWithOnOffCombo_MouseEnter(object sender, System.EventArgs e)
         {
             // Like Address Mode, this label states no hex width.
             ShowHint("With or Without OnOff");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel35(object sender, System.EventArgs e)
+        private void moveToLevelLevelTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void LevelHandler36(object sender, System.EventArgs e)
+        private void moveToLevelLevelTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Level (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel37(object sender, System.EventArgs e)
+        private void moveToLevelTimeTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void TimeHandler8Bit38(object sender, System.EventArgs e)
+        private void moveToLevelTimeTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // 8-bit time allows 00 to FF, at most 255, against 65535 for the 16-bit time label.
             ShowHint("Time (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel39(object sender, System.EventArgs e)
+        private void onOffAddressModeCombo_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddressModeHandler40(object sender, System.EventArgs e)
+        private void onOffAddressModeCombo_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Address Mode");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel41(object sender, System.EventArgs e)
+        private void onOffAddressTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();    
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler42(object sender, System.EventArgs e)
+        private void onOffAddressTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel43(object sender, System.EventArgs e)
+        private void onOffSourceEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler44(object sender, System.EventArgs e)
+        private void onOffSourceEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel45(object sender, System.EventArgs e)
+        private void onOffDestinationEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler46(object sender, System.EventArgs e)
+        private void onOffDestinationEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel47(object sender, System.EventArgs e)
+        private void onOffCommandCombo_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnOffToggleHandler48(object sender, System.EventArgs e)
+        private void onOffCommandCombo_MouseEnter(object sender, System.EventArgs e)
         {
             // The slashes are part of the shown text. The label names three choices in one string.
             ShowHint("On/Off/Toggle");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel49(object sender, System.EventArgs e)
+        private void comboBox46_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddressModeHandler50(object sender, System.EventArgs e)
+        private void comboBox46_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Address Mode");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel51(object sender, System.EventArgs e)
+        private void Hex16Box187_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler52(object sender, System.EventArgs e)
+        private void Hex16Box187_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel53(object sender, System.EventArgs e)
+        private void Hex8Box186_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler54(object sender, System.EventArgs e)
+        private void Hex8Box186_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel55(object sender, System.EventArgs e)
+        private void Hex8Box185_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler56(object sender, System.EventArgs e)
+        private void Hex8Box185_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel57(object sender, System.EventArgs e)
+        private void Hex16Box184_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GroupIdHandler58(object sender, System.EventArgs e)
+        private void Hex16Box184_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Group ID (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel59(object sender, System.EventArgs e)
+        private void Hex8Box183_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SceneIdHandler60(object sender, System.EventArgs e)
+        private void Hex8Box183_MouseEnter(object sender, System.EventArgs e)
         {
             // Scene ID is 8-bit, 00 to FF, half the width of the 16-bit Group ID label.
             ShowHint("Scene ID (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel61(object sender, System.EventArgs e)
+        private void comboBox45_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddressModeHandler62(object sender, System.EventArgs e)
+        private void comboBox45_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Address Mode");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel63(object sender, System.EventArgs e)
+        private void textBox194_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler64(object sender, System.EventArgs e)
+        private void textBox194_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel65(object sender, System.EventArgs e)
+        private void Hex8Box182_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler66(object sender, System.EventArgs e)
+        private void Hex8Box182_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel67(object sender, System.EventArgs e)
+        private void Hex8Box181_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler68(object sender, System.EventArgs e)
+        private void Hex8Box181_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel69(object sender, System.EventArgs e)
+        private void Hex16Box180_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GroupIdHandler70(object sender, System.EventArgs e)
+        private void Hex16Box180_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Group ID (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel71(object sender, System.EventArgs e)
+        private void Hex8Box179_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SceneIdHandler72(object sender, System.EventArgs e)
+        private void Hex8Box179_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Scene ID (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel73(object sender, System.EventArgs e)
+        private void sceneTransitionTimeTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void TransitionTimeHandler74(object sender, System.EventArgs e)
+        private void sceneTransitionTimeTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // Transition Time is 16-bit, so its largest value is FFFF, that is 65535.
             ShowHint("Transition Time (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel75(object sender, System.EventArgs e)
+        private void sceneNameTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SceneNameHandler76(object sender, System.EventArgs e)
+        private void sceneNameTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // Scene Name is the only label typed as a string rather than hex, so it states no
             // digit limit.
@@ -504,13 +504,13 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel77(object sender, System.EventArgs e)
+        private void sceneNameLengthTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SceneNameLengthHandler78(object sender, System.EventArgs e)
+        private void sceneNameLengthTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // The length is 8-bit, so it tops out at FF, that is 255. A length of 5 is the byte
             // 05.
@@ -518,26 +518,26 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel79(object sender, System.EventArgs e)
+        private void sceneNameMaxLengthTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SceneNameMaxLengthHandler80(object sender, System.EventArgs e)
+        private void sceneNameMaxLengthTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // The maximum length has the same 8-bit range, 00 to FF, as the length label above.
             ShowHint("Scene Name Maximum Length (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel81(object sender, System.EventArgs e)
+        private void sceneExtensionLengthTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ExtensionFieldLengthHandler82(object sender, System.EventArgs e)
+        private void sceneExtensionLengthTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // The length is 16-bit, up to FFFF (65535), while the data label below is 8-bit. So a
             // length can exceed what one data byte holds; for example, 0100 is 256.
@@ -545,26 +545,26 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel83(object sender, System.EventArgs e)
+        private void sceneExtensionDataTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ExtensionFieldDataHandler84(object sender, System.EventArgs e)
+        private void sceneExtensionDataTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             // Each data value named by this label is one byte, 00 to FF.
             ShowHint("Extension Field Data (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel85(object sender, System.EventArgs e)
+        private void comboBox44_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddressModeHandler86(object sender, System.EventArgs e)
+        private void comboBox44_MouseEnter(object sender, System.EventArgs e)
         {
             // Address Mode recurs in many handlers. Each has its own literal, so all copies must
             // stay identical.
@@ -572,281 +572,281 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel87(object sender, System.EventArgs e)
+        private void Hex16Box174_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler88(object sender, System.EventArgs e)
+        private void Hex16Box174_MouseEnter(object sender, System.EventArgs e)
         {
             // Destination Address is always labelled 16-bit here, four hex digits at most.
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel89(object sender, System.EventArgs e)
+        private void Hex8Box173_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler90(object sender, System.EventArgs e)
+        private void Hex8Box173_MouseEnter(object sender, System.EventArgs e)
         {
             // Source Endpoint is always labelled 8-bit, matching the destination endpoint width.
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel91(object sender, System.EventArgs e)
+        private void Hex8Box172_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler92(object sender, System.EventArgs e)
+        private void Hex8Box172_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel93(object sender, System.EventArgs e)
+        private void Hex16Box171_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GroupIdHandler94(object sender, System.EventArgs e)
+        private void Hex16Box171_MouseEnter(object sender, System.EventArgs e)
         {
             // Same 16-bit Group ID label as the other group handlers. Change them together.
             ShowHint("Group ID (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel95(object sender, System.EventArgs e)
+        private void Hex8Box170_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SceneIdHandler96(object sender, System.EventArgs e)
+        private void Hex8Box170_MouseEnter(object sender, System.EventArgs e)
         {
             // Same 8-bit Scene ID label as the other scene handlers. Change them together.
             ShowHint("Scene ID (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel97(object sender, System.EventArgs e)
+        private void comboBox43_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddressModeHandler98(object sender, System.EventArgs e)
+        private void comboBox43_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Address Mode");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel99(object sender, System.EventArgs e)
+        private void Hex16Box169_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler100(object sender, System.EventArgs e)
+        private void Hex16Box169_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel101(object sender, System.EventArgs e)
+        private void textBox179_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler102(object sender, System.EventArgs e)
+        private void textBox179_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel103(object sender, System.EventArgs e)
+        private void Hex8Box168_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler104(object sender, System.EventArgs e)
+        private void Hex8Box168_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel105(object sender, System.EventArgs e)
+        private void Hex16Box167_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GroupIdHandler106(object sender, System.EventArgs e)
+        private void Hex16Box167_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Group ID (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel107(object sender, System.EventArgs e)
+        private void Hex8Box166_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SceneIdHandler108(object sender, System.EventArgs e)
+        private void Hex8Box166_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Scene ID (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel109(object sender, System.EventArgs e)
+        private void comboBox42_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddressModeHandler110(object sender, System.EventArgs e)
+        private void comboBox42_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Address Mode");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel111(object sender, System.EventArgs e)
+        private void Hex16Box165_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler112(object sender, System.EventArgs e)
+        private void Hex16Box165_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel113(object sender, System.EventArgs e)
+        private void Hex8Box164_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler114(object sender, System.EventArgs e)
+        private void Hex8Box164_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel115(object sender, System.EventArgs e)
+        private void Hex8Box163_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler116(object sender, System.EventArgs e)
+        private void Hex8Box163_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel117(object sender, System.EventArgs e)
+        private void Hex16Box162_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GroupIdHandler118(object sender, System.EventArgs e)
+        private void Hex16Box162_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Group ID (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel119(object sender, System.EventArgs e)
+        private void getSceneMembershipAddressModeCombo_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddressModeHandler120(object sender, System.EventArgs e)
+        private void getSceneMembershipAddressModeCombo_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Address Mode");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel121(object sender, System.EventArgs e)
+        private void getSceneMembershipAddressTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler122(object sender, System.EventArgs e)
+        private void getSceneMembershipAddressTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel123(object sender, System.EventArgs e)
+        private void getSceneMembershipSourceEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SourceEndpointHandler124(object sender, System.EventArgs e)
+        private void getSceneMembershipSourceEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Source Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel125(object sender, System.EventArgs e)
+        private void getSceneMembershipDestinationEndpointTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationEndpointHandler126(object sender, System.EventArgs e)
+        private void getSceneMembershipDestinationEndpointTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Endpoint (8-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel127(object sender, System.EventArgs e)
+        private void getSceneMembershipGroupIdTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GroupIdHandler128(object sender, System.EventArgs e)
+        private void getSceneMembershipGroupIdTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Group ID (16-bit Hex)");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel129(object sender, System.EventArgs e)
+        private void recallSceneAddressModeCombo_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddressModeHandler130(object sender, System.EventArgs e)
+        private void recallSceneAddressModeCombo_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Address Mode");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void RefreshCommandPanel131(object sender, System.EventArgs e)
+        private void recallSceneAddressTextBox_MouseLeave(object sender, System.EventArgs e)
         {
             HideHint();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DestinationAddressHandler132(object sender, System.EventArgs e)
+        private void recallSceneAddressTextBox_MouseEnter(object sender, System.EventArgs e)
         {
             ShowHint("Destination Address (16-bit Hex)");
         }

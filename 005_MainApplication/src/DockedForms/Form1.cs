@@ -496,7 +496,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SetupMaxLenBox2(ref TextBox a)
+        private void SetupGroupNameMaxLenBox(ref TextBox a)
         {
             a.ForeColor = Color.Gray;
             a.Text = "Max Len (8-bit Hex)";
@@ -547,7 +547,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SetupKeyBox2(ref TextBox a)
+        private void SetupSecondKeyBox(ref TextBox a)
         {
             a.ForeColor = Color.Gray;
             a.Text = "Key (Format: Byte:Byte:Byte)";

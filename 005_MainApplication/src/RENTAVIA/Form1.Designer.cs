@@ -10,7 +10,7 @@ namespace RENTAVIA
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.statusPortLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.statusStateLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.mainTabControl = new System.Windows.Forms.TabControl();
@@ -229,7 +229,7 @@ namespace RENTAVIA
             this.iasResponseCombo = new System.Windows.Forms.ComboBox();
             this.writeAttributeTypeTextBox = new System.Windows.Forms.TextBox();
             this.otaTabPage = new System.Windows.Forms.TabPage();
-            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.deviceConfigFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.otaManufacturerCodeTextBox = new System.Windows.Forms.TextBox();
             this.otaManufacturerCodeLabel = new System.Windows.Forms.Label();
             this.otaImageTypeTextBox = new System.Windows.Forms.TextBox();
@@ -288,7 +288,7 @@ namespace RENTAVIA
             this.imageNotifyImageTypeTextBox = new System.Windows.Forms.TextBox();
             this.imageNotifyManufacturerIdTextBox = new System.Windows.Forms.TextBox();
             this.imageNotifyQueryJitterTextBox = new System.Windows.Forms.TextBox();
-            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.otaProgressBar = new System.Windows.Forms.ProgressBar();
             this.otaProgressLabel = new System.Windows.Forms.Label();
             this.otaStatusLabel = new System.Windows.Forms.Label();
             this.otaStatusTextBox = new System.Windows.Forms.TextBox();
@@ -438,7 +438,7 @@ namespace RENTAVIA
             this.PollIntervalBox = new System.Windows.Forms.TextBox();
             this.matchDescriptorButton = new System.Windows.Forms.Button();
             this.ErrorNotifier = new System.Windows.Forms.ErrorProvider(this.components);
-            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.mainSplitContainer = new System.Windows.Forms.SplitContainer();
             this.userDescriptorButton = new System.Windows.Forms.Button();
             this.ModeSelector = new System.Windows.Forms.ComboBox();
             this.onOffSourceEndpointTextBox = new System.Windows.Forms.TextBox();
@@ -451,10 +451,10 @@ namespace RENTAVIA
             this.dioOutputMaskTextBox = new System.Windows.Forms.TextBox();
             this.fastPollExpiryTextBox = new System.Windows.Forms.TextBox();
             this.requestHex16Box = new System.Windows.Forms.TextBox();
-            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
-            this.splitContainer1.Panel1.SuspendLayout();
-            this.splitContainer1.Panel2.SuspendLayout();
-            this.splitContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mainSplitContainer)).BeginInit();
+            this.mainSplitContainer.Panel1.SuspendLayout();
+            this.mainSplitContainer.Panel2.SuspendLayout();
+            this.mainSplitContainer.SuspendLayout();
             this.mainTabControl.SuspendLayout();
             this.logTabPage.SuspendLayout();
             this.bindingTabPage.SuspendLayout();
@@ -476,41 +476,41 @@ namespace RENTAVIA
             this.doorLockTabPage.SuspendLayout();
             this.iasTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.logGrid)).BeginInit();
-            this.statusStrip1.SuspendLayout();
+            this.statusStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ErrorNotifier)).BeginInit();
             this.SuspendLayout();
             // 
-            // splitContainer1
+            // mainSplitContainer
             // 
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mainSplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
-            // splitContainer1.Panel1
+            // mainSplitContainer.Panel1
             // 
-            this.splitContainer1.Panel1.Controls.Add(this.mainTabControl);
+            this.mainSplitContainer.Panel1.Controls.Add(this.mainTabControl);
             // 
-            // splitContainer1.Panel2
+            // mainSplitContainer.Panel2
             // 
-            this.splitContainer1.Panel2.Controls.Add(this.clearLogButton);
-            this.splitContainer1.Panel2.Controls.Add(this.clearStatusButton);
-            this.splitContainer1.Panel2.Controls.Add(this.packetsInLogButton);
-            this.splitContainer1.Panel2.Controls.Add(this.logSizeLimitButton);
-            this.splitContainer1.Panel2.Controls.Add(this.autoscrollButton);
-            this.splitContainer1.Panel2.Controls.Add(this.timeDisplayButton);
-            this.splitContainer1.Panel2.Controls.Add(this.startNetworkToolButton);
-            this.splitContainer1.Panel2.Controls.Add(this.resetToolButton);
-            this.splitContainer1.Panel2.Controls.Add(this.showApsAcksCheckBox);
-            this.splitContainer1.Panel2.Controls.Add(this.commandLabel);
-            this.splitContainer1.Panel2.Controls.Add(this.responseLabel);
-            this.splitContainer1.Panel2.Controls.Add(this.logGrid);
-            this.splitContainer1.Panel2.Controls.Add(this.detailsBox);
-            this.splitContainer1.Panel2.Controls.Add(this.logBox);
-            this.splitContainer1.Panel2.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
-            this.splitContainer1.Location = new System.Drawing.Point(0, 0);
-            this.splitContainer1.Name = "splitContainer1";
-            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.splitContainer1.Size = new System.Drawing.Size(1200, 738);
-            this.splitContainer1.SplitterDistance = 400;
-            this.splitContainer1.TabIndex = 0;
+            this.mainSplitContainer.Panel2.Controls.Add(this.clearLogButton);
+            this.mainSplitContainer.Panel2.Controls.Add(this.clearStatusButton);
+            this.mainSplitContainer.Panel2.Controls.Add(this.packetsInLogButton);
+            this.mainSplitContainer.Panel2.Controls.Add(this.logSizeLimitButton);
+            this.mainSplitContainer.Panel2.Controls.Add(this.autoscrollButton);
+            this.mainSplitContainer.Panel2.Controls.Add(this.timeDisplayButton);
+            this.mainSplitContainer.Panel2.Controls.Add(this.startNetworkToolButton);
+            this.mainSplitContainer.Panel2.Controls.Add(this.resetToolButton);
+            this.mainSplitContainer.Panel2.Controls.Add(this.showApsAcksCheckBox);
+            this.mainSplitContainer.Panel2.Controls.Add(this.commandLabel);
+            this.mainSplitContainer.Panel2.Controls.Add(this.responseLabel);
+            this.mainSplitContainer.Panel2.Controls.Add(this.logGrid);
+            this.mainSplitContainer.Panel2.Controls.Add(this.detailsBox);
+            this.mainSplitContainer.Panel2.Controls.Add(this.logBox);
+            this.mainSplitContainer.Panel2.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
+            this.mainSplitContainer.Location = new System.Drawing.Point(0, 0);
+            this.mainSplitContainer.Name = "mainSplitContainer";
+            this.mainSplitContainer.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.mainSplitContainer.Size = new System.Drawing.Size(1200, 738);
+            this.mainSplitContainer.SplitterDistance = 400;
+            this.mainSplitContainer.TabIndex = 0;
             // 
             // mainTabControl
             // 
@@ -568,7 +568,7 @@ namespace RENTAVIA
             this.logTabPage.TabIndex = 0;
             this.logTabPage.Text = "Management";
             this.logTabPage.UseVisualStyleBackColor = true;
-            this.logTabPage.Click += new System.EventHandler(this.FocusAbfField1);
+            this.logTabPage.Click += new System.EventHandler(this.logTabPage_Click);
             // 
             // getVersionButton
             // 
@@ -772,7 +772,7 @@ namespace RENTAVIA
             this.bindingTabPage.TabIndex = 1;
             this.bindingTabPage.Text = "ZDO Bind";
             this.bindingTabPage.UseVisualStyleBackColor = true;
-            this.bindingTabPage.Click += new System.EventHandler(this.FocusAbfField2);
+            this.bindingTabPage.Click += new System.EventHandler(this.bindingTabPage_Click);
             // 
             // bindButton
             // 
@@ -792,7 +792,7 @@ namespace RENTAVIA
             this.bindTargetAddressTextBox.TabIndex = 1;
             this.bindTargetAddressTextBox.Tag = "Target Address (64-bit Hex)";
             this.bindTargetAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.bindTargetAddressTextBox.Leave += new System.EventHandler(this.ShowTargetAddress64Hint01);
+            this.bindTargetAddressTextBox.Leave += new System.EventHandler(this.bindTargetAddressTextBox_Leave);
             this.bindTargetAddressTextBox.MouseEnter += new System.EventHandler(this.ShowRequestTargetHelp);
             this.bindTargetAddressTextBox.MouseLeave += new System.EventHandler(this.HideRequestTargetHelp);
             // 
@@ -804,7 +804,7 @@ namespace RENTAVIA
             this.bindTargetEndpointTextBox.TabIndex = 2;
             this.bindTargetEndpointTextBox.Tag = "Target EP (8-bit Hex)";
             this.bindTargetEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.bindTargetEndpointTextBox.Leave += new System.EventHandler(this.ShowTargetEpHint01);
+            this.bindTargetEndpointTextBox.Leave += new System.EventHandler(this.bindTargetEndpointTextBox_Leave);
             this.bindTargetEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowRequestEndpointHelp);
             this.bindTargetEndpointTextBox.MouseLeave += new System.EventHandler(this.HideRequestEndpointHelp);
             // 
@@ -838,7 +838,7 @@ namespace RENTAVIA
             this.bindDestinationAddressTextBox.TabIndex = 5;
             this.bindDestinationAddressTextBox.Tag = "Dst Addr (16-bit or 64-bit Hex)";
             this.bindDestinationAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.bindDestinationAddressTextBox.Leave += new System.EventHandler(this.ShowDstAddressHint01);
+            this.bindDestinationAddressTextBox.Leave += new System.EventHandler(this.bindDestinationAddressTextBox_Leave);
             this.bindDestinationAddressTextBox.MouseEnter += new System.EventHandler(this.ShowBindingAddressHelp);
             this.bindDestinationAddressTextBox.MouseLeave += new System.EventHandler(this.HideBindingAddressHelp);
             // 
@@ -850,7 +850,7 @@ namespace RENTAVIA
             this.bindDestinationEndpointTextBox.TabIndex = 6;
             this.bindDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.bindDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.bindDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint01);
+            this.bindDestinationEndpointTextBox.Leave += new System.EventHandler(this.bindDestinationEndpointTextBox_Leave);
             this.bindDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowBindingEndpointHelp);
             this.bindDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.HideBindingEndpointHelp);
             // 
@@ -872,7 +872,7 @@ namespace RENTAVIA
             this.unbindTargetAddressTextBox.TabIndex = 8;
             this.unbindTargetAddressTextBox.Tag = "Target Address (64-bit Hex)";
             this.unbindTargetAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.unbindTargetAddressTextBox.Leave += new System.EventHandler(this.ShowTargetAddress64Hint02);
+            this.unbindTargetAddressTextBox.Leave += new System.EventHandler(this.unbindTargetAddressTextBox_Leave);
             this.unbindTargetAddressTextBox.MouseEnter += new System.EventHandler(this.ShowRequestAddressHelp);
             this.unbindTargetAddressTextBox.MouseLeave += new System.EventHandler(this.HideRequestAddressHelp);
             // 
@@ -884,7 +884,7 @@ namespace RENTAVIA
             this.unbindTargetEndpointTextBox.TabIndex = 9;
             this.unbindTargetEndpointTextBox.Tag = "Target EP (8-bit Hex)";
             this.unbindTargetEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.unbindTargetEndpointTextBox.Leave += new System.EventHandler(this.ShowTargetEpHint02);
+            this.unbindTargetEndpointTextBox.Leave += new System.EventHandler(this.unbindTargetEndpointTextBox_Leave);
             this.unbindTargetEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowRequestEndpointNumberHelp);
             this.unbindTargetEndpointTextBox.MouseLeave += new System.EventHandler(this.HideRequestEndpointNumberHelp);
             // 
@@ -896,7 +896,7 @@ namespace RENTAVIA
             this.unbindClusterTextBox.TabIndex = 10;
             this.unbindClusterTextBox.Tag = "Cluster (16-bit Hex)";
             this.unbindClusterTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.unbindClusterTextBox.Leave += new System.EventHandler(this.ShowClusterHint02);
+            this.unbindClusterTextBox.Leave += new System.EventHandler(this.unbindClusterTextBox_Leave);
             this.unbindClusterTextBox.MouseEnter += new System.EventHandler(this.ShowUnbindClusterIdHelp);
             this.unbindClusterTextBox.MouseLeave += new System.EventHandler(this.HideUnbindClusterIdHelp);
             // 
@@ -919,7 +919,7 @@ namespace RENTAVIA
             this.unbindDestinationAddressTextBox.TabIndex = 12;
             this.unbindDestinationAddressTextBox.Tag = "Dst Addr (16-bit or 64-bit Hex)";
             this.unbindDestinationAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.unbindDestinationAddressTextBox.Leave += new System.EventHandler(this.ShowDstAddressHint02);
+            this.unbindDestinationAddressTextBox.Leave += new System.EventHandler(this.unbindDestinationAddressTextBox_Leave);
             this.unbindDestinationAddressTextBox.MouseEnter += new System.EventHandler(this.ShowUnbindAddressHelp);
             this.unbindDestinationAddressTextBox.MouseLeave += new System.EventHandler(this.HideUnbindAddressHelp);
             // 
@@ -931,7 +931,7 @@ namespace RENTAVIA
             this.unbindDestinationEndpointTextBox.TabIndex = 13;
             this.unbindDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.unbindDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.unbindDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint02);
+            this.unbindDestinationEndpointTextBox.Leave += new System.EventHandler(this.unbindDestinationEndpointTextBox_Leave);
             this.unbindDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowUnbindEndpointHelp);
             this.unbindDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.HideUnbindEndpointHelp);
             // 
@@ -968,7 +968,7 @@ namespace RENTAVIA
             this.zdoDescriptorsTabPage.TabIndex = 2;
             this.zdoDescriptorsTabPage.Text = "ZDO Descriptors";
             this.zdoDescriptorsTabPage.UseVisualStyleBackColor = true;
-            this.zdoDescriptorsTabPage.Click += new System.EventHandler(this.FocusAbfField3);
+            this.zdoDescriptorsTabPage.Click += new System.EventHandler(this.zdoDescriptorsTabPage_Click);
             // 
             // activeEndpointsButton
             // 
@@ -988,7 +988,7 @@ namespace RENTAVIA
             this.activeEndpointsAddressTextBox.TabIndex = 1;
             this.activeEndpointsAddressTextBox.Tag = "Address (16-bit Hex)";
             this.activeEndpointsAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.activeEndpointsAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint03);
+            this.activeEndpointsAddressTextBox.Leave += new System.EventHandler(this.activeEndpointsAddressTextBox_Leave);
             this.activeEndpointsAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationShortAddressHelp);
             this.activeEndpointsAddressTextBox.MouseLeave += new System.EventHandler(this.HideDestinationShortAddressHelp);
             // 
@@ -1010,7 +1010,7 @@ namespace RENTAVIA
             this.nodeDescriptorAddressTextBox.TabIndex = 3;
             this.nodeDescriptorAddressTextBox.Tag = "Address (16-bit Hex)";
             this.nodeDescriptorAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.nodeDescriptorAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint05);
+            this.nodeDescriptorAddressTextBox.Leave += new System.EventHandler(this.nodeDescriptorAddressTextBox_Leave);
             this.nodeDescriptorAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationRequestHelp);
             this.nodeDescriptorAddressTextBox.MouseLeave += new System.EventHandler(this.HideDestinationRequestHelp);
             // 
@@ -1032,7 +1032,7 @@ namespace RENTAVIA
             this.powerDescriptorAddressTextBox.TabIndex = 5;
             this.powerDescriptorAddressTextBox.Tag = "Address (16-bit Hex)";
             this.powerDescriptorAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.powerDescriptorAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint06);
+            this.powerDescriptorAddressTextBox.Leave += new System.EventHandler(this.powerDescriptorAddressTextBox_Leave);
             this.powerDescriptorAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationTargetHelp);
             this.powerDescriptorAddressTextBox.MouseLeave += new System.EventHandler(this.HideDestinationTargetHelp);
             // 
@@ -1054,7 +1054,7 @@ namespace RENTAVIA
             this.simpleDescriptorAddressTextBox.TabIndex = 7;
             this.simpleDescriptorAddressTextBox.Tag = "Address (16-bit Hex)";
             this.simpleDescriptorAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.simpleDescriptorAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint07);
+            this.simpleDescriptorAddressTextBox.Leave += new System.EventHandler(this.simpleDescriptorAddressTextBox_Leave);
             this.simpleDescriptorAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationNodeHelp);
             this.simpleDescriptorAddressTextBox.MouseLeave += new System.EventHandler(this.HideDestinationNodeHelp);
             // 
@@ -1066,7 +1066,7 @@ namespace RENTAVIA
             this.simpleDescriptorDestinationEndpointTextBox.TabIndex = 8;
             this.simpleDescriptorDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.simpleDescriptorDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.simpleDescriptorDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint03);
+            this.simpleDescriptorDestinationEndpointTextBox.Leave += new System.EventHandler(this.simpleDescriptorDestinationEndpointTextBox_Leave);
             this.simpleDescriptorDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowEndpointNumberHelp);
             this.simpleDescriptorDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.HideEndpointNumberHelp);
             // 
@@ -1088,7 +1088,7 @@ namespace RENTAVIA
             this.complexDescriptorAddressTextBox.TabIndex = 10;
             this.complexDescriptorAddressTextBox.Tag = "Address (16-bit Hex)";
             this.complexDescriptorAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.complexDescriptorAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint08);
+            this.complexDescriptorAddressTextBox.Leave += new System.EventHandler(this.complexDescriptorAddressTextBox_Leave);
             this.complexDescriptorAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationFieldHelp);
             this.complexDescriptorAddressTextBox.MouseLeave += new System.EventHandler(this.HideDestinationFieldHelp);
             // 
@@ -1110,9 +1110,9 @@ namespace RENTAVIA
             this.userDescriptorAddressTextBox.TabIndex = 12;
             this.userDescriptorAddressTextBox.Tag = "Address (16-bit Hex)";
             this.userDescriptorAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.userDescriptorAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint09);
-            this.userDescriptorAddressTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationAddress01);
-            this.userDescriptorAddressTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler01);
+            this.userDescriptorAddressTextBox.Leave += new System.EventHandler(this.userDescriptorAddressTextBox_Leave);
+            this.userDescriptorAddressTextBox.MouseEnter += new System.EventHandler(this.userDescriptorAddressTextBox_MouseEnter);
+            this.userDescriptorAddressTextBox.MouseLeave += new System.EventHandler(this.userDescriptorAddressTextBox_MouseLeave);
             // 
             // setUserDescriptorButton
             // 
@@ -1132,9 +1132,9 @@ namespace RENTAVIA
             this.setUserDescriptorAddressTextBox.TabIndex = 14;
             this.setUserDescriptorAddressTextBox.Tag = "Address (16-bit Hex)";
             this.setUserDescriptorAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.setUserDescriptorAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint10);
-            this.setUserDescriptorAddressTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationAddress02);
-            this.setUserDescriptorAddressTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler02);
+            this.setUserDescriptorAddressTextBox.Leave += new System.EventHandler(this.setUserDescriptorAddressTextBox_Leave);
+            this.setUserDescriptorAddressTextBox.MouseEnter += new System.EventHandler(this.setUserDescriptorAddressTextBox_MouseEnter);
+            this.setUserDescriptorAddressTextBox.MouseLeave += new System.EventHandler(this.setUserDescriptorAddressTextBox_MouseLeave);
             // 
             // userDescriptionTextBox
             // 
@@ -1144,8 +1144,8 @@ namespace RENTAVIA
             this.userDescriptionTextBox.TabIndex = 15;
             this.userDescriptionTextBox.Tag = "User Description (String)";
             this.userDescriptionTextBox.Leave += new System.EventHandler(this.ShowUserDescriptionHint);
-            this.userDescriptionTextBox.MouseEnter += new System.EventHandler(this.ShowHintUserDescription01);
-            this.userDescriptionTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler03);
+            this.userDescriptionTextBox.MouseEnter += new System.EventHandler(this.userDescriptionTextBox_MouseEnter);
+            this.userDescriptionTextBox.MouseLeave += new System.EventHandler(this.userDescriptionTextBox_MouseLeave);
             // 
             // matchDescriptorButton
             // 
@@ -1165,7 +1165,7 @@ namespace RENTAVIA
             this.matchDescriptorAddressTextBox.TabIndex = 17;
             this.matchDescriptorAddressTextBox.Tag = "Address (16-bit Hex)";
             this.matchDescriptorAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.matchDescriptorAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint02);
+            this.matchDescriptorAddressTextBox.Leave += new System.EventHandler(this.matchDescriptorAddressTextBox_Leave);
             this.matchDescriptorAddressTextBox.MouseEnter += new System.EventHandler(this.ShowMatchDescriptorHelp);
             this.matchDescriptorAddressTextBox.MouseLeave += new System.EventHandler(this.HideMatchDescriptorHelp);
             // 
@@ -1177,7 +1177,7 @@ namespace RENTAVIA
             this.matchDescriptorProfileTextBox.TabIndex = 18;
             this.matchDescriptorProfileTextBox.Tag = "Profile (16-bit Hex)";
             this.matchDescriptorProfileTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.matchDescriptorProfileTextBox.Leave += new System.EventHandler(this.ShowProfileHint2);
+            this.matchDescriptorProfileTextBox.Leave += new System.EventHandler(this.matchDescriptorProfileTextBox_Leave);
             this.matchDescriptorProfileTextBox.MouseEnter += new System.EventHandler(this.ShowProfileIdHelp);
             this.matchDescriptorProfileTextBox.MouseLeave += new System.EventHandler(this.HideProfileIdHelp);
             // 
@@ -1201,7 +1201,7 @@ namespace RENTAVIA
             this.matchDescriptorInputClusterListTextBox.TabIndex = 20;
             this.matchDescriptorInputClusterListTextBox.Tag = "Clusters (16-bit Hex)";
             this.matchDescriptorInputClusterListTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.matchDescriptorInputClusterListTextBox.Leave += new System.EventHandler(this.ShowClustersHint01);
+            this.matchDescriptorInputClusterListTextBox.Leave += new System.EventHandler(this.matchDescriptorInputClusterListTextBox_Leave);
             this.matchDescriptorInputClusterListTextBox.MouseEnter += new System.EventHandler(this.ShowInputClusterListHelp);
             this.matchDescriptorInputClusterListTextBox.MouseLeave += new System.EventHandler(this.HideInputClusterListHelp);
             // 
@@ -1225,7 +1225,7 @@ namespace RENTAVIA
             this.matchDescriptorOutputClusterListTextBox.TabIndex = 22;
             this.matchDescriptorOutputClusterListTextBox.Tag = "Clusters (16-bit Hex)";
             this.matchDescriptorOutputClusterListTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.matchDescriptorOutputClusterListTextBox.Leave += new System.EventHandler(this.ShowClustersHint02);
+            this.matchDescriptorOutputClusterListTextBox.Leave += new System.EventHandler(this.matchDescriptorOutputClusterListTextBox_Leave);
             this.matchDescriptorOutputClusterListTextBox.MouseEnter += new System.EventHandler(this.ShowOutputClusterListHelp);
             this.matchDescriptorOutputClusterListTextBox.MouseLeave += new System.EventHandler(this.HideOutputClusterListHelp);
             // 
@@ -1281,7 +1281,7 @@ namespace RENTAVIA
             this.zdoManagementTabPage.TabIndex = 3;
             this.zdoManagementTabPage.Text = "ZDO Management";
             this.zdoManagementTabPage.UseVisualStyleBackColor = true;
-            this.zdoManagementTabPage.Click += new System.EventHandler(this.FocusAbfField4);
+            this.zdoManagementTabPage.Click += new System.EventHandler(this.zdoManagementTabPage_Click);
             // 
             // managementLeaveButton
             // 
@@ -1301,7 +1301,7 @@ namespace RENTAVIA
             this.managementLeaveTargetTextBox.TabIndex = 1;
             this.managementLeaveTargetTextBox.Tag = "Target (16-bit Hex)";
             this.managementLeaveTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.managementLeaveTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint01);
+            this.managementLeaveTargetTextBox.Leave += new System.EventHandler(this.managementLeaveTargetTextBox_Leave);
             this.managementLeaveTargetTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressHelp);
             this.managementLeaveTargetTextBox.MouseLeave += new System.EventHandler(this.HideDestinationAddressHelp);
             // 
@@ -1313,7 +1313,7 @@ namespace RENTAVIA
             this.managementLeaveAddressTextBox.TabIndex = 2;
             this.managementLeaveAddressTextBox.Tag = "Address (64-bit Hex)";
             this.managementLeaveAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.managementLeaveAddressTextBox.Leave += new System.EventHandler(this.ShowAddress64Hint01);
+            this.managementLeaveAddressTextBox.Leave += new System.EventHandler(this.managementLeaveAddressTextBox_Leave);
             this.managementLeaveAddressTextBox.MouseEnter += new System.EventHandler(this.ShowLeaveDeviceHelp);
             this.managementLeaveAddressTextBox.MouseLeave += new System.EventHandler(this.HideLeaveDeviceHelp);
             // 
@@ -1353,7 +1353,7 @@ namespace RENTAVIA
             this.leaveAddressTextBox.TabIndex = 6;
             this.leaveAddressTextBox.Tag = "Address (64-bit Hex)";
             this.leaveAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.leaveAddressTextBox.Leave += new System.EventHandler(this.ShowAddress64Hint02);
+            this.leaveAddressTextBox.Leave += new System.EventHandler(this.leaveAddressTextBox_Leave);
             this.leaveAddressTextBox.MouseEnter += new System.EventHandler(this.ShowLeaveRequestHelp);
             this.leaveAddressTextBox.MouseLeave += new System.EventHandler(this.HideLeaveRequestHelp);
             // 
@@ -1393,7 +1393,7 @@ namespace RENTAVIA
             this.removeDeviceParentAddressTextBox.TabIndex = 10;
             this.removeDeviceParentAddressTextBox.Tag = "Address (64-bit Hex)";
             this.removeDeviceParentAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.removeDeviceParentAddressTextBox.Leave += new System.EventHandler(this.ShowAddress64Hint03);
+            this.removeDeviceParentAddressTextBox.Leave += new System.EventHandler(this.removeDeviceParentAddressTextBox_Leave);
             this.removeDeviceParentAddressTextBox.MouseEnter += new System.EventHandler(this.ShowRemovedDeviceParentHelp);
             this.removeDeviceParentAddressTextBox.MouseLeave += new System.EventHandler(this.HideRemovedDeviceParentHelp);
             // 
@@ -1405,7 +1405,7 @@ namespace RENTAVIA
             this.removeDeviceAddressTextBox.TabIndex = 11;
             this.removeDeviceAddressTextBox.Tag = "Address (64-bit Hex)";
             this.removeDeviceAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.removeDeviceAddressTextBox.Leave += new System.EventHandler(this.ShowAddress64Hint04);
+            this.removeDeviceAddressTextBox.Leave += new System.EventHandler(this.removeDeviceAddressTextBox_Leave);
             this.removeDeviceAddressTextBox.MouseEnter += new System.EventHandler(this.ShowRemovedDeviceAddressHelp);
             this.removeDeviceAddressTextBox.MouseLeave += new System.EventHandler(this.HideRemovedDeviceAddressHelp);
             // 
@@ -1427,7 +1427,7 @@ namespace RENTAVIA
             this.permitJoinAddressTextBox.TabIndex = 13;
             this.permitJoinAddressTextBox.Tag = "Address (16-bit Hex)";
             this.permitJoinAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.permitJoinAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint01);
+            this.permitJoinAddressTextBox.Leave += new System.EventHandler(this.permitJoinAddressTextBox_Leave);
             this.permitJoinAddressTextBox.MouseEnter += new System.EventHandler(this.ShowPermitJoinAddressHelp);
             this.permitJoinAddressTextBox.MouseLeave += new System.EventHandler(this.HidePermitJoinAddressHelp);
             // 
@@ -1439,7 +1439,7 @@ namespace RENTAVIA
             this.permitJoinIntervalTextBox.TabIndex = 14;
             this.permitJoinIntervalTextBox.Tag = "Interval (8-bit Hex)";
             this.permitJoinIntervalTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.permitJoinIntervalTextBox.Leave += new System.EventHandler(this.ShowIntervalHint01);
+            this.permitJoinIntervalTextBox.Leave += new System.EventHandler(this.permitJoinIntervalTextBox_Leave);
             this.permitJoinIntervalTextBox.MouseEnter += new System.EventHandler(this.ShowPermitJoinValueHelp);
             this.permitJoinIntervalTextBox.MouseLeave += new System.EventHandler(this.HidePermitJoinValueHelp);
             // 
@@ -1470,7 +1470,7 @@ namespace RENTAVIA
             this.ieeeAddressRequestTargetTextBox.TabIndex = 17;
             this.ieeeAddressRequestTargetTextBox.Tag = "Target (16-bit Hex)";
             this.ieeeAddressRequestTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.ieeeAddressRequestTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint02);
+            this.ieeeAddressRequestTargetTextBox.Leave += new System.EventHandler(this.ieeeAddressRequestTargetTextBox_Leave);
             this.ieeeAddressRequestTargetTextBox.MouseEnter += new System.EventHandler(this.ShowRequestDestinationHelp);
             this.ieeeAddressRequestTargetTextBox.MouseLeave += new System.EventHandler(this.HideRequestDestinationHelp);
             // 
@@ -1482,7 +1482,7 @@ namespace RENTAVIA
             this.ieeeAddressRequestAddressTextBox.TabIndex = 18;
             this.ieeeAddressRequestAddressTextBox.Tag = "Address (16-bit Hex)";
             this.ieeeAddressRequestAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.ieeeAddressRequestAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint04);
+            this.ieeeAddressRequestAddressTextBox.Leave += new System.EventHandler(this.ieeeAddressRequestAddressTextBox_Leave);
             this.ieeeAddressRequestAddressTextBox.MouseEnter += new System.EventHandler(this.ShowIeeeToShortHelp);
             this.ieeeAddressRequestAddressTextBox.MouseLeave += new System.EventHandler(this.HideIeeeToShortHelp);
             // 
@@ -1503,7 +1503,7 @@ namespace RENTAVIA
             this.ieeeAddressRequestStartIndexTextBox.TabIndex = 20;
             this.ieeeAddressRequestStartIndexTextBox.Tag = "Start Idx (8-bit Hex)";
             this.ieeeAddressRequestStartIndexTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.ieeeAddressRequestStartIndexTextBox.Leave += new System.EventHandler(this.ShowStartIdxHint01);
+            this.ieeeAddressRequestStartIndexTextBox.Leave += new System.EventHandler(this.ieeeAddressRequestStartIndexTextBox_Leave);
             this.ieeeAddressRequestStartIndexTextBox.MouseEnter += new System.EventHandler(this.ShowNeighbourIndexHelp);
             this.ieeeAddressRequestStartIndexTextBox.MouseLeave += new System.EventHandler(this.HideNeighbourIndexHelp);
             // 
@@ -1525,7 +1525,7 @@ namespace RENTAVIA
             this.nwkAddressRequestTargetTextBox.TabIndex = 22;
             this.nwkAddressRequestTargetTextBox.Tag = "Target (16-bit Hex)";
             this.nwkAddressRequestTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.nwkAddressRequestTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint03);
+            this.nwkAddressRequestTargetTextBox.Leave += new System.EventHandler(this.nwkAddressRequestTargetTextBox_Leave);
             this.nwkAddressRequestTargetTextBox.MouseEnter += new System.EventHandler(this.ShowRequestAddressTargetHelp);
             this.nwkAddressRequestTargetTextBox.MouseLeave += new System.EventHandler(this.HideRequestAddressTargetHelp);
             // 
@@ -1537,7 +1537,7 @@ namespace RENTAVIA
             this.nwkAddressRequestAddressTextBox.TabIndex = 23;
             this.nwkAddressRequestAddressTextBox.Tag = "Address (64-bit Hex)";
             this.nwkAddressRequestAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.nwkAddressRequestAddressTextBox.Leave += new System.EventHandler(this.ShowAddress64Hint05);
+            this.nwkAddressRequestAddressTextBox.Leave += new System.EventHandler(this.nwkAddressRequestAddressTextBox_Leave);
             this.nwkAddressRequestAddressTextBox.MouseEnter += new System.EventHandler(this.ShowShortAddressAssociationHelp);
             this.nwkAddressRequestAddressTextBox.MouseLeave += new System.EventHandler(this.HideShortAddressAssociationHelp);
             // 
@@ -1558,7 +1558,7 @@ namespace RENTAVIA
             this.nwkAddressRequestStartIndexTextBox.TabIndex = 25;
             this.nwkAddressRequestStartIndexTextBox.Tag = "Start Idx (8-bit Hex)";
             this.nwkAddressRequestStartIndexTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.nwkAddressRequestStartIndexTextBox.Leave += new System.EventHandler(this.ShowStartIdxHint02);
+            this.nwkAddressRequestStartIndexTextBox.Leave += new System.EventHandler(this.nwkAddressRequestStartIndexTextBox_Leave);
             this.nwkAddressRequestStartIndexTextBox.MouseEnter += new System.EventHandler(this.ShowNeighbourTableIndexHelp);
             this.nwkAddressRequestStartIndexTextBox.MouseLeave += new System.EventHandler(this.HideNeighbourTableIndexHelp);
             // 
@@ -1580,7 +1580,7 @@ namespace RENTAVIA
             this.managementLqiAddressTextBox.TabIndex = 27;
             this.managementLqiAddressTextBox.Tag = "Address (16-bit Hex)";
             this.managementLqiAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.managementLqiAddressTextBox.Leave += new System.EventHandler(this.ShowAddress16Hint11);
+            this.managementLqiAddressTextBox.Leave += new System.EventHandler(this.managementLqiAddressTextBox_Leave);
             this.managementLqiAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationValueHelp);
             this.managementLqiAddressTextBox.MouseLeave += new System.EventHandler(this.HideDestinationValueHelp);
             // 
@@ -1639,8 +1639,8 @@ namespace RENTAVIA
             this.manyToOneRouteRequestCacheCombo.Name = "manyToOneRouteRequestCacheCombo";
             this.manyToOneRouteRequestCacheCombo.Size = new System.Drawing.Size(140, 21);
             this.manyToOneRouteRequestCacheCombo.TabIndex = 33;
-            this.manyToOneRouteRequestCacheCombo.MouseEnter += new System.EventHandler(this.ShowHintCacheOrNoCache01);
-            this.manyToOneRouteRequestCacheCombo.MouseLeave += new System.EventHandler(this.InvokeHandler62);
+            this.manyToOneRouteRequestCacheCombo.MouseEnter += new System.EventHandler(this.manyToOneRouteRequestCacheCombo_MouseEnter);
+            this.manyToOneRouteRequestCacheCombo.MouseLeave += new System.EventHandler(this.manyToOneRouteRequestCacheCombo_MouseLeave);
             // 
             // manyToOneRouteRequestRadiusTextBox
             // 
@@ -1651,9 +1651,9 @@ namespace RENTAVIA
             this.manyToOneRouteRequestRadiusTextBox.Tag = "Radius (8-bit Hex)";
             this.manyToOneRouteRequestRadiusTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.manyToOneRouteRequestRadiusTextBox.Leave += new System.EventHandler(this.ShowRadiusHint);
-            this.manyToOneRouteRequestRadiusTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown12);
-            this.manyToOneRouteRequestRadiusTextBox.MouseEnter += new System.EventHandler(this.ShowHintRadius01);
-            this.manyToOneRouteRequestRadiusTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler63);
+            this.manyToOneRouteRequestRadiusTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.manyToOneRouteRequestRadiusTextBox_MouseDown);
+            this.manyToOneRouteRequestRadiusTextBox.MouseEnter += new System.EventHandler(this.manyToOneRouteRequestRadiusTextBox_MouseEnter);
+            this.manyToOneRouteRequestRadiusTextBox.MouseLeave += new System.EventHandler(this.manyToOneRouteRequestRadiusTextBox_MouseLeave);
             // 
             // managementNetworkUpdateButton
             // 
@@ -1673,8 +1673,8 @@ namespace RENTAVIA
             this.networkUpdateAddressModeCombo.Name = "networkUpdateAddressModeCombo";
             this.networkUpdateAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.networkUpdateAddressModeCombo.TabIndex = 36;
-            this.networkUpdateAddressModeCombo.MouseEnter += new System.EventHandler(this.ShowHintAddressMode03);
-            this.networkUpdateAddressModeCombo.MouseLeave += new System.EventHandler(this.InvokeHandler64);
+            this.networkUpdateAddressModeCombo.MouseEnter += new System.EventHandler(this.networkUpdateAddressModeCombo_MouseEnter);
+            this.networkUpdateAddressModeCombo.MouseLeave += new System.EventHandler(this.networkUpdateAddressModeCombo_MouseLeave);
             // 
             // networkUpdateTargetTextBox
             // 
@@ -1684,10 +1684,10 @@ namespace RENTAVIA
             this.networkUpdateTargetTextBox.TabIndex = 37;
             this.networkUpdateTargetTextBox.Tag = "Target (16-bit Hex)";
             this.networkUpdateTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.networkUpdateTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint7);
-            this.networkUpdateTargetTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown13);
-            this.networkUpdateTargetTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationAddress09);
-            this.networkUpdateTargetTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler65);
+            this.networkUpdateTargetTextBox.Leave += new System.EventHandler(this.networkUpdateTargetTextBox_Leave);
+            this.networkUpdateTargetTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.networkUpdateTargetTextBox_MouseDown);
+            this.networkUpdateTargetTextBox.MouseEnter += new System.EventHandler(this.networkUpdateTargetTextBox_MouseEnter);
+            this.networkUpdateTargetTextBox.MouseLeave += new System.EventHandler(this.networkUpdateTargetTextBox_MouseLeave);
             // 
             // networkUpdateChannelMaskTextBox
             // 
@@ -1698,9 +1698,9 @@ namespace RENTAVIA
             this.networkUpdateChannelMaskTextBox.Tag = "ChanMask (32-bit Hex)";
             this.networkUpdateChannelMaskTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.networkUpdateChannelMaskTextBox.Leave += new System.EventHandler(this.ShowChanMaskHint);
-            this.networkUpdateChannelMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown14);
-            this.networkUpdateChannelMaskTextBox.MouseEnter += new System.EventHandler(this.ShowHintChannelMask01);
-            this.networkUpdateChannelMaskTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler66);
+            this.networkUpdateChannelMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.networkUpdateChannelMaskTextBox_MouseDown);
+            this.networkUpdateChannelMaskTextBox.MouseEnter += new System.EventHandler(this.networkUpdateChannelMaskTextBox_MouseEnter);
+            this.networkUpdateChannelMaskTextBox.MouseLeave += new System.EventHandler(this.networkUpdateChannelMaskTextBox_MouseLeave);
             // 
             // networkUpdateDurationTextBox
             // 
@@ -1711,9 +1711,9 @@ namespace RENTAVIA
             this.networkUpdateDurationTextBox.Tag = "Duration (8-bit Hex)";
             this.networkUpdateDurationTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.networkUpdateDurationTextBox.Leave += new System.EventHandler(this.ShowDurationHint);
-            this.networkUpdateDurationTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown15);
+            this.networkUpdateDurationTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.networkUpdateDurationTextBox_MouseDown);
             this.networkUpdateDurationTextBox.MouseEnter += new System.EventHandler(this.DurationHex8Help);
-            this.networkUpdateDurationTextBox.MouseLeave += new System.EventHandler(this.ReapplyField1);
+            this.networkUpdateDurationTextBox.MouseLeave += new System.EventHandler(this.networkUpdateDurationTextBox_MouseLeave);
             // 
             // networkUpdateCountTextBox
             // 
@@ -1724,9 +1724,9 @@ namespace RENTAVIA
             this.networkUpdateCountTextBox.Tag = "Count (8-bit Hex)";
             this.networkUpdateCountTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.networkUpdateCountTextBox.Leave += new System.EventHandler(this.ShowCountHint);
-            this.networkUpdateCountTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown16);
+            this.networkUpdateCountTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.networkUpdateCountTextBox_MouseDown);
             this.networkUpdateCountTextBox.MouseEnter += new System.EventHandler(this.ScanCountHelp);
-            this.networkUpdateCountTextBox.MouseLeave += new System.EventHandler(this.ReapplyField2);
+            this.networkUpdateCountTextBox.MouseLeave += new System.EventHandler(this.networkUpdateCountTextBox_MouseLeave);
             // 
             // networkUpdateManagerAddressTextBox
             // 
@@ -1737,9 +1737,9 @@ namespace RENTAVIA
             this.networkUpdateManagerAddressTextBox.Tag = "NwkMan Addr (16-bit Hex)";
             this.networkUpdateManagerAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.networkUpdateManagerAddressTextBox.Leave += new System.EventHandler(this.ShowNwkManAddrHint);
-            this.networkUpdateManagerAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown17);
+            this.networkUpdateManagerAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.networkUpdateManagerAddressTextBox_MouseDown);
             this.networkUpdateManagerAddressTextBox.MouseEnter += new System.EventHandler(this.NetworkManagerAddressHelp);
-            this.networkUpdateManagerAddressTextBox.MouseLeave += new System.EventHandler(this.ReapplyField3);
+            this.networkUpdateManagerAddressTextBox.MouseLeave += new System.EventHandler(this.networkUpdateManagerAddressTextBox_MouseLeave);
             // 
             // attributeTabPage
             // 
@@ -1821,7 +1821,7 @@ namespace RENTAVIA
             this.attributeTabPage.TabIndex = 4;
             this.attributeTabPage.Text = "General";
             this.attributeTabPage.UseVisualStyleBackColor = true;
-            this.attributeTabPage.Click += new System.EventHandler(this.FocusAbfField5);
+            this.attributeTabPage.Click += new System.EventHandler(this.attributeTabPage_Click);
             // 
             // readAttributeButton
             // 
@@ -1842,8 +1842,8 @@ namespace RENTAVIA
             this.readAttributeTargetTextBox.Tag = "Target (16-bit Hex)";
             this.readAttributeTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.readAttributeTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint);
-            this.readAttributeTargetTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationAddress03);
-            this.readAttributeTargetTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler05);
+            this.readAttributeTargetTextBox.MouseEnter += new System.EventHandler(this.readAttributeTargetTextBox_MouseEnter);
+            this.readAttributeTargetTextBox.MouseLeave += new System.EventHandler(this.readAttributeTargetTextBox_MouseLeave);
             // 
             // readAttributeSourceEndpointTextBox
             // 
@@ -1854,8 +1854,8 @@ namespace RENTAVIA
             this.readAttributeSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.readAttributeSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.readAttributeSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint);
-            this.readAttributeSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintSourceEndpoint01);
-            this.readAttributeSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler06);
+            this.readAttributeSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.readAttributeSourceEndpointTextBox_MouseEnter);
+            this.readAttributeSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.readAttributeSourceEndpointTextBox_MouseLeave);
             // 
             // readAttributeDestinationEndpointTextBox
             // 
@@ -1866,8 +1866,8 @@ namespace RENTAVIA
             this.readAttributeDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.readAttributeDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.readAttributeDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint);
-            this.readAttributeDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationEndpoint01);
-            this.readAttributeDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler07);
+            this.readAttributeDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.readAttributeDestinationEndpointTextBox_MouseEnter);
+            this.readAttributeDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.readAttributeDestinationEndpointTextBox_MouseLeave);
             // 
             // readAttributeClusterTextBox
             // 
@@ -1877,9 +1877,9 @@ namespace RENTAVIA
             this.readAttributeClusterTextBox.TabIndex = 4;
             this.readAttributeClusterTextBox.Tag = "Cluster (16-bit Hex)";
             this.readAttributeClusterTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.readAttributeClusterTextBox.Leave += new System.EventHandler(this.ShowClusterHint5);
-            this.readAttributeClusterTextBox.MouseEnter += new System.EventHandler(this.ShowHintClusterId01);
-            this.readAttributeClusterTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler08);
+            this.readAttributeClusterTextBox.Leave += new System.EventHandler(this.readAttributeClusterTextBox_Leave);
+            this.readAttributeClusterTextBox.MouseEnter += new System.EventHandler(this.readAttributeClusterTextBox_MouseEnter);
+            this.readAttributeClusterTextBox.MouseLeave += new System.EventHandler(this.readAttributeClusterTextBox_MouseLeave);
             // 
             // readAttributeDirectionCombo
             // 
@@ -1889,8 +1889,8 @@ namespace RENTAVIA
             this.readAttributeDirectionCombo.Name = "readAttributeDirectionCombo";
             this.readAttributeDirectionCombo.Size = new System.Drawing.Size(140, 21);
             this.readAttributeDirectionCombo.TabIndex = 5;
-            this.readAttributeDirectionCombo.MouseEnter += new System.EventHandler(this.ShowHintServerOrClientAttribute01);
-            this.readAttributeDirectionCombo.MouseLeave += new System.EventHandler(this.InvokeHandler09);
+            this.readAttributeDirectionCombo.MouseEnter += new System.EventHandler(this.readAttributeDirectionCombo_MouseEnter);
+            this.readAttributeDirectionCombo.MouseLeave += new System.EventHandler(this.readAttributeDirectionCombo_MouseLeave);
             // 
             // readAttributeAttributeCountTextBox
             // 
@@ -1901,8 +1901,8 @@ namespace RENTAVIA
             this.readAttributeAttributeCountTextBox.Tag = "Attrib Count";
             this.readAttributeAttributeCountTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.readAttributeAttributeCountTextBox.Leave += new System.EventHandler(this.ShowAttribCountHint);
-            this.readAttributeAttributeCountTextBox.MouseEnter += new System.EventHandler(this.ShowHintNumberOfAttributesToRead01);
-            this.readAttributeAttributeCountTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler10);
+            this.readAttributeAttributeCountTextBox.MouseEnter += new System.EventHandler(this.readAttributeAttributeCountTextBox_MouseEnter);
+            this.readAttributeAttributeCountTextBox.MouseLeave += new System.EventHandler(this.readAttributeAttributeCountTextBox_MouseLeave);
             // 
             // readAttributeAttributeIdTextBox
             // 
@@ -1913,8 +1913,8 @@ namespace RENTAVIA
             this.readAttributeAttributeIdTextBox.Tag = "Attrib (16-bit Hex)";
             this.readAttributeAttributeIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.readAttributeAttributeIdTextBox.Leave += new System.EventHandler(this.ShowAttribHint);
-            this.readAttributeAttributeIdTextBox.MouseEnter += new System.EventHandler(this.ShowHintAttributeIdToBeRead01);
-            this.readAttributeAttributeIdTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler11);
+            this.readAttributeAttributeIdTextBox.MouseEnter += new System.EventHandler(this.readAttributeAttributeIdTextBox_MouseEnter);
+            this.readAttributeAttributeIdTextBox.MouseLeave += new System.EventHandler(this.readAttributeAttributeIdTextBox_MouseLeave);
             // 
             // readAttributeManufacturerSpecificCombo
             // 
@@ -1924,8 +1924,8 @@ namespace RENTAVIA
             this.readAttributeManufacturerSpecificCombo.Name = "readAttributeManufacturerSpecificCombo";
             this.readAttributeManufacturerSpecificCombo.Size = new System.Drawing.Size(140, 21);
             this.readAttributeManufacturerSpecificCombo.TabIndex = 8;
-            this.readAttributeManufacturerSpecificCombo.MouseEnter += new System.EventHandler(this.ShowHintStandardOrManufacturerSpecific01);
-            this.readAttributeManufacturerSpecificCombo.MouseLeave += new System.EventHandler(this.InvokeHandler12);
+            this.readAttributeManufacturerSpecificCombo.MouseEnter += new System.EventHandler(this.readAttributeManufacturerSpecificCombo_MouseEnter);
+            this.readAttributeManufacturerSpecificCombo.MouseLeave += new System.EventHandler(this.readAttributeManufacturerSpecificCombo_MouseLeave);
             // 
             // readAttributeManufacturerIdTextBox
             // 
@@ -1935,9 +1935,9 @@ namespace RENTAVIA
             this.readAttributeManufacturerIdTextBox.TabIndex = 9;
             this.readAttributeManufacturerIdTextBox.Tag = "Manu ID (16-bit Hex)";
             this.readAttributeManufacturerIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.readAttributeManufacturerIdTextBox.Leave += new System.EventHandler(this.ShowManuIdHint128);
-            this.readAttributeManufacturerIdTextBox.MouseEnter += new System.EventHandler(this.ShowHintManufacturerCode01);
-            this.readAttributeManufacturerIdTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler13);
+            this.readAttributeManufacturerIdTextBox.Leave += new System.EventHandler(this.readAttributeManufacturerIdTextBox_Leave);
+            this.readAttributeManufacturerIdTextBox.MouseEnter += new System.EventHandler(this.readAttributeManufacturerIdTextBox_MouseEnter);
+            this.readAttributeManufacturerIdTextBox.MouseLeave += new System.EventHandler(this.readAttributeManufacturerIdTextBox_MouseLeave);
             // 
             // writeAttributeButton
             // 
@@ -1957,9 +1957,9 @@ namespace RENTAVIA
             this.writeAttributeTargetTextBox.TabIndex = 11;
             this.writeAttributeTargetTextBox.Tag = "Target (16-bit Hex)";
             this.writeAttributeTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.writeAttributeTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint2);
-            this.writeAttributeTargetTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationAddress04);
-            this.writeAttributeTargetTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler18);
+            this.writeAttributeTargetTextBox.Leave += new System.EventHandler(this.writeAttributeTargetTextBox_Leave);
+            this.writeAttributeTargetTextBox.MouseEnter += new System.EventHandler(this.writeAttributeTargetTextBox_MouseEnter);
+            this.writeAttributeTargetTextBox.MouseLeave += new System.EventHandler(this.writeAttributeTargetTextBox_MouseLeave);
             // 
             // writeAttributeSourceEndpointTextBox
             // 
@@ -1969,9 +1969,9 @@ namespace RENTAVIA
             this.writeAttributeSourceEndpointTextBox.TabIndex = 12;
             this.writeAttributeSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.writeAttributeSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.writeAttributeSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint115);
-            this.writeAttributeSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintSourceEndpoint03);
-            this.writeAttributeSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler19);
+            this.writeAttributeSourceEndpointTextBox.Leave += new System.EventHandler(this.writeAttributeSourceEndpointTextBox_Leave);
+            this.writeAttributeSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.writeAttributeSourceEndpointTextBox_MouseEnter);
+            this.writeAttributeSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.writeAttributeSourceEndpointTextBox_MouseLeave);
             // 
             // writeAttributeDestinationEndpointTextBox
             // 
@@ -1981,9 +1981,9 @@ namespace RENTAVIA
             this.writeAttributeDestinationEndpointTextBox.TabIndex = 13;
             this.writeAttributeDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.writeAttributeDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.writeAttributeDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint114);
-            this.writeAttributeDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationEndpoint02);
-            this.writeAttributeDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler20);
+            this.writeAttributeDestinationEndpointTextBox.Leave += new System.EventHandler(this.writeAttributeDestinationEndpointTextBox_Leave);
+            this.writeAttributeDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.writeAttributeDestinationEndpointTextBox_MouseEnter);
+            this.writeAttributeDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.writeAttributeDestinationEndpointTextBox_MouseLeave);
             // 
             // writeAttributeClusterTextBox
             // 
@@ -1993,9 +1993,9 @@ namespace RENTAVIA
             this.writeAttributeClusterTextBox.TabIndex = 14;
             this.writeAttributeClusterTextBox.Tag = "Cluster (16-bit Hex)";
             this.writeAttributeClusterTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.writeAttributeClusterTextBox.Leave += new System.EventHandler(this.ShowClusterHint2);
-            this.writeAttributeClusterTextBox.MouseEnter += new System.EventHandler(this.ShowHintClusterId03);
-            this.writeAttributeClusterTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler21);
+            this.writeAttributeClusterTextBox.Leave += new System.EventHandler(this.writeAttributeClusterTextBox_Leave);
+            this.writeAttributeClusterTextBox.MouseEnter += new System.EventHandler(this.writeAttributeClusterTextBox_MouseEnter);
+            this.writeAttributeClusterTextBox.MouseLeave += new System.EventHandler(this.writeAttributeClusterTextBox_MouseLeave);
             // 
             // writeAttributeDirectionCombo
             // 
@@ -2005,8 +2005,8 @@ namespace RENTAVIA
             this.writeAttributeDirectionCombo.Name = "writeAttributeDirectionCombo";
             this.writeAttributeDirectionCombo.Size = new System.Drawing.Size(140, 21);
             this.writeAttributeDirectionCombo.TabIndex = 15;
-            this.writeAttributeDirectionCombo.MouseEnter += new System.EventHandler(this.ShowHintServerOrClientAttribute02);
-            this.writeAttributeDirectionCombo.MouseLeave += new System.EventHandler(this.InvokeHandler22);
+            this.writeAttributeDirectionCombo.MouseEnter += new System.EventHandler(this.writeAttributeDirectionCombo_MouseEnter);
+            this.writeAttributeDirectionCombo.MouseLeave += new System.EventHandler(this.writeAttributeDirectionCombo_MouseLeave);
             // 
             // writeAttributeAttributeIdTextBox
             // 
@@ -2016,9 +2016,9 @@ namespace RENTAVIA
             this.writeAttributeAttributeIdTextBox.TabIndex = 16;
             this.writeAttributeAttributeIdTextBox.Tag = "Attrib (16-bit Hex)";
             this.writeAttributeAttributeIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.writeAttributeAttributeIdTextBox.Leave += new System.EventHandler(this.ShowAttribHint2);
-            this.writeAttributeAttributeIdTextBox.MouseEnter += new System.EventHandler(this.ShowHintAttributeId01);
-            this.writeAttributeAttributeIdTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler23);
+            this.writeAttributeAttributeIdTextBox.Leave += new System.EventHandler(this.writeAttributeAttributeIdTextBox_Leave);
+            this.writeAttributeAttributeIdTextBox.MouseEnter += new System.EventHandler(this.writeAttributeAttributeIdTextBox_MouseEnter);
+            this.writeAttributeAttributeIdTextBox.MouseLeave += new System.EventHandler(this.writeAttributeAttributeIdTextBox_MouseLeave);
             // 
             // writeAttributeTypeTextBox
             // 
@@ -2029,8 +2029,8 @@ namespace RENTAVIA
             this.writeAttributeTypeTextBox.Tag = "Type (8-bit Hex)";
             this.writeAttributeTypeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.writeAttributeTypeTextBox.Leave += new System.EventHandler(this.ShowTypeHint);
-            this.writeAttributeTypeTextBox.MouseEnter += new System.EventHandler(this.ShowHintAttributeType01);
-            this.writeAttributeTypeTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler24);
+            this.writeAttributeTypeTextBox.MouseEnter += new System.EventHandler(this.writeAttributeTypeTextBox_MouseEnter);
+            this.writeAttributeTypeTextBox.MouseLeave += new System.EventHandler(this.writeAttributeTypeTextBox_MouseLeave);
             // 
             // writeAttributeDataTextBox
             // 
@@ -2040,8 +2040,8 @@ namespace RENTAVIA
             this.writeAttributeDataTextBox.TabIndex = 18;
             this.writeAttributeDataTextBox.Tag = "Data";
             this.writeAttributeDataTextBox.Leave += new System.EventHandler(this.ShowDataHint);
-            this.writeAttributeDataTextBox.MouseEnter += new System.EventHandler(this.ShowHintAttributeData01);
-            this.writeAttributeDataTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler25);
+            this.writeAttributeDataTextBox.MouseEnter += new System.EventHandler(this.writeAttributeDataTextBox_MouseEnter);
+            this.writeAttributeDataTextBox.MouseLeave += new System.EventHandler(this.writeAttributeDataTextBox_MouseLeave);
             // 
             // writeAttributeManufacturerSpecificCombo
             // 
@@ -2051,8 +2051,8 @@ namespace RENTAVIA
             this.writeAttributeManufacturerSpecificCombo.Name = "writeAttributeManufacturerSpecificCombo";
             this.writeAttributeManufacturerSpecificCombo.Size = new System.Drawing.Size(140, 21);
             this.writeAttributeManufacturerSpecificCombo.TabIndex = 19;
-            this.writeAttributeManufacturerSpecificCombo.MouseEnter += new System.EventHandler(this.ShowHintStandardOrManufacturerSpecificAttribute01);
-            this.writeAttributeManufacturerSpecificCombo.MouseLeave += new System.EventHandler(this.InvokeHandler26);
+            this.writeAttributeManufacturerSpecificCombo.MouseEnter += new System.EventHandler(this.writeAttributeManufacturerSpecificCombo_MouseEnter);
+            this.writeAttributeManufacturerSpecificCombo.MouseLeave += new System.EventHandler(this.writeAttributeManufacturerSpecificCombo_MouseLeave);
             // 
             // writeAttributeManufacturerIdTextBox
             // 
@@ -2062,9 +2062,9 @@ namespace RENTAVIA
             this.writeAttributeManufacturerIdTextBox.TabIndex = 20;
             this.writeAttributeManufacturerIdTextBox.Tag = "Manu ID (16-bit Hex)";
             this.writeAttributeManufacturerIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.writeAttributeManufacturerIdTextBox.Leave += new System.EventHandler(this.ShowManuIdHint2);
-            this.writeAttributeManufacturerIdTextBox.MouseEnter += new System.EventHandler(this.ShowHintManufacturerCode02);
-            this.writeAttributeManufacturerIdTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler27);
+            this.writeAttributeManufacturerIdTextBox.Leave += new System.EventHandler(this.writeAttributeManufacturerIdTextBox_Leave);
+            this.writeAttributeManufacturerIdTextBox.MouseEnter += new System.EventHandler(this.writeAttributeManufacturerIdTextBox_MouseEnter);
+            this.writeAttributeManufacturerIdTextBox.MouseLeave += new System.EventHandler(this.writeAttributeManufacturerIdTextBox_MouseLeave);
             // 
             // configureReportingButton
             // 
@@ -2084,8 +2084,8 @@ namespace RENTAVIA
             this.configureReportingAddressModeCombo.Name = "configureReportingAddressModeCombo";
             this.configureReportingAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.configureReportingAddressModeCombo.TabIndex = 22;
-            this.configureReportingAddressModeCombo.MouseEnter += new System.EventHandler(this.ShowHintAddressMode01);
-            this.configureReportingAddressModeCombo.MouseLeave += new System.EventHandler(this.InvokeHandler28);
+            this.configureReportingAddressModeCombo.MouseEnter += new System.EventHandler(this.configureReportingAddressModeCombo_MouseEnter);
+            this.configureReportingAddressModeCombo.MouseLeave += new System.EventHandler(this.configureReportingAddressModeCombo_MouseLeave);
             // 
             // configureReportingTargetTextBox
             // 
@@ -2095,9 +2095,9 @@ namespace RENTAVIA
             this.configureReportingTargetTextBox.TabIndex = 23;
             this.configureReportingTargetTextBox.Tag = "Target (16-bit Hex)";
             this.configureReportingTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.configureReportingTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint3);
-            this.configureReportingTargetTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationAddress05);
-            this.configureReportingTargetTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler29);
+            this.configureReportingTargetTextBox.Leave += new System.EventHandler(this.configureReportingTargetTextBox_Leave);
+            this.configureReportingTargetTextBox.MouseEnter += new System.EventHandler(this.configureReportingTargetTextBox_MouseEnter);
+            this.configureReportingTargetTextBox.MouseLeave += new System.EventHandler(this.configureReportingTargetTextBox_MouseLeave);
             // 
             // configureReportingSourceEndpointTextBox
             // 
@@ -2107,9 +2107,9 @@ namespace RENTAVIA
             this.configureReportingSourceEndpointTextBox.TabIndex = 24;
             this.configureReportingSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.configureReportingSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.configureReportingSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint32);
-            this.configureReportingSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintSourceEndpoint04);
-            this.configureReportingSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler30);
+            this.configureReportingSourceEndpointTextBox.Leave += new System.EventHandler(this.configureReportingSourceEndpointTextBox_Leave);
+            this.configureReportingSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.configureReportingSourceEndpointTextBox_MouseEnter);
+            this.configureReportingSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.configureReportingSourceEndpointTextBox_MouseLeave);
             // 
             // configureReportingDestinationEndpointTextBox
             // 
@@ -2119,9 +2119,9 @@ namespace RENTAVIA
             this.configureReportingDestinationEndpointTextBox.TabIndex = 25;
             this.configureReportingDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.configureReportingDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.configureReportingDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint32);
-            this.configureReportingDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationEndpoint03);
-            this.configureReportingDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler31);
+            this.configureReportingDestinationEndpointTextBox.Leave += new System.EventHandler(this.configureReportingDestinationEndpointTextBox_Leave);
+            this.configureReportingDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.configureReportingDestinationEndpointTextBox_MouseEnter);
+            this.configureReportingDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.configureReportingDestinationEndpointTextBox_MouseLeave);
             // 
             // configureReportingClusterTextBox
             // 
@@ -2131,9 +2131,9 @@ namespace RENTAVIA
             this.configureReportingClusterTextBox.TabIndex = 26;
             this.configureReportingClusterTextBox.Tag = "Cluster (16-bit Hex)";
             this.configureReportingClusterTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.configureReportingClusterTextBox.Leave += new System.EventHandler(this.ShowClusterHint3);
-            this.configureReportingClusterTextBox.MouseEnter += new System.EventHandler(this.ShowHintClusterId04);
-            this.configureReportingClusterTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler32);
+            this.configureReportingClusterTextBox.Leave += new System.EventHandler(this.configureReportingClusterTextBox_Leave);
+            this.configureReportingClusterTextBox.MouseEnter += new System.EventHandler(this.configureReportingClusterTextBox_MouseEnter);
+            this.configureReportingClusterTextBox.MouseLeave += new System.EventHandler(this.configureReportingClusterTextBox_MouseLeave);
             // 
             // configureReportingDirectionCombo
             // 
@@ -2143,8 +2143,8 @@ namespace RENTAVIA
             this.configureReportingDirectionCombo.Name = "configureReportingDirectionCombo";
             this.configureReportingDirectionCombo.Size = new System.Drawing.Size(140, 21);
             this.configureReportingDirectionCombo.TabIndex = 27;
-            this.configureReportingDirectionCombo.MouseEnter += new System.EventHandler(this.ShowHintServerOrClientAttribute03);
-            this.configureReportingDirectionCombo.MouseLeave += new System.EventHandler(this.InvokeHandler33);
+            this.configureReportingDirectionCombo.MouseEnter += new System.EventHandler(this.configureReportingDirectionCombo_MouseEnter);
+            this.configureReportingDirectionCombo.MouseLeave += new System.EventHandler(this.configureReportingDirectionCombo_MouseLeave);
             // 
             // configureReportingReportDirectionCombo
             // 
@@ -2154,8 +2154,8 @@ namespace RENTAVIA
             this.configureReportingReportDirectionCombo.Name = "configureReportingReportDirectionCombo";
             this.configureReportingReportDirectionCombo.Size = new System.Drawing.Size(140, 21);
             this.configureReportingReportDirectionCombo.TabIndex = 28;
-            this.configureReportingReportDirectionCombo.MouseEnter += new System.EventHandler(this.ShowHintSentByServerOrReceivedByClient01);
-            this.configureReportingReportDirectionCombo.MouseLeave += new System.EventHandler(this.InvokeHandler34);
+            this.configureReportingReportDirectionCombo.MouseEnter += new System.EventHandler(this.configureReportingReportDirectionCombo_MouseEnter);
+            this.configureReportingReportDirectionCombo.MouseLeave += new System.EventHandler(this.configureReportingReportDirectionCombo_MouseLeave);
             // 
             // configureReportingAttributeTypeTextBox
             // 
@@ -2166,8 +2166,8 @@ namespace RENTAVIA
             this.configureReportingAttributeTypeTextBox.Tag = "Attrib Type";
             this.configureReportingAttributeTypeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.configureReportingAttributeTypeTextBox.Leave += new System.EventHandler(this.ShowAttribTypeHint);
-            this.configureReportingAttributeTypeTextBox.MouseEnter += new System.EventHandler(this.ShowHintAttributeType02);
-            this.configureReportingAttributeTypeTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler35);
+            this.configureReportingAttributeTypeTextBox.MouseEnter += new System.EventHandler(this.configureReportingAttributeTypeTextBox_MouseEnter);
+            this.configureReportingAttributeTypeTextBox.MouseLeave += new System.EventHandler(this.configureReportingAttributeTypeTextBox_MouseLeave);
             // 
             // configureReportingAttributeIdTextBox
             // 
@@ -2177,9 +2177,9 @@ namespace RENTAVIA
             this.configureReportingAttributeIdTextBox.TabIndex = 30;
             this.configureReportingAttributeIdTextBox.Tag = "Attrib (16-bit Hex)";
             this.configureReportingAttributeIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.configureReportingAttributeIdTextBox.Leave += new System.EventHandler(this.ShowAttribHint3);
-            this.configureReportingAttributeIdTextBox.MouseEnter += new System.EventHandler(this.ShowHintAttributeId02);
-            this.configureReportingAttributeIdTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler36);
+            this.configureReportingAttributeIdTextBox.Leave += new System.EventHandler(this.configureReportingAttributeIdTextBox_Leave);
+            this.configureReportingAttributeIdTextBox.MouseEnter += new System.EventHandler(this.configureReportingAttributeIdTextBox_MouseEnter);
+            this.configureReportingAttributeIdTextBox.MouseLeave += new System.EventHandler(this.configureReportingAttributeIdTextBox_MouseLeave);
             // 
             // configureReportingMinIntervalTextBox
             // 
@@ -2190,8 +2190,8 @@ namespace RENTAVIA
             this.configureReportingMinIntervalTextBox.Tag = "Min Intv (16-bit Hex)";
             this.configureReportingMinIntervalTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.configureReportingMinIntervalTextBox.Leave += new System.EventHandler(this.ShowMinIntervalHint);
-            this.configureReportingMinIntervalTextBox.MouseEnter += new System.EventHandler(this.ShowHintMinimumInterval01);
-            this.configureReportingMinIntervalTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler37);
+            this.configureReportingMinIntervalTextBox.MouseEnter += new System.EventHandler(this.configureReportingMinIntervalTextBox_MouseEnter);
+            this.configureReportingMinIntervalTextBox.MouseLeave += new System.EventHandler(this.configureReportingMinIntervalTextBox_MouseLeave);
             // 
             // configureReportingMaxIntervalTextBox
             // 
@@ -2202,8 +2202,8 @@ namespace RENTAVIA
             this.configureReportingMaxIntervalTextBox.Tag = "Max Intv (16-bit Hex)";
             this.configureReportingMaxIntervalTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.configureReportingMaxIntervalTextBox.Leave += new System.EventHandler(this.ShowMaxIntervalHint);
-            this.configureReportingMaxIntervalTextBox.MouseEnter += new System.EventHandler(this.ShowHintMaximumInterval01);
-            this.configureReportingMaxIntervalTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler38);
+            this.configureReportingMaxIntervalTextBox.MouseEnter += new System.EventHandler(this.configureReportingMaxIntervalTextBox_MouseEnter);
+            this.configureReportingMaxIntervalTextBox.MouseLeave += new System.EventHandler(this.configureReportingMaxIntervalTextBox_MouseLeave);
             // 
             // configureReportingTimeoutTextBox
             // 
@@ -2214,8 +2214,8 @@ namespace RENTAVIA
             this.configureReportingTimeoutTextBox.Tag = "TimeOut (16-bit Hex)";
             this.configureReportingTimeoutTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.configureReportingTimeoutTextBox.Leave += new System.EventHandler(this.ShowTimeoutHint);
-            this.configureReportingTimeoutTextBox.MouseEnter += new System.EventHandler(this.ShowHintReportTimeout01);
-            this.configureReportingTimeoutTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler39);
+            this.configureReportingTimeoutTextBox.MouseEnter += new System.EventHandler(this.configureReportingTimeoutTextBox_MouseEnter);
+            this.configureReportingTimeoutTextBox.MouseLeave += new System.EventHandler(this.configureReportingTimeoutTextBox_MouseLeave);
             // 
             // configureReportingChangeTextBox
             // 
@@ -2226,8 +2226,8 @@ namespace RENTAVIA
             this.configureReportingChangeTextBox.Tag = "Change (8-bit Hex)";
             this.configureReportingChangeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.configureReportingChangeTextBox.Leave += new System.EventHandler(this.ShowChangeHint);
-            this.configureReportingChangeTextBox.MouseEnter += new System.EventHandler(this.ShowHintMinimumReportableChange01);
-            this.configureReportingChangeTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler40);
+            this.configureReportingChangeTextBox.MouseEnter += new System.EventHandler(this.configureReportingChangeTextBox_MouseEnter);
+            this.configureReportingChangeTextBox.MouseLeave += new System.EventHandler(this.configureReportingChangeTextBox_MouseLeave);
             // 
             // readReportingConfigButton
             // 
@@ -2247,8 +2247,8 @@ namespace RENTAVIA
             this.readReportingConfigAddressModeCombo.Name = "readReportingConfigAddressModeCombo";
             this.readReportingConfigAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.readReportingConfigAddressModeCombo.TabIndex = 36;
-            this.readReportingConfigAddressModeCombo.MouseEnter += new System.EventHandler(this.ShowHintAddressMode02);
-            this.readReportingConfigAddressModeCombo.MouseLeave += new System.EventHandler(this.InvokeHandler41);
+            this.readReportingConfigAddressModeCombo.MouseEnter += new System.EventHandler(this.readReportingConfigAddressModeCombo_MouseEnter);
+            this.readReportingConfigAddressModeCombo.MouseLeave += new System.EventHandler(this.readReportingConfigAddressModeCombo_MouseLeave);
             // 
             // readReportingConfigTargetTextBox
             // 
@@ -2258,9 +2258,9 @@ namespace RENTAVIA
             this.readReportingConfigTargetTextBox.TabIndex = 37;
             this.readReportingConfigTargetTextBox.Tag = "Target (16-bit Hex)";
             this.readReportingConfigTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.readReportingConfigTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint4);
-            this.readReportingConfigTargetTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationAddress06);
-            this.readReportingConfigTargetTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler42);
+            this.readReportingConfigTargetTextBox.Leave += new System.EventHandler(this.readReportingConfigTargetTextBox_Leave);
+            this.readReportingConfigTargetTextBox.MouseEnter += new System.EventHandler(this.readReportingConfigTargetTextBox_MouseEnter);
+            this.readReportingConfigTargetTextBox.MouseLeave += new System.EventHandler(this.readReportingConfigTargetTextBox_MouseLeave);
             // 
             // readReportingConfigSourceEndpointTextBox
             // 
@@ -2270,9 +2270,9 @@ namespace RENTAVIA
             this.readReportingConfigSourceEndpointTextBox.TabIndex = 38;
             this.readReportingConfigSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.readReportingConfigSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.readReportingConfigSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint4);
-            this.readReportingConfigSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintSourceEndpoint05);
-            this.readReportingConfigSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler43);
+            this.readReportingConfigSourceEndpointTextBox.Leave += new System.EventHandler(this.readReportingConfigSourceEndpointTextBox_Leave);
+            this.readReportingConfigSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.readReportingConfigSourceEndpointTextBox_MouseEnter);
+            this.readReportingConfigSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.readReportingConfigSourceEndpointTextBox_MouseLeave);
             // 
             // readReportingConfigDestinationEndpointTextBox
             // 
@@ -2282,9 +2282,9 @@ namespace RENTAVIA
             this.readReportingConfigDestinationEndpointTextBox.TabIndex = 39;
             this.readReportingConfigDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.readReportingConfigDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.readReportingConfigDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint4);
-            this.readReportingConfigDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationEndpoint04);
-            this.readReportingConfigDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler44);
+            this.readReportingConfigDestinationEndpointTextBox.Leave += new System.EventHandler(this.readReportingConfigDestinationEndpointTextBox_Leave);
+            this.readReportingConfigDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.readReportingConfigDestinationEndpointTextBox_MouseEnter);
+            this.readReportingConfigDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.readReportingConfigDestinationEndpointTextBox_MouseLeave);
             // 
             // readReportingConfigClusterTextBox
             // 
@@ -2294,9 +2294,9 @@ namespace RENTAVIA
             this.readReportingConfigClusterTextBox.TabIndex = 40;
             this.readReportingConfigClusterTextBox.Tag = "Cluster (16-bit Hex)";
             this.readReportingConfigClusterTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.readReportingConfigClusterTextBox.Leave += new System.EventHandler(this.ShowClusterHint4);
-            this.readReportingConfigClusterTextBox.MouseEnter += new System.EventHandler(this.ShowHintClusterId05);
-            this.readReportingConfigClusterTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler45);
+            this.readReportingConfigClusterTextBox.Leave += new System.EventHandler(this.readReportingConfigClusterTextBox_Leave);
+            this.readReportingConfigClusterTextBox.MouseEnter += new System.EventHandler(this.readReportingConfigClusterTextBox_MouseEnter);
+            this.readReportingConfigClusterTextBox.MouseLeave += new System.EventHandler(this.readReportingConfigClusterTextBox_MouseLeave);
             // 
             // readReportingConfigDirectionCombo
             // 
@@ -2306,8 +2306,8 @@ namespace RENTAVIA
             this.readReportingConfigDirectionCombo.Name = "readReportingConfigDirectionCombo";
             this.readReportingConfigDirectionCombo.Size = new System.Drawing.Size(140, 21);
             this.readReportingConfigDirectionCombo.TabIndex = 41;
-            this.readReportingConfigDirectionCombo.MouseEnter += new System.EventHandler(this.ShowHintToServerOrClient01);
-            this.readReportingConfigDirectionCombo.MouseLeave += new System.EventHandler(this.InvokeHandler46);
+            this.readReportingConfigDirectionCombo.MouseEnter += new System.EventHandler(this.readReportingConfigDirectionCombo_MouseEnter);
+            this.readReportingConfigDirectionCombo.MouseLeave += new System.EventHandler(this.readReportingConfigDirectionCombo_MouseLeave);
             // 
             // readReportingConfigAttributeIdTextBox
             // 
@@ -2317,10 +2317,10 @@ namespace RENTAVIA
             this.readReportingConfigAttributeIdTextBox.TabIndex = 42;
             this.readReportingConfigAttributeIdTextBox.Tag = "Attrib (16-bit Hex)";
             this.readReportingConfigAttributeIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.readReportingConfigAttributeIdTextBox.Leave += new System.EventHandler(this.ShowAttribHint4);
-            this.readReportingConfigAttributeIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown01);
-            this.readReportingConfigAttributeIdTextBox.MouseEnter += new System.EventHandler(this.ShowHintAttributeId03);
-            this.readReportingConfigAttributeIdTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler47);
+            this.readReportingConfigAttributeIdTextBox.Leave += new System.EventHandler(this.readReportingConfigAttributeIdTextBox_Leave);
+            this.readReportingConfigAttributeIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.readReportingConfigAttributeIdTextBox_MouseDown);
+            this.readReportingConfigAttributeIdTextBox.MouseEnter += new System.EventHandler(this.readReportingConfigAttributeIdTextBox_MouseEnter);
+            this.readReportingConfigAttributeIdTextBox.MouseLeave += new System.EventHandler(this.readReportingConfigAttributeIdTextBox_MouseLeave);
             // 
             // readReportingConfigReportDirectionCombo
             // 
@@ -2330,8 +2330,8 @@ namespace RENTAVIA
             this.readReportingConfigReportDirectionCombo.Name = "readReportingConfigReportDirectionCombo";
             this.readReportingConfigReportDirectionCombo.Size = new System.Drawing.Size(140, 21);
             this.readReportingConfigReportDirectionCombo.TabIndex = 43;
-            this.readReportingConfigReportDirectionCombo.MouseEnter += new System.EventHandler(this.ShowHintSendingOrReceivingReports01);
-            this.readReportingConfigReportDirectionCombo.MouseLeave += new System.EventHandler(this.InvokeHandler48);
+            this.readReportingConfigReportDirectionCombo.MouseEnter += new System.EventHandler(this.readReportingConfigReportDirectionCombo_MouseEnter);
+            this.readReportingConfigReportDirectionCombo.MouseLeave += new System.EventHandler(this.readReportingConfigReportDirectionCombo_MouseLeave);
             // 
             // textBox80
             // 
@@ -2340,10 +2340,10 @@ namespace RENTAVIA
             this.textBox80.Size = new System.Drawing.Size(160, 20);
             this.textBox80.TabIndex = 44;
             this.textBox80.Tag = "Target (16-bit Hex)";
-            this.textBox80.Leave += new System.EventHandler(this.ShowTargetHint5);
-            this.textBox80.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown02);
-            this.textBox80.MouseEnter += new System.EventHandler(this.ShowHintDestinationAddress07);
-            this.textBox80.MouseLeave += new System.EventHandler(this.InvokeHandler49);
+            this.textBox80.Leave += new System.EventHandler(this.textBox80_Leave);
+            this.textBox80.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox80_MouseDown);
+            this.textBox80.MouseEnter += new System.EventHandler(this.textBox80_MouseEnter);
+            this.textBox80.MouseLeave += new System.EventHandler(this.textBox80_MouseLeave);
             // 
             // textBox82
             // 
@@ -2352,10 +2352,10 @@ namespace RENTAVIA
             this.textBox82.Size = new System.Drawing.Size(160, 20);
             this.textBox82.TabIndex = 45;
             this.textBox82.Tag = "Src EP (8-bit Hex)";
-            this.textBox82.Leave += new System.EventHandler(this.ShowSrcEpHint52);
-            this.textBox82.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown03);
-            this.textBox82.MouseEnter += new System.EventHandler(this.ShowHintSourceEndpoint06);
-            this.textBox82.MouseLeave += new System.EventHandler(this.InvokeHandler50);
+            this.textBox82.Leave += new System.EventHandler(this.textBox82_Leave);
+            this.textBox82.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox82_MouseDown);
+            this.textBox82.MouseEnter += new System.EventHandler(this.textBox82_MouseEnter);
+            this.textBox82.MouseLeave += new System.EventHandler(this.textBox82_MouseLeave);
             // 
             // textBox81
             // 
@@ -2364,10 +2364,10 @@ namespace RENTAVIA
             this.textBox81.Size = new System.Drawing.Size(160, 20);
             this.textBox81.TabIndex = 46;
             this.textBox81.Tag = "Dst EP (8-bit Hex)";
-            this.textBox81.Leave += new System.EventHandler(this.ShowDstEpHint52);
-            this.textBox81.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown04);
-            this.textBox81.MouseEnter += new System.EventHandler(this.ShowHintDestinationEndpoint05);
-            this.textBox81.MouseLeave += new System.EventHandler(this.InvokeHandler51);
+            this.textBox81.Leave += new System.EventHandler(this.textBox81_Leave);
+            this.textBox81.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox81_MouseDown);
+            this.textBox81.MouseEnter += new System.EventHandler(this.textBox81_MouseEnter);
+            this.textBox81.MouseLeave += new System.EventHandler(this.textBox81_MouseLeave);
             // 
             // textBox83
             // 
@@ -2376,10 +2376,10 @@ namespace RENTAVIA
             this.textBox83.Size = new System.Drawing.Size(160, 20);
             this.textBox83.TabIndex = 47;
             this.textBox83.Tag = "Cluster (16-bit Hex)";
-            this.textBox83.Leave += new System.EventHandler(this.ShowClusterHint52);
-            this.textBox83.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown05);
-            this.textBox83.MouseEnter += new System.EventHandler(this.ShowHintClusterId06);
-            this.textBox83.MouseLeave += new System.EventHandler(this.InvokeHandler52);
+            this.textBox83.Leave += new System.EventHandler(this.textBox83_Leave);
+            this.textBox83.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox83_MouseDown);
+            this.textBox83.MouseEnter += new System.EventHandler(this.textBox83_MouseEnter);
+            this.textBox83.MouseLeave += new System.EventHandler(this.textBox83_MouseLeave);
             // 
             // comboBox15
             // 
@@ -2389,8 +2389,8 @@ namespace RENTAVIA
             this.comboBox15.Name = "comboBox15";
             this.comboBox15.Size = new System.Drawing.Size(140, 21);
             this.comboBox15.TabIndex = 48;
-            this.comboBox15.MouseEnter += new System.EventHandler(this.ShowHintToServerOrClient02);
-            this.comboBox15.MouseLeave += new System.EventHandler(this.InvokeHandler53);
+            this.comboBox15.MouseEnter += new System.EventHandler(this.comboBox15_MouseEnter);
+            this.comboBox15.MouseLeave += new System.EventHandler(this.comboBox15_MouseLeave);
             // 
             // discoverAttributesButton
             // 
@@ -2410,10 +2410,10 @@ namespace RENTAVIA
             this.discoverAttributesTargetTextBox.TabIndex = 50;
             this.discoverAttributesTargetTextBox.Tag = "Target (16-bit Hex)";
             this.discoverAttributesTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverAttributesTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint6);
-            this.discoverAttributesTargetTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown06);
-            this.discoverAttributesTargetTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationAddress08);
-            this.discoverAttributesTargetTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler54);
+            this.discoverAttributesTargetTextBox.Leave += new System.EventHandler(this.discoverAttributesTargetTextBox_Leave);
+            this.discoverAttributesTargetTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverAttributesTargetTextBox_MouseDown);
+            this.discoverAttributesTargetTextBox.MouseEnter += new System.EventHandler(this.discoverAttributesTargetTextBox_MouseEnter);
+            this.discoverAttributesTargetTextBox.MouseLeave += new System.EventHandler(this.discoverAttributesTargetTextBox_MouseLeave);
             // 
             // discoverAttributesSourceEndpointTextBox
             // 
@@ -2423,10 +2423,10 @@ namespace RENTAVIA
             this.discoverAttributesSourceEndpointTextBox.TabIndex = 51;
             this.discoverAttributesSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.discoverAttributesSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverAttributesSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint62);
-            this.discoverAttributesSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown07);
-            this.discoverAttributesSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintSourceEndpoint07);
-            this.discoverAttributesSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler55);
+            this.discoverAttributesSourceEndpointTextBox.Leave += new System.EventHandler(this.discoverAttributesSourceEndpointTextBox_Leave);
+            this.discoverAttributesSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverAttributesSourceEndpointTextBox_MouseDown);
+            this.discoverAttributesSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.discoverAttributesSourceEndpointTextBox_MouseEnter);
+            this.discoverAttributesSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.discoverAttributesSourceEndpointTextBox_MouseLeave);
             // 
             // discoverAttributesDestinationEndpointTextBox
             // 
@@ -2436,10 +2436,10 @@ namespace RENTAVIA
             this.discoverAttributesDestinationEndpointTextBox.TabIndex = 52;
             this.discoverAttributesDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.discoverAttributesDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverAttributesDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint6);
-            this.discoverAttributesDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown08);
-            this.discoverAttributesDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowHintDestinationEndpoint06);
-            this.discoverAttributesDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler56);
+            this.discoverAttributesDestinationEndpointTextBox.Leave += new System.EventHandler(this.discoverAttributesDestinationEndpointTextBox_Leave);
+            this.discoverAttributesDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverAttributesDestinationEndpointTextBox_MouseDown);
+            this.discoverAttributesDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.discoverAttributesDestinationEndpointTextBox_MouseEnter);
+            this.discoverAttributesDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.discoverAttributesDestinationEndpointTextBox_MouseLeave);
             // 
             // discoverAttributesStartAttributeIdTextBox
             // 
@@ -2449,10 +2449,10 @@ namespace RENTAVIA
             this.discoverAttributesStartAttributeIdTextBox.TabIndex = 53;
             this.discoverAttributesStartAttributeIdTextBox.Tag = "Attrib (16-bit Hex)";
             this.discoverAttributesStartAttributeIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverAttributesStartAttributeIdTextBox.Leave += new System.EventHandler(this.ShowAttribHint5);
-            this.discoverAttributesStartAttributeIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown10);
-            this.discoverAttributesStartAttributeIdTextBox.MouseEnter += new System.EventHandler(this.ShowHintStartAttributeId01);
-            this.discoverAttributesStartAttributeIdTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler57);
+            this.discoverAttributesStartAttributeIdTextBox.Leave += new System.EventHandler(this.discoverAttributesStartAttributeIdTextBox_Leave);
+            this.discoverAttributesStartAttributeIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverAttributesStartAttributeIdTextBox_MouseDown);
+            this.discoverAttributesStartAttributeIdTextBox.MouseEnter += new System.EventHandler(this.discoverAttributesStartAttributeIdTextBox_MouseEnter);
+            this.discoverAttributesStartAttributeIdTextBox.MouseLeave += new System.EventHandler(this.discoverAttributesStartAttributeIdTextBox_MouseLeave);
             // 
             // discoverAttributesClusterTextBox
             // 
@@ -2462,10 +2462,10 @@ namespace RENTAVIA
             this.discoverAttributesClusterTextBox.TabIndex = 54;
             this.discoverAttributesClusterTextBox.Tag = "Cluster (16-bit Hex)";
             this.discoverAttributesClusterTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverAttributesClusterTextBox.Leave += new System.EventHandler(this.ShowClusterHint6);
-            this.discoverAttributesClusterTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown09);
-            this.discoverAttributesClusterTextBox.MouseEnter += new System.EventHandler(this.ShowHintClusterId07);
-            this.discoverAttributesClusterTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler58);
+            this.discoverAttributesClusterTextBox.Leave += new System.EventHandler(this.discoverAttributesClusterTextBox_Leave);
+            this.discoverAttributesClusterTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverAttributesClusterTextBox_MouseDown);
+            this.discoverAttributesClusterTextBox.MouseEnter += new System.EventHandler(this.discoverAttributesClusterTextBox_MouseEnter);
+            this.discoverAttributesClusterTextBox.MouseLeave += new System.EventHandler(this.discoverAttributesClusterTextBox_MouseLeave);
             // 
             // discoverAttributesDirectionCombo
             // 
@@ -2475,8 +2475,8 @@ namespace RENTAVIA
             this.discoverAttributesDirectionCombo.Name = "discoverAttributesDirectionCombo";
             this.discoverAttributesDirectionCombo.Size = new System.Drawing.Size(140, 21);
             this.discoverAttributesDirectionCombo.TabIndex = 55;
-            this.discoverAttributesDirectionCombo.MouseEnter += new System.EventHandler(this.ShowHintAttributeDirection01);
-            this.discoverAttributesDirectionCombo.MouseLeave += new System.EventHandler(this.InvokeHandler59);
+            this.discoverAttributesDirectionCombo.MouseEnter += new System.EventHandler(this.discoverAttributesDirectionCombo_MouseEnter);
+            this.discoverAttributesDirectionCombo.MouseLeave += new System.EventHandler(this.discoverAttributesDirectionCombo_MouseLeave);
             // 
             // discoverAttributesMaxIdsTextBox
             // 
@@ -2487,9 +2487,9 @@ namespace RENTAVIA
             this.discoverAttributesMaxIdsTextBox.Tag = "Max ID's (8-Bit Hex)";
             this.discoverAttributesMaxIdsTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.discoverAttributesMaxIdsTextBox.Leave += new System.EventHandler(this.ShowMaxIdsHint);
-            this.discoverAttributesMaxIdsTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown11);
-            this.discoverAttributesMaxIdsTextBox.MouseEnter += new System.EventHandler(this.ShowHintNumberOfAttributes01);
-            this.discoverAttributesMaxIdsTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler60);
+            this.discoverAttributesMaxIdsTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverAttributesMaxIdsTextBox_MouseDown);
+            this.discoverAttributesMaxIdsTextBox.MouseEnter += new System.EventHandler(this.discoverAttributesMaxIdsTextBox_MouseEnter);
+            this.discoverAttributesMaxIdsTextBox.MouseLeave += new System.EventHandler(this.discoverAttributesMaxIdsTextBox_MouseLeave);
             // 
             // discoverAttributesStandardOrExtendedCombo
             // 
@@ -2499,8 +2499,8 @@ namespace RENTAVIA
             this.discoverAttributesStandardOrExtendedCombo.Name = "discoverAttributesStandardOrExtendedCombo";
             this.discoverAttributesStandardOrExtendedCombo.Size = new System.Drawing.Size(140, 21);
             this.discoverAttributesStandardOrExtendedCombo.TabIndex = 57;
-            this.discoverAttributesStandardOrExtendedCombo.MouseEnter += new System.EventHandler(this.ShowHintStandardOrExtended01);
-            this.discoverAttributesStandardOrExtendedCombo.MouseLeave += new System.EventHandler(this.InvokeHandler61);
+            this.discoverAttributesStandardOrExtendedCombo.MouseEnter += new System.EventHandler(this.discoverAttributesStandardOrExtendedCombo_MouseEnter);
+            this.discoverAttributesStandardOrExtendedCombo.MouseLeave += new System.EventHandler(this.discoverAttributesStandardOrExtendedCombo_MouseLeave);
             // 
             // discoverCommandsButton
             // 
@@ -2520,8 +2520,8 @@ namespace RENTAVIA
             this.discoverCommandsAddressModeCombo.Name = "discoverCommandsAddressModeCombo";
             this.discoverCommandsAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.discoverCommandsAddressModeCombo.TabIndex = 59;
-            this.discoverCommandsAddressModeCombo.MouseEnter += new System.EventHandler(this.AddressModeHelp1);
-            this.discoverCommandsAddressModeCombo.MouseLeave += new System.EventHandler(this.ReapplyField4);
+            this.discoverCommandsAddressModeCombo.MouseEnter += new System.EventHandler(this.discoverCommandsAddressModeCombo_MouseEnter);
+            this.discoverCommandsAddressModeCombo.MouseLeave += new System.EventHandler(this.discoverCommandsAddressModeCombo_MouseLeave);
             // 
             // discoverCommandsTargetTextBox
             // 
@@ -2531,10 +2531,10 @@ namespace RENTAVIA
             this.discoverCommandsTargetTextBox.TabIndex = 60;
             this.discoverCommandsTargetTextBox.Tag = "Target (16-bit Hex)";
             this.discoverCommandsTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverCommandsTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint8);
-            this.discoverCommandsTargetTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown18);
-            this.discoverCommandsTargetTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHelp1);
-            this.discoverCommandsTargetTextBox.MouseLeave += new System.EventHandler(this.ReapplyField5);
+            this.discoverCommandsTargetTextBox.Leave += new System.EventHandler(this.discoverCommandsTargetTextBox_Leave);
+            this.discoverCommandsTargetTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverCommandsTargetTextBox_MouseDown);
+            this.discoverCommandsTargetTextBox.MouseEnter += new System.EventHandler(this.discoverCommandsTargetTextBox_MouseEnter);
+            this.discoverCommandsTargetTextBox.MouseLeave += new System.EventHandler(this.discoverCommandsTargetTextBox_MouseLeave);
             // 
             // discoverCommandsSourceEndpointTextBox
             // 
@@ -2544,10 +2544,10 @@ namespace RENTAVIA
             this.discoverCommandsSourceEndpointTextBox.TabIndex = 61;
             this.discoverCommandsSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.discoverCommandsSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverCommandsSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint72);
-            this.discoverCommandsSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown19);
-            this.discoverCommandsSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHelp1);
-            this.discoverCommandsSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField6);
+            this.discoverCommandsSourceEndpointTextBox.Leave += new System.EventHandler(this.discoverCommandsSourceEndpointTextBox_Leave);
+            this.discoverCommandsSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverCommandsSourceEndpointTextBox_MouseDown);
+            this.discoverCommandsSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.discoverCommandsSourceEndpointTextBox_MouseEnter);
+            this.discoverCommandsSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.discoverCommandsSourceEndpointTextBox_MouseLeave);
             // 
             // discoverCommandsDestinationEndpointTextBox
             // 
@@ -2557,10 +2557,10 @@ namespace RENTAVIA
             this.discoverCommandsDestinationEndpointTextBox.TabIndex = 62;
             this.discoverCommandsDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.discoverCommandsDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverCommandsDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint7);
-            this.discoverCommandsDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown20);
-            this.discoverCommandsDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHelp1);
-            this.discoverCommandsDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField7);
+            this.discoverCommandsDestinationEndpointTextBox.Leave += new System.EventHandler(this.discoverCommandsDestinationEndpointTextBox_Leave);
+            this.discoverCommandsDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverCommandsDestinationEndpointTextBox_MouseDown);
+            this.discoverCommandsDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.discoverCommandsDestinationEndpointTextBox_MouseEnter);
+            this.discoverCommandsDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.discoverCommandsDestinationEndpointTextBox_MouseLeave);
             // 
             // discoverCommandsClusterTextBox
             // 
@@ -2570,10 +2570,10 @@ namespace RENTAVIA
             this.discoverCommandsClusterTextBox.TabIndex = 63;
             this.discoverCommandsClusterTextBox.Tag = "Cluster (16-bit Hex)";
             this.discoverCommandsClusterTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverCommandsClusterTextBox.Leave += new System.EventHandler(this.ShowClusterHint7);
-            this.discoverCommandsClusterTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown21);
-            this.discoverCommandsClusterTextBox.MouseEnter += new System.EventHandler(this.ClusterIdHelp1);
-            this.discoverCommandsClusterTextBox.MouseLeave += new System.EventHandler(this.ReapplyField8);
+            this.discoverCommandsClusterTextBox.Leave += new System.EventHandler(this.discoverCommandsClusterTextBox_Leave);
+            this.discoverCommandsClusterTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverCommandsClusterTextBox_MouseDown);
+            this.discoverCommandsClusterTextBox.MouseEnter += new System.EventHandler(this.discoverCommandsClusterTextBox_MouseEnter);
+            this.discoverCommandsClusterTextBox.MouseLeave += new System.EventHandler(this.discoverCommandsClusterTextBox_MouseLeave);
             // 
             // discoverCommandsDirectionCombo
             // 
@@ -2584,7 +2584,7 @@ namespace RENTAVIA
             this.discoverCommandsDirectionCombo.Size = new System.Drawing.Size(140, 21);
             this.discoverCommandsDirectionCombo.TabIndex = 64;
             this.discoverCommandsDirectionCombo.MouseEnter += new System.EventHandler(this.ServerOrClientHelp);
-            this.discoverCommandsDirectionCombo.MouseLeave += new System.EventHandler(this.ReapplyField9);
+            this.discoverCommandsDirectionCombo.MouseLeave += new System.EventHandler(this.discoverCommandsDirectionCombo_MouseLeave);
             // 
             // discoverCommandsCommandIdTextBox
             // 
@@ -2595,9 +2595,9 @@ namespace RENTAVIA
             this.discoverCommandsCommandIdTextBox.Tag = "Cmd ID (8-bit Hex)";
             this.discoverCommandsCommandIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.discoverCommandsCommandIdTextBox.Leave += new System.EventHandler(this.ShowCmdIdHint);
-            this.discoverCommandsCommandIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown22);
+            this.discoverCommandsCommandIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverCommandsCommandIdTextBox_MouseDown);
             this.discoverCommandsCommandIdTextBox.MouseEnter += new System.EventHandler(this.CommandIdHelp);
-            this.discoverCommandsCommandIdTextBox.MouseLeave += new System.EventHandler(this.ReapplyField10);
+            this.discoverCommandsCommandIdTextBox.MouseLeave += new System.EventHandler(this.discoverCommandsCommandIdTextBox_MouseLeave);
             // 
             // discoverCommandsManufacturerSpecificCombo
             // 
@@ -2608,7 +2608,7 @@ namespace RENTAVIA
             this.discoverCommandsManufacturerSpecificCombo.Size = new System.Drawing.Size(140, 21);
             this.discoverCommandsManufacturerSpecificCombo.TabIndex = 66;
             this.discoverCommandsManufacturerSpecificCombo.MouseEnter += new System.EventHandler(this.StandardOrManufacturerHelp);
-            this.discoverCommandsManufacturerSpecificCombo.MouseLeave += new System.EventHandler(this.ReapplyField11);
+            this.discoverCommandsManufacturerSpecificCombo.MouseLeave += new System.EventHandler(this.discoverCommandsManufacturerSpecificCombo_MouseLeave);
             // 
             // discoverCommandsManufacturerIdTextBox
             // 
@@ -2618,10 +2618,10 @@ namespace RENTAVIA
             this.discoverCommandsManufacturerIdTextBox.TabIndex = 67;
             this.discoverCommandsManufacturerIdTextBox.Tag = "Manu ID (16-bit Hex)";
             this.discoverCommandsManufacturerIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.discoverCommandsManufacturerIdTextBox.Leave += new System.EventHandler(this.ShowManuIdHint3);
-            this.discoverCommandsManufacturerIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown23);
+            this.discoverCommandsManufacturerIdTextBox.Leave += new System.EventHandler(this.discoverCommandsManufacturerIdTextBox_Leave);
+            this.discoverCommandsManufacturerIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverCommandsManufacturerIdTextBox_MouseDown);
             this.discoverCommandsManufacturerIdTextBox.MouseEnter += new System.EventHandler(this.ManufacturerIdHelp);
-            this.discoverCommandsManufacturerIdTextBox.MouseLeave += new System.EventHandler(this.ReapplyField12);
+            this.discoverCommandsManufacturerIdTextBox.MouseLeave += new System.EventHandler(this.discoverCommandsManufacturerIdTextBox_MouseLeave);
             // 
             // discoverCommandsMaxCommandsTextBox
             // 
@@ -2632,9 +2632,9 @@ namespace RENTAVIA
             this.discoverCommandsMaxCommandsTextBox.Tag = "Max Cmds (8-bit Hex)";
             this.discoverCommandsMaxCommandsTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.discoverCommandsMaxCommandsTextBox.Leave += new System.EventHandler(this.ShowMaxCmdsHint);
-            this.discoverCommandsMaxCommandsTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown24);
+            this.discoverCommandsMaxCommandsTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.discoverCommandsMaxCommandsTextBox_MouseDown);
             this.discoverCommandsMaxCommandsTextBox.MouseEnter += new System.EventHandler(this.MaximumCommandsHelp);
-            this.discoverCommandsMaxCommandsTextBox.MouseLeave += new System.EventHandler(this.ReapplyField13);
+            this.discoverCommandsMaxCommandsTextBox.MouseLeave += new System.EventHandler(this.discoverCommandsMaxCommandsTextBox_MouseLeave);
             // 
             // discoverCommandsReceivedOrGeneratedCombo
             // 
@@ -2645,7 +2645,7 @@ namespace RENTAVIA
             this.discoverCommandsReceivedOrGeneratedCombo.Size = new System.Drawing.Size(140, 21);
             this.discoverCommandsReceivedOrGeneratedCombo.TabIndex = 69;
             this.discoverCommandsReceivedOrGeneratedCombo.MouseEnter += new System.EventHandler(this.ReceivedOrGeneratedHelp);
-            this.discoverCommandsReceivedOrGeneratedCombo.MouseLeave += new System.EventHandler(this.ReapplyField14);
+            this.discoverCommandsReceivedOrGeneratedCombo.MouseLeave += new System.EventHandler(this.discoverCommandsReceivedOrGeneratedCombo_MouseLeave);
             // 
             // groupsTabPage
             // 
@@ -2689,7 +2689,7 @@ namespace RENTAVIA
             this.groupsTabPage.TabIndex = 5;
             this.groupsTabPage.Text = "Groups";
             this.groupsTabPage.UseVisualStyleBackColor = true;
-            this.groupsTabPage.Click += new System.EventHandler(this.FocusAbfField6);
+            this.groupsTabPage.Click += new System.EventHandler(this.groupsTabPage_Click);
             // 
             // addGroupButton
             // 
@@ -2709,10 +2709,10 @@ namespace RENTAVIA
             this.addGroupAddressTextBox.TabIndex = 1;
             this.addGroupAddressTextBox.Tag = "Address (16-bit Hex)";
             this.addGroupAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.addGroupAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint06);
-            this.addGroupAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown49);
-            this.addGroupAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHelp4);
-            this.addGroupAddressTextBox.MouseLeave += new System.EventHandler(this.ReapplyField45);
+            this.addGroupAddressTextBox.Leave += new System.EventHandler(this.addGroupAddressTextBox_Leave);
+            this.addGroupAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupAddressTextBox_MouseDown);
+            this.addGroupAddressTextBox.MouseEnter += new System.EventHandler(this.addGroupAddressTextBox_MouseEnter);
+            this.addGroupAddressTextBox.MouseLeave += new System.EventHandler(this.addGroupAddressTextBox_MouseLeave);
             // 
             // addGroupSourceEndpointTextBox
             // 
@@ -2722,10 +2722,10 @@ namespace RENTAVIA
             this.addGroupSourceEndpointTextBox.TabIndex = 2;
             this.addGroupSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.addGroupSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.addGroupSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint07);
-            this.addGroupSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown50);
-            this.addGroupSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHelp4);
-            this.addGroupSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField46);
+            this.addGroupSourceEndpointTextBox.Leave += new System.EventHandler(this.addGroupSourceEndpointTextBox_Leave);
+            this.addGroupSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupSourceEndpointTextBox_MouseDown);
+            this.addGroupSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.addGroupSourceEndpointTextBox_MouseEnter);
+            this.addGroupSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.addGroupSourceEndpointTextBox_MouseLeave);
             // 
             // addGroupDestinationEndpointTextBox
             // 
@@ -2735,10 +2735,10 @@ namespace RENTAVIA
             this.addGroupDestinationEndpointTextBox.TabIndex = 3;
             this.addGroupDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.addGroupDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.addGroupDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint08);
-            this.addGroupDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown51);
-            this.addGroupDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHelp4);
-            this.addGroupDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField47);
+            this.addGroupDestinationEndpointTextBox.Leave += new System.EventHandler(this.addGroupDestinationEndpointTextBox_Leave);
+            this.addGroupDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupDestinationEndpointTextBox_MouseDown);
+            this.addGroupDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.addGroupDestinationEndpointTextBox_MouseEnter);
+            this.addGroupDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.addGroupDestinationEndpointTextBox_MouseLeave);
             // 
             // addGroupGroupIdTextBox
             // 
@@ -2748,10 +2748,10 @@ namespace RENTAVIA
             this.addGroupGroupIdTextBox.TabIndex = 4;
             this.addGroupGroupIdTextBox.Tag = "Group ID (16-bit Hex)";
             this.addGroupGroupIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.addGroupGroupIdTextBox.Leave += new System.EventHandler(this.ApplyGroupIdHint09);
-            this.addGroupGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown52);
-            this.addGroupGroupIdTextBox.MouseEnter += new System.EventHandler(this.GroupIdHelp1);
-            this.addGroupGroupIdTextBox.MouseLeave += new System.EventHandler(this.ReapplyField48);
+            this.addGroupGroupIdTextBox.Leave += new System.EventHandler(this.addGroupGroupIdTextBox_Leave);
+            this.addGroupGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupGroupIdTextBox_MouseDown);
+            this.addGroupGroupIdTextBox.MouseEnter += new System.EventHandler(this.addGroupGroupIdTextBox_MouseEnter);
+            this.addGroupGroupIdTextBox.MouseLeave += new System.EventHandler(this.addGroupGroupIdTextBox_MouseLeave);
             // 
             // addGroupNameLengthTextBox
             // 
@@ -2760,10 +2760,10 @@ namespace RENTAVIA
             this.addGroupNameLengthTextBox.Size = new System.Drawing.Size(160, 20);
             this.addGroupNameLengthTextBox.TabIndex = 5;
             this.addGroupNameLengthTextBox.Tag = "Name Len (8-bit Hex)";
-            this.addGroupNameLengthTextBox.Leave += new System.EventHandler(this.ApplyNameLenHint10);
-            this.addGroupNameLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown53);
+            this.addGroupNameLengthTextBox.Leave += new System.EventHandler(this.addGroupNameLengthTextBox_Leave);
+            this.addGroupNameLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupNameLengthTextBox_MouseDown);
             this.addGroupNameLengthTextBox.MouseEnter += new System.EventHandler(this.GroupNameLengthHelp);
-            this.addGroupNameLengthTextBox.MouseLeave += new System.EventHandler(this.ReapplyField49);
+            this.addGroupNameLengthTextBox.MouseLeave += new System.EventHandler(this.addGroupNameLengthTextBox_MouseLeave);
             // 
             // addGroupMaxLengthTextBox
             // 
@@ -2772,10 +2772,10 @@ namespace RENTAVIA
             this.addGroupMaxLengthTextBox.Size = new System.Drawing.Size(160, 20);
             this.addGroupMaxLengthTextBox.TabIndex = 6;
             this.addGroupMaxLengthTextBox.Tag = "Max Len (8-bit Hex)";
-            this.addGroupMaxLengthTextBox.Leave += new System.EventHandler(this.ApplyMaxLenHint11);
-            this.addGroupMaxLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown54);
+            this.addGroupMaxLengthTextBox.Leave += new System.EventHandler(this.addGroupMaxLengthTextBox_Leave);
+            this.addGroupMaxLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupMaxLengthTextBox_MouseDown);
             this.addGroupMaxLengthTextBox.MouseEnter += new System.EventHandler(this.GroupNameMaxLengthHelp);
-            this.addGroupMaxLengthTextBox.MouseLeave += new System.EventHandler(this.ReapplyField50);
+            this.addGroupMaxLengthTextBox.MouseLeave += new System.EventHandler(this.addGroupMaxLengthTextBox_MouseLeave);
             // 
             // addGroupGroupNameTextBox
             // 
@@ -2784,10 +2784,10 @@ namespace RENTAVIA
             this.addGroupGroupNameTextBox.Size = new System.Drawing.Size(160, 20);
             this.addGroupGroupNameTextBox.TabIndex = 7;
             this.addGroupGroupNameTextBox.Tag = "Group Name (String)";
-            this.addGroupGroupNameTextBox.Leave += new System.EventHandler(this.ApplyGroupNameHint12);
-            this.addGroupGroupNameTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown55);
+            this.addGroupGroupNameTextBox.Leave += new System.EventHandler(this.addGroupGroupNameTextBox_Leave);
+            this.addGroupGroupNameTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupGroupNameTextBox_MouseDown);
             this.addGroupGroupNameTextBox.MouseEnter += new System.EventHandler(this.GroupNameHelp);
-            this.addGroupGroupNameTextBox.MouseLeave += new System.EventHandler(this.ReapplyField51);
+            this.addGroupGroupNameTextBox.MouseLeave += new System.EventHandler(this.addGroupGroupNameTextBox_MouseLeave);
             // 
             // viewGroupButton
             // 
@@ -2807,10 +2807,10 @@ namespace RENTAVIA
             this.viewGroupAddressTextBox.TabIndex = 9;
             this.viewGroupAddressTextBox.Tag = "Address (16-bit Hex)";
             this.viewGroupAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.viewGroupAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint13);
-            this.viewGroupAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown56);
-            this.viewGroupAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHelp5);
-            this.viewGroupAddressTextBox.MouseLeave += new System.EventHandler(this.ReapplyField52);
+            this.viewGroupAddressTextBox.Leave += new System.EventHandler(this.viewGroupAddressTextBox_Leave);
+            this.viewGroupAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.viewGroupAddressTextBox_MouseDown);
+            this.viewGroupAddressTextBox.MouseEnter += new System.EventHandler(this.viewGroupAddressTextBox_MouseEnter);
+            this.viewGroupAddressTextBox.MouseLeave += new System.EventHandler(this.viewGroupAddressTextBox_MouseLeave);
             // 
             // viewGroupSourceEndpointTextBox
             // 
@@ -2820,10 +2820,10 @@ namespace RENTAVIA
             this.viewGroupSourceEndpointTextBox.TabIndex = 10;
             this.viewGroupSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.viewGroupSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.viewGroupSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint14);
-            this.viewGroupSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown57);
-            this.viewGroupSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHelp5);
-            this.viewGroupSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField53);
+            this.viewGroupSourceEndpointTextBox.Leave += new System.EventHandler(this.viewGroupSourceEndpointTextBox_Leave);
+            this.viewGroupSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.viewGroupSourceEndpointTextBox_MouseDown);
+            this.viewGroupSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.viewGroupSourceEndpointTextBox_MouseEnter);
+            this.viewGroupSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.viewGroupSourceEndpointTextBox_MouseLeave);
             // 
             // viewGroupDestinationEndpointTextBox
             // 
@@ -2833,10 +2833,10 @@ namespace RENTAVIA
             this.viewGroupDestinationEndpointTextBox.TabIndex = 11;
             this.viewGroupDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.viewGroupDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.viewGroupDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint15);
-            this.viewGroupDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown58);
-            this.viewGroupDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHelp5);
-            this.viewGroupDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField54);
+            this.viewGroupDestinationEndpointTextBox.Leave += new System.EventHandler(this.viewGroupDestinationEndpointTextBox_Leave);
+            this.viewGroupDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.viewGroupDestinationEndpointTextBox_MouseDown);
+            this.viewGroupDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.viewGroupDestinationEndpointTextBox_MouseEnter);
+            this.viewGroupDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.viewGroupDestinationEndpointTextBox_MouseLeave);
             // 
             // viewGroupGroupIdTextBox
             // 
@@ -2846,10 +2846,10 @@ namespace RENTAVIA
             this.viewGroupGroupIdTextBox.TabIndex = 12;
             this.viewGroupGroupIdTextBox.Tag = "Group ID (16-bit Hex)";
             this.viewGroupGroupIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.viewGroupGroupIdTextBox.Leave += new System.EventHandler(this.ApplyGroupIdHint16);
-            this.viewGroupGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown59);
-            this.viewGroupGroupIdTextBox.MouseEnter += new System.EventHandler(this.GroupIdHelp2);
-            this.viewGroupGroupIdTextBox.MouseLeave += new System.EventHandler(this.ReapplyField55);
+            this.viewGroupGroupIdTextBox.Leave += new System.EventHandler(this.viewGroupGroupIdTextBox_Leave);
+            this.viewGroupGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.viewGroupGroupIdTextBox_MouseDown);
+            this.viewGroupGroupIdTextBox.MouseEnter += new System.EventHandler(this.viewGroupGroupIdTextBox_MouseEnter);
+            this.viewGroupGroupIdTextBox.MouseLeave += new System.EventHandler(this.viewGroupGroupIdTextBox_MouseLeave);
             // 
             // getGroupMembershipButton
             // 
@@ -2869,10 +2869,10 @@ namespace RENTAVIA
             this.getGroupMembershipAddressTextBox.TabIndex = 14;
             this.getGroupMembershipAddressTextBox.Tag = "Address (16-bit Hex)";
             this.getGroupMembershipAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.getGroupMembershipAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint17);
-            this.getGroupMembershipAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown60);
-            this.getGroupMembershipAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHelp6);
-            this.getGroupMembershipAddressTextBox.MouseLeave += new System.EventHandler(this.ReapplyField56);
+            this.getGroupMembershipAddressTextBox.Leave += new System.EventHandler(this.getGroupMembershipAddressTextBox_Leave);
+            this.getGroupMembershipAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.getGroupMembershipAddressTextBox_MouseDown);
+            this.getGroupMembershipAddressTextBox.MouseEnter += new System.EventHandler(this.getGroupMembershipAddressTextBox_MouseEnter);
+            this.getGroupMembershipAddressTextBox.MouseLeave += new System.EventHandler(this.getGroupMembershipAddressTextBox_MouseLeave);
             // 
             // getGroupMembershipSourceEndpointTextBox
             // 
@@ -2882,10 +2882,10 @@ namespace RENTAVIA
             this.getGroupMembershipSourceEndpointTextBox.TabIndex = 15;
             this.getGroupMembershipSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.getGroupMembershipSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.getGroupMembershipSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint18);
-            this.getGroupMembershipSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown61);
-            this.getGroupMembershipSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHelp6);
-            this.getGroupMembershipSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField57);
+            this.getGroupMembershipSourceEndpointTextBox.Leave += new System.EventHandler(this.getGroupMembershipSourceEndpointTextBox_Leave);
+            this.getGroupMembershipSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.getGroupMembershipSourceEndpointTextBox_MouseDown);
+            this.getGroupMembershipSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.getGroupMembershipSourceEndpointTextBox_MouseEnter);
+            this.getGroupMembershipSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.getGroupMembershipSourceEndpointTextBox_MouseLeave);
             // 
             // getGroupMembershipDestinationEndpointTextBox
             // 
@@ -2895,10 +2895,10 @@ namespace RENTAVIA
             this.getGroupMembershipDestinationEndpointTextBox.TabIndex = 16;
             this.getGroupMembershipDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.getGroupMembershipDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.getGroupMembershipDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint19);
-            this.getGroupMembershipDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown62);
-            this.getGroupMembershipDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHelp6);
-            this.getGroupMembershipDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField58);
+            this.getGroupMembershipDestinationEndpointTextBox.Leave += new System.EventHandler(this.getGroupMembershipDestinationEndpointTextBox_Leave);
+            this.getGroupMembershipDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.getGroupMembershipDestinationEndpointTextBox_MouseDown);
+            this.getGroupMembershipDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.getGroupMembershipDestinationEndpointTextBox_MouseEnter);
+            this.getGroupMembershipDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.getGroupMembershipDestinationEndpointTextBox_MouseLeave);
             // 
             // getGroupMembershipGroupCountTextBox
             // 
@@ -2908,10 +2908,10 @@ namespace RENTAVIA
             this.getGroupMembershipGroupCountTextBox.TabIndex = 17;
             this.getGroupMembershipGroupCountTextBox.Tag = "Group Count";
             this.getGroupMembershipGroupCountTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.getGroupMembershipGroupCountTextBox.Leave += new System.EventHandler(this.ApplyGroupIdHint20);
-            this.getGroupMembershipGroupCountTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown63);
+            this.getGroupMembershipGroupCountTextBox.Leave += new System.EventHandler(this.getGroupMembershipGroupCountTextBox_Leave);
+            this.getGroupMembershipGroupCountTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.getGroupMembershipGroupCountTextBox_MouseDown);
             this.getGroupMembershipGroupCountTextBox.MouseEnter += new System.EventHandler(this.GroupCountHelp);
-            this.getGroupMembershipGroupCountTextBox.MouseLeave += new System.EventHandler(this.ReapplyField59);
+            this.getGroupMembershipGroupCountTextBox.MouseLeave += new System.EventHandler(this.getGroupMembershipGroupCountTextBox_MouseLeave);
             // 
             // removeGroupButton
             // 
@@ -2931,10 +2931,10 @@ namespace RENTAVIA
             this.removeGroupAddressTextBox.TabIndex = 19;
             this.removeGroupAddressTextBox.Tag = "Address (16-bit Hex)";
             this.removeGroupAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.removeGroupAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint21);
-            this.removeGroupAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown64);
-            this.removeGroupAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHelp7);
-            this.removeGroupAddressTextBox.MouseLeave += new System.EventHandler(this.ReapplyField60);
+            this.removeGroupAddressTextBox.Leave += new System.EventHandler(this.removeGroupAddressTextBox_Leave);
+            this.removeGroupAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.removeGroupAddressTextBox_MouseDown);
+            this.removeGroupAddressTextBox.MouseEnter += new System.EventHandler(this.removeGroupAddressTextBox_MouseEnter);
+            this.removeGroupAddressTextBox.MouseLeave += new System.EventHandler(this.removeGroupAddressTextBox_MouseLeave);
             // 
             // removeGroupSourceEndpointTextBox
             // 
@@ -2944,10 +2944,10 @@ namespace RENTAVIA
             this.removeGroupSourceEndpointTextBox.TabIndex = 20;
             this.removeGroupSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.removeGroupSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.removeGroupSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint22);
-            this.removeGroupSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown65);
-            this.removeGroupSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHelp7);
-            this.removeGroupSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField61);
+            this.removeGroupSourceEndpointTextBox.Leave += new System.EventHandler(this.removeGroupSourceEndpointTextBox_Leave);
+            this.removeGroupSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.removeGroupSourceEndpointTextBox_MouseDown);
+            this.removeGroupSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.removeGroupSourceEndpointTextBox_MouseEnter);
+            this.removeGroupSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.removeGroupSourceEndpointTextBox_MouseLeave);
             // 
             // removeGroupDestinationEndpointTextBox
             // 
@@ -2957,10 +2957,10 @@ namespace RENTAVIA
             this.removeGroupDestinationEndpointTextBox.TabIndex = 21;
             this.removeGroupDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.removeGroupDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.removeGroupDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint23);
-            this.removeGroupDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown66);
-            this.removeGroupDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHelp7);
-            this.removeGroupDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField62);
+            this.removeGroupDestinationEndpointTextBox.Leave += new System.EventHandler(this.removeGroupDestinationEndpointTextBox_Leave);
+            this.removeGroupDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.removeGroupDestinationEndpointTextBox_MouseDown);
+            this.removeGroupDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.removeGroupDestinationEndpointTextBox_MouseEnter);
+            this.removeGroupDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.removeGroupDestinationEndpointTextBox_MouseLeave);
             // 
             // removeGroupGroupIdTextBox
             // 
@@ -2970,10 +2970,10 @@ namespace RENTAVIA
             this.removeGroupGroupIdTextBox.TabIndex = 22;
             this.removeGroupGroupIdTextBox.Tag = "Group ID (16-bit Hex)";
             this.removeGroupGroupIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.removeGroupGroupIdTextBox.Leave += new System.EventHandler(this.ApplyGroupIdHint24);
-            this.removeGroupGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown67);
-            this.removeGroupGroupIdTextBox.MouseEnter += new System.EventHandler(this.GroupIdHelp3);
-            this.removeGroupGroupIdTextBox.MouseLeave += new System.EventHandler(this.ReapplyField63);
+            this.removeGroupGroupIdTextBox.Leave += new System.EventHandler(this.removeGroupGroupIdTextBox_Leave);
+            this.removeGroupGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.removeGroupGroupIdTextBox_MouseDown);
+            this.removeGroupGroupIdTextBox.MouseEnter += new System.EventHandler(this.removeGroupGroupIdTextBox_MouseEnter);
+            this.removeGroupGroupIdTextBox.MouseLeave += new System.EventHandler(this.removeGroupGroupIdTextBox_MouseLeave);
             // 
             // removeAllGroupsButton
             // 
@@ -2993,10 +2993,10 @@ namespace RENTAVIA
             this.removeAllGroupsAddressTextBox.TabIndex = 24;
             this.removeAllGroupsAddressTextBox.Tag = "Address (16-bit Hex)";
             this.removeAllGroupsAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.removeAllGroupsAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint25);
-            this.removeAllGroupsAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown68);
-            this.removeAllGroupsAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHelp8);
-            this.removeAllGroupsAddressTextBox.MouseLeave += new System.EventHandler(this.ReapplyField64);
+            this.removeAllGroupsAddressTextBox.Leave += new System.EventHandler(this.removeAllGroupsAddressTextBox_Leave);
+            this.removeAllGroupsAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.removeAllGroupsAddressTextBox_MouseDown);
+            this.removeAllGroupsAddressTextBox.MouseEnter += new System.EventHandler(this.removeAllGroupsAddressTextBox_MouseEnter);
+            this.removeAllGroupsAddressTextBox.MouseLeave += new System.EventHandler(this.removeAllGroupsAddressTextBox_MouseLeave);
             // 
             // removeAllGroupsSourceEndpointTextBox
             // 
@@ -3006,10 +3006,10 @@ namespace RENTAVIA
             this.removeAllGroupsSourceEndpointTextBox.TabIndex = 25;
             this.removeAllGroupsSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.removeAllGroupsSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.removeAllGroupsSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint26);
-            this.removeAllGroupsSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown69);
-            this.removeAllGroupsSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHelp8);
-            this.removeAllGroupsSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField65);
+            this.removeAllGroupsSourceEndpointTextBox.Leave += new System.EventHandler(this.removeAllGroupsSourceEndpointTextBox_Leave);
+            this.removeAllGroupsSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.removeAllGroupsSourceEndpointTextBox_MouseDown);
+            this.removeAllGroupsSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.removeAllGroupsSourceEndpointTextBox_MouseEnter);
+            this.removeAllGroupsSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.removeAllGroupsSourceEndpointTextBox_MouseLeave);
             // 
             // removeAllGroupsDestinationEndpointTextBox
             // 
@@ -3019,10 +3019,10 @@ namespace RENTAVIA
             this.removeAllGroupsDestinationEndpointTextBox.TabIndex = 26;
             this.removeAllGroupsDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.removeAllGroupsDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.removeAllGroupsDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint27);
-            this.removeAllGroupsDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown70);
-            this.removeAllGroupsDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler2);
-            this.removeAllGroupsDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel1);
+            this.removeAllGroupsDestinationEndpointTextBox.Leave += new System.EventHandler(this.removeAllGroupsDestinationEndpointTextBox_Leave);
+            this.removeAllGroupsDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.removeAllGroupsDestinationEndpointTextBox_MouseDown);
+            this.removeAllGroupsDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.removeAllGroupsDestinationEndpointTextBox_MouseEnter);
+            this.removeAllGroupsDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.removeAllGroupsDestinationEndpointTextBox_MouseLeave);
             // 
             // addGroupIfIdentifyingButton
             // 
@@ -3042,10 +3042,10 @@ namespace RENTAVIA
             this.addGroupIfIdentifyingAddressTextBox.TabIndex = 28;
             this.addGroupIfIdentifyingAddressTextBox.Tag = "Address (16-bit Hex)";
             this.addGroupIfIdentifyingAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.addGroupIfIdentifyingAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint28);
-            this.addGroupIfIdentifyingAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown71);
-            this.addGroupIfIdentifyingAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHandler4);
-            this.addGroupIfIdentifyingAddressTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel3);
+            this.addGroupIfIdentifyingAddressTextBox.Leave += new System.EventHandler(this.addGroupIfIdentifyingAddressTextBox_Leave);
+            this.addGroupIfIdentifyingAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupIfIdentifyingAddressTextBox_MouseDown);
+            this.addGroupIfIdentifyingAddressTextBox.MouseEnter += new System.EventHandler(this.addGroupIfIdentifyingAddressTextBox_MouseEnter);
+            this.addGroupIfIdentifyingAddressTextBox.MouseLeave += new System.EventHandler(this.addGroupIfIdentifyingAddressTextBox_MouseLeave);
             // 
             // addGroupIfIdentifyingSourceEndpointTextBox
             // 
@@ -3055,10 +3055,10 @@ namespace RENTAVIA
             this.addGroupIfIdentifyingSourceEndpointTextBox.TabIndex = 29;
             this.addGroupIfIdentifyingSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.addGroupIfIdentifyingSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.addGroupIfIdentifyingSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint29);
-            this.addGroupIfIdentifyingSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown72);
-            this.addGroupIfIdentifyingSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHandler6);
-            this.addGroupIfIdentifyingSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel5);
+            this.addGroupIfIdentifyingSourceEndpointTextBox.Leave += new System.EventHandler(this.addGroupIfIdentifyingSourceEndpointTextBox_Leave);
+            this.addGroupIfIdentifyingSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupIfIdentifyingSourceEndpointTextBox_MouseDown);
+            this.addGroupIfIdentifyingSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.addGroupIfIdentifyingSourceEndpointTextBox_MouseEnter);
+            this.addGroupIfIdentifyingSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.addGroupIfIdentifyingSourceEndpointTextBox_MouseLeave);
             // 
             // addGroupIfIdentifyingDestinationEndpointTextBox
             // 
@@ -3068,10 +3068,10 @@ namespace RENTAVIA
             this.addGroupIfIdentifyingDestinationEndpointTextBox.TabIndex = 30;
             this.addGroupIfIdentifyingDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.addGroupIfIdentifyingDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.addGroupIfIdentifyingDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint30);
-            this.addGroupIfIdentifyingDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown73);
-            this.addGroupIfIdentifyingDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler8);
-            this.addGroupIfIdentifyingDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel7);
+            this.addGroupIfIdentifyingDestinationEndpointTextBox.Leave += new System.EventHandler(this.addGroupIfIdentifyingDestinationEndpointTextBox_Leave);
+            this.addGroupIfIdentifyingDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupIfIdentifyingDestinationEndpointTextBox_MouseDown);
+            this.addGroupIfIdentifyingDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.addGroupIfIdentifyingDestinationEndpointTextBox_MouseEnter);
+            this.addGroupIfIdentifyingDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.addGroupIfIdentifyingDestinationEndpointTextBox_MouseLeave);
             // 
             // addGroupIfIdentifyingGroupIdTextBox
             // 
@@ -3081,10 +3081,10 @@ namespace RENTAVIA
             this.addGroupIfIdentifyingGroupIdTextBox.TabIndex = 31;
             this.addGroupIfIdentifyingGroupIdTextBox.Tag = "Group ID (16-bit Hex)";
             this.addGroupIfIdentifyingGroupIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.addGroupIfIdentifyingGroupIdTextBox.Leave += new System.EventHandler(this.ApplyGroupIdHint31);
-            this.addGroupIfIdentifyingGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown74);
-            this.addGroupIfIdentifyingGroupIdTextBox.MouseEnter += new System.EventHandler(this.GroupIdHandler10);
-            this.addGroupIfIdentifyingGroupIdTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel9);
+            this.addGroupIfIdentifyingGroupIdTextBox.Leave += new System.EventHandler(this.addGroupIfIdentifyingGroupIdTextBox_Leave);
+            this.addGroupIfIdentifyingGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.addGroupIfIdentifyingGroupIdTextBox_MouseDown);
+            this.addGroupIfIdentifyingGroupIdTextBox.MouseEnter += new System.EventHandler(this.addGroupIfIdentifyingGroupIdTextBox_MouseEnter);
+            this.addGroupIfIdentifyingGroupIdTextBox.MouseLeave += new System.EventHandler(this.addGroupIfIdentifyingGroupIdTextBox_MouseLeave);
             // 
             // scenesTabPage
             // 
@@ -3145,7 +3145,7 @@ namespace RENTAVIA
             this.scenesTabPage.TabIndex = 6;
             this.scenesTabPage.Text = "Scenes";
             this.scenesTabPage.UseVisualStyleBackColor = true;
-            this.scenesTabPage.Click += new System.EventHandler(this.FocusAbfField7);
+            this.scenesTabPage.Click += new System.EventHandler(this.scenesTabPage_Click);
             // 
             // comboBox46
             // 
@@ -3155,8 +3155,8 @@ namespace RENTAVIA
             this.comboBox46.Name = "comboBox46";
             this.comboBox46.Size = new System.Drawing.Size(140, 21);
             this.comboBox46.TabIndex = 0;
-            this.comboBox46.MouseEnter += new System.EventHandler(this.AddressModeHandler50);
-            this.comboBox46.MouseLeave += new System.EventHandler(this.RefreshCommandPanel49);
+            this.comboBox46.MouseEnter += new System.EventHandler(this.comboBox46_MouseEnter);
+            this.comboBox46.MouseLeave += new System.EventHandler(this.comboBox46_MouseLeave);
             // 
             // Hex16Box187
             // 
@@ -3166,10 +3166,10 @@ namespace RENTAVIA
             this.Hex16Box187.TabIndex = 1;
             this.Hex16Box187.Tag = "Address (16-bit Hex)";
             this.Hex16Box187.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex16Box187.Leave += new System.EventHandler(this.ApplyAddressHint47);
-            this.Hex16Box187.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown16);
-            this.Hex16Box187.MouseEnter += new System.EventHandler(this.DestinationAddressHandler52);
-            this.Hex16Box187.MouseLeave += new System.EventHandler(this.RefreshCommandPanel51);
+            this.Hex16Box187.Leave += new System.EventHandler(this.Hex16Box187_Leave);
+            this.Hex16Box187.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex16Box187_MouseDown);
+            this.Hex16Box187.MouseEnter += new System.EventHandler(this.Hex16Box187_MouseEnter);
+            this.Hex16Box187.MouseLeave += new System.EventHandler(this.Hex16Box187_MouseLeave);
             // 
             // Hex8Box186
             // 
@@ -3179,10 +3179,10 @@ namespace RENTAVIA
             this.Hex8Box186.TabIndex = 2;
             this.Hex8Box186.Tag = "Src EP (8-bit Hex)";
             this.Hex8Box186.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box186.Leave += new System.EventHandler(this.ApplySrcEpHint48);
-            this.Hex8Box186.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown17);
-            this.Hex8Box186.MouseEnter += new System.EventHandler(this.SourceEndpointHandler54);
-            this.Hex8Box186.MouseLeave += new System.EventHandler(this.RefreshCommandPanel53);
+            this.Hex8Box186.Leave += new System.EventHandler(this.Hex8Box186_Leave);
+            this.Hex8Box186.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box186_MouseDown);
+            this.Hex8Box186.MouseEnter += new System.EventHandler(this.Hex8Box186_MouseEnter);
+            this.Hex8Box186.MouseLeave += new System.EventHandler(this.Hex8Box186_MouseLeave);
             // 
             // Hex8Box185
             // 
@@ -3192,10 +3192,10 @@ namespace RENTAVIA
             this.Hex8Box185.TabIndex = 3;
             this.Hex8Box185.Tag = "Dst EP (8-bit Hex)";
             this.Hex8Box185.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box185.Leave += new System.EventHandler(this.ApplyDstEpHint49);
-            this.Hex8Box185.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown18);
-            this.Hex8Box185.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler56);
-            this.Hex8Box185.MouseLeave += new System.EventHandler(this.RefreshCommandPanel55);
+            this.Hex8Box185.Leave += new System.EventHandler(this.Hex8Box185_Leave);
+            this.Hex8Box185.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box185_MouseDown);
+            this.Hex8Box185.MouseEnter += new System.EventHandler(this.Hex8Box185_MouseEnter);
+            this.Hex8Box185.MouseLeave += new System.EventHandler(this.Hex8Box185_MouseLeave);
             // 
             // Hex16Box184
             // 
@@ -3205,10 +3205,10 @@ namespace RENTAVIA
             this.Hex16Box184.TabIndex = 4;
             this.Hex16Box184.Tag = "Group ID (16-bit Hex)";
             this.Hex16Box184.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex16Box184.Leave += new System.EventHandler(this.ApplyGroupIdHint50);
-            this.Hex16Box184.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown19);
-            this.Hex16Box184.MouseEnter += new System.EventHandler(this.GroupIdHandler58);
-            this.Hex16Box184.MouseLeave += new System.EventHandler(this.RefreshCommandPanel57);
+            this.Hex16Box184.Leave += new System.EventHandler(this.Hex16Box184_Leave);
+            this.Hex16Box184.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex16Box184_MouseDown);
+            this.Hex16Box184.MouseEnter += new System.EventHandler(this.Hex16Box184_MouseEnter);
+            this.Hex16Box184.MouseLeave += new System.EventHandler(this.Hex16Box184_MouseLeave);
             // 
             // Hex8Box183
             // 
@@ -3218,10 +3218,10 @@ namespace RENTAVIA
             this.Hex8Box183.TabIndex = 5;
             this.Hex8Box183.Tag = "Scene ID (8-bit Hex)";
             this.Hex8Box183.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box183.Leave += new System.EventHandler(this.ApplySceneIdHint51);
-            this.Hex8Box183.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown20);
-            this.Hex8Box183.MouseEnter += new System.EventHandler(this.SceneIdHandler60);
-            this.Hex8Box183.MouseLeave += new System.EventHandler(this.RefreshCommandPanel59);
+            this.Hex8Box183.Leave += new System.EventHandler(this.Hex8Box183_Leave);
+            this.Hex8Box183.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box183_MouseDown);
+            this.Hex8Box183.MouseEnter += new System.EventHandler(this.Hex8Box183_MouseEnter);
+            this.Hex8Box183.MouseLeave += new System.EventHandler(this.Hex8Box183_MouseLeave);
             // 
             // comboBox45
             // 
@@ -3231,8 +3231,8 @@ namespace RENTAVIA
             this.comboBox45.Name = "comboBox45";
             this.comboBox45.Size = new System.Drawing.Size(140, 21);
             this.comboBox45.TabIndex = 6;
-            this.comboBox45.MouseEnter += new System.EventHandler(this.AddressModeHandler62);
-            this.comboBox45.MouseLeave += new System.EventHandler(this.RefreshCommandPanel61);
+            this.comboBox45.MouseEnter += new System.EventHandler(this.comboBox45_MouseEnter);
+            this.comboBox45.MouseLeave += new System.EventHandler(this.comboBox45_MouseLeave);
             // 
             // textBox194
             // 
@@ -3241,10 +3241,10 @@ namespace RENTAVIA
             this.textBox194.Size = new System.Drawing.Size(160, 20);
             this.textBox194.TabIndex = 7;
             this.textBox194.Tag = "Address (16-bit Hex)";
-            this.textBox194.Leave += new System.EventHandler(this.ApplyAddressHint52);
-            this.textBox194.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown21);
-            this.textBox194.MouseEnter += new System.EventHandler(this.DestinationAddressHandler64);
-            this.textBox194.MouseLeave += new System.EventHandler(this.RefreshCommandPanel63);
+            this.textBox194.Leave += new System.EventHandler(this.textBox194_Leave);
+            this.textBox194.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox194_MouseDown);
+            this.textBox194.MouseEnter += new System.EventHandler(this.textBox194_MouseEnter);
+            this.textBox194.MouseLeave += new System.EventHandler(this.textBox194_MouseLeave);
             // 
             // Hex8Box182
             // 
@@ -3254,10 +3254,10 @@ namespace RENTAVIA
             this.Hex8Box182.TabIndex = 8;
             this.Hex8Box182.Tag = "Src EP (8-bit Hex)";
             this.Hex8Box182.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box182.Leave += new System.EventHandler(this.ApplySrcEpHint53);
-            this.Hex8Box182.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown22);
-            this.Hex8Box182.MouseEnter += new System.EventHandler(this.SourceEndpointHandler66);
-            this.Hex8Box182.MouseLeave += new System.EventHandler(this.RefreshCommandPanel65);
+            this.Hex8Box182.Leave += new System.EventHandler(this.Hex8Box182_Leave);
+            this.Hex8Box182.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box182_MouseDown);
+            this.Hex8Box182.MouseEnter += new System.EventHandler(this.Hex8Box182_MouseEnter);
+            this.Hex8Box182.MouseLeave += new System.EventHandler(this.Hex8Box182_MouseLeave);
             // 
             // Hex8Box181
             // 
@@ -3267,10 +3267,10 @@ namespace RENTAVIA
             this.Hex8Box181.TabIndex = 9;
             this.Hex8Box181.Tag = "Dst EP (8-bit Hex)";
             this.Hex8Box181.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box181.Leave += new System.EventHandler(this.ApplyDstEpHint54);
-            this.Hex8Box181.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown23);
-            this.Hex8Box181.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler68);
-            this.Hex8Box181.MouseLeave += new System.EventHandler(this.RefreshCommandPanel67);
+            this.Hex8Box181.Leave += new System.EventHandler(this.Hex8Box181_Leave);
+            this.Hex8Box181.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box181_MouseDown);
+            this.Hex8Box181.MouseEnter += new System.EventHandler(this.Hex8Box181_MouseEnter);
+            this.Hex8Box181.MouseLeave += new System.EventHandler(this.Hex8Box181_MouseLeave);
             // 
             // Hex16Box180
             // 
@@ -3280,10 +3280,10 @@ namespace RENTAVIA
             this.Hex16Box180.TabIndex = 10;
             this.Hex16Box180.Tag = "Group ID (16-bit Hex)";
             this.Hex16Box180.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex16Box180.Leave += new System.EventHandler(this.ApplyGroupIdHint55);
-            this.Hex16Box180.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown24);
-            this.Hex16Box180.MouseEnter += new System.EventHandler(this.GroupIdHandler70);
-            this.Hex16Box180.MouseLeave += new System.EventHandler(this.RefreshCommandPanel69);
+            this.Hex16Box180.Leave += new System.EventHandler(this.Hex16Box180_Leave);
+            this.Hex16Box180.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex16Box180_MouseDown);
+            this.Hex16Box180.MouseEnter += new System.EventHandler(this.Hex16Box180_MouseEnter);
+            this.Hex16Box180.MouseLeave += new System.EventHandler(this.Hex16Box180_MouseLeave);
             // 
             // Hex8Box179
             // 
@@ -3293,10 +3293,10 @@ namespace RENTAVIA
             this.Hex8Box179.TabIndex = 11;
             this.Hex8Box179.Tag = "Scene ID (8-bit Hex)";
             this.Hex8Box179.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box179.Leave += new System.EventHandler(this.ApplySceneIdHint56);
-            this.Hex8Box179.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown25);
-            this.Hex8Box179.MouseEnter += new System.EventHandler(this.SceneIdHandler72);
-            this.Hex8Box179.MouseLeave += new System.EventHandler(this.RefreshCommandPanel71);
+            this.Hex8Box179.Leave += new System.EventHandler(this.Hex8Box179_Leave);
+            this.Hex8Box179.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box179_MouseDown);
+            this.Hex8Box179.MouseEnter += new System.EventHandler(this.Hex8Box179_MouseEnter);
+            this.Hex8Box179.MouseLeave += new System.EventHandler(this.Hex8Box179_MouseLeave);
             // 
             // AdvancedCheck
             // 
@@ -3317,10 +3317,10 @@ namespace RENTAVIA
             this.sceneTransitionTimeTextBox.Tag = "Time (16-bit Hex)";
             this.sceneTransitionTimeTextBox.Visible = false;
             this.sceneTransitionTimeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.sceneTransitionTimeTextBox.Leave += new System.EventHandler(this.ApplyTimeHint57);
-            this.sceneTransitionTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown26);
-            this.sceneTransitionTimeTextBox.MouseEnter += new System.EventHandler(this.TransitionTimeHandler74);
-            this.sceneTransitionTimeTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel73);
+            this.sceneTransitionTimeTextBox.Leave += new System.EventHandler(this.sceneTransitionTimeTextBox_Leave);
+            this.sceneTransitionTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.sceneTransitionTimeTextBox_MouseDown);
+            this.sceneTransitionTimeTextBox.MouseEnter += new System.EventHandler(this.sceneTransitionTimeTextBox_MouseEnter);
+            this.sceneTransitionTimeTextBox.MouseLeave += new System.EventHandler(this.sceneTransitionTimeTextBox_MouseLeave);
             // 
             // sceneNameTextBox
             // 
@@ -3330,10 +3330,10 @@ namespace RENTAVIA
             this.sceneNameTextBox.TabIndex = 14;
             this.sceneNameTextBox.Tag = "Name (String)";
             this.sceneNameTextBox.Visible = false;
-            this.sceneNameTextBox.Leave += new System.EventHandler(this.ApplyNameHint58);
-            this.sceneNameTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown27);
-            this.sceneNameTextBox.MouseEnter += new System.EventHandler(this.SceneNameHandler76);
-            this.sceneNameTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel75);
+            this.sceneNameTextBox.Leave += new System.EventHandler(this.sceneNameTextBox_Leave);
+            this.sceneNameTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.sceneNameTextBox_MouseDown);
+            this.sceneNameTextBox.MouseEnter += new System.EventHandler(this.sceneNameTextBox_MouseEnter);
+            this.sceneNameTextBox.MouseLeave += new System.EventHandler(this.sceneNameTextBox_MouseLeave);
             // 
             // sceneNameLengthTextBox
             // 
@@ -3344,10 +3344,10 @@ namespace RENTAVIA
             this.sceneNameLengthTextBox.Tag = "Len (8-bit Hex)";
             this.sceneNameLengthTextBox.Visible = false;
             this.sceneNameLengthTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.sceneNameLengthTextBox.Leave += new System.EventHandler(this.ApplyLenHint59);
-            this.sceneNameLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown28);
-            this.sceneNameLengthTextBox.MouseEnter += new System.EventHandler(this.SceneNameLengthHandler78);
-            this.sceneNameLengthTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel77);
+            this.sceneNameLengthTextBox.Leave += new System.EventHandler(this.sceneNameLengthTextBox_Leave);
+            this.sceneNameLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.sceneNameLengthTextBox_MouseDown);
+            this.sceneNameLengthTextBox.MouseEnter += new System.EventHandler(this.sceneNameLengthTextBox_MouseEnter);
+            this.sceneNameLengthTextBox.MouseLeave += new System.EventHandler(this.sceneNameLengthTextBox_MouseLeave);
             // 
             // sceneNameMaxLengthTextBox
             // 
@@ -3358,10 +3358,10 @@ namespace RENTAVIA
             this.sceneNameMaxLengthTextBox.Tag = "Max Len (8-bit Hex)";
             this.sceneNameMaxLengthTextBox.Visible = false;
             this.sceneNameMaxLengthTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.sceneNameMaxLengthTextBox.Leave += new System.EventHandler(this.ApplyMaxLenHint60);
-            this.sceneNameMaxLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown29);
-            this.sceneNameMaxLengthTextBox.MouseEnter += new System.EventHandler(this.SceneNameMaxLengthHandler80);
-            this.sceneNameMaxLengthTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel79);
+            this.sceneNameMaxLengthTextBox.Leave += new System.EventHandler(this.sceneNameMaxLengthTextBox_Leave);
+            this.sceneNameMaxLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.sceneNameMaxLengthTextBox_MouseDown);
+            this.sceneNameMaxLengthTextBox.MouseEnter += new System.EventHandler(this.sceneNameMaxLengthTextBox_MouseEnter);
+            this.sceneNameMaxLengthTextBox.MouseLeave += new System.EventHandler(this.sceneNameMaxLengthTextBox_MouseLeave);
             // 
             // sceneExtensionLengthTextBox
             // 
@@ -3371,10 +3371,10 @@ namespace RENTAVIA
             this.sceneExtensionLengthTextBox.TabIndex = 17;
             this.sceneExtensionLengthTextBox.Tag = "Ext Len (16-bit Hex)";
             this.sceneExtensionLengthTextBox.Visible = false;
-            this.sceneExtensionLengthTextBox.Leave += new System.EventHandler(this.ApplyExtLenHint61);
-            this.sceneExtensionLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown30);
-            this.sceneExtensionLengthTextBox.MouseEnter += new System.EventHandler(this.ExtensionFieldLengthHandler82);
-            this.sceneExtensionLengthTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel81);
+            this.sceneExtensionLengthTextBox.Leave += new System.EventHandler(this.sceneExtensionLengthTextBox_Leave);
+            this.sceneExtensionLengthTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.sceneExtensionLengthTextBox_MouseDown);
+            this.sceneExtensionLengthTextBox.MouseEnter += new System.EventHandler(this.sceneExtensionLengthTextBox_MouseEnter);
+            this.sceneExtensionLengthTextBox.MouseLeave += new System.EventHandler(this.sceneExtensionLengthTextBox_MouseLeave);
             // 
             // sceneExtensionDataTextBox
             // 
@@ -3384,10 +3384,10 @@ namespace RENTAVIA
             this.sceneExtensionDataTextBox.TabIndex = 18;
             this.sceneExtensionDataTextBox.Tag = "Data (Format: Byte:Byte:Byte)";
             this.sceneExtensionDataTextBox.Visible = false;
-            this.sceneExtensionDataTextBox.Leave += new System.EventHandler(this.ApplyDataHint62);
-            this.sceneExtensionDataTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown31);
-            this.sceneExtensionDataTextBox.MouseEnter += new System.EventHandler(this.ExtensionFieldDataHandler84);
-            this.sceneExtensionDataTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel83);
+            this.sceneExtensionDataTextBox.Leave += new System.EventHandler(this.sceneExtensionDataTextBox_Leave);
+            this.sceneExtensionDataTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.sceneExtensionDataTextBox_MouseDown);
+            this.sceneExtensionDataTextBox.MouseEnter += new System.EventHandler(this.sceneExtensionDataTextBox_MouseEnter);
+            this.sceneExtensionDataTextBox.MouseLeave += new System.EventHandler(this.sceneExtensionDataTextBox_MouseLeave);
             // 
             // comboBox44
             // 
@@ -3397,8 +3397,8 @@ namespace RENTAVIA
             this.comboBox44.Name = "comboBox44";
             this.comboBox44.Size = new System.Drawing.Size(140, 21);
             this.comboBox44.TabIndex = 19;
-            this.comboBox44.MouseEnter += new System.EventHandler(this.AddressModeHandler86);
-            this.comboBox44.MouseLeave += new System.EventHandler(this.RefreshCommandPanel85);
+            this.comboBox44.MouseEnter += new System.EventHandler(this.comboBox44_MouseEnter);
+            this.comboBox44.MouseLeave += new System.EventHandler(this.comboBox44_MouseLeave);
             // 
             // Hex16Box174
             // 
@@ -3408,10 +3408,10 @@ namespace RENTAVIA
             this.Hex16Box174.TabIndex = 20;
             this.Hex16Box174.Tag = "Address (16-bit Hex)";
             this.Hex16Box174.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex16Box174.Leave += new System.EventHandler(this.ApplyAddressHint63);
-            this.Hex16Box174.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown32);
-            this.Hex16Box174.MouseEnter += new System.EventHandler(this.DestinationAddressHandler88);
-            this.Hex16Box174.MouseLeave += new System.EventHandler(this.RefreshCommandPanel87);
+            this.Hex16Box174.Leave += new System.EventHandler(this.Hex16Box174_Leave);
+            this.Hex16Box174.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex16Box174_MouseDown);
+            this.Hex16Box174.MouseEnter += new System.EventHandler(this.Hex16Box174_MouseEnter);
+            this.Hex16Box174.MouseLeave += new System.EventHandler(this.Hex16Box174_MouseLeave);
             // 
             // Hex8Box173
             // 
@@ -3421,10 +3421,10 @@ namespace RENTAVIA
             this.Hex8Box173.TabIndex = 21;
             this.Hex8Box173.Tag = "Src EP (8-bit Hex)";
             this.Hex8Box173.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box173.Leave += new System.EventHandler(this.ApplySrcEpHint64);
-            this.Hex8Box173.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown33);
-            this.Hex8Box173.MouseEnter += new System.EventHandler(this.SourceEndpointHandler90);
-            this.Hex8Box173.MouseLeave += new System.EventHandler(this.RefreshCommandPanel89);
+            this.Hex8Box173.Leave += new System.EventHandler(this.Hex8Box173_Leave);
+            this.Hex8Box173.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box173_MouseDown);
+            this.Hex8Box173.MouseEnter += new System.EventHandler(this.Hex8Box173_MouseEnter);
+            this.Hex8Box173.MouseLeave += new System.EventHandler(this.Hex8Box173_MouseLeave);
             // 
             // Hex8Box172
             // 
@@ -3434,10 +3434,10 @@ namespace RENTAVIA
             this.Hex8Box172.TabIndex = 22;
             this.Hex8Box172.Tag = "Dst EP (8-bit Hex)";
             this.Hex8Box172.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box172.Leave += new System.EventHandler(this.ApplyDstEpHint65);
-            this.Hex8Box172.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown34);
-            this.Hex8Box172.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler92);
-            this.Hex8Box172.MouseLeave += new System.EventHandler(this.RefreshCommandPanel91);
+            this.Hex8Box172.Leave += new System.EventHandler(this.Hex8Box172_Leave);
+            this.Hex8Box172.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box172_MouseDown);
+            this.Hex8Box172.MouseEnter += new System.EventHandler(this.Hex8Box172_MouseEnter);
+            this.Hex8Box172.MouseLeave += new System.EventHandler(this.Hex8Box172_MouseLeave);
             // 
             // Hex16Box171
             // 
@@ -3447,10 +3447,10 @@ namespace RENTAVIA
             this.Hex16Box171.TabIndex = 23;
             this.Hex16Box171.Tag = "Group ID (16-bit Hex)";
             this.Hex16Box171.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex16Box171.Leave += new System.EventHandler(this.ApplyGroupIdHint66);
-            this.Hex16Box171.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown35);
-            this.Hex16Box171.MouseEnter += new System.EventHandler(this.GroupIdHandler94);
-            this.Hex16Box171.MouseLeave += new System.EventHandler(this.RefreshCommandPanel93);
+            this.Hex16Box171.Leave += new System.EventHandler(this.Hex16Box171_Leave);
+            this.Hex16Box171.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex16Box171_MouseDown);
+            this.Hex16Box171.MouseEnter += new System.EventHandler(this.Hex16Box171_MouseEnter);
+            this.Hex16Box171.MouseLeave += new System.EventHandler(this.Hex16Box171_MouseLeave);
             // 
             // Hex8Box170
             // 
@@ -3460,10 +3460,10 @@ namespace RENTAVIA
             this.Hex8Box170.TabIndex = 24;
             this.Hex8Box170.Tag = "Scene ID (8-bit Hex)";
             this.Hex8Box170.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box170.Leave += new System.EventHandler(this.ApplySceneIdHint67);
-            this.Hex8Box170.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown36);
-            this.Hex8Box170.MouseEnter += new System.EventHandler(this.SceneIdHandler96);
-            this.Hex8Box170.MouseLeave += new System.EventHandler(this.RefreshCommandPanel95);
+            this.Hex8Box170.Leave += new System.EventHandler(this.Hex8Box170_Leave);
+            this.Hex8Box170.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box170_MouseDown);
+            this.Hex8Box170.MouseEnter += new System.EventHandler(this.Hex8Box170_MouseEnter);
+            this.Hex8Box170.MouseLeave += new System.EventHandler(this.Hex8Box170_MouseLeave);
             // 
             // comboBox43
             // 
@@ -3473,8 +3473,8 @@ namespace RENTAVIA
             this.comboBox43.Name = "comboBox43";
             this.comboBox43.Size = new System.Drawing.Size(140, 21);
             this.comboBox43.TabIndex = 25;
-            this.comboBox43.MouseEnter += new System.EventHandler(this.AddressModeHandler98);
-            this.comboBox43.MouseLeave += new System.EventHandler(this.RefreshCommandPanel97);
+            this.comboBox43.MouseEnter += new System.EventHandler(this.comboBox43_MouseEnter);
+            this.comboBox43.MouseLeave += new System.EventHandler(this.comboBox43_MouseLeave);
             // 
             // Hex16Box169
             // 
@@ -3484,10 +3484,10 @@ namespace RENTAVIA
             this.Hex16Box169.TabIndex = 26;
             this.Hex16Box169.Tag = "Address (16-bit Hex)";
             this.Hex16Box169.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex16Box169.Leave += new System.EventHandler(this.ApplyAddressHint68);
-            this.Hex16Box169.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown37);
-            this.Hex16Box169.MouseEnter += new System.EventHandler(this.DestinationAddressHandler100);
-            this.Hex16Box169.MouseLeave += new System.EventHandler(this.RefreshCommandPanel99);
+            this.Hex16Box169.Leave += new System.EventHandler(this.Hex16Box169_Leave);
+            this.Hex16Box169.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex16Box169_MouseDown);
+            this.Hex16Box169.MouseEnter += new System.EventHandler(this.Hex16Box169_MouseEnter);
+            this.Hex16Box169.MouseLeave += new System.EventHandler(this.Hex16Box169_MouseLeave);
             // 
             // textBox179
             // 
@@ -3496,10 +3496,10 @@ namespace RENTAVIA
             this.textBox179.Size = new System.Drawing.Size(160, 20);
             this.textBox179.TabIndex = 27;
             this.textBox179.Tag = "Src EP (8-bit Hex)";
-            this.textBox179.Leave += new System.EventHandler(this.ApplySrcEpHint69);
-            this.textBox179.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown38);
-            this.textBox179.MouseEnter += new System.EventHandler(this.SourceEndpointHandler102);
-            this.textBox179.MouseLeave += new System.EventHandler(this.RefreshCommandPanel101);
+            this.textBox179.Leave += new System.EventHandler(this.textBox179_Leave);
+            this.textBox179.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox179_MouseDown);
+            this.textBox179.MouseEnter += new System.EventHandler(this.textBox179_MouseEnter);
+            this.textBox179.MouseLeave += new System.EventHandler(this.textBox179_MouseLeave);
             // 
             // Hex8Box168
             // 
@@ -3509,10 +3509,10 @@ namespace RENTAVIA
             this.Hex8Box168.TabIndex = 28;
             this.Hex8Box168.Tag = "Dst EP (8-bit Hex)";
             this.Hex8Box168.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box168.Leave += new System.EventHandler(this.ApplyDstEpHint70);
-            this.Hex8Box168.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown39);
-            this.Hex8Box168.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler104);
-            this.Hex8Box168.MouseLeave += new System.EventHandler(this.RefreshCommandPanel103);
+            this.Hex8Box168.Leave += new System.EventHandler(this.Hex8Box168_Leave);
+            this.Hex8Box168.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box168_MouseDown);
+            this.Hex8Box168.MouseEnter += new System.EventHandler(this.Hex8Box168_MouseEnter);
+            this.Hex8Box168.MouseLeave += new System.EventHandler(this.Hex8Box168_MouseLeave);
             // 
             // Hex16Box167
             // 
@@ -3522,10 +3522,10 @@ namespace RENTAVIA
             this.Hex16Box167.TabIndex = 29;
             this.Hex16Box167.Tag = "Group ID (16-bit Hex)";
             this.Hex16Box167.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex16Box167.Leave += new System.EventHandler(this.ApplyGroupIdHint71);
-            this.Hex16Box167.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown40);
-            this.Hex16Box167.MouseEnter += new System.EventHandler(this.GroupIdHandler106);
-            this.Hex16Box167.MouseLeave += new System.EventHandler(this.RefreshCommandPanel105);
+            this.Hex16Box167.Leave += new System.EventHandler(this.Hex16Box167_Leave);
+            this.Hex16Box167.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex16Box167_MouseDown);
+            this.Hex16Box167.MouseEnter += new System.EventHandler(this.Hex16Box167_MouseEnter);
+            this.Hex16Box167.MouseLeave += new System.EventHandler(this.Hex16Box167_MouseLeave);
             // 
             // Hex8Box166
             // 
@@ -3535,10 +3535,10 @@ namespace RENTAVIA
             this.Hex8Box166.TabIndex = 30;
             this.Hex8Box166.Tag = "Scene ID (8-bit Hex)";
             this.Hex8Box166.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box166.Leave += new System.EventHandler(this.ApplySceneIdHint72);
-            this.Hex8Box166.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown41);
-            this.Hex8Box166.MouseEnter += new System.EventHandler(this.SceneIdHandler108);
-            this.Hex8Box166.MouseLeave += new System.EventHandler(this.RefreshCommandPanel107);
+            this.Hex8Box166.Leave += new System.EventHandler(this.Hex8Box166_Leave);
+            this.Hex8Box166.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box166_MouseDown);
+            this.Hex8Box166.MouseEnter += new System.EventHandler(this.Hex8Box166_MouseEnter);
+            this.Hex8Box166.MouseLeave += new System.EventHandler(this.Hex8Box166_MouseLeave);
             // 
             // comboBox42
             // 
@@ -3548,8 +3548,8 @@ namespace RENTAVIA
             this.comboBox42.Name = "comboBox42";
             this.comboBox42.Size = new System.Drawing.Size(140, 21);
             this.comboBox42.TabIndex = 31;
-            this.comboBox42.MouseEnter += new System.EventHandler(this.AddressModeHandler110);
-            this.comboBox42.MouseLeave += new System.EventHandler(this.RefreshCommandPanel109);
+            this.comboBox42.MouseEnter += new System.EventHandler(this.comboBox42_MouseEnter);
+            this.comboBox42.MouseLeave += new System.EventHandler(this.comboBox42_MouseLeave);
             // 
             // Hex16Box165
             // 
@@ -3559,10 +3559,10 @@ namespace RENTAVIA
             this.Hex16Box165.TabIndex = 32;
             this.Hex16Box165.Tag = "Address (16-bit Hex)";
             this.Hex16Box165.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex16Box165.Leave += new System.EventHandler(this.ApplyAddressHint73);
-            this.Hex16Box165.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown42);
-            this.Hex16Box165.MouseEnter += new System.EventHandler(this.DestinationAddressHandler112);
-            this.Hex16Box165.MouseLeave += new System.EventHandler(this.RefreshCommandPanel111);
+            this.Hex16Box165.Leave += new System.EventHandler(this.Hex16Box165_Leave);
+            this.Hex16Box165.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex16Box165_MouseDown);
+            this.Hex16Box165.MouseEnter += new System.EventHandler(this.Hex16Box165_MouseEnter);
+            this.Hex16Box165.MouseLeave += new System.EventHandler(this.Hex16Box165_MouseLeave);
             // 
             // Hex8Box164
             // 
@@ -3572,10 +3572,10 @@ namespace RENTAVIA
             this.Hex8Box164.TabIndex = 33;
             this.Hex8Box164.Tag = "Src EP (8-bit Hex)";
             this.Hex8Box164.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box164.Leave += new System.EventHandler(this.ShowSrcEpHint1);
-            this.Hex8Box164.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown43);
-            this.Hex8Box164.MouseEnter += new System.EventHandler(this.SourceEndpointHandler114);
-            this.Hex8Box164.MouseLeave += new System.EventHandler(this.RefreshCommandPanel113);
+            this.Hex8Box164.Leave += new System.EventHandler(this.Hex8Box164_Leave);
+            this.Hex8Box164.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box164_MouseDown);
+            this.Hex8Box164.MouseEnter += new System.EventHandler(this.Hex8Box164_MouseEnter);
+            this.Hex8Box164.MouseLeave += new System.EventHandler(this.Hex8Box164_MouseLeave);
             // 
             // Hex8Box163
             // 
@@ -3585,10 +3585,10 @@ namespace RENTAVIA
             this.Hex8Box163.TabIndex = 34;
             this.Hex8Box163.Tag = "Dst EP (8-bit Hex)";
             this.Hex8Box163.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex8Box163.Leave += new System.EventHandler(this.ShowDstEpHint1);
-            this.Hex8Box163.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown44);
-            this.Hex8Box163.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler116);
-            this.Hex8Box163.MouseLeave += new System.EventHandler(this.RefreshCommandPanel115);
+            this.Hex8Box163.Leave += new System.EventHandler(this.Hex8Box163_Leave);
+            this.Hex8Box163.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex8Box163_MouseDown);
+            this.Hex8Box163.MouseEnter += new System.EventHandler(this.Hex8Box163_MouseEnter);
+            this.Hex8Box163.MouseLeave += new System.EventHandler(this.Hex8Box163_MouseLeave);
             // 
             // Hex16Box162
             // 
@@ -3598,10 +3598,10 @@ namespace RENTAVIA
             this.Hex16Box162.TabIndex = 35;
             this.Hex16Box162.Tag = "Group ID (16-bit Hex)";
             this.Hex16Box162.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.Hex16Box162.Leave += new System.EventHandler(this.ShowGroupIdHint1);
-            this.Hex16Box162.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown45);
-            this.Hex16Box162.MouseEnter += new System.EventHandler(this.GroupIdHandler118);
-            this.Hex16Box162.MouseLeave += new System.EventHandler(this.RefreshCommandPanel117);
+            this.Hex16Box162.Leave += new System.EventHandler(this.Hex16Box162_Leave);
+            this.Hex16Box162.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Hex16Box162_MouseDown);
+            this.Hex16Box162.MouseEnter += new System.EventHandler(this.Hex16Box162_MouseEnter);
+            this.Hex16Box162.MouseLeave += new System.EventHandler(this.Hex16Box162_MouseLeave);
             // 
             // getSceneMembershipButton
             // 
@@ -3621,8 +3621,8 @@ namespace RENTAVIA
             this.getSceneMembershipAddressModeCombo.Name = "getSceneMembershipAddressModeCombo";
             this.getSceneMembershipAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.getSceneMembershipAddressModeCombo.TabIndex = 37;
-            this.getSceneMembershipAddressModeCombo.MouseEnter += new System.EventHandler(this.AddressModeHandler120);
-            this.getSceneMembershipAddressModeCombo.MouseLeave += new System.EventHandler(this.RefreshCommandPanel119);
+            this.getSceneMembershipAddressModeCombo.MouseEnter += new System.EventHandler(this.getSceneMembershipAddressModeCombo_MouseEnter);
+            this.getSceneMembershipAddressModeCombo.MouseLeave += new System.EventHandler(this.getSceneMembershipAddressModeCombo_MouseLeave);
             // 
             // getSceneMembershipAddressTextBox
             // 
@@ -3632,10 +3632,10 @@ namespace RENTAVIA
             this.getSceneMembershipAddressTextBox.TabIndex = 38;
             this.getSceneMembershipAddressTextBox.Tag = "Address (16-bit Hex)";
             this.getSceneMembershipAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.getSceneMembershipAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint1);
-            this.getSceneMembershipAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown46);
-            this.getSceneMembershipAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHandler122);
-            this.getSceneMembershipAddressTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel121);
+            this.getSceneMembershipAddressTextBox.Leave += new System.EventHandler(this.getSceneMembershipAddressTextBox_Leave);
+            this.getSceneMembershipAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.getSceneMembershipAddressTextBox_MouseDown);
+            this.getSceneMembershipAddressTextBox.MouseEnter += new System.EventHandler(this.getSceneMembershipAddressTextBox_MouseEnter);
+            this.getSceneMembershipAddressTextBox.MouseLeave += new System.EventHandler(this.getSceneMembershipAddressTextBox_MouseLeave);
             // 
             // getSceneMembershipSourceEndpointTextBox
             // 
@@ -3645,10 +3645,10 @@ namespace RENTAVIA
             this.getSceneMembershipSourceEndpointTextBox.TabIndex = 39;
             this.getSceneMembershipSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.getSceneMembershipSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.getSceneMembershipSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint2);
-            this.getSceneMembershipSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown47);
-            this.getSceneMembershipSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHandler124);
-            this.getSceneMembershipSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel123);
+            this.getSceneMembershipSourceEndpointTextBox.Leave += new System.EventHandler(this.getSceneMembershipSourceEndpointTextBox_Leave);
+            this.getSceneMembershipSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.getSceneMembershipSourceEndpointTextBox_MouseDown);
+            this.getSceneMembershipSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.getSceneMembershipSourceEndpointTextBox_MouseEnter);
+            this.getSceneMembershipSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.getSceneMembershipSourceEndpointTextBox_MouseLeave);
             // 
             // getSceneMembershipDestinationEndpointTextBox
             // 
@@ -3658,10 +3658,10 @@ namespace RENTAVIA
             this.getSceneMembershipDestinationEndpointTextBox.TabIndex = 40;
             this.getSceneMembershipDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.getSceneMembershipDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.getSceneMembershipDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint2);
-            this.getSceneMembershipDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown48);
-            this.getSceneMembershipDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler126);
-            this.getSceneMembershipDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel125);
+            this.getSceneMembershipDestinationEndpointTextBox.Leave += new System.EventHandler(this.getSceneMembershipDestinationEndpointTextBox_Leave);
+            this.getSceneMembershipDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.getSceneMembershipDestinationEndpointTextBox_MouseDown);
+            this.getSceneMembershipDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.getSceneMembershipDestinationEndpointTextBox_MouseEnter);
+            this.getSceneMembershipDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.getSceneMembershipDestinationEndpointTextBox_MouseLeave);
             // 
             // getSceneMembershipGroupIdTextBox
             // 
@@ -3671,10 +3671,10 @@ namespace RENTAVIA
             this.getSceneMembershipGroupIdTextBox.TabIndex = 41;
             this.getSceneMembershipGroupIdTextBox.Tag = "Group ID (16-bit Hex)";
             this.getSceneMembershipGroupIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.getSceneMembershipGroupIdTextBox.Leave += new System.EventHandler(this.ShowGroupIdHint2);
-            this.getSceneMembershipGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown49);
-            this.getSceneMembershipGroupIdTextBox.MouseEnter += new System.EventHandler(this.GroupIdHandler128);
-            this.getSceneMembershipGroupIdTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel127);
+            this.getSceneMembershipGroupIdTextBox.Leave += new System.EventHandler(this.getSceneMembershipGroupIdTextBox_Leave);
+            this.getSceneMembershipGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.getSceneMembershipGroupIdTextBox_MouseDown);
+            this.getSceneMembershipGroupIdTextBox.MouseEnter += new System.EventHandler(this.getSceneMembershipGroupIdTextBox_MouseEnter);
+            this.getSceneMembershipGroupIdTextBox.MouseLeave += new System.EventHandler(this.getSceneMembershipGroupIdTextBox_MouseLeave);
             // 
             // recallSceneButton
             // 
@@ -3694,8 +3694,8 @@ namespace RENTAVIA
             this.recallSceneAddressModeCombo.Name = "recallSceneAddressModeCombo";
             this.recallSceneAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.recallSceneAddressModeCombo.TabIndex = 43;
-            this.recallSceneAddressModeCombo.MouseEnter += new System.EventHandler(this.AddressModeHandler130);
-            this.recallSceneAddressModeCombo.MouseLeave += new System.EventHandler(this.RefreshCommandPanel129);
+            this.recallSceneAddressModeCombo.MouseEnter += new System.EventHandler(this.recallSceneAddressModeCombo_MouseEnter);
+            this.recallSceneAddressModeCombo.MouseLeave += new System.EventHandler(this.recallSceneAddressModeCombo_MouseLeave);
             // 
             // recallSceneAddressTextBox
             // 
@@ -3705,10 +3705,10 @@ namespace RENTAVIA
             this.recallSceneAddressTextBox.TabIndex = 44;
             this.recallSceneAddressTextBox.Tag = "Address (16-bit Hex)";
             this.recallSceneAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.recallSceneAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint2);
-            this.recallSceneAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown50);
-            this.recallSceneAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHandler132);
-            this.recallSceneAddressTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel131);
+            this.recallSceneAddressTextBox.Leave += new System.EventHandler(this.recallSceneAddressTextBox_Leave);
+            this.recallSceneAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.recallSceneAddressTextBox_MouseDown);
+            this.recallSceneAddressTextBox.MouseEnter += new System.EventHandler(this.recallSceneAddressTextBox_MouseEnter);
+            this.recallSceneAddressTextBox.MouseLeave += new System.EventHandler(this.recallSceneAddressTextBox_MouseLeave);
             // 
             // recallSceneSourceEndpointTextBox
             // 
@@ -3718,10 +3718,10 @@ namespace RENTAVIA
             this.recallSceneSourceEndpointTextBox.TabIndex = 45;
             this.recallSceneSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.recallSceneSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.recallSceneSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint3);
-            this.recallSceneSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown51);
-            this.recallSceneSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt2);
-            this.recallSceneSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel1);
+            this.recallSceneSourceEndpointTextBox.Leave += new System.EventHandler(this.recallSceneSourceEndpointTextBox_Leave);
+            this.recallSceneSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.recallSceneSourceEndpointTextBox_MouseDown);
+            this.recallSceneSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.recallSceneSourceEndpointTextBox_MouseEnter);
+            this.recallSceneSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.recallSceneSourceEndpointTextBox_MouseLeave);
             // 
             // recallSceneDestinationEndpointTextBox
             // 
@@ -3731,10 +3731,10 @@ namespace RENTAVIA
             this.recallSceneDestinationEndpointTextBox.TabIndex = 46;
             this.recallSceneDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.recallSceneDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.recallSceneDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint3);
-            this.recallSceneDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown52);
-            this.recallSceneDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt4);
-            this.recallSceneDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel3);
+            this.recallSceneDestinationEndpointTextBox.Leave += new System.EventHandler(this.recallSceneDestinationEndpointTextBox_Leave);
+            this.recallSceneDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.recallSceneDestinationEndpointTextBox_MouseDown);
+            this.recallSceneDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.recallSceneDestinationEndpointTextBox_MouseEnter);
+            this.recallSceneDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.recallSceneDestinationEndpointTextBox_MouseLeave);
             // 
             // recallSceneGroupIdTextBox
             // 
@@ -3744,10 +3744,10 @@ namespace RENTAVIA
             this.recallSceneGroupIdTextBox.TabIndex = 47;
             this.recallSceneGroupIdTextBox.Tag = "Group ID (16-bit Hex)";
             this.recallSceneGroupIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.recallSceneGroupIdTextBox.Leave += new System.EventHandler(this.ShowGroupIdHint3);
-            this.recallSceneGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown53);
-            this.recallSceneGroupIdTextBox.MouseEnter += new System.EventHandler(this.ShowGroupIdPrompt6);
-            this.recallSceneGroupIdTextBox.MouseLeave += new System.EventHandler(this.ClearPanel5);
+            this.recallSceneGroupIdTextBox.Leave += new System.EventHandler(this.recallSceneGroupIdTextBox_Leave);
+            this.recallSceneGroupIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.recallSceneGroupIdTextBox_MouseDown);
+            this.recallSceneGroupIdTextBox.MouseEnter += new System.EventHandler(this.recallSceneGroupIdTextBox_MouseEnter);
+            this.recallSceneGroupIdTextBox.MouseLeave += new System.EventHandler(this.recallSceneGroupIdTextBox_MouseLeave);
             // 
             // recallSceneSceneIdTextBox
             // 
@@ -3758,9 +3758,9 @@ namespace RENTAVIA
             this.recallSceneSceneIdTextBox.Tag = "Scene ID (8-bit Hex)";
             this.recallSceneSceneIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.recallSceneSceneIdTextBox.Leave += new System.EventHandler(this.ShowSceneIdHint);
-            this.recallSceneSceneIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown54);
-            this.recallSceneSceneIdTextBox.MouseEnter += new System.EventHandler(this.ShowSceneIdPrompt8);
-            this.recallSceneSceneIdTextBox.MouseLeave += new System.EventHandler(this.ClearPanel7);
+            this.recallSceneSceneIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.recallSceneSceneIdTextBox_MouseDown);
+            this.recallSceneSceneIdTextBox.MouseEnter += new System.EventHandler(this.recallSceneSceneIdTextBox_MouseEnter);
+            this.recallSceneSceneIdTextBox.MouseLeave += new System.EventHandler(this.recallSceneSceneIdTextBox_MouseLeave);
             // 
             // identifyTabPage
             // 
@@ -3781,7 +3781,7 @@ namespace RENTAVIA
             this.identifyTabPage.TabIndex = 7;
             this.identifyTabPage.Text = "Identify";
             this.identifyTabPage.UseVisualStyleBackColor = true;
-            this.identifyTabPage.Click += new System.EventHandler(this.FocusAbfField8);
+            this.identifyTabPage.Click += new System.EventHandler(this.identifyTabPage_Click);
             // 
             // identifySendButton
             // 
@@ -3801,10 +3801,10 @@ namespace RENTAVIA
             this.identifySendAddressTextBox.TabIndex = 1;
             this.identifySendAddressTextBox.Tag = "Address (16-bit Hex)";
             this.identifySendAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.identifySendAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint32);
-            this.identifySendAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown01);
-            this.identifySendAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHandler12);
-            this.identifySendAddressTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel11);
+            this.identifySendAddressTextBox.Leave += new System.EventHandler(this.identifySendAddressTextBox_Leave);
+            this.identifySendAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.identifySendAddressTextBox_MouseDown);
+            this.identifySendAddressTextBox.MouseEnter += new System.EventHandler(this.identifySendAddressTextBox_MouseEnter);
+            this.identifySendAddressTextBox.MouseLeave += new System.EventHandler(this.identifySendAddressTextBox_MouseLeave);
             // 
             // identifySendSourceEndpointTextBox
             // 
@@ -3814,10 +3814,10 @@ namespace RENTAVIA
             this.identifySendSourceEndpointTextBox.TabIndex = 2;
             this.identifySendSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.identifySendSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.identifySendSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint33);
-            this.identifySendSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown02);
-            this.identifySendSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHandler14);
-            this.identifySendSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel13);
+            this.identifySendSourceEndpointTextBox.Leave += new System.EventHandler(this.identifySendSourceEndpointTextBox_Leave);
+            this.identifySendSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.identifySendSourceEndpointTextBox_MouseDown);
+            this.identifySendSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.identifySendSourceEndpointTextBox_MouseEnter);
+            this.identifySendSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.identifySendSourceEndpointTextBox_MouseLeave);
             // 
             // identifySendDestinationEndpointTextBox
             // 
@@ -3827,10 +3827,10 @@ namespace RENTAVIA
             this.identifySendDestinationEndpointTextBox.TabIndex = 3;
             this.identifySendDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.identifySendDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.identifySendDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint34);
-            this.identifySendDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown03);
-            this.identifySendDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler16);
-            this.identifySendDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel15);
+            this.identifySendDestinationEndpointTextBox.Leave += new System.EventHandler(this.identifySendDestinationEndpointTextBox_Leave);
+            this.identifySendDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.identifySendDestinationEndpointTextBox_MouseDown);
+            this.identifySendDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.identifySendDestinationEndpointTextBox_MouseEnter);
+            this.identifySendDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.identifySendDestinationEndpointTextBox_MouseLeave);
             // 
             // identifySendTimeTextBox
             // 
@@ -3840,10 +3840,10 @@ namespace RENTAVIA
             this.identifySendTimeTextBox.TabIndex = 4;
             this.identifySendTimeTextBox.Tag = "Time (16-bit Hex)";
             this.identifySendTimeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.identifySendTimeTextBox.Leave += new System.EventHandler(this.ApplyTimeHint35);
-            this.identifySendTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown04);
-            this.identifySendTimeTextBox.MouseEnter += new System.EventHandler(this.TimeHandler16Bit18);
-            this.identifySendTimeTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel17);
+            this.identifySendTimeTextBox.Leave += new System.EventHandler(this.identifySendTimeTextBox_Leave);
+            this.identifySendTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.identifySendTimeTextBox_MouseDown);
+            this.identifySendTimeTextBox.MouseEnter += new System.EventHandler(this.identifySendTimeTextBox_MouseEnter);
+            this.identifySendTimeTextBox.MouseLeave += new System.EventHandler(this.identifySendTimeTextBox_MouseLeave);
             // 
             // identifyQueryButton
             // 
@@ -3863,10 +3863,10 @@ namespace RENTAVIA
             this.identifyQueryAddressTextBox.TabIndex = 6;
             this.identifyQueryAddressTextBox.Tag = "Address (16-bit Hex)";
             this.identifyQueryAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.identifyQueryAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint36);
-            this.identifyQueryAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown05);
-            this.identifyQueryAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHandler20);
-            this.identifyQueryAddressTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel19);
+            this.identifyQueryAddressTextBox.Leave += new System.EventHandler(this.identifyQueryAddressTextBox_Leave);
+            this.identifyQueryAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.identifyQueryAddressTextBox_MouseDown);
+            this.identifyQueryAddressTextBox.MouseEnter += new System.EventHandler(this.identifyQueryAddressTextBox_MouseEnter);
+            this.identifyQueryAddressTextBox.MouseLeave += new System.EventHandler(this.identifyQueryAddressTextBox_MouseLeave);
             // 
             // identifyQuerySourceEndpointTextBox
             // 
@@ -3876,10 +3876,10 @@ namespace RENTAVIA
             this.identifyQuerySourceEndpointTextBox.TabIndex = 7;
             this.identifyQuerySourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.identifyQuerySourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.identifyQuerySourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint37);
-            this.identifyQuerySourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown06);
-            this.identifyQuerySourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHandler22);
-            this.identifyQuerySourceEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel21);
+            this.identifyQuerySourceEndpointTextBox.Leave += new System.EventHandler(this.identifyQuerySourceEndpointTextBox_Leave);
+            this.identifyQuerySourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.identifyQuerySourceEndpointTextBox_MouseDown);
+            this.identifyQuerySourceEndpointTextBox.MouseEnter += new System.EventHandler(this.identifyQuerySourceEndpointTextBox_MouseEnter);
+            this.identifyQuerySourceEndpointTextBox.MouseLeave += new System.EventHandler(this.identifyQuerySourceEndpointTextBox_MouseLeave);
             // 
             // identifyQueryDestinationEndpointTextBox
             // 
@@ -3889,10 +3889,10 @@ namespace RENTAVIA
             this.identifyQueryDestinationEndpointTextBox.TabIndex = 8;
             this.identifyQueryDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.identifyQueryDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.identifyQueryDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint38);
-            this.identifyQueryDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown07);
-            this.identifyQueryDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler24);
-            this.identifyQueryDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel23);
+            this.identifyQueryDestinationEndpointTextBox.Leave += new System.EventHandler(this.identifyQueryDestinationEndpointTextBox_Leave);
+            this.identifyQueryDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.identifyQueryDestinationEndpointTextBox_MouseDown);
+            this.identifyQueryDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.identifyQueryDestinationEndpointTextBox_MouseEnter);
+            this.identifyQueryDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.identifyQueryDestinationEndpointTextBox_MouseLeave);
             // 
             // levelTabPage
             // 
@@ -3912,7 +3912,7 @@ namespace RENTAVIA
             this.levelTabPage.TabIndex = 8;
             this.levelTabPage.Text = "Level";
             this.levelTabPage.UseVisualStyleBackColor = true;
-            this.levelTabPage.Click += new System.EventHandler(this.FocusAbfField9);
+            this.levelTabPage.Click += new System.EventHandler(this.levelTabPage_Click);
             // 
             // moveToLevelButton
             // 
@@ -3932,8 +3932,8 @@ namespace RENTAVIA
             this.moveToLevelAddressModeCombo.Name = "moveToLevelAddressModeCombo";
             this.moveToLevelAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.moveToLevelAddressModeCombo.TabIndex = 1;
-            this.moveToLevelAddressModeCombo.MouseEnter += new System.EventHandler(this.AddressModeHandler26);
-            this.moveToLevelAddressModeCombo.MouseLeave += new System.EventHandler(this.RefreshCommandPanel25);
+            this.moveToLevelAddressModeCombo.MouseEnter += new System.EventHandler(this.moveToLevelAddressModeCombo_MouseEnter);
+            this.moveToLevelAddressModeCombo.MouseLeave += new System.EventHandler(this.moveToLevelAddressModeCombo_MouseLeave);
             // 
             // moveToLevelAddressTextBox
             // 
@@ -3943,10 +3943,10 @@ namespace RENTAVIA
             this.moveToLevelAddressTextBox.TabIndex = 2;
             this.moveToLevelAddressTextBox.Tag = "Address (16-bit Hex)";
             this.moveToLevelAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.moveToLevelAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint39);
-            this.moveToLevelAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown08);
-            this.moveToLevelAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHandler28);
-            this.moveToLevelAddressTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel27);
+            this.moveToLevelAddressTextBox.Leave += new System.EventHandler(this.moveToLevelAddressTextBox_Leave);
+            this.moveToLevelAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.moveToLevelAddressTextBox_MouseDown);
+            this.moveToLevelAddressTextBox.MouseEnter += new System.EventHandler(this.moveToLevelAddressTextBox_MouseEnter);
+            this.moveToLevelAddressTextBox.MouseLeave += new System.EventHandler(this.moveToLevelAddressTextBox_MouseLeave);
             // 
             // moveToLevelSourceEndpointTextBox
             // 
@@ -3956,10 +3956,10 @@ namespace RENTAVIA
             this.moveToLevelSourceEndpointTextBox.TabIndex = 3;
             this.moveToLevelSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.moveToLevelSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.moveToLevelSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint40);
-            this.moveToLevelSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown09);
-            this.moveToLevelSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHandler30);
-            this.moveToLevelSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel29);
+            this.moveToLevelSourceEndpointTextBox.Leave += new System.EventHandler(this.moveToLevelSourceEndpointTextBox_Leave);
+            this.moveToLevelSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.moveToLevelSourceEndpointTextBox_MouseDown);
+            this.moveToLevelSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.moveToLevelSourceEndpointTextBox_MouseEnter);
+            this.moveToLevelSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.moveToLevelSourceEndpointTextBox_MouseLeave);
             // 
             // moveToLevelDestinationEndpointTextBox
             // 
@@ -3969,10 +3969,10 @@ namespace RENTAVIA
             this.moveToLevelDestinationEndpointTextBox.TabIndex = 4;
             this.moveToLevelDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.moveToLevelDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.moveToLevelDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint41);
-            this.moveToLevelDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown10);
-            this.moveToLevelDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler32);
-            this.moveToLevelDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel31);
+            this.moveToLevelDestinationEndpointTextBox.Leave += new System.EventHandler(this.moveToLevelDestinationEndpointTextBox_Leave);
+            this.moveToLevelDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.moveToLevelDestinationEndpointTextBox_MouseDown);
+            this.moveToLevelDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.moveToLevelDestinationEndpointTextBox_MouseEnter);
+            this.moveToLevelDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.moveToLevelDestinationEndpointTextBox_MouseLeave);
             // 
             // moveToLevelWithOnOffCombo
             // 
@@ -3982,8 +3982,8 @@ namespace RENTAVIA
             this.moveToLevelWithOnOffCombo.Name = "moveToLevelWithOnOffCombo";
             this.moveToLevelWithOnOffCombo.Size = new System.Drawing.Size(140, 21);
             this.moveToLevelWithOnOffCombo.TabIndex = 5;
-            this.moveToLevelWithOnOffCombo.MouseEnter += new System.EventHandler(this.WithOrWithoutOnOffHandler34);
-            this.moveToLevelWithOnOffCombo.MouseLeave += new System.EventHandler(this.RefreshCommandPanel33);
+            this.moveToLevelWithOnOffCombo.MouseEnter += new System.EventHandler(this.moveToLevelWithOnOffCombo_MouseEnter);
+            this.moveToLevelWithOnOffCombo.MouseLeave += new System.EventHandler(this.moveToLevelWithOnOffCombo_MouseLeave);
             // 
             // moveToLevelLevelTextBox
             // 
@@ -3993,10 +3993,10 @@ namespace RENTAVIA
             this.moveToLevelLevelTextBox.TabIndex = 6;
             this.moveToLevelLevelTextBox.Tag = "Level (8-bit Hex)";
             this.moveToLevelLevelTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.moveToLevelLevelTextBox.Leave += new System.EventHandler(this.ApplyLevelHint42);
-            this.moveToLevelLevelTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown11);
-            this.moveToLevelLevelTextBox.MouseEnter += new System.EventHandler(this.LevelHandler36);
-            this.moveToLevelLevelTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel35);
+            this.moveToLevelLevelTextBox.Leave += new System.EventHandler(this.moveToLevelLevelTextBox_Leave);
+            this.moveToLevelLevelTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.moveToLevelLevelTextBox_MouseDown);
+            this.moveToLevelLevelTextBox.MouseEnter += new System.EventHandler(this.moveToLevelLevelTextBox_MouseEnter);
+            this.moveToLevelLevelTextBox.MouseLeave += new System.EventHandler(this.moveToLevelLevelTextBox_MouseLeave);
             // 
             // moveToLevelTimeTextBox
             // 
@@ -4006,10 +4006,10 @@ namespace RENTAVIA
             this.moveToLevelTimeTextBox.TabIndex = 7;
             this.moveToLevelTimeTextBox.Tag = "Time (16-bit Hex)";
             this.moveToLevelTimeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.moveToLevelTimeTextBox.Leave += new System.EventHandler(this.ApplyTimeHint43);
-            this.moveToLevelTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown12);
-            this.moveToLevelTimeTextBox.MouseEnter += new System.EventHandler(this.TimeHandler8Bit38);
-            this.moveToLevelTimeTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel37);
+            this.moveToLevelTimeTextBox.Leave += new System.EventHandler(this.moveToLevelTimeTextBox_Leave);
+            this.moveToLevelTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.moveToLevelTimeTextBox_MouseDown);
+            this.moveToLevelTimeTextBox.MouseEnter += new System.EventHandler(this.moveToLevelTimeTextBox_MouseEnter);
+            this.moveToLevelTimeTextBox.MouseLeave += new System.EventHandler(this.moveToLevelTimeTextBox_MouseLeave);
             // 
             // onOffTabPage
             // 
@@ -4032,7 +4032,7 @@ namespace RENTAVIA
             this.onOffTabPage.TabIndex = 9;
             this.onOffTabPage.Text = "On/Off";
             this.onOffTabPage.UseVisualStyleBackColor = true;
-            this.onOffTabPage.Click += new System.EventHandler(this.FocusAbfField10);
+            this.onOffTabPage.Click += new System.EventHandler(this.onOffTabPage_Click);
             // 
             // onOffButton
             // 
@@ -4052,8 +4052,8 @@ namespace RENTAVIA
             this.onOffAddressModeCombo.Name = "onOffAddressModeCombo";
             this.onOffAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.onOffAddressModeCombo.TabIndex = 1;
-            this.onOffAddressModeCombo.MouseEnter += new System.EventHandler(this.AddressModeHandler40);
-            this.onOffAddressModeCombo.MouseLeave += new System.EventHandler(this.RefreshCommandPanel39);
+            this.onOffAddressModeCombo.MouseEnter += new System.EventHandler(this.onOffAddressModeCombo_MouseEnter);
+            this.onOffAddressModeCombo.MouseLeave += new System.EventHandler(this.onOffAddressModeCombo_MouseLeave);
             // 
             // onOffAddressTextBox
             // 
@@ -4063,10 +4063,10 @@ namespace RENTAVIA
             this.onOffAddressTextBox.TabIndex = 2;
             this.onOffAddressTextBox.Tag = "Address (16-bit Hex)";
             this.onOffAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.onOffAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint44);
-            this.onOffAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown13);
-            this.onOffAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHandler42);
-            this.onOffAddressTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel41);
+            this.onOffAddressTextBox.Leave += new System.EventHandler(this.onOffAddressTextBox_Leave);
+            this.onOffAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onOffAddressTextBox_MouseDown);
+            this.onOffAddressTextBox.MouseEnter += new System.EventHandler(this.onOffAddressTextBox_MouseEnter);
+            this.onOffAddressTextBox.MouseLeave += new System.EventHandler(this.onOffAddressTextBox_MouseLeave);
             // 
             // onOffSourceEndpointTextBox
             // 
@@ -4076,10 +4076,10 @@ namespace RENTAVIA
             this.onOffSourceEndpointTextBox.TabIndex = 3;
             this.onOffSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.onOffSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.onOffSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint45);
-            this.onOffSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown14);
-            this.onOffSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHandler44);
-            this.onOffSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel43);
+            this.onOffSourceEndpointTextBox.Leave += new System.EventHandler(this.onOffSourceEndpointTextBox_Leave);
+            this.onOffSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onOffSourceEndpointTextBox_MouseDown);
+            this.onOffSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.onOffSourceEndpointTextBox_MouseEnter);
+            this.onOffSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.onOffSourceEndpointTextBox_MouseLeave);
             // 
             // onOffDestinationEndpointTextBox
             // 
@@ -4089,10 +4089,10 @@ namespace RENTAVIA
             this.onOffDestinationEndpointTextBox.TabIndex = 4;
             this.onOffDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.onOffDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.onOffDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint46);
-            this.onOffDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown15);
-            this.onOffDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHandler46);
-            this.onOffDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.RefreshCommandPanel45);
+            this.onOffDestinationEndpointTextBox.Leave += new System.EventHandler(this.onOffDestinationEndpointTextBox_Leave);
+            this.onOffDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onOffDestinationEndpointTextBox_MouseDown);
+            this.onOffDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.onOffDestinationEndpointTextBox_MouseEnter);
+            this.onOffDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.onOffDestinationEndpointTextBox_MouseLeave);
             // 
             // onOffCommandCombo
             // 
@@ -4102,8 +4102,8 @@ namespace RENTAVIA
             this.onOffCommandCombo.Name = "onOffCommandCombo";
             this.onOffCommandCombo.Size = new System.Drawing.Size(140, 21);
             this.onOffCommandCombo.TabIndex = 5;
-            this.onOffCommandCombo.MouseEnter += new System.EventHandler(this.OnOffToggleHandler48);
-            this.onOffCommandCombo.MouseLeave += new System.EventHandler(this.RefreshCommandPanel47);
+            this.onOffCommandCombo.MouseEnter += new System.EventHandler(this.onOffCommandCombo_MouseEnter);
+            this.onOffCommandCombo.MouseLeave += new System.EventHandler(this.onOffCommandCombo_MouseLeave);
             // 
             // onOffGradientAddressTextBox
             // 
@@ -4113,10 +4113,10 @@ namespace RENTAVIA
             this.onOffGradientAddressTextBox.TabIndex = 6;
             this.onOffGradientAddressTextBox.Tag = "Address (16-bit Hex)";
             this.onOffGradientAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.onOffGradientAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint9);
-            this.onOffGradientAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse09);
-            this.onOffGradientAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt74);
-            this.onOffGradientAddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel73);
+            this.onOffGradientAddressTextBox.Leave += new System.EventHandler(this.onOffGradientAddressTextBox_Leave);
+            this.onOffGradientAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onOffGradientAddressTextBox_MouseDown);
+            this.onOffGradientAddressTextBox.MouseEnter += new System.EventHandler(this.onOffGradientAddressTextBox_MouseEnter);
+            this.onOffGradientAddressTextBox.MouseLeave += new System.EventHandler(this.onOffGradientAddressTextBox_MouseLeave);
             // 
             // onOffGradientSourceEndpointTextBox
             // 
@@ -4126,10 +4126,10 @@ namespace RENTAVIA
             this.onOffGradientSourceEndpointTextBox.TabIndex = 7;
             this.onOffGradientSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.onOffGradientSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.onOffGradientSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint10);
-            this.onOffGradientSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse10);
-            this.onOffGradientSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt76);
-            this.onOffGradientSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel75);
+            this.onOffGradientSourceEndpointTextBox.Leave += new System.EventHandler(this.onOffGradientSourceEndpointTextBox_Leave);
+            this.onOffGradientSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onOffGradientSourceEndpointTextBox_MouseDown);
+            this.onOffGradientSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.onOffGradientSourceEndpointTextBox_MouseEnter);
+            this.onOffGradientSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.onOffGradientSourceEndpointTextBox_MouseLeave);
             // 
             // onOffGradientDestinationEndpointTextBox
             // 
@@ -4139,10 +4139,10 @@ namespace RENTAVIA
             this.onOffGradientDestinationEndpointTextBox.TabIndex = 8;
             this.onOffGradientDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.onOffGradientDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.onOffGradientDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint10);
-            this.onOffGradientDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse11);
-            this.onOffGradientDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt78);
-            this.onOffGradientDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel77);
+            this.onOffGradientDestinationEndpointTextBox.Leave += new System.EventHandler(this.onOffGradientDestinationEndpointTextBox_Leave);
+            this.onOffGradientDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onOffGradientDestinationEndpointTextBox_MouseDown);
+            this.onOffGradientDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.onOffGradientDestinationEndpointTextBox_MouseEnter);
+            this.onOffGradientDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.onOffGradientDestinationEndpointTextBox_MouseLeave);
             // 
             // onOffGradientCommandCombo
             // 
@@ -4152,7 +4152,7 @@ namespace RENTAVIA
             this.onOffGradientCommandCombo.Name = "onOffGradientCommandCombo";
             this.onOffGradientCommandCombo.Size = new System.Drawing.Size(140, 21);
             this.onOffGradientCommandCombo.TabIndex = 9;
-            this.onOffGradientCommandCombo.MouseEnter += new System.EventHandler(this.ShowOnOffTogglePrompt79);
+            this.onOffGradientCommandCombo.MouseEnter += new System.EventHandler(this.onOffGradientCommandCombo_MouseEnter);
             // 
             // onOffGradientTextBox
             // 
@@ -4163,9 +4163,9 @@ namespace RENTAVIA
             this.onOffGradientTextBox.Tag = "Gradient (8-bit Hex)";
             this.onOffGradientTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.onOffGradientTextBox.Leave += new System.EventHandler(this.ShowGradientHint);
-            this.onOffGradientTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse12);
-            this.onOffGradientTextBox.MouseEnter += new System.EventHandler(this.ShowGradientPrompt81);
-            this.onOffGradientTextBox.MouseLeave += new System.EventHandler(this.ClearPanel80);
+            this.onOffGradientTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onOffGradientTextBox_MouseDown);
+            this.onOffGradientTextBox.MouseEnter += new System.EventHandler(this.onOffGradientTextBox_MouseEnter);
+            this.onOffGradientTextBox.MouseLeave += new System.EventHandler(this.onOffGradientTextBox_MouseLeave);
             // 
             // otaTabPage
             // 
@@ -4175,7 +4175,7 @@ namespace RENTAVIA
             this.otaTabPage.Controls.Add(this.otaOffsetLabel);
             this.otaTabPage.Controls.Add(this.otaOffsetTextBox);
             this.otaTabPage.Controls.Add(this.otaProgressLabel);
-            this.otaTabPage.Controls.Add(this.progressBar1);
+            this.otaTabPage.Controls.Add(this.otaProgressBar);
             this.otaTabPage.Controls.Add(this.otaFileIdentifierLabel);
             this.otaTabPage.Controls.Add(this.otaFileIdentifierTextBox);
             this.otaTabPage.Controls.Add(this.otaHeaderVersionLabel);
@@ -4220,7 +4220,7 @@ namespace RENTAVIA
             this.otaTabPage.TabIndex = 10;
             this.otaTabPage.Text = "OTA";
             this.otaTabPage.UseVisualStyleBackColor = true;
-            this.otaTabPage.Click += new System.EventHandler(this.FocusAbfField11);
+            this.otaTabPage.Click += new System.EventHandler(this.otaTabPage_Click);
             // 
             // loadOtaImageButton
             // 
@@ -4272,13 +4272,13 @@ namespace RENTAVIA
             this.otaProgressLabel.TabIndex = 5;
             this.otaProgressLabel.Text = "Progress";
             // 
-            // progressBar1
+            // otaProgressBar
             // 
-            this.progressBar1.Location = new System.Drawing.Point(300, 39);
-            this.progressBar1.Maximum = 1000;
-            this.progressBar1.Name = "progressBar1";
-            this.progressBar1.Size = new System.Drawing.Size(200, 20);
-            this.progressBar1.TabIndex = 6;
+            this.otaProgressBar.Location = new System.Drawing.Point(300, 39);
+            this.otaProgressBar.Maximum = 1000;
+            this.otaProgressBar.Name = "otaProgressBar";
+            this.otaProgressBar.Size = new System.Drawing.Size(200, 20);
+            this.otaProgressBar.TabIndex = 6;
             // 
             // otaFileIdentifierLabel
             // 
@@ -4458,8 +4458,8 @@ namespace RENTAVIA
             this.imageNotifyAddressModeCombo.Name = "imageNotifyAddressModeCombo";
             this.imageNotifyAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.imageNotifyAddressModeCombo.TabIndex = 28;
-            this.imageNotifyAddressModeCombo.MouseEnter += new System.EventHandler(this.ShowAddressModePrompt95);
-            this.imageNotifyAddressModeCombo.MouseLeave += new System.EventHandler(this.ClearPanel94);
+            this.imageNotifyAddressModeCombo.MouseEnter += new System.EventHandler(this.imageNotifyAddressModeCombo_MouseEnter);
+            this.imageNotifyAddressModeCombo.MouseLeave += new System.EventHandler(this.imageNotifyAddressModeCombo_MouseLeave);
             // 
             // imageNotifyAddressTextBox
             // 
@@ -4469,10 +4469,10 @@ namespace RENTAVIA
             this.imageNotifyAddressTextBox.TabIndex = 29;
             this.imageNotifyAddressTextBox.Tag = "Address (16-bit Hex)";
             this.imageNotifyAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.imageNotifyAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint11);
-            this.imageNotifyAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse19);
-            this.imageNotifyAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt97);
-            this.imageNotifyAddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel96);
+            this.imageNotifyAddressTextBox.Leave += new System.EventHandler(this.imageNotifyAddressTextBox_Leave);
+            this.imageNotifyAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.imageNotifyAddressTextBox_MouseDown);
+            this.imageNotifyAddressTextBox.MouseEnter += new System.EventHandler(this.imageNotifyAddressTextBox_MouseEnter);
+            this.imageNotifyAddressTextBox.MouseLeave += new System.EventHandler(this.imageNotifyAddressTextBox_MouseLeave);
             // 
             // imageNotifySourceEndpointTextBox
             // 
@@ -4482,10 +4482,10 @@ namespace RENTAVIA
             this.imageNotifySourceEndpointTextBox.TabIndex = 30;
             this.imageNotifySourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.imageNotifySourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.imageNotifySourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint12);
-            this.imageNotifySourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse20);
-            this.imageNotifySourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt99);
-            this.imageNotifySourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel98);
+            this.imageNotifySourceEndpointTextBox.Leave += new System.EventHandler(this.imageNotifySourceEndpointTextBox_Leave);
+            this.imageNotifySourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.imageNotifySourceEndpointTextBox_MouseDown);
+            this.imageNotifySourceEndpointTextBox.MouseEnter += new System.EventHandler(this.imageNotifySourceEndpointTextBox_MouseEnter);
+            this.imageNotifySourceEndpointTextBox.MouseLeave += new System.EventHandler(this.imageNotifySourceEndpointTextBox_MouseLeave);
             // 
             // imageNotifyDestinationEndpointTextBox
             // 
@@ -4495,10 +4495,10 @@ namespace RENTAVIA
             this.imageNotifyDestinationEndpointTextBox.TabIndex = 31;
             this.imageNotifyDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.imageNotifyDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.imageNotifyDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint12);
-            this.imageNotifyDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse21);
-            this.imageNotifyDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt101);
-            this.imageNotifyDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel100);
+            this.imageNotifyDestinationEndpointTextBox.Leave += new System.EventHandler(this.imageNotifyDestinationEndpointTextBox_Leave);
+            this.imageNotifyDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.imageNotifyDestinationEndpointTextBox_MouseDown);
+            this.imageNotifyDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.imageNotifyDestinationEndpointTextBox_MouseEnter);
+            this.imageNotifyDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.imageNotifyDestinationEndpointTextBox_MouseLeave);
             // 
             // imageNotifyPayloadTypeCombo
             // 
@@ -4508,8 +4508,8 @@ namespace RENTAVIA
             this.imageNotifyPayloadTypeCombo.Name = "imageNotifyPayloadTypeCombo";
             this.imageNotifyPayloadTypeCombo.Size = new System.Drawing.Size(140, 21);
             this.imageNotifyPayloadTypeCombo.TabIndex = 32;
-            this.imageNotifyPayloadTypeCombo.MouseEnter += new System.EventHandler(this.ShowJitterOptionsPrompt103);
-            this.imageNotifyPayloadTypeCombo.MouseLeave += new System.EventHandler(this.ClearPanel102);
+            this.imageNotifyPayloadTypeCombo.MouseEnter += new System.EventHandler(this.imageNotifyPayloadTypeCombo_MouseEnter);
+            this.imageNotifyPayloadTypeCombo.MouseLeave += new System.EventHandler(this.imageNotifyPayloadTypeCombo_MouseLeave);
             // 
             // imageNotifyVersionTextBox
             // 
@@ -4520,9 +4520,9 @@ namespace RENTAVIA
             this.imageNotifyVersionTextBox.Tag = "Version (32-bit Hex)";
             this.imageNotifyVersionTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.imageNotifyVersionTextBox.Leave += new System.EventHandler(this.ShowVersionHint);
-            this.imageNotifyVersionTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse22);
-            this.imageNotifyVersionTextBox.MouseEnter += new System.EventHandler(this.ShowVersionNumberPrompt105);
-            this.imageNotifyVersionTextBox.MouseLeave += new System.EventHandler(this.ClearPanel104);
+            this.imageNotifyVersionTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.imageNotifyVersionTextBox_MouseDown);
+            this.imageNotifyVersionTextBox.MouseEnter += new System.EventHandler(this.imageNotifyVersionTextBox_MouseEnter);
+            this.imageNotifyVersionTextBox.MouseLeave += new System.EventHandler(this.imageNotifyVersionTextBox_MouseLeave);
             // 
             // imageNotifyImageTypeTextBox
             // 
@@ -4533,9 +4533,9 @@ namespace RENTAVIA
             this.imageNotifyImageTypeTextBox.Tag = "Image Type (16-bit Hex)";
             this.imageNotifyImageTypeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.imageNotifyImageTypeTextBox.Leave += new System.EventHandler(this.ShowImageTypeHint);
-            this.imageNotifyImageTypeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse23);
-            this.imageNotifyImageTypeTextBox.MouseEnter += new System.EventHandler(this.ShowImageTypePrompt107);
-            this.imageNotifyImageTypeTextBox.MouseLeave += new System.EventHandler(this.ClearPanel106);
+            this.imageNotifyImageTypeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.imageNotifyImageTypeTextBox_MouseDown);
+            this.imageNotifyImageTypeTextBox.MouseEnter += new System.EventHandler(this.imageNotifyImageTypeTextBox_MouseEnter);
+            this.imageNotifyImageTypeTextBox.MouseLeave += new System.EventHandler(this.imageNotifyImageTypeTextBox_MouseLeave);
             // 
             // imageNotifyManufacturerIdTextBox
             // 
@@ -4546,9 +4546,9 @@ namespace RENTAVIA
             this.imageNotifyManufacturerIdTextBox.Tag = "Manu ID (16-bit Hex)";
             this.imageNotifyManufacturerIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.imageNotifyManufacturerIdTextBox.Leave += new System.EventHandler(this.ShowManuIdHint);
-            this.imageNotifyManufacturerIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse24);
-            this.imageNotifyManufacturerIdTextBox.MouseEnter += new System.EventHandler(this.ShowManufacturerIdPrompt109);
-            this.imageNotifyManufacturerIdTextBox.MouseLeave += new System.EventHandler(this.ClearPanel108);
+            this.imageNotifyManufacturerIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.imageNotifyManufacturerIdTextBox_MouseDown);
+            this.imageNotifyManufacturerIdTextBox.MouseEnter += new System.EventHandler(this.imageNotifyManufacturerIdTextBox_MouseEnter);
+            this.imageNotifyManufacturerIdTextBox.MouseLeave += new System.EventHandler(this.imageNotifyManufacturerIdTextBox_MouseLeave);
             // 
             // imageNotifyQueryJitterTextBox
             // 
@@ -4559,9 +4559,9 @@ namespace RENTAVIA
             this.imageNotifyQueryJitterTextBox.Tag = "Query Jitter (8-bit Hex)";
             this.imageNotifyQueryJitterTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.imageNotifyQueryJitterTextBox.Leave += new System.EventHandler(this.ShowQueryJitterHint);
-            this.imageNotifyQueryJitterTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse25);
-            this.imageNotifyQueryJitterTextBox.MouseEnter += new System.EventHandler(this.ShowQueryJitterPrompt111);
-            this.imageNotifyQueryJitterTextBox.MouseLeave += new System.EventHandler(this.ClearPanel110);
+            this.imageNotifyQueryJitterTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.imageNotifyQueryJitterTextBox_MouseDown);
+            this.imageNotifyQueryJitterTextBox.MouseEnter += new System.EventHandler(this.imageNotifyQueryJitterTextBox_MouseEnter);
+            this.imageNotifyQueryJitterTextBox.MouseLeave += new System.EventHandler(this.imageNotifyQueryJitterTextBox_MouseLeave);
             // 
             // setWaitForDataButton
             // 
@@ -4581,10 +4581,10 @@ namespace RENTAVIA
             this.setWaitForDataAddressTextBox.TabIndex = 38;
             this.setWaitForDataAddressTextBox.Tag = "Address (16-bit Hex)";
             this.setWaitForDataAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.setWaitForDataAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint12);
-            this.setWaitForDataAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse26);
-            this.setWaitForDataAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt113);
-            this.setWaitForDataAddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel112);
+            this.setWaitForDataAddressTextBox.Leave += new System.EventHandler(this.setWaitForDataAddressTextBox_Leave);
+            this.setWaitForDataAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.setWaitForDataAddressTextBox_MouseDown);
+            this.setWaitForDataAddressTextBox.MouseEnter += new System.EventHandler(this.setWaitForDataAddressTextBox_MouseEnter);
+            this.setWaitForDataAddressTextBox.MouseLeave += new System.EventHandler(this.setWaitForDataAddressTextBox_MouseLeave);
             // 
             // setWaitForDataSourceEndpointTextBox
             // 
@@ -4594,10 +4594,10 @@ namespace RENTAVIA
             this.setWaitForDataSourceEndpointTextBox.TabIndex = 39;
             this.setWaitForDataSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.setWaitForDataSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.setWaitForDataSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint13);
-            this.setWaitForDataSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse27);
-            this.setWaitForDataSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt115);
-            this.setWaitForDataSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel114);
+            this.setWaitForDataSourceEndpointTextBox.Leave += new System.EventHandler(this.setWaitForDataSourceEndpointTextBox_Leave);
+            this.setWaitForDataSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.setWaitForDataSourceEndpointTextBox_MouseDown);
+            this.setWaitForDataSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.setWaitForDataSourceEndpointTextBox_MouseEnter);
+            this.setWaitForDataSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.setWaitForDataSourceEndpointTextBox_MouseLeave);
             // 
             // setWaitForDataCurrentTimeTextBox
             // 
@@ -4608,9 +4608,9 @@ namespace RENTAVIA
             this.setWaitForDataCurrentTimeTextBox.Tag = "Current Time (32-bit Hex)";
             this.setWaitForDataCurrentTimeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.setWaitForDataCurrentTimeTextBox.Leave += new System.EventHandler(this.ShowCurrentTimeHint);
-            this.setWaitForDataCurrentTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse28);
-            this.setWaitForDataCurrentTimeTextBox.MouseEnter += new System.EventHandler(this.ShowCurrentTimePrompt117);
-            this.setWaitForDataCurrentTimeTextBox.MouseLeave += new System.EventHandler(this.ClearPanel116);
+            this.setWaitForDataCurrentTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.setWaitForDataCurrentTimeTextBox_MouseDown);
+            this.setWaitForDataCurrentTimeTextBox.MouseEnter += new System.EventHandler(this.setWaitForDataCurrentTimeTextBox_MouseEnter);
+            this.setWaitForDataCurrentTimeTextBox.MouseLeave += new System.EventHandler(this.setWaitForDataCurrentTimeTextBox_MouseLeave);
             // 
             // setWaitForDataRequestTimeTextBox
             // 
@@ -4621,9 +4621,9 @@ namespace RENTAVIA
             this.setWaitForDataRequestTimeTextBox.Tag = "Request Time (32-bit Hex)";
             this.setWaitForDataRequestTimeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.setWaitForDataRequestTimeTextBox.Leave += new System.EventHandler(this.ShowRequestTimeHint);
-            this.setWaitForDataRequestTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse29);
-            this.setWaitForDataRequestTimeTextBox.MouseEnter += new System.EventHandler(this.ShowRequestTimePrompt119);
-            this.setWaitForDataRequestTimeTextBox.MouseLeave += new System.EventHandler(this.ClearPanel118);
+            this.setWaitForDataRequestTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.setWaitForDataRequestTimeTextBox_MouseDown);
+            this.setWaitForDataRequestTimeTextBox.MouseEnter += new System.EventHandler(this.setWaitForDataRequestTimeTextBox_MouseEnter);
+            this.setWaitForDataRequestTimeTextBox.MouseLeave += new System.EventHandler(this.setWaitForDataRequestTimeTextBox_MouseLeave);
             // 
             // setWaitForDataBlockDelayTextBox
             // 
@@ -4634,9 +4634,9 @@ namespace RENTAVIA
             this.setWaitForDataBlockDelayTextBox.Tag = "Block Delay (16-bit Hex)";
             this.setWaitForDataBlockDelayTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.setWaitForDataBlockDelayTextBox.Leave += new System.EventHandler(this.ShowBlockDelayHint);
-            this.setWaitForDataBlockDelayTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse30);
-            this.setWaitForDataBlockDelayTextBox.MouseEnter += new System.EventHandler(this.ShowBlockDelayPrompt121);
-            this.setWaitForDataBlockDelayTextBox.MouseLeave += new System.EventHandler(this.ClearPanel120);
+            this.setWaitForDataBlockDelayTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.setWaitForDataBlockDelayTextBox_MouseDown);
+            this.setWaitForDataBlockDelayTextBox.MouseEnter += new System.EventHandler(this.setWaitForDataBlockDelayTextBox_MouseEnter);
+            this.setWaitForDataBlockDelayTextBox.MouseLeave += new System.EventHandler(this.setWaitForDataBlockDelayTextBox_MouseLeave);
             // 
             // pollControlTabPage
             // 
@@ -4656,7 +4656,7 @@ namespace RENTAVIA
             this.pollControlTabPage.TabIndex = 11;
             this.pollControlTabPage.Text = "Poll Control";
             this.pollControlTabPage.UseVisualStyleBackColor = true;
-            this.pollControlTabPage.Click += new System.EventHandler(this.FocusAbfField12);
+            this.pollControlTabPage.Click += new System.EventHandler(this.pollControlTabPage_Click);
             // 
             // fastPollButton
             // 
@@ -4676,8 +4676,8 @@ namespace RENTAVIA
             this.fastPollAddressModeCombo.Name = "fastPollAddressModeCombo";
             this.fastPollAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.fastPollAddressModeCombo.TabIndex = 1;
-            this.fastPollAddressModeCombo.MouseEnter += new System.EventHandler(this.AddressModeHelp2);
-            this.fastPollAddressModeCombo.MouseLeave += new System.EventHandler(this.ReapplyField39);
+            this.fastPollAddressModeCombo.MouseEnter += new System.EventHandler(this.fastPollAddressModeCombo_MouseEnter);
+            this.fastPollAddressModeCombo.MouseLeave += new System.EventHandler(this.fastPollAddressModeCombo_MouseLeave);
             // 
             // fastPollAddressTextBox
             // 
@@ -4687,10 +4687,10 @@ namespace RENTAVIA
             this.fastPollAddressTextBox.TabIndex = 2;
             this.fastPollAddressTextBox.Tag = "Address (16-bit Hex)";
             this.fastPollAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.fastPollAddressTextBox.Leave += new System.EventHandler(this.ApplyAddressHint03);
-            this.fastPollAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown46);
-            this.fastPollAddressTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHelp3);
-            this.fastPollAddressTextBox.MouseLeave += new System.EventHandler(this.ReapplyField40);
+            this.fastPollAddressTextBox.Leave += new System.EventHandler(this.fastPollAddressTextBox_Leave);
+            this.fastPollAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.fastPollAddressTextBox_MouseDown);
+            this.fastPollAddressTextBox.MouseEnter += new System.EventHandler(this.fastPollAddressTextBox_MouseEnter);
+            this.fastPollAddressTextBox.MouseLeave += new System.EventHandler(this.fastPollAddressTextBox_MouseLeave);
             // 
             // fastPollSourceEndpointTextBox
             // 
@@ -4700,10 +4700,10 @@ namespace RENTAVIA
             this.fastPollSourceEndpointTextBox.TabIndex = 3;
             this.fastPollSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.fastPollSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.fastPollSourceEndpointTextBox.Leave += new System.EventHandler(this.ApplySrcEpHint04);
-            this.fastPollSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown47);
-            this.fastPollSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHelp3);
-            this.fastPollSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField41);
+            this.fastPollSourceEndpointTextBox.Leave += new System.EventHandler(this.fastPollSourceEndpointTextBox_Leave);
+            this.fastPollSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.fastPollSourceEndpointTextBox_MouseDown);
+            this.fastPollSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.fastPollSourceEndpointTextBox_MouseEnter);
+            this.fastPollSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.fastPollSourceEndpointTextBox_MouseLeave);
             // 
             // fastPollDestinationEndpointTextBox
             // 
@@ -4713,10 +4713,10 @@ namespace RENTAVIA
             this.fastPollDestinationEndpointTextBox.TabIndex = 4;
             this.fastPollDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.fastPollDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.fastPollDestinationEndpointTextBox.Leave += new System.EventHandler(this.ApplyDstEpHint05);
-            this.fastPollDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown48);
-            this.fastPollDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHelp3);
-            this.fastPollDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField42);
+            this.fastPollDestinationEndpointTextBox.Leave += new System.EventHandler(this.fastPollDestinationEndpointTextBox_Leave);
+            this.fastPollDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.fastPollDestinationEndpointTextBox_MouseDown);
+            this.fastPollDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.fastPollDestinationEndpointTextBox_MouseEnter);
+            this.fastPollDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.fastPollDestinationEndpointTextBox_MouseLeave);
             // 
             // fastPollExpiryTextBox
             // 
@@ -4727,9 +4727,9 @@ namespace RENTAVIA
             this.fastPollExpiryTextBox.Tag = "Fast Poll Expiry (16-bit Hex)";
             this.fastPollExpiryTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.fastPollExpiryTextBox.Leave += new System.EventHandler(this.ShowFastPollExpiryHint);
-            this.fastPollExpiryTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse31);
+            this.fastPollExpiryTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.fastPollExpiryTextBox_MouseDown);
             this.fastPollExpiryTextBox.MouseEnter += new System.EventHandler(this.FastPollingExpiryHelp);
-            this.fastPollExpiryTextBox.MouseLeave += new System.EventHandler(this.ReapplyField44);
+            this.fastPollExpiryTextBox.MouseLeave += new System.EventHandler(this.fastPollExpiryTextBox_MouseLeave);
             // 
             // setPollIntervalButton
             // 
@@ -4776,7 +4776,7 @@ namespace RENTAVIA
             this.rawDataTabPage.TabIndex = 12;
             this.rawDataTabPage.Text = "Raw Data";
             this.rawDataTabPage.UseVisualStyleBackColor = true;
-            this.rawDataTabPage.Click += new System.EventHandler(this.FocusAbfField13);
+            this.rawDataTabPage.Click += new System.EventHandler(this.rawDataTabPage_Click);
             // 
             // rawApsDataButton
             // 
@@ -4805,10 +4805,10 @@ namespace RENTAVIA
             this.rawApsDataTargetTextBox.TabIndex = 2;
             this.rawApsDataTargetTextBox.Tag = "Target (16-bit Hex)";
             this.rawApsDataTargetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.rawApsDataTargetTextBox.Leave += new System.EventHandler(this.ShowTargetHint9);
-            this.rawApsDataTargetTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown25);
-            this.rawApsDataTargetTextBox.MouseEnter += new System.EventHandler(this.DestinationAddressHelp2);
-            this.rawApsDataTargetTextBox.MouseLeave += new System.EventHandler(this.ReapplyField15);
+            this.rawApsDataTargetTextBox.Leave += new System.EventHandler(this.rawApsDataTargetTextBox_Leave);
+            this.rawApsDataTargetTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.rawApsDataTargetTextBox_MouseDown);
+            this.rawApsDataTargetTextBox.MouseEnter += new System.EventHandler(this.rawApsDataTargetTextBox_MouseEnter);
+            this.rawApsDataTargetTextBox.MouseLeave += new System.EventHandler(this.rawApsDataTargetTextBox_MouseLeave);
             // 
             // rawApsDataSourceEndpointTextBox
             // 
@@ -4818,10 +4818,10 @@ namespace RENTAVIA
             this.rawApsDataSourceEndpointTextBox.TabIndex = 3;
             this.rawApsDataSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.rawApsDataSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.rawApsDataSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint82);
-            this.rawApsDataSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown26);
-            this.rawApsDataSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.SourceEndpointHelp2);
-            this.rawApsDataSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField16);
+            this.rawApsDataSourceEndpointTextBox.Leave += new System.EventHandler(this.rawApsDataSourceEndpointTextBox_Leave);
+            this.rawApsDataSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.rawApsDataSourceEndpointTextBox_MouseDown);
+            this.rawApsDataSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.rawApsDataSourceEndpointTextBox_MouseEnter);
+            this.rawApsDataSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.rawApsDataSourceEndpointTextBox_MouseLeave);
             // 
             // rawApsDataProfileTextBox
             // 
@@ -4832,9 +4832,9 @@ namespace RENTAVIA
             this.rawApsDataProfileTextBox.Tag = "Profile (16-bit Hex)";
             this.rawApsDataProfileTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.rawApsDataProfileTextBox.Leave += new System.EventHandler(this.ShowProfileHint);
-            this.rawApsDataProfileTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown28);
+            this.rawApsDataProfileTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.rawApsDataProfileTextBox_MouseDown);
             this.rawApsDataProfileTextBox.MouseEnter += new System.EventHandler(this.ProfileIdHelp);
-            this.rawApsDataProfileTextBox.MouseLeave += new System.EventHandler(this.ReapplyField17);
+            this.rawApsDataProfileTextBox.MouseLeave += new System.EventHandler(this.rawApsDataProfileTextBox_MouseLeave);
             // 
             // rawApsDataDestinationEndpointTextBox
             // 
@@ -4844,10 +4844,10 @@ namespace RENTAVIA
             this.rawApsDataDestinationEndpointTextBox.TabIndex = 5;
             this.rawApsDataDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.rawApsDataDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.rawApsDataDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint82);
-            this.rawApsDataDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown27);
-            this.rawApsDataDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.DestinationEndpointHelp2);
-            this.rawApsDataDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ReapplyField18);
+            this.rawApsDataDestinationEndpointTextBox.Leave += new System.EventHandler(this.rawApsDataDestinationEndpointTextBox_Leave);
+            this.rawApsDataDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.rawApsDataDestinationEndpointTextBox_MouseDown);
+            this.rawApsDataDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.rawApsDataDestinationEndpointTextBox_MouseEnter);
+            this.rawApsDataDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.rawApsDataDestinationEndpointTextBox_MouseLeave);
             // 
             // rawApsDataClusterTextBox
             // 
@@ -4857,10 +4857,10 @@ namespace RENTAVIA
             this.rawApsDataClusterTextBox.TabIndex = 6;
             this.rawApsDataClusterTextBox.Tag = "Cluster (16-bit Hex)";
             this.rawApsDataClusterTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.rawApsDataClusterTextBox.Leave += new System.EventHandler(this.ShowClusterHint8);
-            this.rawApsDataClusterTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown29);
-            this.rawApsDataClusterTextBox.MouseEnter += new System.EventHandler(this.ClusterIdHelp2);
-            this.rawApsDataClusterTextBox.MouseLeave += new System.EventHandler(this.ReapplyField19);
+            this.rawApsDataClusterTextBox.Leave += new System.EventHandler(this.rawApsDataClusterTextBox_Leave);
+            this.rawApsDataClusterTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.rawApsDataClusterTextBox_MouseDown);
+            this.rawApsDataClusterTextBox.MouseEnter += new System.EventHandler(this.rawApsDataClusterTextBox_MouseEnter);
+            this.rawApsDataClusterTextBox.MouseLeave += new System.EventHandler(this.rawApsDataClusterTextBox_MouseLeave);
             // 
             // rawApsDataRadiusTextBox
             // 
@@ -4870,10 +4870,10 @@ namespace RENTAVIA
             this.rawApsDataRadiusTextBox.TabIndex = 7;
             this.rawApsDataRadiusTextBox.Tag = "Radius (8-bit Hex)";
             this.rawApsDataRadiusTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.rawApsDataRadiusTextBox.Leave += new System.EventHandler(this.ShowRadiusHint2);
-            this.rawApsDataRadiusTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown30);
+            this.rawApsDataRadiusTextBox.Leave += new System.EventHandler(this.rawApsDataRadiusTextBox_Leave);
+            this.rawApsDataRadiusTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.rawApsDataRadiusTextBox_MouseDown);
             this.rawApsDataRadiusTextBox.MouseEnter += new System.EventHandler(this.RadiusMaxHopsHelp);
-            this.rawApsDataRadiusTextBox.MouseLeave += new System.EventHandler(this.ReapplyField20);
+            this.rawApsDataRadiusTextBox.MouseLeave += new System.EventHandler(this.rawApsDataRadiusTextBox_MouseLeave);
             // 
             // rawApsDataSecurityModeTextBox
             // 
@@ -4884,9 +4884,9 @@ namespace RENTAVIA
             this.rawApsDataSecurityModeTextBox.Tag = "Security Mode (8-bit Hex)";
             this.rawApsDataSecurityModeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.rawApsDataSecurityModeTextBox.Leave += new System.EventHandler(this.ShowSecurityModeHint);
-            this.rawApsDataSecurityModeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown31);
+            this.rawApsDataSecurityModeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.rawApsDataSecurityModeTextBox_MouseDown);
             this.rawApsDataSecurityModeTextBox.MouseEnter += new System.EventHandler(this.SecurityModeHelp);
-            this.rawApsDataSecurityModeTextBox.MouseLeave += new System.EventHandler(this.ReapplyField21);
+            this.rawApsDataSecurityModeTextBox.MouseLeave += new System.EventHandler(this.rawApsDataSecurityModeTextBox_MouseLeave);
             // 
             // rawDataTextBox
             // 
@@ -4896,9 +4896,9 @@ namespace RENTAVIA
             this.rawDataTextBox.TabIndex = 9;
             this.rawDataTextBox.Tag = "Raw Data (Format: Byte:Byte:Byte)";
             this.rawDataTextBox.Leave += new System.EventHandler(this.ShowRawDataHint);
-            this.rawDataTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown32);
+            this.rawDataTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.rawDataTextBox_MouseDown);
             this.rawDataTextBox.MouseEnter += new System.EventHandler(this.RawApsDataHelp);
-            this.rawDataTextBox.MouseLeave += new System.EventHandler(this.ReapplyField22);
+            this.rawDataTextBox.MouseLeave += new System.EventHandler(this.rawDataTextBox_MouseLeave);
             // 
             // ahiControlTabPage
             // 
@@ -4926,7 +4926,7 @@ namespace RENTAVIA
             this.ahiControlTabPage.TabIndex = 13;
             this.ahiControlTabPage.Text = "AHI Control";
             this.ahiControlTabPage.UseVisualStyleBackColor = true;
-            this.ahiControlTabPage.Click += new System.EventHandler(this.FocusAbfField14);
+            this.ahiControlTabPage.Click += new System.EventHandler(this.ahiControlTabPage_Click);
             // 
             // ipnConfigurationButton
             // 
@@ -4950,7 +4950,7 @@ namespace RENTAVIA
             this.ipnEnableCombo.Size = new System.Drawing.Size(140, 21);
             this.ipnEnableCombo.TabIndex = 1;
             this.ipnEnableCombo.MouseEnter += new System.EventHandler(this.EnableIpnBooleanHelp);
-            this.ipnEnableCombo.MouseLeave += new System.EventHandler(this.ReapplyField27);
+            this.ipnEnableCombo.MouseLeave += new System.EventHandler(this.ipnEnableCombo_MouseLeave);
             // 
             // ipnRequestPinTextBox
             // 
@@ -4960,10 +4960,10 @@ namespace RENTAVIA
             this.ipnRequestPinTextBox.TabIndex = 2;
             this.ipnRequestPinTextBox.Tag = "DIO Mask (32-bit Hex)";
             this.ipnRequestPinTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.ipnRequestPinTextBox.Leave += new System.EventHandler(this.ShowDioMaskHint5);
-            this.ipnRequestPinTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown41);
+            this.ipnRequestPinTextBox.Leave += new System.EventHandler(this.ipnRequestPinTextBox_Leave);
+            this.ipnRequestPinTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ipnRequestPinTextBox_MouseDown);
             this.ipnRequestPinTextBox.MouseEnter += new System.EventHandler(this.TxRxRequestPinHelp);
-            this.ipnRequestPinTextBox.MouseLeave += new System.EventHandler(this.ReapplyField28);
+            this.ipnRequestPinTextBox.MouseLeave += new System.EventHandler(this.ipnRequestPinTextBox_MouseLeave);
             // 
             // ipnPriorityPinTextBox
             // 
@@ -4973,10 +4973,10 @@ namespace RENTAVIA
             this.ipnPriorityPinTextBox.TabIndex = 3;
             this.ipnPriorityPinTextBox.Tag = "DIO Mask (32-bit Hex)";
             this.ipnPriorityPinTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.ipnPriorityPinTextBox.Leave += new System.EventHandler(this.ShowDioMaskHint6);
-            this.ipnPriorityPinTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown42);
+            this.ipnPriorityPinTextBox.Leave += new System.EventHandler(this.ipnPriorityPinTextBox_Leave);
+            this.ipnPriorityPinTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ipnPriorityPinTextBox_MouseDown);
             this.ipnPriorityPinTextBox.MouseEnter += new System.EventHandler(this.PriorityPinHelp);
-            this.ipnPriorityPinTextBox.MouseLeave += new System.EventHandler(this.ReapplyField29);
+            this.ipnPriorityPinTextBox.MouseLeave += new System.EventHandler(this.ipnPriorityPinTextBox_MouseLeave);
             // 
             // ipnGrantPinTextBox
             // 
@@ -4986,10 +4986,10 @@ namespace RENTAVIA
             this.ipnGrantPinTextBox.TabIndex = 4;
             this.ipnGrantPinTextBox.Tag = "DIO Mask (32-bit Hex)";
             this.ipnGrantPinTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.ipnGrantPinTextBox.Leave += new System.EventHandler(this.ShowDioMaskHint7);
-            this.ipnGrantPinTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown43);
+            this.ipnGrantPinTextBox.Leave += new System.EventHandler(this.ipnGrantPinTextBox_Leave);
+            this.ipnGrantPinTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ipnGrantPinTextBox_MouseDown);
             this.ipnGrantPinTextBox.MouseEnter += new System.EventHandler(this.RequestGrantedPinHelp);
-            this.ipnGrantPinTextBox.MouseLeave += new System.EventHandler(this.ReapplyField30);
+            this.ipnGrantPinTextBox.MouseLeave += new System.EventHandler(this.ipnGrantPinTextBox_MouseLeave);
             // 
             // ipnCallbackCombo
             // 
@@ -5003,7 +5003,7 @@ namespace RENTAVIA
             this.ipnCallbackCombo.Size = new System.Drawing.Size(140, 21);
             this.ipnCallbackCombo.TabIndex = 5;
             this.ipnCallbackCombo.MouseEnter += new System.EventHandler(this.EnableIpnCallbackHelp);
-            this.ipnCallbackCombo.MouseLeave += new System.EventHandler(this.ReapplyField31);
+            this.ipnCallbackCombo.MouseLeave += new System.EventHandler(this.ipnCallbackCombo_MouseLeave);
             // 
             // ipnPollPeriodTextBox
             // 
@@ -5013,10 +5013,10 @@ namespace RENTAVIA
             this.ipnPollPeriodTextBox.TabIndex = 6;
             this.ipnPollPeriodTextBox.Tag = "Time (16-bit Hex)";
             this.ipnPollPeriodTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.ipnPollPeriodTextBox.Leave += new System.EventHandler(this.ApplyTimeHint01);
-            this.ipnPollPeriodTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown44);
+            this.ipnPollPeriodTextBox.Leave += new System.EventHandler(this.ipnPollPeriodTextBox_Leave);
+            this.ipnPollPeriodTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ipnPollPeriodTextBox_MouseDown);
             this.ipnPollPeriodTextBox.MouseEnter += new System.EventHandler(this.PollPeriodHelp);
-            this.ipnPollPeriodTextBox.MouseLeave += new System.EventHandler(this.ReapplyField32);
+            this.ipnPollPeriodTextBox.MouseLeave += new System.EventHandler(this.ipnPollPeriodTextBox_MouseLeave);
             // 
             // ipnTimerCombo
             // 
@@ -5033,7 +5033,7 @@ namespace RENTAVIA
             this.ipnTimerCombo.Size = new System.Drawing.Size(140, 21);
             this.ipnTimerCombo.TabIndex = 7;
             this.ipnTimerCombo.MouseEnter += new System.EventHandler(this.HardwareTimerHelp);
-            this.ipnTimerCombo.MouseLeave += new System.EventHandler(this.ReapplyField33);
+            this.ipnTimerCombo.MouseLeave += new System.EventHandler(this.ipnTimerCombo_MouseLeave);
             // 
             // setTxPowerButton
             // 
@@ -5052,10 +5052,10 @@ namespace RENTAVIA
             this.txPowerTextBox.Size = new System.Drawing.Size(160, 20);
             this.txPowerTextBox.TabIndex = 9;
             this.txPowerTextBox.Tag = "Tx Power (6-bit Hex)";
-            this.txPowerTextBox.Leave += new System.EventHandler(this.ResetEmptyControl02);
-            this.txPowerTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown45);
+            this.txPowerTextBox.Leave += new System.EventHandler(this.txPowerTextBox_Leave);
+            this.txPowerTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.txPowerTextBox_MouseDown);
             this.txPowerTextBox.MouseEnter += new System.EventHandler(this.TxPowerHelp);
-            this.txPowerTextBox.MouseLeave += new System.EventHandler(this.ReapplyField34);
+            this.txPowerTextBox.MouseLeave += new System.EventHandler(this.txPowerTextBox_MouseLeave);
             // 
             // dioSetDirectionButton
             // 
@@ -5076,9 +5076,9 @@ namespace RENTAVIA
             this.dioInputMaskTextBox.Tag = "DIO Mask (32-bit Hex)";
             this.dioInputMaskTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.dioInputMaskTextBox.Leave += new System.EventHandler(this.ShowDioMaskHint);
-            this.dioInputMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown37);
+            this.dioInputMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dioInputMaskTextBox_MouseDown);
             this.dioInputMaskTextBox.MouseEnter += new System.EventHandler(this.DioInputMaskHelp);
-            this.dioInputMaskTextBox.MouseLeave += new System.EventHandler(this.ReapplyField35);
+            this.dioInputMaskTextBox.MouseLeave += new System.EventHandler(this.dioInputMaskTextBox_MouseLeave);
             // 
             // dioOutputMaskTextBox
             // 
@@ -5088,10 +5088,10 @@ namespace RENTAVIA
             this.dioOutputMaskTextBox.TabIndex = 12;
             this.dioOutputMaskTextBox.Tag = "DIO Mask (32-bit Hex)";
             this.dioOutputMaskTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.dioOutputMaskTextBox.Leave += new System.EventHandler(this.ShowDioMaskHint2);
-            this.dioOutputMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown38);
+            this.dioOutputMaskTextBox.Leave += new System.EventHandler(this.dioOutputMaskTextBox_Leave);
+            this.dioOutputMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dioOutputMaskTextBox_MouseDown);
             this.dioOutputMaskTextBox.MouseEnter += new System.EventHandler(this.DioOutputMaskHelp);
-            this.dioOutputMaskTextBox.MouseLeave += new System.EventHandler(this.ReapplyField36);
+            this.dioOutputMaskTextBox.MouseLeave += new System.EventHandler(this.dioOutputMaskTextBox_MouseLeave);
             // 
             // dioSetOutputButton
             // 
@@ -5111,10 +5111,10 @@ namespace RENTAVIA
             this.dioOnMaskTextBox.TabIndex = 14;
             this.dioOnMaskTextBox.Tag = "DIO Mask (32-bit Hex)";
             this.dioOnMaskTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.dioOnMaskTextBox.Leave += new System.EventHandler(this.ShowDioMaskHint3);
-            this.dioOnMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown39);
+            this.dioOnMaskTextBox.Leave += new System.EventHandler(this.dioOnMaskTextBox_Leave);
+            this.dioOnMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dioOnMaskTextBox_MouseDown);
             this.dioOnMaskTextBox.MouseEnter += new System.EventHandler(this.DioInputOnMaskHelp);
-            this.dioOnMaskTextBox.MouseLeave += new System.EventHandler(this.ReapplyField37);
+            this.dioOnMaskTextBox.MouseLeave += new System.EventHandler(this.dioOnMaskTextBox_MouseLeave);
             // 
             // dioOffMaskTextBox
             // 
@@ -5124,10 +5124,10 @@ namespace RENTAVIA
             this.dioOffMaskTextBox.TabIndex = 15;
             this.dioOffMaskTextBox.Tag = "DIO Mask (32-bit Hex)";
             this.dioOffMaskTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.dioOffMaskTextBox.Leave += new System.EventHandler(this.ShowDioMaskHint4);
-            this.dioOffMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown40);
+            this.dioOffMaskTextBox.Leave += new System.EventHandler(this.dioOffMaskTextBox_Leave);
+            this.dioOffMaskTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dioOffMaskTextBox_MouseDown);
             this.dioOffMaskTextBox.MouseEnter += new System.EventHandler(this.DioOutputOffMaskHelp);
-            this.dioOffMaskTextBox.MouseLeave += new System.EventHandler(this.ReapplyField38);
+            this.dioOffMaskTextBox.MouseLeave += new System.EventHandler(this.dioOffMaskTextBox_MouseLeave);
             // 
             // networkRecoveryTabPage
             // 
@@ -5142,7 +5142,7 @@ namespace RENTAVIA
             this.networkRecoveryTabPage.TabIndex = 14;
             this.networkRecoveryTabPage.Text = "Network Recovery";
             this.networkRecoveryTabPage.UseVisualStyleBackColor = true;
-            this.networkRecoveryTabPage.Click += new System.EventHandler(this.FocusAbfField15);
+            this.networkRecoveryTabPage.Click += new System.EventHandler(this.networkRecoveryTabPage_Click);
             // 
             // retrieveNetworkRecoveryButton
             // 
@@ -5170,8 +5170,8 @@ namespace RENTAVIA
             this.outgoingFrameCounterTextBox.Name = "outgoingFrameCounterTextBox";
             this.outgoingFrameCounterTextBox.Size = new System.Drawing.Size(160, 20);
             this.outgoingFrameCounterTextBox.TabIndex = 2;
-            this.outgoingFrameCounterTextBox.MouseEnter += new System.EventHandler(this.ShowHintOutgoingFrameCounter01);
-            this.outgoingFrameCounterTextBox.MouseLeave += new System.EventHandler(this.InvokeHandler04);
+            this.outgoingFrameCounterTextBox.MouseEnter += new System.EventHandler(this.outgoingFrameCounterTextBox_MouseEnter);
+            this.outgoingFrameCounterTextBox.MouseLeave += new System.EventHandler(this.outgoingFrameCounterTextBox_MouseLeave);
             // 
             // installCodeTabPage
             // 
@@ -5189,7 +5189,7 @@ namespace RENTAVIA
             this.installCodeTabPage.TabIndex = 15;
             this.installCodeTabPage.Text = "Install Code";
             this.installCodeTabPage.UseVisualStyleBackColor = true;
-            this.installCodeTabPage.Click += new System.EventHandler(this.FocusAbfField16);
+            this.installCodeTabPage.Click += new System.EventHandler(this.installCodeTabPage_Click);
             // 
             // oobCommissioningDataButton
             // 
@@ -5209,9 +5209,9 @@ namespace RENTAVIA
             this.oobCommissioningDataAddressTextBox.TabIndex = 1;
             this.oobCommissioningDataAddressTextBox.Tag = "Address (64-bit Hex)";
             this.oobCommissioningDataAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint);
-            this.oobCommissioningDataAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown33);
-            this.oobCommissioningDataAddressTextBox.MouseEnter += new System.EventHandler(this.ExtendedAddressDataHelp1);
-            this.oobCommissioningDataAddressTextBox.MouseLeave += new System.EventHandler(this.ReapplyField23);
+            this.oobCommissioningDataAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.oobCommissioningDataAddressTextBox_MouseDown);
+            this.oobCommissioningDataAddressTextBox.MouseEnter += new System.EventHandler(this.oobCommissioningDataAddressTextBox_MouseEnter);
+            this.oobCommissioningDataAddressTextBox.MouseLeave += new System.EventHandler(this.oobCommissioningDataAddressTextBox_MouseLeave);
             // 
             // keyTextBox
             // 
@@ -5221,9 +5221,9 @@ namespace RENTAVIA
             this.keyTextBox.TabIndex = 2;
             this.keyTextBox.Tag = "Key (Format: Byte:Byte:Byte)";
             this.keyTextBox.Leave += new System.EventHandler(this.ShowKeyHint);
-            this.keyTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown34);
-            this.keyTextBox.MouseEnter += new System.EventHandler(this.KeyHelp1);
-            this.keyTextBox.MouseLeave += new System.EventHandler(this.ReapplyField24);
+            this.keyTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.keyTextBox_MouseDown);
+            this.keyTextBox.MouseEnter += new System.EventHandler(this.keyTextBox_MouseEnter);
+            this.keyTextBox.MouseLeave += new System.EventHandler(this.keyTextBox_MouseLeave);
             // 
             // installCodeButton
             // 
@@ -5242,10 +5242,10 @@ namespace RENTAVIA
             this.installCodeAddressTextBox.Size = new System.Drawing.Size(160, 20);
             this.installCodeAddressTextBox.TabIndex = 4;
             this.installCodeAddressTextBox.Tag = "Address (64-bit Hex)";
-            this.installCodeAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint22);
-            this.installCodeAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown35);
-            this.installCodeAddressTextBox.MouseEnter += new System.EventHandler(this.ExtendedAddressDataHelp2);
-            this.installCodeAddressTextBox.MouseLeave += new System.EventHandler(this.ReapplyField25);
+            this.installCodeAddressTextBox.Leave += new System.EventHandler(this.installCodeAddressTextBox_Leave);
+            this.installCodeAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.installCodeAddressTextBox_MouseDown);
+            this.installCodeAddressTextBox.MouseEnter += new System.EventHandler(this.installCodeAddressTextBox_MouseEnter);
+            this.installCodeAddressTextBox.MouseLeave += new System.EventHandler(this.installCodeAddressTextBox_MouseLeave);
             // 
             // secondKeyTextBox
             // 
@@ -5254,10 +5254,10 @@ namespace RENTAVIA
             this.secondKeyTextBox.Size = new System.Drawing.Size(240, 20);
             this.secondKeyTextBox.TabIndex = 5;
             this.secondKeyTextBox.Tag = "Key (Format: Byte:Byte:Byte)";
-            this.secondKeyTextBox.Leave += new System.EventHandler(this.ShowKeyHint2);
-            this.secondKeyTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearAndRecolorOnMouseDown36);
-            this.secondKeyTextBox.MouseEnter += new System.EventHandler(this.KeyHelp2);
-            this.secondKeyTextBox.MouseLeave += new System.EventHandler(this.ReapplyField26);
+            this.secondKeyTextBox.Leave += new System.EventHandler(this.secondKeyTextBox_Leave);
+            this.secondKeyTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.secondKeyTextBox_MouseDown);
+            this.secondKeyTextBox.MouseEnter += new System.EventHandler(this.secondKeyTextBox_MouseEnter);
+            this.secondKeyTextBox.MouseLeave += new System.EventHandler(this.secondKeyTextBox_MouseLeave);
             // 
             // colourTabPage
             // 
@@ -5297,7 +5297,7 @@ namespace RENTAVIA
             this.colourTabPage.TabIndex = 16;
             this.colourTabPage.Text = "Colour";
             this.colourTabPage.UseVisualStyleBackColor = true;
-            this.colourTabPage.Click += new System.EventHandler(this.FocusAbfField17);
+            this.colourTabPage.Click += new System.EventHandler(this.colourTabPage_Click);
             // 
             // hueAddressTextBox
             // 
@@ -5307,10 +5307,10 @@ namespace RENTAVIA
             this.hueAddressTextBox.TabIndex = 0;
             this.hueAddressTextBox.Tag = "Address (16-bit Hex)";
             this.hueAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hueAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint3);
-            this.hueAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown55);
-            this.hueAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt10);
-            this.hueAddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel9);
+            this.hueAddressTextBox.Leave += new System.EventHandler(this.hueAddressTextBox_Leave);
+            this.hueAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hueAddressTextBox_MouseDown);
+            this.hueAddressTextBox.MouseEnter += new System.EventHandler(this.hueAddressTextBox_MouseEnter);
+            this.hueAddressTextBox.MouseLeave += new System.EventHandler(this.hueAddressTextBox_MouseLeave);
             // 
             // hueSourceEndpointTextBox
             // 
@@ -5320,10 +5320,10 @@ namespace RENTAVIA
             this.hueSourceEndpointTextBox.TabIndex = 1;
             this.hueSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.hueSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hueSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint42);
-            this.hueSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown56);
-            this.hueSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt12);
-            this.hueSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel11);
+            this.hueSourceEndpointTextBox.Leave += new System.EventHandler(this.hueSourceEndpointTextBox_Leave);
+            this.hueSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hueSourceEndpointTextBox_MouseDown);
+            this.hueSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.hueSourceEndpointTextBox_MouseEnter);
+            this.hueSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.hueSourceEndpointTextBox_MouseLeave);
             // 
             // hueDestinationEndpointTextBox
             // 
@@ -5333,10 +5333,10 @@ namespace RENTAVIA
             this.hueDestinationEndpointTextBox.TabIndex = 2;
             this.hueDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.hueDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hueDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint42);
-            this.hueDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown57);
-            this.hueDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt14);
-            this.hueDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel13);
+            this.hueDestinationEndpointTextBox.Leave += new System.EventHandler(this.hueDestinationEndpointTextBox_Leave);
+            this.hueDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hueDestinationEndpointTextBox_MouseDown);
+            this.hueDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.hueDestinationEndpointTextBox_MouseEnter);
+            this.hueDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.hueDestinationEndpointTextBox_MouseLeave);
             // 
             // hueTextBox
             // 
@@ -5347,9 +5347,9 @@ namespace RENTAVIA
             this.hueTextBox.Tag = "Hue (8-bit Hex)";
             this.hueTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.hueTextBox.Leave += new System.EventHandler(this.ShowHueHint);
-            this.hueTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown58);
-            this.hueTextBox.MouseEnter += new System.EventHandler(this.ShowHuePrompt16);
-            this.hueTextBox.MouseLeave += new System.EventHandler(this.ClearPanel15);
+            this.hueTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hueTextBox_MouseDown);
+            this.hueTextBox.MouseEnter += new System.EventHandler(this.hueTextBox_MouseEnter);
+            this.hueTextBox.MouseLeave += new System.EventHandler(this.hueTextBox_MouseLeave);
             // 
             // hueDirectionTextBox
             // 
@@ -5359,10 +5359,10 @@ namespace RENTAVIA
             this.hueDirectionTextBox.TabIndex = 4;
             this.hueDirectionTextBox.Tag = "Dir (8-bit Hex)";
             this.hueDirectionTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hueDirectionTextBox.Leave += new System.EventHandler(this.ShowDirHint1);
-            this.hueDirectionTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown59);
-            this.hueDirectionTextBox.MouseEnter += new System.EventHandler(this.ShowDirectionPrompt18);
-            this.hueDirectionTextBox.MouseLeave += new System.EventHandler(this.ClearPanel17);
+            this.hueDirectionTextBox.Leave += new System.EventHandler(this.hueDirectionTextBox_Leave);
+            this.hueDirectionTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hueDirectionTextBox_MouseDown);
+            this.hueDirectionTextBox.MouseEnter += new System.EventHandler(this.hueDirectionTextBox_MouseEnter);
+            this.hueDirectionTextBox.MouseLeave += new System.EventHandler(this.hueDirectionTextBox_MouseLeave);
             // 
             // hueTimeTextBox
             // 
@@ -5372,10 +5372,10 @@ namespace RENTAVIA
             this.hueTimeTextBox.TabIndex = 5;
             this.hueTimeTextBox.Tag = "Time (16-bit Hex)";
             this.hueTimeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hueTimeTextBox.Leave += new System.EventHandler(this.ShowTimeHint1);
-            this.hueTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown60);
-            this.hueTimeTextBox.MouseEnter += new System.EventHandler(this.ShowTransitionTimePrompt20);
-            this.hueTimeTextBox.MouseLeave += new System.EventHandler(this.ClearPanel19);
+            this.hueTimeTextBox.Leave += new System.EventHandler(this.hueTimeTextBox_Leave);
+            this.hueTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hueTimeTextBox_MouseDown);
+            this.hueTimeTextBox.MouseEnter += new System.EventHandler(this.hueTimeTextBox_MouseEnter);
+            this.hueTimeTextBox.MouseLeave += new System.EventHandler(this.hueTimeTextBox_MouseLeave);
             // 
             // colourXyAddressTextBox
             // 
@@ -5385,10 +5385,10 @@ namespace RENTAVIA
             this.colourXyAddressTextBox.TabIndex = 6;
             this.colourXyAddressTextBox.Tag = "Address (16-bit Hex)";
             this.colourXyAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.colourXyAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint4);
-            this.colourXyAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown61);
-            this.colourXyAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt22);
-            this.colourXyAddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel21);
+            this.colourXyAddressTextBox.Leave += new System.EventHandler(this.colourXyAddressTextBox_Leave);
+            this.colourXyAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourXyAddressTextBox_MouseDown);
+            this.colourXyAddressTextBox.MouseEnter += new System.EventHandler(this.colourXyAddressTextBox_MouseEnter);
+            this.colourXyAddressTextBox.MouseLeave += new System.EventHandler(this.colourXyAddressTextBox_MouseLeave);
             // 
             // colourXySourceEndpointTextBox
             // 
@@ -5398,10 +5398,10 @@ namespace RENTAVIA
             this.colourXySourceEndpointTextBox.TabIndex = 7;
             this.colourXySourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.colourXySourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.colourXySourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint5);
-            this.colourXySourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown62);
-            this.colourXySourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt24);
-            this.colourXySourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel23);
+            this.colourXySourceEndpointTextBox.Leave += new System.EventHandler(this.colourXySourceEndpointTextBox_Leave);
+            this.colourXySourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourXySourceEndpointTextBox_MouseDown);
+            this.colourXySourceEndpointTextBox.MouseEnter += new System.EventHandler(this.colourXySourceEndpointTextBox_MouseEnter);
+            this.colourXySourceEndpointTextBox.MouseLeave += new System.EventHandler(this.colourXySourceEndpointTextBox_MouseLeave);
             // 
             // colourXyDestinationEndpointTextBox
             // 
@@ -5411,10 +5411,10 @@ namespace RENTAVIA
             this.colourXyDestinationEndpointTextBox.TabIndex = 8;
             this.colourXyDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.colourXyDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.colourXyDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint5);
-            this.colourXyDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown63);
-            this.colourXyDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt26);
-            this.colourXyDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel25);
+            this.colourXyDestinationEndpointTextBox.Leave += new System.EventHandler(this.colourXyDestinationEndpointTextBox_Leave);
+            this.colourXyDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourXyDestinationEndpointTextBox_MouseDown);
+            this.colourXyDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.colourXyDestinationEndpointTextBox_MouseEnter);
+            this.colourXyDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.colourXyDestinationEndpointTextBox_MouseLeave);
             // 
             // colourXTextBox
             // 
@@ -5425,9 +5425,9 @@ namespace RENTAVIA
             this.colourXTextBox.Tag = "X (16-bit Hex)";
             this.colourXTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.colourXTextBox.Leave += new System.EventHandler(this.ShowXHint);
-            this.colourXTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown64);
-            this.colourXTextBox.MouseEnter += new System.EventHandler(this.ShowXValuePrompt28);
-            this.colourXTextBox.MouseLeave += new System.EventHandler(this.ClearPanel27);
+            this.colourXTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourXTextBox_MouseDown);
+            this.colourXTextBox.MouseEnter += new System.EventHandler(this.colourXTextBox_MouseEnter);
+            this.colourXTextBox.MouseLeave += new System.EventHandler(this.colourXTextBox_MouseLeave);
             // 
             // colourYTextBox
             // 
@@ -5438,9 +5438,9 @@ namespace RENTAVIA
             this.colourYTextBox.Tag = "Y (16-bit Hex)";
             this.colourYTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.colourYTextBox.Leave += new System.EventHandler(this.ShowYHint);
-            this.colourYTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown65);
-            this.colourYTextBox.MouseEnter += new System.EventHandler(this.ShowYValuePrompt30);
-            this.colourYTextBox.MouseLeave += new System.EventHandler(this.ClearPanel29);
+            this.colourYTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourYTextBox_MouseDown);
+            this.colourYTextBox.MouseEnter += new System.EventHandler(this.colourYTextBox_MouseEnter);
+            this.colourYTextBox.MouseLeave += new System.EventHandler(this.colourYTextBox_MouseLeave);
             // 
             // colourXyTimeTextBox
             // 
@@ -5450,10 +5450,10 @@ namespace RENTAVIA
             this.colourXyTimeTextBox.TabIndex = 11;
             this.colourXyTimeTextBox.Tag = "Time (16-bit Hex)";
             this.colourXyTimeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.colourXyTimeTextBox.Leave += new System.EventHandler(this.ShowTimeHint2);
-            this.colourXyTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown66);
-            this.colourXyTimeTextBox.MouseEnter += new System.EventHandler(this.ShowTransitionTimePrompt32);
-            this.colourXyTimeTextBox.MouseLeave += new System.EventHandler(this.ClearPanel31);
+            this.colourXyTimeTextBox.Leave += new System.EventHandler(this.colourXyTimeTextBox_Leave);
+            this.colourXyTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourXyTimeTextBox_MouseDown);
+            this.colourXyTimeTextBox.MouseEnter += new System.EventHandler(this.colourXyTimeTextBox_MouseEnter);
+            this.colourXyTimeTextBox.MouseLeave += new System.EventHandler(this.colourXyTimeTextBox_MouseLeave);
             // 
             // saturationAddressTextBox
             // 
@@ -5462,10 +5462,10 @@ namespace RENTAVIA
             this.saturationAddressTextBox.Size = new System.Drawing.Size(160, 20);
             this.saturationAddressTextBox.TabIndex = 12;
             this.saturationAddressTextBox.Tag = "Address (16-bit Hex)";
-            this.saturationAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint5);
-            this.saturationAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown67);
-            this.saturationAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt34);
-            this.saturationAddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel33);
+            this.saturationAddressTextBox.Leave += new System.EventHandler(this.saturationAddressTextBox_Leave);
+            this.saturationAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.saturationAddressTextBox_MouseDown);
+            this.saturationAddressTextBox.MouseEnter += new System.EventHandler(this.saturationAddressTextBox_MouseEnter);
+            this.saturationAddressTextBox.MouseLeave += new System.EventHandler(this.saturationAddressTextBox_MouseLeave);
             // 
             // saturationSourceEndpointTextBox
             // 
@@ -5474,10 +5474,10 @@ namespace RENTAVIA
             this.saturationSourceEndpointTextBox.Size = new System.Drawing.Size(160, 20);
             this.saturationSourceEndpointTextBox.TabIndex = 13;
             this.saturationSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
-            this.saturationSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint6);
-            this.saturationSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown68);
-            this.saturationSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt36);
-            this.saturationSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel35);
+            this.saturationSourceEndpointTextBox.Leave += new System.EventHandler(this.saturationSourceEndpointTextBox_Leave);
+            this.saturationSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.saturationSourceEndpointTextBox_MouseDown);
+            this.saturationSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.saturationSourceEndpointTextBox_MouseEnter);
+            this.saturationSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.saturationSourceEndpointTextBox_MouseLeave);
             // 
             // saturationDestinationEndpointTextBox
             // 
@@ -5486,10 +5486,10 @@ namespace RENTAVIA
             this.saturationDestinationEndpointTextBox.Size = new System.Drawing.Size(160, 20);
             this.saturationDestinationEndpointTextBox.TabIndex = 14;
             this.saturationDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
-            this.saturationDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint62);
-            this.saturationDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown69);
-            this.saturationDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt38);
-            this.saturationDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel37);
+            this.saturationDestinationEndpointTextBox.Leave += new System.EventHandler(this.saturationDestinationEndpointTextBox_Leave);
+            this.saturationDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.saturationDestinationEndpointTextBox_MouseDown);
+            this.saturationDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.saturationDestinationEndpointTextBox_MouseEnter);
+            this.saturationDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.saturationDestinationEndpointTextBox_MouseLeave);
             // 
             // saturationTextBox
             // 
@@ -5499,9 +5499,9 @@ namespace RENTAVIA
             this.saturationTextBox.TabIndex = 15;
             this.saturationTextBox.Tag = "Saturation (8-bit Hex)";
             this.saturationTextBox.Leave += new System.EventHandler(this.ShowSaturationHint);
-            this.saturationTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown70);
-            this.saturationTextBox.MouseEnter += new System.EventHandler(this.ShowSaturationPrompt40);
-            this.saturationTextBox.MouseLeave += new System.EventHandler(this.ClearPanel39);
+            this.saturationTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.saturationTextBox_MouseDown);
+            this.saturationTextBox.MouseEnter += new System.EventHandler(this.saturationTextBox_MouseEnter);
+            this.saturationTextBox.MouseLeave += new System.EventHandler(this.saturationTextBox_MouseLeave);
             // 
             // saturationTimeTextBox
             // 
@@ -5510,10 +5510,10 @@ namespace RENTAVIA
             this.saturationTimeTextBox.Size = new System.Drawing.Size(160, 20);
             this.saturationTimeTextBox.TabIndex = 16;
             this.saturationTimeTextBox.Tag = "Time (16-bit Hex)";
-            this.saturationTimeTextBox.Leave += new System.EventHandler(this.ShowTimeHint3);
-            this.saturationTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown71);
-            this.saturationTimeTextBox.MouseEnter += new System.EventHandler(this.ShowTransitionTimePrompt42);
-            this.saturationTimeTextBox.MouseLeave += new System.EventHandler(this.ClearPanel41);
+            this.saturationTimeTextBox.Leave += new System.EventHandler(this.saturationTimeTextBox_Leave);
+            this.saturationTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.saturationTimeTextBox_MouseDown);
+            this.saturationTimeTextBox.MouseEnter += new System.EventHandler(this.saturationTimeTextBox_MouseEnter);
+            this.saturationTimeTextBox.MouseLeave += new System.EventHandler(this.saturationTimeTextBox_MouseLeave);
             // 
             // colourTemperatureAddressTextBox
             // 
@@ -5523,10 +5523,10 @@ namespace RENTAVIA
             this.colourTemperatureAddressTextBox.TabIndex = 17;
             this.colourTemperatureAddressTextBox.Tag = "Address (16-bit Hex)";
             this.colourTemperatureAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.colourTemperatureAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint6);
-            this.colourTemperatureAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown72);
-            this.colourTemperatureAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt44);
-            this.colourTemperatureAddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel43);
+            this.colourTemperatureAddressTextBox.Leave += new System.EventHandler(this.colourTemperatureAddressTextBox_Leave);
+            this.colourTemperatureAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourTemperatureAddressTextBox_MouseDown);
+            this.colourTemperatureAddressTextBox.MouseEnter += new System.EventHandler(this.colourTemperatureAddressTextBox_MouseEnter);
+            this.colourTemperatureAddressTextBox.MouseLeave += new System.EventHandler(this.colourTemperatureAddressTextBox_MouseLeave);
             // 
             // colourTemperatureSourceEndpointTextBox
             // 
@@ -5536,10 +5536,10 @@ namespace RENTAVIA
             this.colourTemperatureSourceEndpointTextBox.TabIndex = 18;
             this.colourTemperatureSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.colourTemperatureSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.colourTemperatureSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint7);
-            this.colourTemperatureSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown73);
-            this.colourTemperatureSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt46);
-            this.colourTemperatureSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel45);
+            this.colourTemperatureSourceEndpointTextBox.Leave += new System.EventHandler(this.colourTemperatureSourceEndpointTextBox_Leave);
+            this.colourTemperatureSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourTemperatureSourceEndpointTextBox_MouseDown);
+            this.colourTemperatureSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.colourTemperatureSourceEndpointTextBox_MouseEnter);
+            this.colourTemperatureSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.colourTemperatureSourceEndpointTextBox_MouseLeave);
             // 
             // colourTemperatureDestinationEndpointTextBox
             // 
@@ -5549,10 +5549,10 @@ namespace RENTAVIA
             this.colourTemperatureDestinationEndpointTextBox.TabIndex = 19;
             this.colourTemperatureDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.colourTemperatureDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.colourTemperatureDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint72);
-            this.colourTemperatureDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown74);
-            this.colourTemperatureDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt48);
-            this.colourTemperatureDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel47);
+            this.colourTemperatureDestinationEndpointTextBox.Leave += new System.EventHandler(this.colourTemperatureDestinationEndpointTextBox_Leave);
+            this.colourTemperatureDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourTemperatureDestinationEndpointTextBox_MouseDown);
+            this.colourTemperatureDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.colourTemperatureDestinationEndpointTextBox_MouseEnter);
+            this.colourTemperatureDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.colourTemperatureDestinationEndpointTextBox_MouseLeave);
             // 
             // colourTemperatureTextBox
             // 
@@ -5563,9 +5563,9 @@ namespace RENTAVIA
             this.colourTemperatureTextBox.Tag = "TempK (16-bit Dec)";
             this.colourTemperatureTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.colourTemperatureTextBox.Leave += new System.EventHandler(this.ShowTempKHint);
-            this.colourTemperatureTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ResetControlOnMouseDown75);
-            this.colourTemperatureTextBox.MouseEnter += new System.EventHandler(this.ShowTemperaturePrompt50);
-            this.colourTemperatureTextBox.MouseLeave += new System.EventHandler(this.ClearPanel49);
+            this.colourTemperatureTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourTemperatureTextBox_MouseDown);
+            this.colourTemperatureTextBox.MouseEnter += new System.EventHandler(this.colourTemperatureTextBox_MouseEnter);
+            this.colourTemperatureTextBox.MouseLeave += new System.EventHandler(this.colourTemperatureTextBox_MouseLeave);
             // 
             // colourTemperatureTimeTextBox
             // 
@@ -5575,10 +5575,10 @@ namespace RENTAVIA
             this.colourTemperatureTimeTextBox.TabIndex = 21;
             this.colourTemperatureTimeTextBox.Tag = "Time (16-bit Hex)";
             this.colourTemperatureTimeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.colourTemperatureTimeTextBox.Leave += new System.EventHandler(this.ShowTimeHint4);
-            this.colourTemperatureTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse01);
-            this.colourTemperatureTimeTextBox.MouseEnter += new System.EventHandler(this.ShowTransitionTimePrompt52);
-            this.colourTemperatureTimeTextBox.MouseLeave += new System.EventHandler(this.ClearPanel51);
+            this.colourTemperatureTimeTextBox.Leave += new System.EventHandler(this.colourTemperatureTimeTextBox_Leave);
+            this.colourTemperatureTimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colourTemperatureTimeTextBox_MouseDown);
+            this.colourTemperatureTimeTextBox.MouseEnter += new System.EventHandler(this.colourTemperatureTimeTextBox_MouseEnter);
+            this.colourTemperatureTimeTextBox.MouseLeave += new System.EventHandler(this.colourTemperatureTimeTextBox_MouseLeave);
             // 
             // hue16AddressTextBox
             // 
@@ -5588,10 +5588,10 @@ namespace RENTAVIA
             this.hue16AddressTextBox.TabIndex = 22;
             this.hue16AddressTextBox.Tag = "Address (16-bit Hex)";
             this.hue16AddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hue16AddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint10);
-            this.hue16AddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse13);
-            this.hue16AddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt83);
-            this.hue16AddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel82);
+            this.hue16AddressTextBox.Leave += new System.EventHandler(this.hue16AddressTextBox_Leave);
+            this.hue16AddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hue16AddressTextBox_MouseDown);
+            this.hue16AddressTextBox.MouseEnter += new System.EventHandler(this.hue16AddressTextBox_MouseEnter);
+            this.hue16AddressTextBox.MouseLeave += new System.EventHandler(this.hue16AddressTextBox_MouseLeave);
             // 
             // hue16SourceEndpointTextBox
             // 
@@ -5601,10 +5601,10 @@ namespace RENTAVIA
             this.hue16SourceEndpointTextBox.TabIndex = 23;
             this.hue16SourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.hue16SourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hue16SourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint11);
-            this.hue16SourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse14);
-            this.hue16SourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt85);
-            this.hue16SourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel84);
+            this.hue16SourceEndpointTextBox.Leave += new System.EventHandler(this.hue16SourceEndpointTextBox_Leave);
+            this.hue16SourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hue16SourceEndpointTextBox_MouseDown);
+            this.hue16SourceEndpointTextBox.MouseEnter += new System.EventHandler(this.hue16SourceEndpointTextBox_MouseEnter);
+            this.hue16SourceEndpointTextBox.MouseLeave += new System.EventHandler(this.hue16SourceEndpointTextBox_MouseLeave);
             // 
             // hue16DestinationEndpointTextBox
             // 
@@ -5614,10 +5614,10 @@ namespace RENTAVIA
             this.hue16DestinationEndpointTextBox.TabIndex = 24;
             this.hue16DestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.hue16DestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hue16DestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint11);
-            this.hue16DestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse15);
-            this.hue16DestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt87);
-            this.hue16DestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel86);
+            this.hue16DestinationEndpointTextBox.Leave += new System.EventHandler(this.hue16DestinationEndpointTextBox_Leave);
+            this.hue16DestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hue16DestinationEndpointTextBox_MouseDown);
+            this.hue16DestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.hue16DestinationEndpointTextBox_MouseEnter);
+            this.hue16DestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.hue16DestinationEndpointTextBox_MouseLeave);
             // 
             // hue16TextBox
             // 
@@ -5627,10 +5627,10 @@ namespace RENTAVIA
             this.hue16TextBox.TabIndex = 25;
             this.hue16TextBox.Tag = "Hue (16-bit Hex)";
             this.hue16TextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hue16TextBox.Leave += new System.EventHandler(this.ShowHueHint2);
-            this.hue16TextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse16);
-            this.hue16TextBox.MouseEnter += new System.EventHandler(this.ShowHuePrompt89);
-            this.hue16TextBox.MouseLeave += new System.EventHandler(this.ClearPanel88);
+            this.hue16TextBox.Leave += new System.EventHandler(this.hue16TextBox_Leave);
+            this.hue16TextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hue16TextBox_MouseDown);
+            this.hue16TextBox.MouseEnter += new System.EventHandler(this.hue16TextBox_MouseEnter);
+            this.hue16TextBox.MouseLeave += new System.EventHandler(this.hue16TextBox_MouseLeave);
             // 
             // hue16DirectionTextBox
             // 
@@ -5640,10 +5640,10 @@ namespace RENTAVIA
             this.hue16DirectionTextBox.TabIndex = 26;
             this.hue16DirectionTextBox.Tag = "Dir (8-bit Hex)";
             this.hue16DirectionTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hue16DirectionTextBox.Leave += new System.EventHandler(this.ShowDirHint2);
-            this.hue16DirectionTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse17);
-            this.hue16DirectionTextBox.MouseEnter += new System.EventHandler(this.ShowDirectionPrompt91);
-            this.hue16DirectionTextBox.MouseLeave += new System.EventHandler(this.ClearPanel90);
+            this.hue16DirectionTextBox.Leave += new System.EventHandler(this.hue16DirectionTextBox_Leave);
+            this.hue16DirectionTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hue16DirectionTextBox_MouseDown);
+            this.hue16DirectionTextBox.MouseEnter += new System.EventHandler(this.hue16DirectionTextBox_MouseEnter);
+            this.hue16DirectionTextBox.MouseLeave += new System.EventHandler(this.hue16DirectionTextBox_MouseLeave);
             // 
             // hue16TimeTextBox
             // 
@@ -5653,10 +5653,10 @@ namespace RENTAVIA
             this.hue16TimeTextBox.TabIndex = 27;
             this.hue16TimeTextBox.Tag = "Time (16-bit Hex)";
             this.hue16TimeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.hue16TimeTextBox.Leave += new System.EventHandler(this.ShowTimeHint5);
-            this.hue16TimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse18);
-            this.hue16TimeTextBox.MouseEnter += new System.EventHandler(this.ShowTransitionTimePrompt93);
-            this.hue16TimeTextBox.MouseLeave += new System.EventHandler(this.ClearPanel92);
+            this.hue16TimeTextBox.Leave += new System.EventHandler(this.hue16TimeTextBox_Leave);
+            this.hue16TimeTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.hue16TimeTextBox_MouseDown);
+            this.hue16TimeTextBox.MouseEnter += new System.EventHandler(this.hue16TimeTextBox_MouseEnter);
+            this.hue16TimeTextBox.MouseLeave += new System.EventHandler(this.hue16TimeTextBox_MouseLeave);
             // 
             // doorLockTabPage
             // 
@@ -5672,7 +5672,7 @@ namespace RENTAVIA
             this.doorLockTabPage.TabIndex = 17;
             this.doorLockTabPage.Text = "Door Lock";
             this.doorLockTabPage.UseVisualStyleBackColor = true;
-            this.doorLockTabPage.Click += new System.EventHandler(this.FocusAbfField18);
+            this.doorLockTabPage.Click += new System.EventHandler(this.doorLockTabPage_Click);
             // 
             // doorLockAddressTextBox
             // 
@@ -5682,10 +5682,10 @@ namespace RENTAVIA
             this.doorLockAddressTextBox.TabIndex = 0;
             this.doorLockAddressTextBox.Tag = "Address (16-bit Hex)";
             this.doorLockAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.doorLockAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint7);
-            this.doorLockAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse02);
-            this.doorLockAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt54);
-            this.doorLockAddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel53);
+            this.doorLockAddressTextBox.Leave += new System.EventHandler(this.doorLockAddressTextBox_Leave);
+            this.doorLockAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.doorLockAddressTextBox_MouseDown);
+            this.doorLockAddressTextBox.MouseEnter += new System.EventHandler(this.doorLockAddressTextBox_MouseEnter);
+            this.doorLockAddressTextBox.MouseLeave += new System.EventHandler(this.doorLockAddressTextBox_MouseLeave);
             // 
             // doorLockSourceEndpointTextBox
             // 
@@ -5695,10 +5695,10 @@ namespace RENTAVIA
             this.doorLockSourceEndpointTextBox.TabIndex = 1;
             this.doorLockSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.doorLockSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.doorLockSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint8);
-            this.doorLockSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse03);
-            this.doorLockSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt56);
-            this.doorLockSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel55);
+            this.doorLockSourceEndpointTextBox.Leave += new System.EventHandler(this.doorLockSourceEndpointTextBox_Leave);
+            this.doorLockSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.doorLockSourceEndpointTextBox_MouseDown);
+            this.doorLockSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.doorLockSourceEndpointTextBox_MouseEnter);
+            this.doorLockSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.doorLockSourceEndpointTextBox_MouseLeave);
             // 
             // doorLockDestinationEndpointTextBox
             // 
@@ -5708,10 +5708,10 @@ namespace RENTAVIA
             this.doorLockDestinationEndpointTextBox.TabIndex = 2;
             this.doorLockDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.doorLockDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.doorLockDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint8);
-            this.doorLockDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse04);
-            this.doorLockDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt58);
-            this.doorLockDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel57);
+            this.doorLockDestinationEndpointTextBox.Leave += new System.EventHandler(this.doorLockDestinationEndpointTextBox_Leave);
+            this.doorLockDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.doorLockDestinationEndpointTextBox_MouseDown);
+            this.doorLockDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.doorLockDestinationEndpointTextBox_MouseEnter);
+            this.doorLockDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.doorLockDestinationEndpointTextBox_MouseLeave);
             // 
             // doorLockCommandCombo
             // 
@@ -5721,8 +5721,8 @@ namespace RENTAVIA
             this.doorLockCommandCombo.Name = "doorLockCommandCombo";
             this.doorLockCommandCombo.Size = new System.Drawing.Size(140, 21);
             this.doorLockCommandCombo.TabIndex = 3;
-            this.doorLockCommandCombo.MouseEnter += new System.EventHandler(this.ShowLockOrUnlockPrompt60);
-            this.doorLockCommandCombo.MouseLeave += new System.EventHandler(this.ClearPanel59);
+            this.doorLockCommandCombo.MouseEnter += new System.EventHandler(this.doorLockCommandCombo_MouseEnter);
+            this.doorLockCommandCombo.MouseLeave += new System.EventHandler(this.doorLockCommandCombo_MouseLeave);
             // 
             // iasTabPage
             // 
@@ -5749,8 +5749,8 @@ namespace RENTAVIA
             this.iasAddressModeCombo.Name = "iasAddressModeCombo";
             this.iasAddressModeCombo.Size = new System.Drawing.Size(140, 21);
             this.iasAddressModeCombo.TabIndex = 0;
-            this.iasAddressModeCombo.MouseEnter += new System.EventHandler(this.ShowAddressModePrompt62);
-            this.iasAddressModeCombo.MouseLeave += new System.EventHandler(this.ClearPanel61);
+            this.iasAddressModeCombo.MouseEnter += new System.EventHandler(this.iasAddressModeCombo_MouseEnter);
+            this.iasAddressModeCombo.MouseLeave += new System.EventHandler(this.iasAddressModeCombo_MouseLeave);
             // 
             // iasAddressTextBox
             // 
@@ -5760,10 +5760,10 @@ namespace RENTAVIA
             this.iasAddressTextBox.TabIndex = 1;
             this.iasAddressTextBox.Tag = "Address (16-bit Hex)";
             this.iasAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.iasAddressTextBox.Leave += new System.EventHandler(this.ShowAddressHint8);
-            this.iasAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse05);
-            this.iasAddressTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationAddressPrompt64);
-            this.iasAddressTextBox.MouseLeave += new System.EventHandler(this.ClearPanel63);
+            this.iasAddressTextBox.Leave += new System.EventHandler(this.iasAddressTextBox_Leave);
+            this.iasAddressTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.iasAddressTextBox_MouseDown);
+            this.iasAddressTextBox.MouseEnter += new System.EventHandler(this.iasAddressTextBox_MouseEnter);
+            this.iasAddressTextBox.MouseLeave += new System.EventHandler(this.iasAddressTextBox_MouseLeave);
             // 
             // iasSourceEndpointTextBox
             // 
@@ -5773,10 +5773,10 @@ namespace RENTAVIA
             this.iasSourceEndpointTextBox.TabIndex = 2;
             this.iasSourceEndpointTextBox.Tag = "Src EP (8-bit Hex)";
             this.iasSourceEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.iasSourceEndpointTextBox.Leave += new System.EventHandler(this.ShowSrcEpHint9);
-            this.iasSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse06);
-            this.iasSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowSourceEndpointPrompt66);
-            this.iasSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel65);
+            this.iasSourceEndpointTextBox.Leave += new System.EventHandler(this.iasSourceEndpointTextBox_Leave);
+            this.iasSourceEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.iasSourceEndpointTextBox_MouseDown);
+            this.iasSourceEndpointTextBox.MouseEnter += new System.EventHandler(this.iasSourceEndpointTextBox_MouseEnter);
+            this.iasSourceEndpointTextBox.MouseLeave += new System.EventHandler(this.iasSourceEndpointTextBox_MouseLeave);
             // 
             // iasDestinationEndpointTextBox
             // 
@@ -5786,10 +5786,10 @@ namespace RENTAVIA
             this.iasDestinationEndpointTextBox.TabIndex = 3;
             this.iasDestinationEndpointTextBox.Tag = "Dst EP (8-bit Hex)";
             this.iasDestinationEndpointTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
-            this.iasDestinationEndpointTextBox.Leave += new System.EventHandler(this.ShowDstEpHint9);
-            this.iasDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse07);
-            this.iasDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.ShowDestinationEndpointPrompt68);
-            this.iasDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.ClearPanel67);
+            this.iasDestinationEndpointTextBox.Leave += new System.EventHandler(this.iasDestinationEndpointTextBox_Leave);
+            this.iasDestinationEndpointTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.iasDestinationEndpointTextBox_MouseDown);
+            this.iasDestinationEndpointTextBox.MouseEnter += new System.EventHandler(this.iasDestinationEndpointTextBox_MouseEnter);
+            this.iasDestinationEndpointTextBox.MouseLeave += new System.EventHandler(this.iasDestinationEndpointTextBox_MouseLeave);
             // 
             // iasResponseCombo
             // 
@@ -5799,8 +5799,8 @@ namespace RENTAVIA
             this.iasResponseCombo.Name = "iasResponseCombo";
             this.iasResponseCombo.Size = new System.Drawing.Size(140, 21);
             this.iasResponseCombo.TabIndex = 4;
-            this.iasResponseCombo.MouseEnter += new System.EventHandler(this.ShowResponsePrompt70);
-            this.iasResponseCombo.MouseLeave += new System.EventHandler(this.ClearPanel69);
+            this.iasResponseCombo.MouseEnter += new System.EventHandler(this.iasResponseCombo_MouseEnter);
+            this.iasResponseCombo.MouseLeave += new System.EventHandler(this.iasResponseCombo_MouseLeave);
             // 
             // iasZoneIdTextBox
             // 
@@ -5811,9 +5811,9 @@ namespace RENTAVIA
             this.iasZoneIdTextBox.Tag = "Zone ID (8-Bit Hex)";
             this.iasZoneIdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnControlValidating);
             this.iasZoneIdTextBox.Leave += new System.EventHandler(this.ShowZoneIdHint);
-            this.iasZoneIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClearFieldOnMouse08);
-            this.iasZoneIdTextBox.MouseEnter += new System.EventHandler(this.ShowZoneIdPrompt72);
-            this.iasZoneIdTextBox.MouseLeave += new System.EventHandler(this.ClearPanel71);
+            this.iasZoneIdTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.iasZoneIdTextBox_MouseDown);
+            this.iasZoneIdTextBox.MouseEnter += new System.EventHandler(this.iasZoneIdTextBox_MouseEnter);
+            this.iasZoneIdTextBox.MouseLeave += new System.EventHandler(this.iasZoneIdTextBox_MouseLeave);
             // 
             // clearLogButton
             // 
@@ -5951,16 +5951,16 @@ namespace RENTAVIA
             this.logBox.TabIndex = 13;
             this.logBox.Text = "";
             // 
-            // statusStrip1
+            // statusStrip
             // 
-            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.statusPortLabel,
             this.statusStateLabel});
-            this.statusStrip1.Location = new System.Drawing.Point(0, 738);
-            this.statusStrip1.Name = "statusStrip1";
-            this.statusStrip1.Size = new System.Drawing.Size(1200, 22);
-            this.statusStrip1.TabIndex = 1;
-            this.statusStrip1.Text = "statusStrip1";
+            this.statusStrip.Location = new System.Drawing.Point(0, 738);
+            this.statusStrip.Name = "statusStrip";
+            this.statusStrip.Size = new System.Drawing.Size(1200, 22);
+            this.statusStrip.TabIndex = 1;
+            this.statusStrip.Text = "statusStrip1";
             // 
             // statusPortLabel
             // 
@@ -5974,10 +5974,10 @@ namespace RENTAVIA
             this.statusStateLabel.Size = new System.Drawing.Size(43, 17);
             this.statusStateLabel.Text = "Closed";
             // 
-            // openFileDialog1
+            // deviceConfigFileDialog
             // 
-            this.openFileDialog1.Filter = "OTA images (*.ota;*.zigbee;*.bin)|*.ota;*.zigbee;*.bin|All files (*.*)|*.*";
-            this.openFileDialog1.Title = "Load OTA Image";
+            this.deviceConfigFileDialog.Filter = "OTA images (*.ota;*.zigbee;*.bin)|*.ota;*.zigbee;*.bin|All files (*.*)|*.*";
+            this.deviceConfigFileDialog.Title = "Load OTA Image";
             // 
             // hintToolTip
             // 
@@ -5991,16 +5991,16 @@ namespace RENTAVIA
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1200, 760);
-            this.Controls.Add(this.splitContainer1);
-            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.mainSplitContainer);
+            this.Controls.Add(this.statusStrip);
             this.Name = "Form1";
             this.Text = "Control Bridge";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.OnFormClosed);
-            this.splitContainer1.Panel1.ResumeLayout(false);
-            this.splitContainer1.Panel2.ResumeLayout(false);
-            this.splitContainer1.Panel2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
-            this.splitContainer1.ResumeLayout(false);
+            this.mainSplitContainer.Panel1.ResumeLayout(false);
+            this.mainSplitContainer.Panel2.ResumeLayout(false);
+            this.mainSplitContainer.Panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mainSplitContainer)).EndInit();
+            this.mainSplitContainer.ResumeLayout(false);
             this.mainTabControl.ResumeLayout(false);
             this.logTabPage.ResumeLayout(false);
             this.logTabPage.PerformLayout();
@@ -6041,8 +6041,8 @@ namespace RENTAVIA
             this.iasTabPage.ResumeLayout(false);
             this.iasTabPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.logGrid)).EndInit();
-            this.statusStrip1.ResumeLayout(false);
-            this.statusStrip1.PerformLayout();
+            this.statusStrip.ResumeLayout(false);
+            this.statusStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ErrorNotifier)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

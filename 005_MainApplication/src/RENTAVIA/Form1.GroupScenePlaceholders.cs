@@ -15,7 +15,7 @@ namespace RENTAVIA
         /// second call on the same box changes nothing.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyTimeHint01(object a, EventArgs b)
+        void ipnPollPeriodTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(ipnPollPeriodTextBox.Text))
@@ -35,7 +35,7 @@ namespace RENTAVIA
         /// the same rule every handler in this file uses.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ResetEmptyControl02(object a, EventArgs b)
+        void txPowerTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(txPowerTextBox.Text))
@@ -57,7 +57,7 @@ namespace RENTAVIA
         /// hex, is kept.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint03(object a, EventArgs b)
+        void fastPollAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(fastPollAddressTextBox.Text))
@@ -80,7 +80,7 @@ namespace RENTAVIA
         /// from the 16-bit address and group hints.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint04(object a, EventArgs b)
+        void fastPollSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(fastPollSourceEndpointTextBox.Text))
@@ -95,7 +95,7 @@ namespace RENTAVIA
         /// handler above.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint05(object a, EventArgs b)
+        void fastPollDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(fastPollDestinationEndpointTextBox.Text))
@@ -113,7 +113,7 @@ namespace RENTAVIA
         /// Address hint for another request's box; same behaviour as the other address handlers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint06(object a, EventArgs b)
+        void addGroupAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupAddressTextBox.Text))
@@ -132,7 +132,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same blank-only rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint07(object a, EventArgs b)
+        void addGroupSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupSourceEndpointTextBox.Text))
@@ -146,7 +146,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same blank-only rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint08(object a, EventArgs b)
+        void addGroupDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupDestinationEndpointTextBox.Text))
@@ -169,7 +169,7 @@ namespace RENTAVIA
         /// an empty box.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupIdHint09(object a, EventArgs b)
+        void addGroupGroupIdTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupGroupIdTextBox.Text))
@@ -184,7 +184,7 @@ namespace RENTAVIA
         /// untouched.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyNameLenHint10(object a, EventArgs b)
+        void addGroupNameLengthTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupNameLengthTextBox.Text))
@@ -197,7 +197,7 @@ namespace RENTAVIA
         /// Max length hint; same rule as the name length box beside it.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyMaxLenHint11(object a, EventArgs b)
+        void addGroupMaxLengthTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupMaxLengthTextBox.Text))
@@ -208,7 +208,7 @@ namespace RENTAVIA
         }
         //Group Name (String)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupNameHint12(object a, EventArgs b)
+        void addGroupGroupNameTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupGroupNameTextBox.Text))
@@ -230,7 +230,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint13(object a, EventArgs b)
+        void viewGroupAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(viewGroupAddressTextBox.Text))
@@ -251,7 +251,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint14(object a, EventArgs b)
+        void viewGroupSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(viewGroupSourceEndpointTextBox.Text))
@@ -265,7 +265,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint15(object a, EventArgs b)
+        void viewGroupDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(viewGroupDestinationEndpointTextBox.Text))
@@ -283,7 +283,7 @@ namespace RENTAVIA
         /// Group ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupIdHint16(object a, EventArgs b)
+        void viewGroupGroupIdTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(viewGroupGroupIdTextBox.Text))
@@ -305,7 +305,7 @@ namespace RENTAVIA
         /// Address hint for the LQI request group of boxes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint17(object a, EventArgs b)
+        void getGroupMembershipAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(getGroupMembershipAddressTextBox.Text))
@@ -323,7 +323,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint18(object a, EventArgs b)
+        void getGroupMembershipSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(getGroupMembershipSourceEndpointTextBox.Text))
@@ -337,7 +337,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint19(object a, EventArgs b)
+        void getGroupMembershipDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(getGroupMembershipDestinationEndpointTextBox.Text))
@@ -355,7 +355,7 @@ namespace RENTAVIA
         /// Shows the group count hint when the box is blank.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupIdHint20(object a, EventArgs b)
+        void getGroupMembershipGroupCountTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(getGroupMembershipGroupCountTextBox.Text))
@@ -372,7 +372,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint21(object a, EventArgs b)
+        void removeGroupAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(removeGroupAddressTextBox.Text))
@@ -391,7 +391,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint22(object a, EventArgs b)
+        void removeGroupSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(removeGroupSourceEndpointTextBox.Text))
@@ -405,7 +405,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint23(object a, EventArgs b)
+        void removeGroupDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(removeGroupDestinationEndpointTextBox.Text))
@@ -423,7 +423,7 @@ namespace RENTAVIA
         /// Group ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupIdHint24(object a, EventArgs b)
+        void removeGroupGroupIdTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(removeGroupGroupIdTextBox.Text))
@@ -445,7 +445,7 @@ namespace RENTAVIA
         /// Address hint for the add-group request boxes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint25(object a, EventArgs b)
+        void removeAllGroupsAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(removeAllGroupsAddressTextBox.Text))
@@ -465,7 +465,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint26(object a, EventArgs b)
+        void removeAllGroupsSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(removeAllGroupsSourceEndpointTextBox.Text))
@@ -479,7 +479,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint27(object a, EventArgs b)
+        void removeAllGroupsDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(removeAllGroupsDestinationEndpointTextBox.Text))
@@ -497,7 +497,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint28(object a, EventArgs b)
+        void addGroupIfIdentifyingAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupIfIdentifyingAddressTextBox.Text))
@@ -514,7 +514,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint29(object a, EventArgs b)
+        void addGroupIfIdentifyingSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupIfIdentifyingSourceEndpointTextBox.Text))
@@ -528,7 +528,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint30(object a, EventArgs b)
+        void addGroupIfIdentifyingDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupIfIdentifyingDestinationEndpointTextBox.Text))
@@ -546,7 +546,7 @@ namespace RENTAVIA
         /// Group ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupIdHint31(object a, EventArgs b)
+        void addGroupIfIdentifyingGroupIdTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(addGroupIfIdentifyingGroupIdTextBox.Text))
@@ -572,7 +572,7 @@ namespace RENTAVIA
         /// Address hint for the leave request boxes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint32(object a, EventArgs b)
+        void identifySendAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(identifySendAddressTextBox.Text))
@@ -591,7 +591,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint33(object a, EventArgs b)
+        void identifySendSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(identifySendSourceEndpointTextBox.Text))
@@ -605,7 +605,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint34(object a, EventArgs b)
+        void identifySendDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(identifySendDestinationEndpointTextBox.Text))
@@ -623,7 +623,7 @@ namespace RENTAVIA
         /// Time hint; same rule as the first time box in this file.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyTimeHint35(object a, EventArgs b)
+        void identifySendTimeTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(identifySendTimeTextBox.Text))
@@ -640,7 +640,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint36(object a, EventArgs b)
+        void identifyQueryAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(identifyQueryAddressTextBox.Text))
@@ -662,7 +662,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint37(object a, EventArgs b)
+        void identifyQuerySourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(identifyQuerySourceEndpointTextBox.Text))
@@ -676,7 +676,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint38(object a, EventArgs b)
+        void identifyQueryDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(identifyQueryDestinationEndpointTextBox.Text))
@@ -695,7 +695,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint39(object a, EventArgs b)
+        void moveToLevelAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(moveToLevelAddressTextBox.Text))
@@ -712,7 +712,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint40(object a, EventArgs b)
+        void moveToLevelSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(moveToLevelSourceEndpointTextBox.Text))
@@ -726,7 +726,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint41(object a, EventArgs b)
+        void moveToLevelDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(moveToLevelDestinationEndpointTextBox.Text))
@@ -743,7 +743,7 @@ namespace RENTAVIA
         /// Level hint for an 8-bit level value.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyLevelHint42(object a, EventArgs b)
+        void moveToLevelLevelTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(moveToLevelLevelTextBox.Text))
@@ -763,7 +763,7 @@ namespace RENTAVIA
         /// Time hint for the stop-notify boxes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyTimeHint43(object a, EventArgs b)
+        void moveToLevelTimeTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(moveToLevelTimeTextBox.Text))
@@ -781,7 +781,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint44(object a, EventArgs b)
+        void onOffAddressTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(onOffAddressTextBox.Text))
@@ -801,7 +801,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint45(object a, EventArgs b)
+        void onOffSourceEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(onOffSourceEndpointTextBox.Text))
@@ -815,7 +815,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint46(object a, EventArgs b)
+        void onOffDestinationEndpointTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(onOffDestinationEndpointTextBox.Text))
@@ -833,7 +833,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint47(object a, EventArgs b)
+        void Hex16Box187_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex16Box187.Text))
@@ -853,7 +853,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint48(object a, EventArgs b)
+        void Hex8Box186_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box186.Text))
@@ -867,7 +867,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint49(object a, EventArgs b)
+        void Hex8Box185_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box185.Text))
@@ -886,7 +886,7 @@ namespace RENTAVIA
         /// Group ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupIdHint50(object a, EventArgs b)
+        void Hex16Box184_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex16Box184.Text))
@@ -903,7 +903,7 @@ namespace RENTAVIA
         /// Scene ID hint for an 8-bit scene value.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySceneIdHint51(object a, EventArgs b)
+        void Hex8Box183_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box183.Text))
@@ -926,7 +926,7 @@ namespace RENTAVIA
         /// boxes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint52(object a, EventArgs b)
+        void textBox194_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(textBox194.Text))
@@ -947,7 +947,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint53(object a, EventArgs b)
+        void Hex8Box182_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box182.Text))
@@ -961,7 +961,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint54(object a, EventArgs b)
+        void Hex8Box181_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box181.Text))
@@ -978,7 +978,7 @@ namespace RENTAVIA
         /// Group ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupIdHint55(object a, EventArgs b)
+        void Hex16Box180_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex16Box180.Text))
@@ -995,7 +995,7 @@ namespace RENTAVIA
         /// Scene ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySceneIdHint56(object a, EventArgs b)
+        void Hex8Box179_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box179.Text))
@@ -1012,7 +1012,7 @@ namespace RENTAVIA
         /// Time hint on an advanced box; same blank-only rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyTimeHint57(object a, EventArgs b)
+        void sceneTransitionTimeTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(sceneTransitionTimeTextBox.Text))
@@ -1031,7 +1031,7 @@ namespace RENTAVIA
         /// Name hint. A whitespace-only name is treated as empty.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyNameHint58(object a, EventArgs b)
+        void sceneNameTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(sceneNameTextBox.Text))
@@ -1045,7 +1045,7 @@ namespace RENTAVIA
         /// Length hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyLenHint59(object a, EventArgs b)
+        void sceneNameLengthTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(sceneNameLengthTextBox.Text))
@@ -1058,7 +1058,7 @@ namespace RENTAVIA
         /// Max length hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyMaxLenHint60(object a, EventArgs b)
+        void sceneNameMaxLengthTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(sceneNameMaxLengthTextBox.Text))
@@ -1071,7 +1071,7 @@ namespace RENTAVIA
         /// Extended length hint. It is 16-bit, unlike the 8-bit length boxes beside it.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyExtLenHint61(object a, EventArgs b)
+        void sceneExtensionLengthTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(sceneExtensionLengthTextBox.Text))
@@ -1087,7 +1087,7 @@ namespace RENTAVIA
         /// Data hint. It shows the expected layout of bytes separated by colons.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDataHint62(object a, EventArgs b)
+        void sceneExtensionDataTextBox_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(sceneExtensionDataTextBox.Text))
@@ -1105,7 +1105,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint63(object a, EventArgs b)
+        void Hex16Box174_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex16Box174.Text))
@@ -1123,7 +1123,7 @@ namespace RENTAVIA
         /// Source endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint64(object a, EventArgs b)
+        void Hex8Box173_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box173.Text))
@@ -1137,7 +1137,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint65(object a, EventArgs b)
+        void Hex8Box172_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box172.Text))
@@ -1154,7 +1154,7 @@ namespace RENTAVIA
         /// Group ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupIdHint66(object a, EventArgs b)
+        void Hex16Box171_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex16Box171.Text))
@@ -1171,7 +1171,7 @@ namespace RENTAVIA
         /// Scene ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySceneIdHint67(object a, EventArgs b)
+        void Hex8Box170_Leave(object a, EventArgs b)
         {
 
             //手动触发LostFocus事件
@@ -1189,7 +1189,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint68(object a, EventArgs b)
+        void Hex16Box169_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex16Box169.Text))
@@ -1207,7 +1207,7 @@ namespace RENTAVIA
         /// Source endpoint hint on a plain text box; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySrcEpHint69(object a, EventArgs b)
+        void textBox179_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(textBox179.Text))
@@ -1221,7 +1221,7 @@ namespace RENTAVIA
         /// Destination endpoint hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyDstEpHint70(object a, EventArgs b)
+        void Hex8Box168_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box168.Text))
@@ -1238,7 +1238,7 @@ namespace RENTAVIA
         /// Group ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyGroupIdHint71(object a, EventArgs b)
+        void Hex16Box167_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex16Box167.Text))
@@ -1256,7 +1256,7 @@ namespace RENTAVIA
         /// Scene ID hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplySceneIdHint72(object a, EventArgs b)
+        void Hex8Box166_Leave(object a, EventArgs b)
         {
             //手动触发LostFocus事件
             if (string.IsNullOrWhiteSpace(Hex8Box166.Text))
@@ -1273,7 +1273,7 @@ namespace RENTAVIA
         /// Address hint; same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void ApplyAddressHint73(object a, EventArgs b)
+        void Hex16Box165_Leave(object a, EventArgs b)
         {
 
             //手动触发LostFocus事件

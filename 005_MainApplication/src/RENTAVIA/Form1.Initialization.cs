@@ -99,7 +99,7 @@ namespace RENTAVIA
                 // location. Each call moves these controls again, so repeated calls add up.
                 otaStatusTextBox.Location = new System.Drawing.Point(otaStatusTextBox.Location.X + 15, otaStatusTextBox.Location.Y);
                 otaStatusLabel.Location = new System.Drawing.Point(otaStatusLabel.Location.X + 15, otaStatusLabel.Location.Y);
-                progressBar1.Location = new System.Drawing.Point(progressBar1.Location.X + 15, progressBar1.Location.Y);
+                otaProgressBar.Location = new System.Drawing.Point(otaProgressBar.Location.X + 15, otaProgressBar.Location.Y);
                 otaOffsetLabel.Location = new System.Drawing.Point(otaOffsetLabel.Location.X + 15, otaOffsetLabel.Location.Y);
                 otaOffsetTextBox.Location = new System.Drawing.Point(otaOffsetTextBox.Location.X + 20, otaOffsetTextBox.Location.Y);
             }
@@ -418,7 +418,7 @@ namespace RENTAVIA
             SetupKeyBox(ref keyTextBox);
             SetupAddressBox64c(ref installCodeAddressTextBox);
 
-            SetupKeyBox2(ref secondKeyTextBox);
+            SetupSecondKeyBox(ref secondKeyTextBox);
 
             SetupAllBindingModesCombo(ref fastPollAddressModeCombo);
             SetupAddressBox16(ref fastPollAddressTextBox);
@@ -483,7 +483,7 @@ namespace RENTAVIA
             SetupSrcEpBox(ref addGroupSourceEndpointTextBox);
             SetupGroupIdBox(ref addGroupGroupIdTextBox);
             SetupNameLenBox(ref addGroupNameLengthTextBox);
-            SetupMaxLenBox2(ref addGroupMaxLengthTextBox);
+            SetupGroupNameMaxLenBox(ref addGroupMaxLengthTextBox);
             SetupGroupNameBox(ref addGroupGroupNameTextBox);
 
             SetupAddressBox16(ref viewGroupAddressTextBox);

@@ -2123,14 +2123,14 @@ namespace RENTAVIA
 
                             // Set the GUI state
                             otaStatusTextBox.Text = "In Progress";
-                            progressBar1.Value = 0;
+                            otaProgressBar.Value = 0;
                             otaOffsetTextBox.Text = "0";
                         }
                         else
                         {
                             // Do the bar chart
                             UInt32 progress = (fileOffset * 1000) / eventTimestamp;
-                            progressBar1.Value = (int)progress;
+                            otaProgressBar.Value = (int)progress;
                             otaOffsetTextBox.Text = fileOffset.ToString();
                         }
 
@@ -2192,7 +2192,7 @@ namespace RENTAVIA
 
                         // Clear the GUI state
                         otaOffsetTextBox.Text = "";
-                        progressBar1.Value = 0;
+                        otaProgressBar.Value = 0;
                         commandCode = 0;
 
                         break;

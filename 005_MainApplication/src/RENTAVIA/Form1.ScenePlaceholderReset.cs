@@ -13,7 +13,7 @@ namespace RENTAVIA
     {
         #region Reset input boxes on mouse down
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown01(object a, MouseEventArgs b)
+        private void identifySendAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.identifySendAddressTextBox.ForeColor != Color.Black)
             {
@@ -22,7 +22,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown02(object a, MouseEventArgs b)
+        private void identifySendSourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.identifySendSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -31,7 +31,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown03(object a, MouseEventArgs b)
+        private void identifySendDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.identifySendDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -40,7 +40,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown04(object a, MouseEventArgs b)
+        private void identifySendTimeTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.identifySendTimeTextBox.ForeColor != Color.Black)
             {
@@ -49,7 +49,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown05(object a, MouseEventArgs b)
+        private void identifyQueryAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.identifyQueryAddressTextBox.ForeColor != Color.Black)
             {
@@ -58,7 +58,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown06(object a, MouseEventArgs b)
+        private void identifyQuerySourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.identifyQuerySourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -67,7 +67,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown07(object a, MouseEventArgs b)
+        private void identifyQueryDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.identifyQueryDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -76,7 +76,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown08(object a, MouseEventArgs b)
+        private void moveToLevelAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.moveToLevelAddressTextBox.ForeColor != Color.Black)
             {
@@ -85,7 +85,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown09(object a, MouseEventArgs b)
+        private void moveToLevelSourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.moveToLevelSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -94,7 +94,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown10(object a, MouseEventArgs b)
+        private void moveToLevelDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.moveToLevelDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -103,7 +103,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown11(object a, MouseEventArgs b)
+        private void moveToLevelLevelTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.moveToLevelLevelTextBox.ForeColor != Color.Black)
             {
@@ -112,7 +112,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown12(object a, MouseEventArgs b)
+        private void moveToLevelTimeTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.moveToLevelTimeTextBox.ForeColor != Color.Black)
             {
@@ -121,7 +121,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown13(object a, MouseEventArgs b)
+        private void onOffAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.onOffAddressTextBox.ForeColor != Color.Black)
             {
@@ -130,7 +130,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown14(object a, MouseEventArgs b)
+        private void onOffSourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.onOffSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -139,7 +139,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown15(object a, MouseEventArgs b)
+        private void onOffDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.onOffDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -148,7 +148,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown16(object a, MouseEventArgs b)
+        private void Hex16Box187_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex16Box187.ForeColor != Color.Black)
             {
@@ -157,7 +157,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown17(object a, MouseEventArgs b)
+        private void Hex8Box186_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box186.ForeColor != Color.Black)
             {
@@ -166,7 +166,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown18(object a, MouseEventArgs b)
+        private void Hex8Box185_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box185.ForeColor != Color.Black)
             {
@@ -175,7 +175,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown19(object a, MouseEventArgs b)
+        private void Hex16Box184_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex16Box184.ForeColor != Color.Black)
             {
@@ -184,7 +184,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown20(object a, MouseEventArgs b)
+        private void Hex8Box183_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box183.ForeColor != Color.Black)
             {
@@ -193,7 +193,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown21(object a, MouseEventArgs b)
+        private void textBox194_MouseDown(object a, MouseEventArgs b)
         {
             if (this.textBox194.ForeColor != Color.Black)
             {
@@ -202,7 +202,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown22(object a, MouseEventArgs b)
+        private void Hex8Box182_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box182.ForeColor != Color.Black)
             {
@@ -211,7 +211,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown23(object a, MouseEventArgs b)
+        private void Hex8Box181_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box181.ForeColor != Color.Black)
             {
@@ -220,7 +220,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown24(object a, MouseEventArgs b)
+        private void Hex16Box180_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex16Box180.ForeColor != Color.Black)
             {
@@ -229,7 +229,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown25(object a, MouseEventArgs b)
+        private void Hex8Box179_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box179.ForeColor != Color.Black)
             {
@@ -238,7 +238,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown26(object a, MouseEventArgs b)
+        private void sceneTransitionTimeTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.sceneTransitionTimeTextBox.ForeColor != Color.Black)
             {
@@ -247,7 +247,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown27(object a, MouseEventArgs b)
+        private void sceneNameTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.sceneNameTextBox.ForeColor != Color.Black)
             {
@@ -256,7 +256,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown28(object a, MouseEventArgs b)
+        private void sceneNameLengthTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.sceneNameLengthTextBox.ForeColor != Color.Black)
             {
@@ -265,7 +265,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown29(object a, MouseEventArgs b)
+        private void sceneNameMaxLengthTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.sceneNameMaxLengthTextBox.ForeColor != Color.Black)
             {
@@ -274,7 +274,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown30(object a, MouseEventArgs b)
+        private void sceneExtensionLengthTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.sceneExtensionLengthTextBox.ForeColor != Color.Black)
             {
@@ -283,7 +283,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown31(object a, MouseEventArgs b)
+        private void sceneExtensionDataTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.sceneExtensionDataTextBox.ForeColor != Color.Black)
             {
@@ -292,7 +292,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown32(object a, MouseEventArgs b)
+        private void Hex16Box174_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex16Box174.ForeColor != Color.Black)
             {
@@ -301,7 +301,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown33(object a, MouseEventArgs b)
+        private void Hex8Box173_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box173.ForeColor != Color.Black)
             {
@@ -310,7 +310,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown34(object a, MouseEventArgs b)
+        private void Hex8Box172_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box172.ForeColor != Color.Black)
             {
@@ -319,7 +319,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown35(object a, MouseEventArgs b)
+        private void Hex16Box171_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex16Box171.ForeColor != Color.Black)
             {
@@ -328,7 +328,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown36(object a, MouseEventArgs b)
+        private void Hex8Box170_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box170.ForeColor != Color.Black)
             {
@@ -337,7 +337,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown37(object a, MouseEventArgs b)
+        private void Hex16Box169_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex16Box169.ForeColor != Color.Black)
             {
@@ -346,7 +346,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown38(object a, MouseEventArgs b)
+        private void textBox179_MouseDown(object a, MouseEventArgs b)
         {
             if (this.textBox179.ForeColor != Color.Black)
             {
@@ -355,7 +355,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown39(object a, MouseEventArgs b)
+        private void Hex8Box168_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box168.ForeColor != Color.Black)
             {
@@ -364,7 +364,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown40(object a, MouseEventArgs b)
+        private void Hex16Box167_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex16Box167.ForeColor != Color.Black)
             {
@@ -373,7 +373,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown41(object a, MouseEventArgs b)
+        private void Hex8Box166_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box166.ForeColor != Color.Black)
             {
@@ -382,7 +382,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown42(object a, MouseEventArgs b)
+        private void Hex16Box165_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex16Box165.ForeColor != Color.Black)
             {
@@ -391,7 +391,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown43(object a, MouseEventArgs b)
+        private void Hex8Box164_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box164.ForeColor != Color.Black)
             {
@@ -400,7 +400,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown44(object a, MouseEventArgs b)
+        private void Hex8Box163_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex8Box163.ForeColor != Color.Black)
             {
@@ -409,7 +409,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown45(object a, MouseEventArgs b)
+        private void Hex16Box162_MouseDown(object a, MouseEventArgs b)
         {
             if (this.Hex16Box162.ForeColor != Color.Black)
             {
@@ -418,7 +418,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown46(object a, MouseEventArgs b)
+        private void getSceneMembershipAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.getSceneMembershipAddressTextBox.ForeColor != Color.Black)
             {
@@ -427,7 +427,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown47(object a, MouseEventArgs b)
+        private void getSceneMembershipSourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.getSceneMembershipSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -436,7 +436,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown48(object a, MouseEventArgs b)
+        private void getSceneMembershipDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.getSceneMembershipDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -445,7 +445,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown49(object a, MouseEventArgs b)
+        private void getSceneMembershipGroupIdTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.getSceneMembershipGroupIdTextBox.ForeColor != Color.Black)
             {
@@ -454,7 +454,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown50(object a, MouseEventArgs b)
+        private void recallSceneAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.recallSceneAddressTextBox.ForeColor != Color.Black)
             {
@@ -463,7 +463,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown51(object a, MouseEventArgs b)
+        private void recallSceneSourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.recallSceneSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -472,7 +472,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown52(object a, MouseEventArgs b)
+        private void recallSceneDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.recallSceneDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -481,7 +481,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown53(object a, MouseEventArgs b)
+        private void recallSceneGroupIdTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.recallSceneGroupIdTextBox.ForeColor != Color.Black)
             {
@@ -490,7 +490,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown54(object a, MouseEventArgs b)
+        private void recallSceneSceneIdTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.recallSceneSceneIdTextBox.ForeColor != Color.Black)
             {
@@ -499,7 +499,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown55(object a, MouseEventArgs b)
+        private void hueAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.hueAddressTextBox.ForeColor != Color.Black)
             {
@@ -508,7 +508,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown56(object a, MouseEventArgs b)
+        private void hueSourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.hueSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -517,7 +517,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown57(object a, MouseEventArgs b)
+        private void hueDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.hueDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -526,7 +526,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown58(object a, MouseEventArgs b)
+        private void hueTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.hueTextBox.ForeColor != Color.Black)
             {
@@ -535,7 +535,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown59(object a, MouseEventArgs b)
+        private void hueDirectionTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.hueDirectionTextBox.ForeColor != Color.Black)
             {
@@ -544,7 +544,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown60(object a, MouseEventArgs b)
+        private void hueTimeTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.hueTimeTextBox.ForeColor != Color.Black)
             {
@@ -553,7 +553,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown61(object a, MouseEventArgs b)
+        private void colourXyAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourXyAddressTextBox.ForeColor != Color.Black)
             {
@@ -562,7 +562,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown62(object a, MouseEventArgs b)
+        private void colourXySourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourXySourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -571,7 +571,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown63(object a, MouseEventArgs b)
+        private void colourXyDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourXyDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -580,7 +580,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown64(object a, MouseEventArgs b)
+        private void colourXTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourXTextBox.ForeColor != Color.Black)
             {
@@ -589,7 +589,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown65(object a, MouseEventArgs b)
+        private void colourYTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourYTextBox.ForeColor != Color.Black)
             {
@@ -598,7 +598,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown66(object a, MouseEventArgs b)
+        private void colourXyTimeTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourXyTimeTextBox.ForeColor != Color.Black)
             {
@@ -607,7 +607,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown67(object a, MouseEventArgs b)
+        private void saturationAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.saturationAddressTextBox.ForeColor != Color.Black)
             {
@@ -616,7 +616,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown68(object a, MouseEventArgs b)
+        private void saturationSourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.saturationSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -625,7 +625,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown69(object a, MouseEventArgs b)
+        private void saturationDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.saturationDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -634,7 +634,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown70(object a, MouseEventArgs b)
+        private void saturationTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.saturationTextBox.ForeColor != Color.Black)
             {
@@ -643,7 +643,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown71(object a, MouseEventArgs b)
+        private void saturationTimeTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.saturationTimeTextBox.ForeColor != Color.Black)
             {
@@ -652,7 +652,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown72(object a, MouseEventArgs b)
+        private void colourTemperatureAddressTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourTemperatureAddressTextBox.ForeColor != Color.Black)
             {
@@ -661,7 +661,7 @@ namespace RENTAVIA
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown73(object a, MouseEventArgs b)
+        private void colourTemperatureSourceEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourTemperatureSourceEndpointTextBox.ForeColor != Color.Black)
             {
@@ -671,7 +671,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown74(object a, MouseEventArgs b)
+        private void colourTemperatureDestinationEndpointTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourTemperatureDestinationEndpointTextBox.ForeColor != Color.Black)
             {
@@ -681,7 +681,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ResetControlOnMouseDown75(object a, MouseEventArgs b)
+        private void colourTemperatureTextBox_MouseDown(object a, MouseEventArgs b)
         {
             if (this.colourTemperatureTextBox.ForeColor != Color.Black)
             {

@@ -513,13 +513,13 @@ namespace RENTAVIA
         /// </summary>
         private void HandleLoadFileClick(object a, EventArgs b)
         {
-            if (openFileDialog1.ShowDialog() != DialogResult.Cancel)
+            if (deviceConfigFileDialog.ShowDialog() != DialogResult.Cancel)
             {
                 //try open file
                 FileStream fs = null;
                 try
                 {
-                    fs = File.OpenRead(openFileDialog1.FileName);
+                    fs = File.OpenRead(deviceConfigFileDialog.FileName);
                     // Reads the whole file in one call, so the file length must fit in an int and
                     // in payloadBuffer.
                     fs.Read(payloadBuffer, 0, Convert.ToInt32(fs.Length));

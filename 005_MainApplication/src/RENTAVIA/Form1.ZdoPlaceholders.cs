@@ -9,7 +9,7 @@ namespace RENTAVIA
     public partial class Form1 : DockContent
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse01(object a, System.Windows.Forms.MouseEventArgs b)
+        private void colourTemperatureTimeTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (colourTemperatureTimeTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -19,7 +19,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse02(object a, System.Windows.Forms.MouseEventArgs b)
+        private void doorLockAddressTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (doorLockAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -29,7 +29,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse03(object a, System.Windows.Forms.MouseEventArgs b)
+        private void doorLockSourceEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (doorLockSourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -39,7 +39,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse04(object a, System.Windows.Forms.MouseEventArgs b)
+        private void doorLockDestinationEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (doorLockDestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -49,7 +49,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse05(object a, System.Windows.Forms.MouseEventArgs b)
+        private void iasAddressTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (iasAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -59,7 +59,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse06(object a, System.Windows.Forms.MouseEventArgs b)
+        private void iasSourceEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (iasSourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -69,7 +69,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse07(object a, System.Windows.Forms.MouseEventArgs b)
+        private void iasDestinationEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (iasDestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -79,7 +79,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse08(object a, System.Windows.Forms.MouseEventArgs b)
+        private void iasZoneIdTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (iasZoneIdTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -89,7 +89,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse09(object a, System.Windows.Forms.MouseEventArgs b)
+        private void onOffGradientAddressTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (onOffGradientAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -99,7 +99,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse10(object a, System.Windows.Forms.MouseEventArgs b)
+        private void onOffGradientSourceEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (onOffGradientSourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -109,7 +109,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse11(object a, System.Windows.Forms.MouseEventArgs b)
+        private void onOffGradientDestinationEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (onOffGradientDestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -119,7 +119,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse12(object a, System.Windows.Forms.MouseEventArgs b)
+        private void onOffGradientTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (onOffGradientTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -129,7 +129,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse13(object a, System.Windows.Forms.MouseEventArgs b)
+        private void hue16AddressTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (hue16AddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -139,7 +139,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse14(object a, System.Windows.Forms.MouseEventArgs b)
+        private void hue16SourceEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (hue16SourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -149,7 +149,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse15(object a, System.Windows.Forms.MouseEventArgs b)
+        private void hue16DestinationEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (hue16DestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -159,7 +159,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse16(object a, System.Windows.Forms.MouseEventArgs b)
+        private void hue16TextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (hue16TextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -169,7 +169,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse17(object a, System.Windows.Forms.MouseEventArgs b)
+        private void hue16DirectionTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (hue16DirectionTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -179,7 +179,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse18(object a, System.Windows.Forms.MouseEventArgs b)
+        private void hue16TimeTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (hue16TimeTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -189,7 +189,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse19(object a, System.Windows.Forms.MouseEventArgs b)
+        private void imageNotifyAddressTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (imageNotifyAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -199,7 +199,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse20(object a, System.Windows.Forms.MouseEventArgs b)
+        private void imageNotifySourceEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (imageNotifySourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -209,7 +209,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse21(object a, System.Windows.Forms.MouseEventArgs b)
+        private void imageNotifyDestinationEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (imageNotifyDestinationEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -219,7 +219,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse22(object a, System.Windows.Forms.MouseEventArgs b)
+        private void imageNotifyVersionTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (imageNotifyVersionTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -229,7 +229,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse23(object a, System.Windows.Forms.MouseEventArgs b)
+        private void imageNotifyImageTypeTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (imageNotifyImageTypeTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -239,7 +239,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse24(object a, System.Windows.Forms.MouseEventArgs b)
+        private void imageNotifyManufacturerIdTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (imageNotifyManufacturerIdTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -249,7 +249,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse25(object a, System.Windows.Forms.MouseEventArgs b)
+        private void imageNotifyQueryJitterTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (imageNotifyQueryJitterTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -259,7 +259,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse26(object a, System.Windows.Forms.MouseEventArgs b)
+        private void setWaitForDataAddressTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (setWaitForDataAddressTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -269,7 +269,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse27(object a, System.Windows.Forms.MouseEventArgs b)
+        private void setWaitForDataSourceEndpointTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (setWaitForDataSourceEndpointTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -279,7 +279,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse28(object a, System.Windows.Forms.MouseEventArgs b)
+        private void setWaitForDataCurrentTimeTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (setWaitForDataCurrentTimeTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -289,7 +289,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse29(object a, System.Windows.Forms.MouseEventArgs b)
+        private void setWaitForDataRequestTimeTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (setWaitForDataRequestTimeTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -299,7 +299,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse30(object a, System.Windows.Forms.MouseEventArgs b)
+        private void setWaitForDataBlockDelayTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (setWaitForDataBlockDelayTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -309,7 +309,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ClearFieldOnMouse31(object a, System.Windows.Forms.MouseEventArgs b)
+        private void fastPollExpiryTextBox_MouseDown(object a, System.Windows.Forms.MouseEventArgs b)
         {
             if (fastPollExpiryTextBox.ForeColor != System.Drawing.Color.Black)
             {
@@ -349,7 +349,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTargetHint01(object a, System.EventArgs b)
+        private void managementLeaveTargetTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(managementLeaveTargetTextBox.Text))
             {
@@ -359,7 +359,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress64Hint01(object a, System.EventArgs b)
+        private void managementLeaveAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(managementLeaveAddressTextBox.Text))
             {
@@ -369,7 +369,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress64Hint02(object a, System.EventArgs b)
+        private void leaveAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(leaveAddressTextBox.Text))
             {
@@ -379,7 +379,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress64Hint03(object a, System.EventArgs b)
+        private void removeDeviceParentAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(removeDeviceParentAddressTextBox.Text))
             {
@@ -389,7 +389,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress64Hint04(object a, System.EventArgs b)
+        private void removeDeviceAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(removeDeviceAddressTextBox.Text))
             {
@@ -399,7 +399,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint01(object a, System.EventArgs b)
+        private void permitJoinAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(permitJoinAddressTextBox.Text))
             {
@@ -409,7 +409,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowIntervalHint01(object a, System.EventArgs b)
+        private void permitJoinIntervalTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(permitJoinIntervalTextBox.Text))
             {
@@ -419,7 +419,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint02(object a, System.EventArgs b)
+        private void matchDescriptorAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(matchDescriptorAddressTextBox.Text))
             {
@@ -429,7 +429,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowProfileHint2(object a, System.EventArgs b)
+        private void matchDescriptorProfileTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(matchDescriptorProfileTextBox.Text))
             {
@@ -449,7 +449,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowClustersHint01(object a, System.EventArgs b)
+        private void matchDescriptorInputClusterListTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(matchDescriptorInputClusterListTextBox.Text))
             {
@@ -469,7 +469,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowClustersHint02(object a, System.EventArgs b)
+        private void matchDescriptorOutputClusterListTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(matchDescriptorOutputClusterListTextBox.Text))
             {
@@ -479,7 +479,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTargetAddress64Hint01(object a, System.EventArgs b)
+        private void bindTargetAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(bindTargetAddressTextBox.Text))
             {
@@ -489,7 +489,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDstAddressHint01(object a, System.EventArgs b)
+        private void bindDestinationAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(bindDestinationAddressTextBox.Text))
             {
@@ -499,7 +499,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTargetEpHint01(object a, System.EventArgs b)
+        private void bindTargetEndpointTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(bindTargetEndpointTextBox.Text))
             {
@@ -519,7 +519,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDstEpHint01(object a, System.EventArgs b)
+        private void bindDestinationEndpointTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(bindDestinationEndpointTextBox.Text))
             {
@@ -529,7 +529,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTargetAddress64Hint02(object a, System.EventArgs b)
+        private void unbindTargetAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(unbindTargetAddressTextBox.Text))
             {
@@ -539,7 +539,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDstAddressHint02(object a, System.EventArgs b)
+        private void unbindDestinationAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(unbindDestinationAddressTextBox.Text))
             {
@@ -549,7 +549,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTargetEpHint02(object a, System.EventArgs b)
+        private void unbindTargetEndpointTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(unbindTargetEndpointTextBox.Text))
             {
@@ -559,7 +559,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowClusterHint02(object a, System.EventArgs b)
+        private void unbindClusterTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(unbindClusterTextBox.Text))
             {
@@ -569,7 +569,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDstEpHint02(object a, System.EventArgs b)
+        private void unbindDestinationEndpointTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(unbindDestinationEndpointTextBox.Text))
             {
@@ -579,7 +579,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint03(object a, System.EventArgs b)
+        private void activeEndpointsAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(activeEndpointsAddressTextBox.Text))
             {
@@ -589,7 +589,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTargetHint02(object a, System.EventArgs b)
+        private void ieeeAddressRequestTargetTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(ieeeAddressRequestTargetTextBox.Text))
             {
@@ -599,7 +599,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint04(object a, System.EventArgs b)
+        private void ieeeAddressRequestAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(ieeeAddressRequestAddressTextBox.Text))
             {
@@ -609,7 +609,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowStartIdxHint01(object a, System.EventArgs b)
+        private void ieeeAddressRequestStartIndexTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(ieeeAddressRequestStartIndexTextBox.Text))
             {
@@ -619,7 +619,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowTargetHint03(object a, System.EventArgs b)
+        private void nwkAddressRequestTargetTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(nwkAddressRequestTargetTextBox.Text))
             {
@@ -629,7 +629,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress64Hint05(object a, System.EventArgs b)
+        private void nwkAddressRequestAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(nwkAddressRequestAddressTextBox.Text))
             {
@@ -639,7 +639,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowStartIdxHint02(object a, System.EventArgs b)
+        private void nwkAddressRequestStartIndexTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(nwkAddressRequestStartIndexTextBox.Text))
             {
@@ -649,7 +649,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint05(object a, System.EventArgs b)
+        private void nodeDescriptorAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(nodeDescriptorAddressTextBox.Text))
             {
@@ -659,7 +659,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint06(object a, System.EventArgs b)
+        private void powerDescriptorAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(powerDescriptorAddressTextBox.Text))
             {
@@ -669,7 +669,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint07(object a, System.EventArgs b)
+        private void simpleDescriptorAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(simpleDescriptorAddressTextBox.Text))
             {
@@ -679,7 +679,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDstEpHint03(object a, System.EventArgs b)
+        private void simpleDescriptorDestinationEndpointTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(simpleDescriptorDestinationEndpointTextBox.Text))
             {
@@ -689,7 +689,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint08(object a, System.EventArgs b)
+        private void complexDescriptorAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(complexDescriptorAddressTextBox.Text))
             {
@@ -699,7 +699,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint09(object a, System.EventArgs b)
+        private void userDescriptorAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(userDescriptorAddressTextBox.Text))
             {
@@ -709,7 +709,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint10(object a, System.EventArgs b)
+        private void setUserDescriptorAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(setUserDescriptorAddressTextBox.Text))
             {
@@ -729,7 +729,7 @@ namespace RENTAVIA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowAddress16Hint11(object a, System.EventArgs b)
+        private void managementLqiAddressTextBox_Leave(object a, System.EventArgs b)
         {
             if (string.IsNullOrWhiteSpace(managementLqiAddressTextBox.Text))
             {

@@ -165,7 +165,7 @@ namespace RENTAVIA
         /// assigned.
         /// </summary>
         private ZtcFramer ztcFramer = null;
-        private StatusStrip statusStrip1;
+        private StatusStrip statusStrip;
         private ToolStripStatusLabel statusPortLabel;
         private ToolStripStatusLabel statusStateLabel;
         private TabControl mainTabControl;
@@ -406,7 +406,7 @@ namespace RENTAVIA
         private TextBox writeAttributeTypeTextBox;
         private TabPage otaTabPage;
         private Button button43;
-        private OpenFileDialog openFileDialog1;
+        private OpenFileDialog deviceConfigFileDialog;
         private TextBox otaManufacturerCodeTextBox;
         private Label otaManufacturerCodeLabel;
         private TextBox otaImageTypeTextBox;
@@ -467,7 +467,7 @@ namespace RENTAVIA
         private TextBox imageNotifyImageTypeTextBox;
         private TextBox imageNotifyManufacturerIdTextBox;
         private TextBox imageNotifyQueryJitterTextBox;
-        private ProgressBar progressBar1;
+        private ProgressBar otaProgressBar;
         private Label otaProgressLabel;
         private Label otaStatusLabel;
         private TextBox otaStatusTextBox;
@@ -636,7 +636,7 @@ namespace RENTAVIA
         /// can set error marks through it.
         /// </summary>
         internal ErrorProvider ErrorNotifier;
-        private SplitContainer splitContainer1;
+        private SplitContainer mainSplitContainer;
         private Button userDescriptorButton;
         private ComboBox ModeSelector;
         #endregion
