@@ -30,8 +30,8 @@ namespace TestTool.Tests
         {
             ZtcFramerTests.MemoryRawDataServer server = new ZtcFramerTests.MemoryRawDataServer();
             ZtcEventBridge bridge = new ZtcEventBridge(new ZtcFramer(server));
-            u3lVuWcJxGhgtedkrEM.NetworkUpdateRequestData request = new u3lVuWcJxGhgtedkrEM.NetworkUpdateRequestData { DestAddress = 0x1234, ScanChannels = 0x07FFF800, ScanDuration = 5 };
-            request.AddParameter = (yQQo2nSPqXm1uNOtS2M.AdditionalParameterType)2;
+            NetworkUpdateRequestMessages.NetworkUpdateRequestData request = new NetworkUpdateRequestMessages.NetworkUpdateRequestData { DestAddress = 0x1234, ScanChannels = 0x07FFF800, ScanDuration = 5 };
+            request.AddParameter = (AdditionalParameterTypes.AdditionalParameterType)2;
             request.AddedParameters.ScanCount = 9;
             request.AddedParameters.NwkUpdateId = 8;
             request.AddedParameters.NwkUpdateIdAndNwkManagerAddr.NwkUpdateId = 7;

@@ -36,7 +36,7 @@ internal partial class ZtcEventBridge {
     /// Handlers are kept in eventSet under one key per event, so adding and removing a handler must
     /// both use DataRequestedKey.
     /// </summary>
-    public event EventHandler<Shipping3.ShippingEventArgs> DataRequested {
+    public event EventHandler<DataRequestedEvents.DataRequestedEventArgs> DataRequested {
         add { this.eventSet.Add(DataRequestedKey, value); }
         remove { this.eventSet.Remove(DataRequestedKey, value); }
     }
@@ -45,7 +45,7 @@ internal partial class ZtcEventBridge {
     /// Subclasses can override this to act before or instead of raising; calling the base version
     /// is what reaches the subscribers.
     /// </summary>
-    protected virtual void OnDataRequested(Shipping3.ShippingEventArgs args)
+    protected virtual void OnDataRequested(DataRequestedEvents.DataRequestedEventArgs args)
     {
         this.eventSet.Raise(DataRequestedKey, this, args);
     }
@@ -68,7 +68,7 @@ internal partial class ZtcEventBridge {
         request.APDU = packet.GetParamValueAsByteArray("APDU");
         // The event fires only after every field is read, so subscribers never see a partly filled
         // request.
-        OnDataRequested(new Shipping3.ShippingEventArgs(request));
+        OnDataRequested(new DataRequestedEvents.DataRequestedEventArgs(request));
     }
 
     internal void SendStatusNotification(StatusNotificationArgs args)
@@ -133,12 +133,12 @@ internal partial class ZtcEventBridge {
         Framer.Send(112, 181, packet.GetBytes());
     }
 
-    public event EventHandler<Tickets4.TicketEventArgs> ConnectControlUpdated {
+    public event EventHandler<ConnectControlUpdatedEvents.ConnectControlUpdatedEventArgs> ConnectControlUpdated {
         add { this.eventSet.Add(ConnectControlUpdatedKey, value); }
         remove { this.eventSet.Remove(ConnectControlUpdatedKey, value); }
     }
 
-    protected virtual void OnConnectControlUpdated(Tickets4.TicketEventArgs args)
+    protected virtual void OnConnectControlUpdated(ConnectControlUpdatedEvents.ConnectControlUpdatedEventArgs args)
     {
         this.eventSet.Raise(ConnectControlUpdatedKey, this, args);
     }
@@ -157,7 +157,7 @@ internal partial class ZtcEventBridge {
         update.IdleTimeout = packet.GetParamValueAsUInt16("IdleTimeout");
         update.ManagerTargetAddress = packet.GetParamValueAsUInt64("ManagerTargetAddress");
         update.ManagerEndpoint = packet.GetParamValueAsByte("ManagerEndpoint");
-        OnConnectControlUpdated(new Tickets4.TicketEventArgs(update));
+        OnConnectControlUpdated(new ConnectControlUpdatedEvents.ConnectControlUpdatedEventArgs(update));
     }
 
     internal void SendManagerAddress(ManagerAddressArgs args)
@@ -176,12 +176,12 @@ internal partial class ZtcEventBridge {
         Framer.Send(112, 182, packet.GetBytes());
     }
 
-    public event EventHandler<Tracking.TrackingEventArgs> ManagerAddressChanged {
+    public event EventHandler<ManagerAddressChangedEvents.ManagerAddressChangedEventArgs> ManagerAddressChanged {
         add { this.eventSet.Add(ManagerAddressChangedKey, value); }
         remove { this.eventSet.Remove(ManagerAddressChangedKey, value); }
     }
 
-    protected virtual void OnManagerAddressChanged(Tracking.TrackingEventArgs args)
+    protected virtual void OnManagerAddressChanged(ManagerAddressChangedEvents.ManagerAddressChangedEventArgs args)
     {
         this.eventSet.Raise(ManagerAddressChangedKey, this, args);
     }
@@ -197,7 +197,7 @@ internal partial class ZtcEventBridge {
         address.TxOptions = packet.GetParamValueAsByte("TxOptions");
         address.Radius = packet.GetParamValueAsByte("Radius");
         address.ManagerAddress = packet.GetParamValueAsUInt64("ManagerAddress");
-        OnManagerAddressChanged(new Tracking.TrackingEventArgs(address));
+        OnManagerAddressChanged(new ManagerAddressChangedEvents.ManagerAddressChangedEventArgs(address));
     }
 
     /// <summary>
@@ -244,12 +244,12 @@ internal partial class ZtcEventBridge {
         Framer.Send(182, 128, packet.GetBytes());
     }
 
-    public event EventHandler<Vault.VaultEventArgs> FragmentPresenceChanged {
+    public event EventHandler<FragmentPresenceChangedEvents.FragmentPresenceChangedEventArgs> FragmentPresenceChanged {
         add { this.eventSet.Add(FragmentPresenceChangedKey, value); }
         remove { this.eventSet.Remove(FragmentPresenceChangedKey, value); }
     }
 
-    protected virtual void OnFragmentPresenceChanged(Vault.VaultEventArgs args)
+    protected virtual void OnFragmentPresenceChanged(FragmentPresenceChangedEvents.FragmentPresenceChangedEventArgs args)
     {
         this.eventSet.Raise(FragmentPresenceChangedKey, this, args);
     }
@@ -259,7 +259,7 @@ internal partial class ZtcEventBridge {
         FragmentPresenceArgs presence = new FragmentPresenceArgs();
         presence.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent");
         presence.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
-        OnFragmentPresenceChanged(new Vault.VaultEventArgs(presence));
+        OnFragmentPresenceChanged(new FragmentPresenceChangedEvents.FragmentPresenceChangedEventArgs(presence));
     }
 
     internal void SendHandleChange(Balance args)
@@ -274,12 +274,12 @@ internal partial class ZtcEventBridge {
         Framer.Send(182, 129, packet.GetBytes());
     }
 
-    public event EventHandler<Wallet.WalletEventArgs> HandleChanged {
+    public event EventHandler<HandleChangedEvents.HandleChangedEventArgs> HandleChanged {
         add { this.eventSet.Add(HandleChangedKey, value); }
         remove { this.eventSet.Remove(HandleChangedKey, value); }
     }
 
-    protected virtual void OnHandleChanged(Wallet.WalletEventArgs args)
+    protected virtual void OnHandleChanged(HandleChangedEvents.HandleChangedEventArgs args)
     {
         this.eventSet.Raise(HandleChangedKey, this, args);
     }
@@ -291,7 +291,7 @@ internal partial class ZtcEventBridge {
         change.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
         change.OldHandle = packet.GetParamValueAsUInt16("OldHandle");
         change.NewHandle = packet.GetParamValueAsUInt16("NewHandle");
-        OnHandleChanged(new Wallet.WalletEventArgs(change));
+        OnHandleChanged(new HandleChangedEvents.HandleChangedEventArgs(change));
     }
 
     internal void SendObjectHandle(ObjectHandleArgs args)
@@ -303,12 +303,12 @@ internal partial class ZtcEventBridge {
         Framer.Send(182, 130, packet.GetBytes());
     }
 
-    public event EventHandler<Warehouse2.WarehouseEventArgs> ObjectHandleChanged {
+    public event EventHandler<ObjectHandleChangedEvents.ObjectHandleChangedEventArgs> ObjectHandleChanged {
         add { this.eventSet.Add(ObjectHandleChangedKey, value); }
         remove { this.eventSet.Remove(ObjectHandleChangedKey, value); }
     }
 
-    protected virtual void OnObjectHandleChanged(Warehouse2.WarehouseEventArgs args)
+    protected virtual void OnObjectHandleChanged(ObjectHandleChangedEvents.ObjectHandleChangedEventArgs args)
     {
         this.eventSet.Raise(ObjectHandleChangedKey, this, args);
     }
@@ -319,7 +319,7 @@ internal partial class ZtcEventBridge {
         handle.NextFragmentPresent = packet.GetParamValueAsByte("NextFragmentPresent");
         handle.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
         handle.ObjHandle = packet.GetParamValueAsUInt16("ObjHandle");
-        OnObjectHandleChanged(new Warehouse2.WarehouseEventArgs(handle));
+        OnObjectHandleChanged(new ObjectHandleChangedEvents.ObjectHandleChangedEventArgs(handle));
     }
 
     internal void SendAttributeRequest(AttributeRequestArgs args)
@@ -332,12 +332,12 @@ internal partial class ZtcEventBridge {
         Framer.Send(182, 131, packet.GetBytes());
     }
 
-    public event EventHandler<Audit.AuditEventArgs> AttributeRequested {
+    public event EventHandler<AttributeRequestedEvents.AttributeRequestedEventArgs> AttributeRequested {
         add { this.eventSet.Add(AttributeRequestedKey, value); }
         remove { this.eventSet.Remove(AttributeRequestedKey, value); }
     }
 
-    protected virtual void OnAttributeRequested(Audit.AuditEventArgs args)
+    protected virtual void OnAttributeRequested(AttributeRequestedEvents.AttributeRequestedEventArgs args)
     {
         this.eventSet.Raise(AttributeRequestedKey, this, args);
     }
@@ -349,7 +349,7 @@ internal partial class ZtcEventBridge {
         request.DstEndPoint = packet.GetParamValueAsByte("DstEndPoint");
         request.ObjHandle = packet.GetParamValueAsUInt16("ObjHandle");
         request.AttrType = packet.GetParamValueAsUInt16("AttrType");
-        OnAttributeRequested(new Audit.AuditEventArgs(request));
+        OnAttributeRequested(new AttributeRequestedEvents.AttributeRequestedEventArgs(request));
     }
 
     internal void SendAttributeValue(AttributeValueArgs args)
@@ -409,12 +409,12 @@ internal partial class ZtcEventBridge {
         Framer.Send(182, 133, packet.GetBytes());
     }
 
-    public event EventHandler<Dispatch.DispatchEventArgs> EnabledChanged {
+    public event EventHandler<EnabledChangedEvents.EnabledChangedEventArgs> EnabledChanged {
         add { this.eventSet.Add(EnabledChangedKey, value); }
         remove { this.eventSet.Remove(EnabledChangedKey, value); }
     }
 
-    protected virtual void OnEnabledChanged(Dispatch.DispatchEventArgs args)
+    protected virtual void OnEnabledChanged(EnabledChangedEvents.EnabledChangedEventArgs args)
     {
         this.eventSet.Raise(EnabledChangedKey, this, args);
     }

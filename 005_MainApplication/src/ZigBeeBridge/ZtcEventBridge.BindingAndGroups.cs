@@ -12,12 +12,12 @@ protected virtual void OnFragAckMaskChanged(App.Events.Group18.PayloadEventArgs1
             { eventSet.Raise(FragAckMaskKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleFragAckMask(ElteTec.Ztc.ZtcDataPacket a)  {
-            JrPxNPE04NE31eT9D7P.FragAckMaskPayload evt =  new JrPxNPE04NE31eT9D7P.FragAckMaskPayload();
+            FragAckMaskMessages.FragAckMaskPayload evt =  new FragAckMaskMessages.FragAckMaskPayload();
 				evt.FragAckMask = a.GetParamValueAsByte("fragAckMask");
 			OnFragAckMaskChanged(new App.Events.Group18.PayloadEventArgs18(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendMaxLen(IpV93gEkPxeTk6n7DBI.MaxLenPayload a) {
+internal void SendMaxLen(MaxLenMessages.MaxLenPayload a) {
             // A fresh packet comes from the catalog on every call, so no state from an earlier
             // send carries over.
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().MaxLenFrame.GetNewZtcPacket();
@@ -39,12 +39,12 @@ internal void SendMaxLen(IpV93gEkPxeTk6n7DBI.MaxLenPayload a) {
             { eventSet.Raise(MaxLenKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleMaxLen(ElteTec.Ztc.ZtcDataPacket a)  {
-            IpV93gEkPxeTk6n7DBI.MaxLenPayload evt =  new IpV93gEkPxeTk6n7DBI.MaxLenPayload();
+            MaxLenMessages.MaxLenPayload evt =  new MaxLenMessages.MaxLenPayload();
 				evt.MaxLen = a.GetParamValueAsByte("maxLen");
 			OnMaxLenChanged(new App.Events.Group19.PayloadEventArgs19(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendWindowSize(mYoLXREHvQgDahtmMxZ.Payload20 a) {
+internal void SendWindowSize(WindowSizePayloads.Payload20 a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().WindowSizeFrame.GetNewZtcPacket();
 			pkt.SetParamValueAsByte("windowSize", a.WindowSize);
 				Framer.Send((UInt16)156, (UInt16)20, pkt.GetBytes());
@@ -60,12 +60,12 @@ internal void SendWindowSize(mYoLXREHvQgDahtmMxZ.Payload20 a) {
             { eventSet.Raise(WindowSizeKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleWindowSize(ElteTec.Ztc.ZtcDataPacket a)  {
-            mYoLXREHvQgDahtmMxZ.Payload20 evt =  new mYoLXREHvQgDahtmMxZ.Payload20();
+            WindowSizePayloads.Payload20 evt =  new WindowSizePayloads.Payload20();
 				evt.WindowSize = a.GetParamValueAsByte("windowSize");
 			OnWindowSizeChanged(new App.Events.Group20.PayloadEventArgs20(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendInterframeDelay(qESxq3E5HYgVEGyfW8K.InterframeDelayPayload a) {
+internal void SendInterframeDelay(InterframeDelayMessages.InterframeDelayPayload a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().InterframeDelayFrame.GetNewZtcPacket();
 			pkt.SetParamValueAsByte("interframeDelay", a.InterframeDelay);
 				Framer.Send((UInt16)156, (UInt16)21, pkt.GetBytes());
@@ -81,12 +81,12 @@ internal void SendInterframeDelay(qESxq3E5HYgVEGyfW8K.InterframeDelayPayload a) 
             { eventSet.Raise(InterframeDelayChangedKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleInterframeDelay(ElteTec.Ztc.ZtcDataPacket a)  {
-            qESxq3E5HYgVEGyfW8K.InterframeDelayPayload evt =  new qESxq3E5HYgVEGyfW8K.InterframeDelayPayload();
+            InterframeDelayMessages.InterframeDelayPayload evt =  new InterframeDelayMessages.InterframeDelayPayload();
 				evt.InterframeDelay = a.GetParamValueAsByte("interframeDelay");
 			OnInterframeDelayChanged(new App.Events.Group21.PayloadEventArgs21(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendBind(KiSKkiE8HRbKqdBvuLQ.BindingPayload a) {
+internal void SendBind(BindingMessages.BindingPayload a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().BindFrame99_00.GetNewZtcPacket();
 			// Parameter names must match the spelling in the frame catalog exactly, including
 			// case. The order of Set calls does not set the byte order, because the packet lays
@@ -114,7 +114,7 @@ internal void SendBind(KiSKkiE8HRbKqdBvuLQ.BindingPayload a) {
             { eventSet.Raise(BindingChangedKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleBinding(ElteTec.Ztc.ZtcDataPacket a)  {
-            KiSKkiE8HRbKqdBvuLQ.BindingPayload evt =  new KiSKkiE8HRbKqdBvuLQ.BindingPayload();
+            BindingMessages.BindingPayload evt =  new BindingMessages.BindingPayload();
 				evt.SrcAddr = a.GetParamValueAsUInt64("SrcAddr");
 				evt.SrcEndPoint = a.GetParamValueAsByte("SrcEndPoint");
 				evt.ClusterId = a.GetParamValueAsUInt16("ClusterId");
@@ -124,7 +124,7 @@ protected  void HandleBinding(ElteTec.Ztc.ZtcDataPacket a)  {
 			OnBindingChanged(new App.Events.Group22.PayloadEventArgs22(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendUnbind(it.Payload23 a) {
+internal void SendUnbind(BindingRemovedMessages.Payload23 a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().UnbindFrame99_09.GetNewZtcPacket();
 			pkt.SetParamValueAsUInt64("SrcAddr", a.SrcAddr);
 			pkt.SetParamValueAsByte("SrcEndPoint", a.SrcEndPoint);
@@ -145,7 +145,7 @@ internal void SendUnbind(it.Payload23 a) {
             { eventSet.Raise(BindingRemovedKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleBindingRemoved(ElteTec.Ztc.ZtcDataPacket a)  {
-            it.Payload23 evt =  new it.Payload23();
+            BindingRemovedMessages.Payload23 evt =  new BindingRemovedMessages.Payload23();
 				evt.SrcAddr = a.GetParamValueAsUInt64("SrcAddr");
 				evt.SrcEndPoint = a.GetParamValueAsByte("SrcEndPoint");
 				evt.ClusterId = a.GetParamValueAsUInt16("ClusterId");
@@ -155,7 +155,7 @@ protected  void HandleBindingRemoved(ElteTec.Ztc.ZtcDataPacket a)  {
 			OnBindingRemoved(new App.Events.Group23.PayloadEventArgs23(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendAddGroup(Rq488QEVRjmb9dH2cRD.GroupAddPayload a) {
+internal void SendAddGroup(GroupAddedMessages.GroupAddPayload a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().AddGroupFrame.GetNewZtcPacket();
 			// GroupId is 16 bits and EndPoint is 8 bits. Values above those widths must be
 			// narrowed by the caller, because the payload types fix them.
@@ -174,13 +174,13 @@ internal void SendAddGroup(Rq488QEVRjmb9dH2cRD.GroupAddPayload a) {
             { eventSet.Raise(GroupAddedKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleGroupAdded(ElteTec.Ztc.ZtcDataPacket a)  {
-            Rq488QEVRjmb9dH2cRD.GroupAddPayload evt =  new Rq488QEVRjmb9dH2cRD.GroupAddPayload();
+            GroupAddedMessages.GroupAddPayload evt =  new GroupAddedMessages.GroupAddPayload();
 				evt.GroupId = a.GetParamValueAsUInt16("GroupId");
 				evt.EndPoint = a.GetParamValueAsByte("EndPoint");
 			OnGroupAdded(new App.Events.Group24.PayloadEventArgs24(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendRemoveGroup(iY6qscEdMXEuwIqU6q6.GroupRemovePayload a) {
+internal void SendRemoveGroup(GroupRemovedMessages.GroupRemovePayload a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().RemoveGroupFrame.GetNewZtcPacket();
 			pkt.SetParamValueAsUInt16("GroupId", a.GroupId);
 			pkt.SetParamValueAsByte("EndPoint", a.EndPoint);
@@ -197,13 +197,13 @@ internal void SendRemoveGroup(iY6qscEdMXEuwIqU6q6.GroupRemovePayload a) {
             { eventSet.Raise(GroupRemovedKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleGroupRemoved(ElteTec.Ztc.ZtcDataPacket a)  {
-            iY6qscEdMXEuwIqU6q6.GroupRemovePayload evt =  new iY6qscEdMXEuwIqU6q6.GroupRemovePayload();
+            GroupRemovedMessages.GroupRemovePayload evt =  new GroupRemovedMessages.GroupRemovePayload();
 				evt.GroupId = a.GetParamValueAsUInt16("GroupId");
 				evt.EndPoint = a.GetParamValueAsByte("EndPoint");
 			OnGroupRemoved(new App.Events.Group25.PayloadEventArgs25(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendEndPoint(bTuPIMEnULWAQRVA4DE.EndPointPayload a) {
+internal void SendEndPoint(EndPointPayloads.EndPointPayload a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().EndPointFrame.GetNewZtcPacket();
 			pkt.SetParamValueAsByte("EndPoint", a.EndPoint);
 				Framer.Send((UInt16)153, (UInt16)234, pkt.GetBytes());
@@ -219,12 +219,12 @@ internal void SendEndPoint(bTuPIMEnULWAQRVA4DE.EndPointPayload a) {
             { eventSet.Raise(EndPointKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleEndPoint(ElteTec.Ztc.ZtcDataPacket a)  {
-            bTuPIMEnULWAQRVA4DE.EndPointPayload evt =  new bTuPIMEnULWAQRVA4DE.EndPointPayload();
+            EndPointPayloads.EndPointPayload evt =  new EndPointPayloads.EndPointPayload();
 				evt.EndPoint = a.GetParamValueAsByte("EndPoint");
 			OnEndPointChanged(new App.Events.Group26.PayloadEventArgs26(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendKeyEstablishment(ZyksDLEu8pQ2UblEKj3.KeyEstablishmentPayload a) {
+internal void SendKeyEstablishment(KeyEstablishmentPayloads.KeyEstablishmentPayload a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().KeyEstablishmentFrame.GetNewZtcPacket();
 			pkt.SetParamValueAsUInt64("ResponderAddress", a.ResponderAddress);
 			// The enum is narrowed to a byte for the wire, which assumes every member fits in
@@ -245,19 +245,19 @@ internal void SendKeyEstablishment(ZyksDLEu8pQ2UblEKj3.KeyEstablishmentPayload a
             { eventSet.Raise(KeyEstablishmentRequestedKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleKeyEstablishment(ElteTec.Ztc.ZtcDataPacket a)  {
-            ZyksDLEu8pQ2UblEKj3.KeyEstablishmentPayload evt =  new ZyksDLEu8pQ2UblEKj3.KeyEstablishmentPayload();
+            KeyEstablishmentPayloads.KeyEstablishmentPayload evt =  new KeyEstablishmentPayloads.KeyEstablishmentPayload();
 				evt.ResponderAddress = a.GetParamValueAsUInt64("ResponderAddress");
 				// The byte is cast to the enum without a range check. A value the enum does not
 				// define still reaches subscribers as a numeric enum value and is not rejected.
-				evt.UseParent = (ik.UseParentFlag) a.GetParamValueAsByte("UseParent");
+				evt.UseParent = (UseParentFlags.UseParentFlag) a.GetParamValueAsByte("UseParent");
 				evt.ResponderParentAddress = a.GetParamValueAsUInt64("ResponderParentAddress");
 				// Same unchecked enum cast as UseParent: an unknown method byte passes through
 				// unchanged.
-				evt.KeyEstablishmentMethod = (PDZTiESkXW3AZdJcJu7.KeyEstablishmentMethod) a.GetParamValueAsByte("KeyEstablishmentMethod");
+				evt.KeyEstablishmentMethod = (KeyEstablishmentMethods.KeyEstablishmentMethod) a.GetParamValueAsByte("KeyEstablishmentMethod");
 			OnKeyEstablishmentRequested(new App.Events.Group27.PayloadEventArgs27(evt));
 		}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendDeviceAnnounce(PRAfkqEP4pQerRX8mfA.DeviceAnnouncePayload a) {
+internal void SendDeviceAnnounce(DeviceAnnouncePayloads.DeviceAnnouncePayload a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().DeviceAnnounceFrame99_F3.GetNewZtcPacket();
 			// DestAddress and DeviceAddress are both 64-bit. DeviceShortAddress carries the 16-bit
 			// form separately.
@@ -278,13 +278,13 @@ internal void SendDeviceAnnounce(PRAfkqEP4pQerRX8mfA.DeviceAnnouncePayload a) {
             { eventSet.Raise(DeviceAnnouncedKey, this, a); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected  void HandleDeviceAnnounce3(ElteTec.Ztc.ZtcDataPacket a)  {
-            PRAfkqEP4pQerRX8mfA.DeviceAnnouncePayload evt =  new PRAfkqEP4pQerRX8mfA.DeviceAnnouncePayload();
+            DeviceAnnouncePayloads.DeviceAnnouncePayload evt =  new DeviceAnnouncePayloads.DeviceAnnouncePayload();
 				evt.DestAddress = a.GetParamValueAsUInt64("DestAddress");
 				evt.DeviceAddress = a.GetParamValueAsUInt64("DeviceAddress");
 				evt.DeviceShortAddress = a.GetParamValueAsUInt16("DeviceShortAddress");
 				// The Status byte becomes a DeviceStatus without validation, so handlers must
 				// allow for values outside the named members.
-				evt.Status = (Nnai3jSHHQmRVMQjLn0.DeviceStatus) a.GetParamValueAsByte("Status");
+				evt.Status = (AnnouncedDeviceStatuses.DeviceStatus) a.GetParamValueAsByte("Status");
 			OnDeviceAnnounced(new App.Events.Group28.PayloadEventArgs28(evt));
 		}
 			/// <summary>
@@ -294,7 +294,7 @@ protected  void HandleDeviceAnnounce3(ElteTec.Ztc.ZtcDataPacket a)  {
 			/// for the other three, and KeyType alone tells the stack which one applies.
 			/// </summary>
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-internal void SendSecurityKeys(x9CjjGENyowh1xJ5oi6.Payload29 a) {
+internal void SendSecurityKeys(SecurityKeyTableMessages.Payload29 a) {
             ElteTec.Ztc.ZtcDataPacket pkt = FrameSpecs.FrameCatalog.GetInstance().SecurityKeysFrame.GetNewZtcPacket();
 			pkt.SetParamValueAsByte("KeyType", (byte) a.KeyType);
 			pkt.SetParamValueAsUInt64("TrustcentermasterKeyDestAddress", a.KeyData.TrustCenterMasterKey.DestAddress);

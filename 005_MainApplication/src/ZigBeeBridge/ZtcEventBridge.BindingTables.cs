@@ -330,7 +330,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for a received request frame.
         /// </summary>
-        public event EventHandler<Requests2.RequestEventArgs> RequestReceived
+        public event EventHandler<RequestReceivedEvents.RequestReceivedEventArgs> RequestReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(ZtcEventKey170, value); }
@@ -341,9 +341,9 @@ namespace ZigBeeBridge
         /// <summary>
         /// Raises RequestReceived event.
         /// </summary>
-        /// <param name="a"><see cref="Requests2.RequestEventArgs"/> instance containing param.</param>
+        /// <param name="a"><see cref="RequestReceivedEvents.RequestReceivedEventArgs"/> instance containing param.</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnRequestReceived(Requests2.RequestEventArgs a)
+        protected virtual void OnRequestReceived(RequestReceivedEvents.RequestReceivedEventArgs a)
         {
             eventSet.Raise(ZtcEventKey170, this, a);
         }
@@ -365,7 +365,7 @@ namespace ZigBeeBridge
             b.DstAddrMode = a.GetParamValueAsByte("DstAddrMode");
             b.DstAddress = a.GetParamValueAsUInt64("DstAddr");
             b.DstEndpoint = a.GetParamValueAsByte("DstEndPoint");
-            OnRequestReceived(new Requests2.RequestEventArgs(b));
+            OnRequestReceived(new RequestReceivedEvents.RequestReceivedEventArgs(b));
         }
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for a received session frame.
         /// </summary>
-        public event EventHandler<Sessions4.SessionEventArgs> SessionReceived
+        public event EventHandler<SessionReceivedEvents.SessionReceivedEventArgs> SessionReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(ZtcEventKey172, value); }
@@ -463,9 +463,9 @@ namespace ZigBeeBridge
         /// <summary>
         /// Raises SessionReceived event.
         /// </summary>
-        /// <param name="a"><see cref="Sessions4.SessionEventArgs"/> instance containing param.</param>
+        /// <param name="a"><see cref="SessionReceivedEvents.SessionReceivedEventArgs"/> instance containing param.</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnSessionReceived(Sessions4.SessionEventArgs a)
+        protected virtual void OnSessionReceived(SessionReceivedEvents.SessionReceivedEventArgs a)
         {
             eventSet.Raise(ZtcEventKey172, this, a);
         }
@@ -481,7 +481,7 @@ namespace ZigBeeBridge
             SessionData b = new SessionData();
             b.DestAddress = a.GetParamValueAsUInt16("DestAddress");
             b.StartIndex = a.GetParamValueAsUInt16("StartIndex");
-            OnSessionReceived(new Sessions4.SessionEventArgs(b));
+            OnSessionReceived(new SessionReceivedEvents.SessionReceivedEventArgs(b));
         }
 
         /// <summary>
@@ -510,7 +510,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for a received token frame.
         /// </summary>
-        public event EventHandler<Tokens2.TokenEventArgs> TokenReceived
+        public event EventHandler<TokenReceivedEvents.TokenReceivedEventArgs> TokenReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(ZtcEventKey173, value); }
@@ -521,9 +521,9 @@ namespace ZigBeeBridge
         /// <summary>
         /// Raises TokenReceived event.
         /// </summary>
-        /// <param name="a"><see cref="Tokens2.TokenEventArgs"/> instance containing param.</param>
+        /// <param name="a"><see cref="TokenReceivedEvents.TokenReceivedEventArgs"/> instance containing param.</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnTokenReceived(Tokens2.TokenEventArgs a)
+        protected virtual void OnTokenReceived(TokenReceivedEvents.TokenReceivedEventArgs a)
         {
             eventSet.Raise(ZtcEventKey173, this, a);
         }
@@ -543,7 +543,7 @@ namespace ZigBeeBridge
             b.StartIndex = a.GetParamValueAsUInt16("StartIndex");
             b.SourceTableListCount = a.GetParamValueAsUInt16("SourceTableListCount");
             b.SourceTableList = a.GetParamValueAsUInt64Array("SourceTableList");
-            OnTokenReceived(new Tokens2.TokenEventArgs(b));
+            OnTokenReceived(new TokenReceivedEvents.TokenReceivedEventArgs(b));
         }
 
         /// <summary>

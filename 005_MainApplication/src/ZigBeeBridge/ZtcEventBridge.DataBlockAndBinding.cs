@@ -9,7 +9,7 @@ namespace ZigBeeBridge {
 		/// Handlers live in the shared eventSet under a per-event key rather than in a delegate
 		/// field, so add, remove and Raise must all use the same key.
 		/// </summary>
-		public event EventHandler<App.Frames2.FrameEventArgs> DataBlock {
+		public event EventHandler<DataBlockEvents.DataBlockEventArgs> DataBlock {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(DataBlockKey, value);
@@ -21,7 +21,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendDataBlock(dv.DataBlockMessage a) {
+		internal void SendDataBlock(DataBlockMessages.DataBlockMessage a) {
 			// Field names passed to SetParamValueAs* must match the names in the catalog entry
 			// exactly, and the setter type must match the field width declared there.
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().DataBlockFrame.GetNewZtcPacket();
@@ -40,7 +40,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseDataBlock(App.Frames2.FrameEventArgs a) {
+		protected virtual void RaiseDataBlock(DataBlockEvents.DataBlockEventArgs a) {
 			eventSet.Raise (DataBlockKey, this, a);
 		}
 
@@ -48,17 +48,17 @@ namespace ZigBeeBridge {
 		protected void ParseDataBlock(ElteTec.Ztc.ZtcDataPacket a) {
 			// Each Parse method mirrors its Send method field for field, reading the same names
 			// with the same widths, so a field added to one side must be added to the other.
-			dv.DataBlockMessage b = new dv.DataBlockMessage ();
+			DataBlockMessages.DataBlockMessage b = new DataBlockMessages.DataBlockMessage ();
 			b.BlockNumber = a.GetParamValueAsByte ("BlockNumber");
 			b.MoreBlocks = a.GetParamValueAsByte ("MoreBlocks");
 			b.DataLen = a.GetParamValueAsByte ("iDataLen");
 			b.PData = a.GetParamValueAsByteArray ("pData");
 			// The event fires synchronously on whatever thread called Parse; handlers that touch
 			// Windows Forms controls must marshal to the UI thread themselves.
-			RaiseDataBlock (new App.Frames2.FrameEventArgs(b));
+			RaiseDataBlock (new DataBlockEvents.DataBlockEventArgs(b));
 		}
 
-		public event EventHandler<App.Segments.SegmentEventArgs> AssignedConfirm {
+		public event EventHandler<AssignedConfirmEvents.AssignedConfirmEventArgs> AssignedConfirm {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(AssignedConfirmKey, value);
@@ -70,25 +70,25 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendAssignedConfirm(py1RKiyPThHKwFrmZTu.AssignedConfirmMessage a) {
+		internal void SendAssignedConfirm(AssignedConfirmMessages.AssignedConfirmMessage a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().AssignedConfirmFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("AssignedConfirmID", a.AssignedConfirmID);
 			Framer.Send(157, 3, b.GetBytes());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseAssignedConfirm(App.Segments.SegmentEventArgs a) {
+		protected virtual void RaiseAssignedConfirm(AssignedConfirmEvents.AssignedConfirmEventArgs a) {
 			eventSet.Raise (AssignedConfirmKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseAssignedConfirm(ElteTec.Ztc.ZtcDataPacket a) {
-			py1RKiyPThHKwFrmZTu.AssignedConfirmMessage b = new py1RKiyPThHKwFrmZTu.AssignedConfirmMessage ();
+			AssignedConfirmMessages.AssignedConfirmMessage b = new AssignedConfirmMessages.AssignedConfirmMessage ();
 			b.AssignedConfirmID = a.GetParamValueAsByte ("AssignedConfirmID");
-			RaiseAssignedConfirm (new App.Segments.SegmentEventArgs(b));
+			RaiseAssignedConfirm (new AssignedConfirmEvents.AssignedConfirmEventArgs(b));
 		}
 
-		public event EventHandler<App.Packets2.PacketEventArgs> DeviceStatus {
+		public event EventHandler<DeviceStatusEvents.DeviceStatusEventArgs> DeviceStatus {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(mroas8HAF89, value);
@@ -100,7 +100,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendDeviceStatus(Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage a) {
+		internal void SendDeviceStatus(DeviceStatusMessages.DeviceStatusMessage a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().DeviceStatusFrame.GetNewZtcPacket();
 			// The status enum is cast down to a byte on the wire; enum values above 255 would be
 			// truncated silently.
@@ -109,20 +109,20 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseDeviceStatus(App.Packets2.PacketEventArgs a) {
+		protected virtual void RaiseDeviceStatus(DeviceStatusEvents.DeviceStatusEventArgs a) {
 			eventSet.Raise (mroas8HAF89, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseDeviceStatus(ElteTec.Ztc.ZtcDataPacket a) {
-			Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage b = new Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage ();
+			DeviceStatusMessages.DeviceStatusMessage b = new DeviceStatusMessages.DeviceStatusMessage ();
 			// The raw byte is cast straight to the enum with no range check, so a byte the enum
 			// does not name still arrives as a numeric value.
-			b.Status = (b3yjkU9c2h399RRRZyt.DeviceStatusCode)a.GetParamValueAsByte ("Status");
-			RaiseDeviceStatus (new App.Packets2.PacketEventArgs(b));
+			b.Status = (DeviceStatusMessageCodes.DeviceStatusCode)a.GetParamValueAsByte ("Status");
+			RaiseDeviceStatus (new DeviceStatusEvents.DeviceStatusEventArgs(b));
 		}
 
-		public event EventHandler<App.Snapshots.SnapshotEventArgs> Stage {
+		public event EventHandler<StageEvents.StageEventArgs> Stage {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(StageKey, value);
@@ -134,7 +134,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendStage(b2a7wwyEHVNYorcTuTZ.SnapshotState a) {
+		internal void SendStage(StageMessages.SnapshotState a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().StageFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			// Stage, Level, Mode, Health and Profile share a one-byte Status layout and differ
@@ -144,18 +144,18 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseStage(App.Snapshots.SnapshotEventArgs a) {
+		protected virtual void RaiseStage(StageEvents.StageEventArgs a) {
 			eventSet.Raise (StageKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseStage(ElteTec.Ztc.ZtcDataPacket a) {
-			b2a7wwyEHVNYorcTuTZ.SnapshotState b = new b2a7wwyEHVNYorcTuTZ.SnapshotState ();
-			b.Status = (F1RRmD9IIqemoGG1jfS.StageCode)a.GetParamValueAsByte ("Status");
-			RaiseStage (new App.Snapshots.SnapshotEventArgs(b));
+			StageMessages.SnapshotState b = new StageMessages.SnapshotState ();
+			b.Status = (StageCodes.StageCode)a.GetParamValueAsByte ("Status");
+			RaiseStage (new StageEvents.StageEventArgs(b));
 		}
 
-		public event EventHandler<App.Sessions2.SessionEventArgs> Level {
+		public event EventHandler<LevelEvents.LevelEventArgs> Level {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(LevelKey, value);
@@ -167,25 +167,25 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendLevel(gd.LevelMessage a) {
+		internal void SendLevel(LevelMessages.LevelMessage a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().LevelFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			Framer.Send(157, 18, b.GetBytes());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseLevel(App.Sessions2.SessionEventArgs a) {
+		protected virtual void RaiseLevel(LevelEvents.LevelEventArgs a) {
 			eventSet.Raise (LevelKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseLevel(ElteTec.Ztc.ZtcDataPacket a) {
-			gd.LevelMessage b = new gd.LevelMessage ();
-			b.Status = (ckU7lM9vjbI47EBMqpG.LevelCode)a.GetParamValueAsByte ("Status");
-			RaiseLevel (new App.Sessions2.SessionEventArgs(b));
+			LevelMessages.LevelMessage b = new LevelMessages.LevelMessage ();
+			b.Status = (LevelCodes.LevelCode)a.GetParamValueAsByte ("Status");
+			RaiseLevel (new LevelEvents.LevelEventArgs(b));
 		}
 
-		public event EventHandler<App.Messages.MessageEventArgs> Mode {
+		public event EventHandler<ModeEvents.ModeEventArgs> Mode {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(ModeKey, value);
@@ -197,25 +197,25 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendMode(T8YdaIyI1GVuorSP3w5.MessageBody a) {
+		internal void SendMode(ModeMessages.MessageBody a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().ModeFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			Framer.Send(157, 19, b.GetBytes());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseMode(App.Messages.MessageEventArgs a) {
+		protected virtual void RaiseMode(ModeEvents.ModeEventArgs a) {
 			eventSet.Raise (ModeKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseMode(ElteTec.Ztc.ZtcDataPacket a) {
-			T8YdaIyI1GVuorSP3w5.MessageBody b = new T8YdaIyI1GVuorSP3w5.MessageBody ();
-			b.Status = (sAeORE9b6pXjhvpOJQ1.ModeCode)a.GetParamValueAsByte ("Status");
-			RaiseMode (new App.Messages.MessageEventArgs(b));
+			ModeMessages.MessageBody b = new ModeMessages.MessageBody ();
+			b.Status = (ModeCodes.ModeCode)a.GetParamValueAsByte ("Status");
+			RaiseMode (new ModeEvents.ModeEventArgs(b));
 		}
 
-		public event EventHandler<App.Requests.RequestEventArgs> Health {
+		public event EventHandler<HealthEvents.HealthEventArgs> Health {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(HealthKey, value);
@@ -227,22 +227,22 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendHealth(VtyOQ2yvbnHQafMR5Em.HealthMessage a) {
+		internal void SendHealth(HealthMessages.HealthMessage a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().HealthFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			Framer.Send(157, 20, b.GetBytes());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseHealth(App.Requests.RequestEventArgs a) {
+		protected virtual void RaiseHealth(HealthEvents.HealthEventArgs a) {
 			eventSet.Raise (HealthKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseHealth(ElteTec.Ztc.ZtcDataPacket a) {
-			VtyOQ2yvbnHQafMR5Em.HealthMessage b = new VtyOQ2yvbnHQafMR5Em.HealthMessage ();
-			b.Status = (nY4Jdh9yP6rsUUYt2G4.HealthCode)a.GetParamValueAsByte ("Status");
-			RaiseHealth (new App.Requests.RequestEventArgs(b));
+			HealthMessages.HealthMessage b = new HealthMessages.HealthMessage ();
+			b.Status = (HealthCodes.HealthCode)a.GetParamValueAsByte ("Status");
+			RaiseHealth (new HealthEvents.HealthEventArgs(b));
 		}
 
 		public event EventHandler<App.Responses2.ResponseEventArgs> Profile {
@@ -257,7 +257,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendProfile(uUtiSaybO5sLsI2Enrb.ProfileMessage a) {
+		internal void SendProfile(ProfileMessages.ProfileMessage a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().ProfileFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			Framer.Send(157, 21, b.GetBytes());
@@ -270,12 +270,12 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseProfile(ElteTec.Ztc.ZtcDataPacket a) {
-			uUtiSaybO5sLsI2Enrb.ProfileMessage b = new uUtiSaybO5sLsI2Enrb.ProfileMessage ();
-			b.Status = (qMeglO9FJ04eGqFw3Ta.ProfileCode)a.GetParamValueAsByte ("Status");
+			ProfileMessages.ProfileMessage b = new ProfileMessages.ProfileMessage ();
+			b.Status = (ProfileCodes.ProfileCode)a.GetParamValueAsByte ("Status");
 			RaiseProfile (new App.Responses2.ResponseEventArgs(b));
 		}
 
-		public event EventHandler<App.Targets.TargetEventArgs> BindRequest {
+		public event EventHandler<BindRequestEvents.BindRequestEventArgs> BindRequest {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(BindRequestKey, value);
@@ -287,7 +287,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendBindRequest(aj.BindRequestMessage a) {
+		internal void SendBindRequest(BindRequestMessages.BindRequestMessage a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().BindRequestFrame98_07.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			// SrcAddr and DstAddr are written as 64-bit values whatever DstAddrMode says; the mode
@@ -304,23 +304,23 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseBindRequest(App.Targets.TargetEventArgs a) {
+		protected virtual void RaiseBindRequest(BindRequestEvents.BindRequestEventArgs a) {
 			eventSet.Raise (BindRequestKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseBindRequest(ElteTec.Ztc.ZtcDataPacket a) {
-			aj.BindRequestMessage b = new aj.BindRequestMessage ();
+			BindRequestMessages.BindRequestMessage b = new BindRequestMessages.BindRequestMessage ();
 			// Field order here matches SendBindRequest; the named getters do not depend on order,
 			// but keeping it aligned makes mismatches easy to spot.
-			b.Status = (jo.BindRequestCode)a.GetParamValueAsByte ("Status");
+			b.Status = (BindRequestCodes.BindRequestCode)a.GetParamValueAsByte ("Status");
 			b.SrcAddr = a.GetParamValueAsUInt64 ("SrcAddr");
 			b.SrcEndpoint = a.GetParamValueAsByte ("SrcEndpoint");
 			b.ClusterId = a.GetParamValueAsUInt16 ("ClusterId");
 			b.DstAddrMode = a.GetParamValueAsByte ("DstAddrMode");
 			b.DstAddr = a.GetParamValueAsUInt64 ("DstAddr");
 			b.DstEndpoint = a.GetParamValueAsByte ("DstEndpoint");
-			RaiseBindRequest (new App.Targets.TargetEventArgs(b));
+			RaiseBindRequest (new BindRequestEvents.BindRequestEventArgs(b));
 		}
 
 		public event EventHandler<App.Profiles2.ProfileEventArgs> Route {
@@ -335,7 +335,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendRoute(SbTxjNyFnNgXYNOvqSu.ProfileSettings a) {
+		internal void SendRoute(RouteMessages.ProfileSettings a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().RouteFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			// Route shares the one-byte Status layout but sits in group 152 at opcode 204.
@@ -349,12 +349,12 @@ namespace ZigBeeBridge {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseRoute(ElteTec.Ztc.ZtcDataPacket a) {
-			SbTxjNyFnNgXYNOvqSu.ProfileSettings b = new SbTxjNyFnNgXYNOvqSu.ProfileSettings ();
-			b.Status = (r1Jjvh9LsbCbV0AwkYe.RouteCode)a.GetParamValueAsByte ("Status");
+			RouteMessages.ProfileSettings b = new RouteMessages.ProfileSettings ();
+			b.Status = (RouteCodes.RouteCode)a.GetParamValueAsByte ("Status");
 			RaiseRoute (new App.Profiles2.ProfileEventArgs(b));
 		}
 
-		public event EventHandler<App.Metrics2.MetricEventArgs> GroupAdd {
+		public event EventHandler<GroupAddEvents.GroupAddEventArgs> GroupAdd {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(GroupAddKey, value);
@@ -366,7 +366,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendGroupAdd(kKyVtFyQg04e2CVdiAM.GroupAddMessage a) {
+		internal void SendGroupAdd(GroupAddMessages.GroupAddMessage a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().GroupAddFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			// GroupId is 16 bits wide; Endpoint is a single byte.
@@ -376,20 +376,20 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseGroupAdd(App.Metrics2.MetricEventArgs a) {
+		protected virtual void RaiseGroupAdd(GroupAddEvents.GroupAddEventArgs a) {
 			eventSet.Raise (GroupAddKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseGroupAdd(ElteTec.Ztc.ZtcDataPacket a) {
-			kKyVtFyQg04e2CVdiAM.GroupAddMessage b = new kKyVtFyQg04e2CVdiAM.GroupAddMessage ();
-			b.Status = (sk4usj9Kn3AEFPR3QQX.GroupAddCode)a.GetParamValueAsByte ("Status");
+			GroupAddMessages.GroupAddMessage b = new GroupAddMessages.GroupAddMessage ();
+			b.Status = (GroupAddCodes.GroupAddCode)a.GetParamValueAsByte ("Status");
 			b.GroupId = a.GetParamValueAsUInt16 ("GroupId");
 			b.Endpoint = a.GetParamValueAsByte ("Endpoint");
-			RaiseGroupAdd (new App.Metrics2.MetricEventArgs(b));
+			RaiseGroupAdd (new GroupAddEvents.GroupAddEventArgs(b));
 		}
 
-		public event EventHandler<App.Signals2.SignalEventArgs> GroupRemove {
+		public event EventHandler<GroupRemoveEvents.GroupRemoveEventArgs> GroupRemove {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(GroupRemoveKey, value);
@@ -401,7 +401,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendGroupRemove(ygFGL8yLobm4VrEw90i.GroupRemoveMessage a) {
+		internal void SendGroupRemove(GroupRemoveMessages.GroupRemoveMessage a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().GroupRemoveFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			b.SetParamValueAsUInt16 ("GroupId", a.GroupId);
@@ -412,20 +412,20 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseGroupRemove(App.Signals2.SignalEventArgs a) {
+		protected virtual void RaiseGroupRemove(GroupRemoveEvents.GroupRemoveEventArgs a) {
 			eventSet.Raise (GroupRemoveKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseGroupRemove(ElteTec.Ztc.ZtcDataPacket a) {
-			ygFGL8yLobm4VrEw90i.GroupRemoveMessage b = new ygFGL8yLobm4VrEw90i.GroupRemoveMessage ();
-			b.Status = (Cs7lMS91swjkA7nIk93.GroupRemoveCode)a.GetParamValueAsByte ("Status");
+			GroupRemoveMessages.GroupRemoveMessage b = new GroupRemoveMessages.GroupRemoveMessage ();
+			b.Status = (GroupRemoveCodes.GroupRemoveCode)a.GetParamValueAsByte ("Status");
 			b.GroupId = a.GetParamValueAsUInt16 ("GroupId");
 			b.Endpoint = a.GetParamValueAsByte ("Endpoint");
-			RaiseGroupRemove (new App.Signals2.SignalEventArgs(b));
+			RaiseGroupRemove (new GroupRemoveEvents.GroupRemoveEventArgs(b));
 		}
 
-		public event EventHandler<App.Batches.BatchEventArgs> EndpointStatus {
+		public event EventHandler<EndpointStatusEvents.EndpointStatusEventArgs> EndpointStatus {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add {
 				eventSet.Add(EndpointStatusKey, value);
@@ -437,7 +437,7 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendEndpointStatus(CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage a) {
+		internal void SendEndpointStatus(EndpointStatusMessages.EndpointStatusMessage a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().EndpointStatusFrame.GetNewZtcPacket();
 			// This message type stores its status and endpoint in fields named differently from
 			// the others, so those names cannot be copied from the neighbouring methods.
@@ -447,20 +447,20 @@ namespace ZigBeeBridge {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void RaiseEndpointStatus(App.Batches.BatchEventArgs a) {
+		protected virtual void RaiseEndpointStatus(EndpointStatusEvents.EndpointStatusEventArgs a) {
 			eventSet.Raise (EndpointStatusKey, this, a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ParseEndpointStatus(ElteTec.Ztc.ZtcDataPacket a) {
-			CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage b = new CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage ();
-			b.Status = (DEakDn9r9g9kqGeU61e.EndpointStatusCode)a.GetParamValueAsByte ("Status");
+			EndpointStatusMessages.EndpointStatusMessage b = new EndpointStatusMessages.EndpointStatusMessage ();
+			b.Status = (EndpointStatusCodes.EndpointStatusCode)a.GetParamValueAsByte ("Status");
 			b.Endpoint = a.GetParamValueAsByte ("Endpoint");
-			RaiseEndpointStatus (new App.Batches.BatchEventArgs(b));
+			RaiseEndpointStatus (new EndpointStatusEvents.EndpointStatusEventArgs(b));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void SendBindEntry(dz.ApsDataIndicationInfo a) {
+		internal void SendBindEntry(ApsDataIndicationMessages.ApsDataIndicationInfo a) {
 			ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().BindEntryFrame.GetNewZtcPacket();
 			b.SetParamValueAsByte ("Status", (byte)a.Status);
 			b.SetParamValueAsUInt64 ("SrcAddr", a.SrcAddr);

@@ -36,7 +36,7 @@ namespace ZigBeeBridge
 			data.AIBAttributeValue.ApsDeviceKeyPairCurrent = packet.GetParamValueAsByte("AIBAttributeValueapsDeviceKeyPairCurrent");
 
 			//fire key pair set confirm event
-			OnApsKeyPairSetConfirmed(new Buffers2.BufferEventArgs(data));
+			OnApsKeyPairSetConfirmed(new ApsKeyPairSetConfirmedEvents.ApsKeyPairSetConfirmedEventArgs(data));
 		}
 		/// <summary>
 		/// Sends the NWK security material set request.
@@ -285,7 +285,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Nlde Data MSG confirm event.
         /// </summary>
-        public event EventHandler<Handles2.HandleEventArgs> MsgDataReceived
+        public event EventHandler<MsgDataReceivedEvents.MsgDataReceivedEventArgs> MsgDataReceived
         {            
               [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	add { eventSet.Add(MsgDataReceivedKey, value); }
@@ -301,7 +301,7 @@ namespace ZigBeeBridge
         /// Fires the Nlde Data MSG confirm event.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	protected virtual void OnMsgDataReceived(Handles2.HandleEventArgs args)
+	protected virtual void OnMsgDataReceived(MsgDataReceivedEvents.MsgDataReceivedEventArgs args)
         {
 
             // Raise must use MsgDataReceivedKey, the same key used in add and remove above.
@@ -333,7 +333,7 @@ namespace ZigBeeBridge
 			data.ZbdataMSGDataFormat.DataLength = packet.GetParamValueAsByte("ZbdataMSGDataFormatdataLength");
 			data.ZbdataMSGDataFormat.Data = packet.GetParamValueAsByteArray("ZbdataMSGDataFormatdata");
 
-			OnMsgDataReceived(new Handles2.HandleEventArgs(data));
+			OnMsgDataReceived(new MsgDataReceivedEvents.MsgDataReceivedEventArgs(data));
 
 		}
 
@@ -484,7 +484,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Ping confirm event.
         /// </summary>
-        public event EventHandler<Tasks.TaskEventArgs> PacketTestReceived
+        public event EventHandler<PacketTestReceivedEvents.PacketTestReceivedEventArgs> PacketTestReceived
         {            
               [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	add { eventSet.Add(PacketTestReceivedKey, value); }
@@ -500,7 +500,7 @@ namespace ZigBeeBridge
         /// Fires the Ping confirm event.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	protected virtual void OnPacketTestReceived(Tasks.TaskEventArgs args)
+	protected virtual void OnPacketTestReceived(PacketTestReceivedEvents.PacketTestReceivedEventArgs args)
         {
 
             // Raise must use PacketTestReceivedKey, the same key used in add and remove above.
@@ -523,7 +523,7 @@ namespace ZigBeeBridge
 			data.Interval = packet.GetParamValueAsByte("Interval");
 			data.NumOfPackets = packet.GetParamValueAsUInt16("NumOfPackets");
 			
-			OnPacketTestReceived(new Tasks.TaskEventArgs(data));
+			OnPacketTestReceived(new PacketTestReceivedEvents.PacketTestReceivedEventArgs(data));
 
 		}
 
@@ -548,7 +548,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Nwk Packet Confirm event.
         /// </summary>
-        public event EventHandler<Jobs.JobEventArgs> NetworkParamReceived
+        public event EventHandler<NetworkParamReceivedEvents.NetworkParamReceivedEventArgs> NetworkParamReceived
         {            
               [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	add { eventSet.Add(NetworkParamReceivedKey, value); }
@@ -564,7 +564,7 @@ namespace ZigBeeBridge
         /// Fires the Nwk Packet Confirm event.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	protected virtual void OnNetworkParamReceived(Jobs.JobEventArgs args)
+	protected virtual void OnNetworkParamReceived(NetworkParamReceivedEvents.NetworkParamReceivedEventArgs args)
         {
 
             // Raise must use NetworkParamReceivedKey, the same key used in add and remove above.
@@ -585,7 +585,7 @@ namespace ZigBeeBridge
 			data.NetworkAddress = packet.GetParamValueAsUInt16("Network_Address");
 			data.PacketLength = packet.GetParamValueAsUInt16("PacketLength");
 			
-			OnNetworkParamReceived(new Jobs.JobEventArgs(data));
+			OnNetworkParamReceived(new NetworkParamReceivedEvents.NetworkParamReceivedEventArgs(data));
 
 		}
 
@@ -608,7 +608,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Nwk Packet Response event.
         /// </summary>
-        public event EventHandler<Schemas.SchemaEventArgs> NetworkAddressReceived
+        public event EventHandler<NetworkAddressReceivedEvents.NetworkAddressReceivedEventArgs> NetworkAddressReceived
         {            
               [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	add { eventSet.Add(NetworkAddressReceivedKey, value); }
@@ -624,7 +624,7 @@ namespace ZigBeeBridge
         /// Fires the Nwk Packet Response event.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	protected virtual void OnNetworkAddressReceived(Schemas.SchemaEventArgs args)
+	protected virtual void OnNetworkAddressReceived(NetworkAddressReceivedEvents.NetworkAddressReceivedEventArgs args)
         {
 
             // Raise must use the same key that the NetworkAddressReceived add and remove use.
@@ -645,7 +645,7 @@ namespace ZigBeeBridge
 			// writes.
 			data.NetworkAddress = packet.GetParamValueAsUInt16("Network_Address");
 			
-			OnNetworkAddressReceived(new Schemas.SchemaEventArgs(data));
+			OnNetworkAddressReceived(new NetworkAddressReceivedEvents.NetworkAddressReceivedEventArgs(data));
 
 		}
 

@@ -6,26 +6,26 @@ namespace ZigBeeBridge
     using System.Collections.Generic;
     using System.Data;
     using System.Windows.Forms;
-    using A8w9Eox5FS02ysGPWkf;
-    using App.ValueChanged;
-    using efJ2Ssx80xsaab39awS;
-    using App.SizeChanged;
-    using TLiLY9xh0jmMjyHK3TF;
-    using App.StateChanged;
-    using AJQTXvxVhoXoSpMhRGb;
-    using App.TimerElapsed;
-    using fz;
-    using App.UserSignedIn;
-    using eH5XdfxnqNtLT0GXXNO;
-    using App.UserSignedOut;
-    using iu;
-    using App.DataLoaded;
-    using DbujqJxPleEsGENr0IA;
-    using App.DataSaved;
+    using ZdpBindRequestMessages;
+    using EndpointRequestReceivedEvents;
+    using PowerDescriptorRequestMessages;
+    using AddressResponseReceivedEvents;
+    using NodeDescriptorRequestMessages;
+    using BindResponseReceivedEvents;
+    using IeeeAddressRequestMessages;
+    using IeeeAddressResponseReceivedEvents;
+    using SimpleDescriptorRequestMessages;
+    using ServerMaskResponseReceivedEvents;
+    using EndpointRequestMessages;
+    using NodeDescriptorResponseReceivedEvents;
+    using ServerMaskRequestMessages;
+    using FullNodeDescriptorReceivedEvents;
+    using FullNodeDescriptorMessages;
+    using PowerDescriptorResponseReceivedEvents;
     using H9p5huxNDh5jkHn7fgP;
-    using App.CommandExecuted;
+    using ActiveEndpointsResponseReceivedEvents;
     using ii;
-    using App.CommandFailed;
+    using SimpleDescriptorResponseReceivedEvents;
     using Ow1wjYxccqxDvcuo4qq;
     using FrameSpecs;
     #endregion
@@ -60,7 +60,7 @@ namespace ZigBeeBridge
         /// Subscriptions go into the shared event set under their own key. Add and remove must use
         /// the same key, or a handler can never be detached.
         /// </summary>
-        public event EventHandler<ValueChangedArgs> EndpointRequestReceived
+        public event EventHandler<EndpointRequestReceivedEventArgs> EndpointRequestReceived
         {
             add    { eventSet.Add(EndpointRequestReceivedKey, value); }
             remove { eventSet.Remove(EndpointRequestReceivedKey, value); }
@@ -70,7 +70,7 @@ namespace ZigBeeBridge
         // Name:    OnEndpointRequestReceived
         // Purpose: API 0x1D
         // --------------------------------------------------------------------
-        protected virtual void OnEndpointRequestReceived(ValueChangedArgs e)
+        protected virtual void OnEndpointRequestReceived(EndpointRequestReceivedEventArgs e)
         {
             // The event set dispatches to whatever handlers are registered under this key. Derived
             // classes that override this should call the base method or the event will not fire.
@@ -92,7 +92,7 @@ namespace ZigBeeBridge
             // The event args wrap the parsed object directly. Handlers receive the very instance
             // built above.
             OnEndpointRequestReceived( new
-            ValueChangedArgs( eArgs));
+            EndpointRequestReceivedEventArgs( eArgs));
         }
 
         // --------------------------------------------------------------------
@@ -109,7 +109,7 @@ namespace ZigBeeBridge
             Framer.Send( 0xA2, 0x11, zdp.GetBytes() );
         }
 
-        public event EventHandler<SizeChangedArgs> AddressResponseReceived
+        public event EventHandler<AddressResponseReceivedEventArgs> AddressResponseReceived
         {
             add    { eventSet.Add(AddressResponseKey, value); }
             remove { eventSet.Remove(AddressResponseKey, value); }
@@ -119,7 +119,7 @@ namespace ZigBeeBridge
         // Name:    OnAddressResponseReceived
         // Purpose: API 0x11
         // --------------------------------------------------------------------
-        protected virtual void OnAddressResponseReceived(SizeChangedArgs e)
+        protected virtual void OnAddressResponseReceived(AddressResponseReceivedEventArgs e)
         {
             eventSet.Raise(AddressResponseKey, this, e);
         }
@@ -134,7 +134,7 @@ namespace ZigBeeBridge
             eArgs.pDstAddr = packetIn.GetParamValueAsUInt16( "DestAddress" );
             eArgs.pNWKAddr = packetIn.GetParamValueAsUInt16( "NWKAddress" );
 
-            OnAddressResponseReceived( new SizeChangedArgs(
+            OnAddressResponseReceived( new AddressResponseReceivedEventArgs(
                                                                  eArgs));
         }
 
@@ -171,7 +171,7 @@ namespace ZigBeeBridge
             Framer.Send( 0xA2, 0x20, zdp.GetBytes() );
         }
 
-        public event EventHandler<StateChangedArgs> BindResponseReceived
+        public event EventHandler<BindResponseReceivedEventArgs> BindResponseReceived
         {
             add    { eventSet.Add(BindResponseKey, value); }
             remove { eventSet.Remove(BindResponseKey, value); }
@@ -181,7 +181,7 @@ namespace ZigBeeBridge
         // Name:    OnBindResponseReceived
         // Purpose: API 0x20
         // --------------------------------------------------------------------
-        protected virtual void OnBindResponseReceived(StateChangedArgs e)
+        protected virtual void OnBindResponseReceived(BindResponseReceivedEventArgs e)
         {
             eventSet.Raise(BindResponseKey, this, e);
         }
@@ -205,7 +205,7 @@ namespace ZigBeeBridge
             p.pOutClusterList = packetIn.GetParamValueAsUInt16Array( "OutClusterList" );
 
             OnBindResponseReceived( new
-            StateChangedArgs( p));
+            BindResponseReceivedEventArgs( p));
         }
 
         // --------------------------------------------------------------------
@@ -230,7 +230,7 @@ namespace ZigBeeBridge
             Framer.Send( 0xa2, 0x13, zdp.GetBytes() );
         }
 
-        public event EventHandler<TimerElapsedArgs> IeeeAddressResponseReceived
+        public event EventHandler<IeeeAddressResponseReceivedEventArgs> IeeeAddressResponseReceived
         {
             add    { eventSet.Add(IeeeAddressResponseKey, value); }
             remove { eventSet.Remove(IeeeAddressResponseKey, value); }
@@ -240,7 +240,7 @@ namespace ZigBeeBridge
         // Name:    OnIeeeAddressResponseReceived
         // Purpose: API 0x13
         // --------------------------------------------------------------------
-        protected virtual void OnIeeeAddressResponseReceived(TimerElapsedArgs e)
+        protected virtual void OnIeeeAddressResponseReceived(IeeeAddressResponseReceivedEventArgs e)
         {
             eventSet.Raise(IeeeAddressResponseKey, this, e);
         }
@@ -259,7 +259,7 @@ namespace ZigBeeBridge
             eArgs.pCapabilities  = packetIn.GetParamValueAsByte("Capability");
 
             OnIeeeAddressResponseReceived( new
-            TimerElapsedArgs( eArgs));
+            IeeeAddressResponseReceivedEventArgs( eArgs));
         }
 
         // --------------------------------------------------------------------
@@ -279,7 +279,7 @@ namespace ZigBeeBridge
             Framer.Send( 0xa2, 0x15, zdp.GetBytes() );
         }
 
-        public event EventHandler<UserSignedInArgs> ServerMaskResponseReceived
+        public event EventHandler<ServerMaskResponseReceivedEventArgs> ServerMaskResponseReceived
         {
             add    { eventSet.Add(ServerMaskResponseKey, value); }
             remove { eventSet.Remove(ServerMaskResponseKey, value); }
@@ -289,7 +289,7 @@ namespace ZigBeeBridge
         // Name:    OnServerMaskResponseReceived
         // Purpose: API 0x15
         // --------------------------------------------------------------------
-        protected virtual void OnServerMaskResponseReceived(UserSignedInArgs e)
+        protected virtual void OnServerMaskResponseReceived(ServerMaskResponseReceivedEventArgs e)
         {
             eventSet.Raise(ServerMaskResponseKey, this, e);
         }
@@ -302,7 +302,7 @@ namespace ZigBeeBridge
             eArgs.pServerMask    = packetIn.GetParamValueAsUInt16("ServerMask");
 
             OnServerMaskResponseReceived( new
-            UserSignedInArgs( eArgs));
+            ServerMaskResponseReceivedEventArgs( eArgs));
         }
 
         // --------------------------------------------------------------------
@@ -333,7 +333,7 @@ namespace ZigBeeBridge
             Framer.Send( 0xa2, 0x16, zdp.GetBytes() );
         }
 
-        public event EventHandler<UserSignedOutArgs> NodeDescriptorResponseReceived
+        public event EventHandler<NodeDescriptorResponseReceivedEventArgs> NodeDescriptorResponseReceived
         {
             add    { eventSet.Add(NodeDescriptorResponseKey, value); }
             remove { eventSet.Remove(NodeDescriptorResponseKey, value); }
@@ -343,7 +343,7 @@ namespace ZigBeeBridge
         // Name:    OnNodeDescriptorResponseReceived
         // Purpose:  API 0x16
         // --------------------------------------------------------------------
-        protected virtual void OnNodeDescriptorResponseReceived(UserSignedOutArgs e)
+        protected virtual void OnNodeDescriptorResponseReceived(NodeDescriptorResponseReceivedEventArgs e)
         {
             eventSet.Raise(NodeDescriptorResponseKey, this, e);
         }
@@ -365,7 +365,7 @@ namespace ZigBeeBridge
             eArgs.pSimpleDescSizeList =  packetIn.GetParamValueAsByteArray("SimpleDescSizeList");
 
             OnNodeDescriptorResponseReceived(new
-            UserSignedOutArgs ( eArgs));
+            NodeDescriptorResponseReceivedEventArgs ( eArgs));
         }
 
         // --------------------------------------------------------------------
@@ -402,7 +402,7 @@ namespace ZigBeeBridge
             Framer.Send( 0xa2, 0x17, zdp.GetBytes() );
         }
 
-        public event EventHandler<DataLoadedArgs> FullNodeDescriptorReceived
+        public event EventHandler<FullNodeDescriptorReceivedEventArgs> FullNodeDescriptorReceived
         {
             add    { eventSet.Add(FullNodeDescriptorKey, value); }
             remove { eventSet.Remove(FullNodeDescriptorKey, value); }
@@ -412,7 +412,7 @@ namespace ZigBeeBridge
         // Name:    OnFullNodeDescriptorReceived
         // Purpose:  API 0x17
         // --------------------------------------------------------------------
-        protected virtual void OnFullNodeDescriptorReceived(DataLoadedArgs e)
+        protected virtual void OnFullNodeDescriptorReceived(FullNodeDescriptorReceivedEventArgs e)
         {
             eventSet.Raise(FullNodeDescriptorKey, this, e);
         }
@@ -436,7 +436,7 @@ namespace ZigBeeBridge
             eArgs.pNodeDesCapabilityFieldByte = packetIn.GetParamValueAsByte("NODEDESCRIPTOR_CapabilityField_BYTES");
 
             OnFullNodeDescriptorReceived( new
-            DataLoadedArgs ( eArgs));
+            FullNodeDescriptorReceivedEventArgs ( eArgs));
         }
 
         // --------------------------------------------------------------------
@@ -458,7 +458,7 @@ namespace ZigBeeBridge
             Framer.Send( 0xa2, 0x18, zdp.GetBytes() );
         }
 
-        public event EventHandler<DataSavedArgs> PowerDescriptorResponseReceived
+        public event EventHandler<PowerDescriptorResponseReceivedEventArgs> PowerDescriptorResponseReceived
         {
             add    { eventSet.Add(PowerDescriptorResponseKey, value); }
             remove { eventSet.Remove(PowerDescriptorResponseKey, value); }
@@ -468,7 +468,7 @@ namespace ZigBeeBridge
         // Name:    OnPowerDescriptorResponseReceived
         // Purpose: API 0x18
         // --------------------------------------------------------------------
-        protected virtual void OnPowerDescriptorResponseReceived(DataSavedArgs e)
+        protected virtual void OnPowerDescriptorResponseReceived(PowerDescriptorResponseReceivedEventArgs e)
         {
             eventSet.Raise(PowerDescriptorResponseKey, this, e);
         }
@@ -483,7 +483,7 @@ namespace ZigBeeBridge
             eArgs.pPowerDescriptor = packetIn.GetParamValueAsUInt16("PowerDescriptor");
 
             OnPowerDescriptorResponseReceived( new
-            DataSavedArgs ( eArgs));
+            PowerDescriptorResponseReceivedEventArgs ( eArgs));
         }
 
         // --------------------------------------------------------------------
@@ -506,7 +506,7 @@ namespace ZigBeeBridge
             Framer.Send( 0xa2, 0x19, zdp.GetBytes() );
         }
 
-        public event EventHandler<CommandExecutedArgs> ActiveEndpointsResponseReceived
+        public event EventHandler<ActiveEndpointsResponseReceivedEventArgs> ActiveEndpointsResponseReceived
         {
             add    { eventSet.Add(ActiveEndpointsResponseKey, value); }
             remove { eventSet.Remove(ActiveEndpointsResponseKey, value); }
@@ -516,7 +516,7 @@ namespace ZigBeeBridge
         // Name:    OnActiveEndpointsResponseReceived
         // Purpose: API 0x19
         // --------------------------------------------------------------------
-        protected virtual void OnActiveEndpointsResponseReceived(CommandExecutedArgs e)
+        protected virtual void OnActiveEndpointsResponseReceived(ActiveEndpointsResponseReceivedEventArgs e)
         {
             eventSet.Raise(ActiveEndpointsResponseKey, this, e);
         }
@@ -534,7 +534,7 @@ namespace ZigBeeBridge
             eArgs.pActiveEPList = packetIn.GetParamValueAsByteArray("ActiveEPList") ;
 
             OnActiveEndpointsResponseReceived( new
-            CommandExecutedArgs ( eArgs));
+            ActiveEndpointsResponseReceivedEventArgs ( eArgs));
         }
 
         // --------------------------------------------------------------------
@@ -567,7 +567,7 @@ namespace ZigBeeBridge
             Framer.Send(0xa2, 0x1A, zdp.GetBytes());
         }
 
-        public event EventHandler<CommandFailedArgs> SimpleDescriptorResponseReceived
+        public event EventHandler<SimpleDescriptorResponseReceivedEventArgs> SimpleDescriptorResponseReceived
         {
             add    { eventSet.Add(SimpleDescriptorResponseKey, value); }
             remove { eventSet.Remove(SimpleDescriptorResponseKey, value); }
@@ -577,7 +577,7 @@ namespace ZigBeeBridge
         // Name:    OnSimpleDescriptorResponseReceived
         // Purpose: API 0x1A
         // --------------------------------------------------------------------
-        protected virtual void OnSimpleDescriptorResponseReceived(CommandFailedArgs e)
+        protected virtual void OnSimpleDescriptorResponseReceived(SimpleDescriptorResponseReceivedEventArgs e)
         {
             eventSet.Raise(SimpleDescriptorResponseKey, this, e);
         }
@@ -603,7 +603,7 @@ namespace ZigBeeBridge
             eArgs.pOutList = packetIn.GetParamValueAsUInt16Array("SIMPLE_DESC_ApplicationOutputClusterList");
 
             OnSimpleDescriptorResponseReceived(new
-            CommandFailedArgs ( eArgs));
+            SimpleDescriptorResponseReceivedEventArgs ( eArgs));
         }
 
         // --------------------------------------------------------------------

@@ -2,7 +2,7 @@ namespace ZigBeeBridge
 {
     partial class ZtcEventBridge
     {
-        public event global::System.EventHandler<global::Invoicing.InvoicingEventArgs> StackStarted
+        public event global::System.EventHandler<global::StackStartedEvents.StackStartedEventArgs> StackStarted
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(StackStartedKey, value); }
@@ -10,14 +10,14 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(StackStartedKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnStackStarted(global::Invoicing.InvoicingEventArgs @a) { eventSet.Raise(StackStartedKey, this, @a); }
+            protected virtual void OnStackStarted(global::StackStartedEvents.StackStartedEventArgs @a) { eventSet.Raise(StackStartedKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseStackStarted(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::StackMessages.AuxiliaryInfo b = new global::StackMessages.AuxiliaryInfo();
-            OnStackStarted(new global::Invoicing.InvoicingEventArgs(@b));
+            OnStackStarted(new global::StackStartedEvents.StackStartedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void RequestStackStart(global::StackMessages.AuxiliaryInfo @a, global::System.EventHandler<global::Returns2.ReturnEventArgs> callback, int b) {
+        internal void RequestStackStart(global::StackMessages.AuxiliaryInfo @a, global::System.EventHandler<global::HeadersReceivedEvents.HeadersReceivedEventArgs> callback, int b) {
             new ZtcEventBridge.StackStartWaiter(b, this, @a, callback).Start();
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -27,7 +27,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 228, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Inventory.InventoryEventArgs> DataSetChanged
+        public event global::System.EventHandler<global::DataSetChangedEvents.DataSetChangedEventArgs> DataSetChanged
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(DataSetChangedKey, value); }
@@ -35,12 +35,12 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(DataSetChangedKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnDataSetChanged(global::Inventory.InventoryEventArgs @a) { eventSet.Raise(DataSetChangedKey, this, @a); }
+            protected virtual void OnDataSetChanged(global::DataSetChangedEvents.DataSetChangedEventArgs @a) { eventSet.Raise(DataSetChangedKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseDataSet(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::DataSetMessages.DataSetMessage b = new global::DataSetMessages.DataSetMessage();
             b.DataSet = a.GetParamValueAsByte("DataSet");
-            OnDataSetChanged(new global::Inventory.InventoryEventArgs(@b));
+            OnDataSetChanged(new global::DataSetChangedEvents.DataSetChangedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void RequestDataSet(global::DataSetMessages.DataSetMessage @a, global::System.EventHandler<global::Carts3.CartEventArgs> callback, int b) {
@@ -61,7 +61,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 11, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Catalog2.CatalogEventArgs> EndPointDescriptionReceived
+        public event global::System.EventHandler<global::EndPointDescriptionReceivedEvents.EndPointDescriptionReceivedEventArgs> EndPointDescriptionReceived
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(EndPointDescriptionKey, value); }
@@ -69,7 +69,7 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(EndPointDescriptionKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnEndPointDescriptionReceived(global::Catalog2.CatalogEventArgs @a) { eventSet.Raise(EndPointDescriptionKey, this, @a); }
+            protected virtual void OnEndPointDescriptionReceived(global::EndPointDescriptionReceivedEvents.EndPointDescriptionReceivedEventArgs @a) { eventSet.Raise(EndPointDescriptionKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseEndPointDescription(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::EndPointMessages.EndPointDescriptionMessage b = new global::EndPointMessages.EndPointDescriptionMessage();
@@ -82,7 +82,7 @@ namespace ZigBeeBridge
             b.EndPointDescription.ApplicationNumberOutClusters = a.GetParamValueAsByte("EndPointDescriptionApplicationNumberOutClusters");
             b.EndPointDescription.ApplicationNumberOutClustersList = a.GetParamValueAsUInt16Array("EndPointDescriptionApplicationNumberOutClustersList");
             b.MaximumWindowSize = a.GetParamValueAsByte("MaximumWindowSize");
-            OnEndPointDescriptionReceived(new global::Catalog2.CatalogEventArgs(@b));
+            OnEndPointDescriptionReceived(new global::EndPointDescriptionReceivedEvents.EndPointDescriptionReceivedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendEndPointWindow(global::WindowMessages.WindowSizeMessage @a) {
@@ -92,7 +92,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 15, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Orders2.OrdersEventArgs> EndPointWindowChanged
+        public event global::System.EventHandler<global::EndPointWindowChangedEvents.EndPointWindowChangedEventArgs> EndPointWindowChanged
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(EndPointWindowKey, value); }
@@ -100,13 +100,13 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(EndPointWindowKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnEndPointWindowChanged(global::Orders2.OrdersEventArgs @a) { eventSet.Raise(EndPointWindowKey, this, @a); }
+            protected virtual void OnEndPointWindowChanged(global::EndPointWindowChangedEvents.EndPointWindowChangedEventArgs @a) { eventSet.Raise(EndPointWindowKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseEndPointWindow(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::WindowMessages.WindowSizeMessage b = new global::WindowMessages.WindowSizeMessage();
             b.EndPoint = a.GetParamValueAsByte("EndPoint");
             b.WindowSize = a.GetParamValueAsByte("WindowSize");
-            OnEndPointWindowChanged(new global::Orders2.OrdersEventArgs(@b));
+            OnEndPointWindowChanged(new global::EndPointWindowChangedEvents.EndPointWindowChangedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendIeeeAddress2(global::IeeeAddressMessages.IeeeAddressMessage @a) {
@@ -115,7 +115,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 59, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Customers.CustomersEventArgs> IeeeAddressReceived2
+        public event global::System.EventHandler<global::IeeeAddressReceivedEvents.IeeeAddressReceivedEventArgs> IeeeAddressReceived2
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(IeeeAddressKey2, value); }
@@ -123,12 +123,12 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(IeeeAddressKey2, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnIeeeAddressReceived(global::Customers.CustomersEventArgs @a) { eventSet.Raise(IeeeAddressKey2, this, @a); }
+            protected virtual void OnIeeeAddressReceived(global::IeeeAddressReceivedEvents.IeeeAddressReceivedEventArgs @a) { eventSet.Raise(IeeeAddressKey2, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseIeeeAddress2(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::IeeeAddressMessages.IeeeAddressMessage b = new global::IeeeAddressMessages.IeeeAddressMessage();
             b.IEEEAddress = a.GetParamValueAsUInt64("IEEE_Address");
-            OnIeeeAddressReceived(new global::Customers.CustomersEventArgs(@b));
+            OnIeeeAddressReceived(new global::IeeeAddressReceivedEvents.IeeeAddressReceivedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendApsKey(global::ApsKeyMessages.ApsKeyMessage @a) {
@@ -139,7 +139,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 62, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Payments3.PaymentsEventArgs> ApsKeyReceived
+        public event global::System.EventHandler<global::ApsKeyReceivedEvents.ApsKeyReceivedEventArgs> ApsKeyReceived
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(ApsKeyKey, value); }
@@ -147,14 +147,14 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(ApsKeyKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnApsKeyReceived(global::Payments3.PaymentsEventArgs @a) { eventSet.Raise(ApsKeyKey, this, @a); }
+            protected virtual void OnApsKeyReceived(global::ApsKeyReceivedEvents.ApsKeyReceivedEventArgs @a) { eventSet.Raise(ApsKeyKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseApsKey2(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::ApsKeyMessages.ApsKeyMessage b = new global::ApsKeyMessages.ApsKeyMessage();
             b.IEEEAddress = a.GetParamValueAsUInt64("IEEE_Address");
             b.KeyType = a.GetParamValueAsByte("Key_Type");
             b.ApsKey = a.GetParamValueAsByteArray("Aps_Key");
-            OnApsKeyReceived(new global::Payments3.PaymentsEventArgs(@b));
+            OnApsKeyReceived(new global::ApsKeyReceivedEvents.ApsKeyReceivedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendDeviceAddress(global::DeviceAddressMessages.DeviceAddressMessage @a) {
@@ -184,7 +184,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 210, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Sessions5.SessionsEventArgs> RejoinCompleted
+        public event global::System.EventHandler<global::RejoinCompletedEvents.RejoinCompletedEventArgs> RejoinCompleted
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(RejoinKey, value); }
@@ -192,14 +192,14 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(RejoinKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnRejoinCompleted(global::Sessions5.SessionsEventArgs @a) { eventSet.Raise(RejoinKey, this, @a); }
+            protected virtual void OnRejoinCompleted(global::RejoinCompletedEvents.RejoinCompletedEventArgs @a) { eventSet.Raise(RejoinKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseRejoin(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::RejoinMessages.RejoinMessage b = new global::RejoinMessages.RejoinMessage();
-            OnRejoinCompleted(new global::Sessions5.SessionsEventArgs(@b));
+            OnRejoinCompleted(new global::RejoinCompletedEvents.RejoinCompletedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void RequestRejoin(global::RejoinMessages.RejoinMessage @a, global::System.EventHandler<global::Refunds3.RefundEventArgs> callback, int b) {
+        internal void RequestRejoin(global::RejoinMessages.RejoinMessage @a, global::System.EventHandler<global::DeviceAddressChangedEvents.DeviceAddressChangedEventArgs> callback, int b) {
             new ZtcEventBridge.RejoinWaiter(b, this, @a, callback).Start();
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -208,7 +208,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 224, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Tickets3.TicketsEventArgs> NodeStatusReceived
+        public event global::System.EventHandler<global::NodeStatusReceivedEvents.NodeStatusReceivedEventArgs> NodeStatusReceived
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(NodeStatusKey, value); }
@@ -216,11 +216,11 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(NodeStatusKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnNodeStatusReceived(global::Tickets3.TicketsEventArgs @a) { eventSet.Raise(NodeStatusKey, this, @a); }
+            protected virtual void OnNodeStatusReceived(global::NodeStatusReceivedEvents.NodeStatusReceivedEventArgs @a) { eventSet.Raise(NodeStatusKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseNodeStatus(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::NodeStatusMessages.NodeStatusMessage b = new global::NodeStatusMessages.NodeStatusMessage();
-            OnNodeStatusReceived(new global::Tickets3.TicketsEventArgs(@b));
+            OnNodeStatusReceived(new global::NodeStatusReceivedEvents.NodeStatusReceivedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendChannel(global::ChannelMessages.ChannelMessage @a) {
@@ -229,7 +229,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 19, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Messaging.MessagingEventArgs> ChannelChanged
+        public event global::System.EventHandler<global::ChannelChangedEvents.ChannelChangedEventArgs> ChannelChanged
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(ChannelKey, value); }
@@ -237,12 +237,12 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(ChannelKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnChannelChanged(global::Messaging.MessagingEventArgs @a) { eventSet.Raise(ChannelKey, this, @a); }
+            protected virtual void OnChannelChanged(global::ChannelChangedEvents.ChannelChangedEventArgs @a) { eventSet.Raise(ChannelKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseChannel(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::ChannelMessages.ChannelMessage b = new global::ChannelMessages.ChannelMessage();
             b.Channel = a.GetParamValueAsByte("Channel");
-            OnChannelChanged(new global::Messaging.MessagingEventArgs(@b));
+            OnChannelChanged(new global::ChannelChangedEvents.ChannelChangedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendNeighborTable(global::NeighborTableMessages.NeighborTableMessage @a) {
@@ -253,7 +253,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 17, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Scheduling2.SchedulingEventArgs> NeighborTableReceived
+        public event global::System.EventHandler<global::NeighborTableReceivedEvents.NeighborTableReceivedEventArgs> NeighborTableReceived
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(NeighborTableKey, value); }
@@ -261,14 +261,14 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(NeighborTableKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnNeighborTableReceived(global::Scheduling2.SchedulingEventArgs @a) { eventSet.Raise(NeighborTableKey, this, @a); }
+            protected virtual void OnNeighborTableReceived(global::NeighborTableReceivedEvents.NeighborTableReceivedEventArgs @a) { eventSet.Raise(NeighborTableKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseNeighborTable(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::NeighborTableMessages.NeighborTableMessage b = new global::NeighborTableMessages.NeighborTableMessage();
             b.Counter = a.GetParamValueAsByte("Counter");
             b.ListOfNwkAddresses = a.GetParamValueAsUInt16Array("ListOfNwkAddresses");
             b.ListOfLQI = a.GetParamValueAsByteArray("ListOfLQI");
-            OnNeighborTableReceived(new global::Scheduling2.SchedulingEventArgs(@b));
+            OnNeighborTableReceived(new global::NeighborTableReceivedEvents.NeighborTableReceivedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendAuthorizedDevices(global::AuthorizedDevicesMessages.AuthorizedDevicesMessage @a) {
@@ -278,7 +278,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 23, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Exports.ExportsEventArgs> AuthorizedDevicesReceived
+        public event global::System.EventHandler<global::AuthorizedDevicesReceivedEvents.AuthorizedDevicesReceivedEventArgs> AuthorizedDevicesReceived
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(AuthorizedDevicesKey, value); }
@@ -286,13 +286,13 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(AuthorizedDevicesKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnAuthorizedDevicesReceived(global::Exports.ExportsEventArgs @a) { eventSet.Raise(AuthorizedDevicesKey, this, @a); }
+            protected virtual void OnAuthorizedDevicesReceived(global::AuthorizedDevicesReceivedEvents.AuthorizedDevicesReceivedEventArgs @a) { eventSet.Raise(AuthorizedDevicesKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseAuthorizedDevices(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::AuthorizedDevicesMessages.AuthorizedDevicesMessage b = new global::AuthorizedDevicesMessages.AuthorizedDevicesMessage();
             b.Counter = a.GetParamValueAsByte("Counter");
             b.AuthorizedDevices = a.GetParamValueAsByteArrayArray("AuthorizedDevices");
-            OnAuthorizedDevicesReceived(new global::Exports.ExportsEventArgs(@b));
+            OnAuthorizedDevicesReceived(new global::AuthorizedDevicesReceivedEvents.AuthorizedDevicesReceivedEventArgs(@b));
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SendRemoveDevice(global::RemoveDeviceMessages.RemoveDeviceMessage @a) {
@@ -302,7 +302,7 @@ namespace ZigBeeBridge
             this.Framer.Send(163, 24, b.GetBytes());
         }
 
-        public event global::System.EventHandler<global::Imports2.ImportsEventArgs> DeviceRemoved
+        public event global::System.EventHandler<global::DeviceRemovedEvents.DeviceRemovedEventArgs> DeviceRemoved
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(RemoveDeviceKey, value); }
@@ -310,13 +310,13 @@ namespace ZigBeeBridge
             remove { eventSet.Remove(RemoveDeviceKey, value); }
         }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            protected virtual void OnDeviceRemoved(global::Imports2.ImportsEventArgs @a) { eventSet.Raise(RemoveDeviceKey, this, @a); }
+            protected virtual void OnDeviceRemoved(global::DeviceRemovedEvents.DeviceRemovedEventArgs @a) { eventSet.Raise(RemoveDeviceKey, this, @a); }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ParseRemoveDevice(global::ElteTec.Ztc.ZtcDataPacket @a) {
             global::RemoveDeviceMessages.RemoveDeviceMessage b = new global::RemoveDeviceMessages.RemoveDeviceMessage();
             b.RemoveAll = a.GetParamValueAsByte("RemoveAll");
             b.DeviceToRemove = a.GetParamValueAsUInt64("DeviceToRemove");
-            OnDeviceRemoved(new global::Imports2.ImportsEventArgs(@b));
+            OnDeviceRemoved(new global::DeviceRemovedEvents.DeviceRemovedEventArgs(@b));
         }
     }
 }

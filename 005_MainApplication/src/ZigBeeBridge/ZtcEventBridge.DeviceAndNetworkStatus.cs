@@ -9,7 +9,7 @@ namespace ZigBeeBridge
         {
             DeviceStateData data = new DeviceStateData();
             data.Status = (DeviceStatus)packet.GetParamValueAsByte("Status");
-            OnStatusUpdated(new Warehouses.WarehouseEventArgs(data));
+            OnStatusUpdated(new StatusUpdatedEvents.StatusUpdatedEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)164, (ushort)228, packet.GetBytes());
         }
 
-        public event System.EventHandler<Accounts.AccountEventArgs> DeviceStateUpdated
+        public event System.EventHandler<DeviceStateUpdatedEvents.DeviceStateUpdatedEventArgs> DeviceStateUpdated
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -73,7 +73,7 @@ namespace ZigBeeBridge
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnDeviceStateUpdated(Accounts.AccountEventArgs e)
+        protected virtual void OnDeviceStateUpdated(DeviceStateUpdatedEvents.DeviceStateUpdatedEventArgs e)
         {
             eventSet.Raise(DeviceStateUpdateKey, this, e);
         }
@@ -83,7 +83,7 @@ namespace ZigBeeBridge
         {
             DeviceStateUpdateData data = new DeviceStateUpdateData();
             data.Status = (DeviceStateUpdateCode)packet.GetParamValueAsByte("Status");
-            OnDeviceStateUpdated(new Accounts.AccountEventArgs(data));
+            OnDeviceStateUpdated(new DeviceStateUpdatedEvents.DeviceStateUpdatedEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -98,7 +98,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)164, (ushort)16, packet.GetBytes());
         }
 
-        public event System.EventHandler<Sessions3.SessionEventArgs> NwkAddressListReceived
+        public event System.EventHandler<NwkAddressListReceivedEvents.NwkAddressListReceivedEventArgs> NwkAddressListReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -112,7 +112,7 @@ namespace ZigBeeBridge
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnNwkAddressListReceived(Sessions3.SessionEventArgs e)
+        protected virtual void OnNwkAddressListReceived(NwkAddressListReceivedEvents.NwkAddressListReceivedEventArgs e)
         {
             eventSet.Raise(NwkAddressListReceivedKey, this, e);
         }
@@ -124,7 +124,7 @@ namespace ZigBeeBridge
             data.Status = packet.GetParamValueAsByte("Status");
             data.Counter = packet.GetParamValueAsByte("Counter");
             data.ListOfNwkAddresses = packet.GetParamValueAsUInt16Array("ListOfNwkAddresses");
-            OnNwkAddressListReceived(new Sessions3.SessionEventArgs(data));
+            OnNwkAddressListReceived(new NwkAddressListReceivedEvents.NwkAddressListReceivedEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -213,7 +213,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)164, (ushort)19, packet.GetBytes());
         }
 
-        public event System.EventHandler<Tickets.TicketEventArgs> NetworkStateReceived
+        public event System.EventHandler<NetworkStateReceivedEvents.NetworkStateReceivedEventArgs> NetworkStateReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -227,7 +227,7 @@ namespace ZigBeeBridge
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnNetworkStateReceived(Tickets.TicketEventArgs e)
+        protected virtual void OnNetworkStateReceived(NetworkStateReceivedEvents.NetworkStateReceivedEventArgs e)
         {
             eventSet.Raise(NetworkStateReceivedKey, this, e);
         }
@@ -237,7 +237,7 @@ namespace ZigBeeBridge
         {
             NetworkStateData data = new NetworkStateData();
             data.Status = (NetworkStateCode)packet.GetParamValueAsByte("Status");
-            OnNetworkStateReceived(new Tickets.TicketEventArgs(data));
+            OnNetworkStateReceived(new NetworkStateReceivedEvents.NetworkStateReceivedEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -291,7 +291,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)164, (ushort)23, packet.GetBytes());
         }
 
-        public event System.EventHandler<Quotes2.QuoteEventArgs> JoinStatusReceived
+        public event System.EventHandler<JoinStatusReceivedEvents.JoinStatusReceivedEventArgs> JoinStatusReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -305,7 +305,7 @@ namespace ZigBeeBridge
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnJoinStatusReceived(Quotes2.QuoteEventArgs e)
+        protected virtual void OnJoinStatusReceived(JoinStatusReceivedEvents.JoinStatusReceivedEventArgs e)
         {
             eventSet.Raise(JoinStatusKey, this, e);
         }
@@ -315,7 +315,7 @@ namespace ZigBeeBridge
         {
             JoinStatusData data = new JoinStatusData();
             data.Status = (JoinStatusCode)packet.GetParamValueAsByte("Status");
-            OnJoinStatusReceived(new Quotes2.QuoteEventArgs(data));
+            OnJoinStatusReceived(new JoinStatusReceivedEvents.JoinStatusReceivedEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -328,7 +328,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)164, (ushort)24, packet.GetBytes());
         }
 
-        public event System.EventHandler<Subscriptions3.SubscriptionEventArgs> ResetStatusReceived
+        public event System.EventHandler<ResetStatusReceivedEvents.ResetStatusReceivedEventArgs> ResetStatusReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -342,7 +342,7 @@ namespace ZigBeeBridge
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnResetStatusReceived(Subscriptions3.SubscriptionEventArgs e)
+        protected virtual void OnResetStatusReceived(ResetStatusReceivedEvents.ResetStatusReceivedEventArgs e)
         {
             eventSet.Raise(ResetStatusReceivedKey, this, e);
         }
@@ -352,7 +352,7 @@ namespace ZigBeeBridge
         {
             ResetStatusData data = new ResetStatusData();
             data.Status = (ResetStatusCode)packet.GetParamValueAsByte("Status");
-            OnResetStatusReceived(new Subscriptions3.SubscriptionEventArgs(data));
+            OnResetStatusReceived(new ResetStatusReceivedEvents.ResetStatusReceivedEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -402,7 +402,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)164, (ushort)48, packet.GetBytes());
         }
 
-        public event System.EventHandler<Catalogs.CatalogEventArgs> BytesWrittenReceived
+        public event System.EventHandler<BytesWrittenReceivedEvents.BytesWrittenReceivedEventArgs> BytesWrittenReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -416,7 +416,7 @@ namespace ZigBeeBridge
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnBytesWrittenReceived(Catalogs.CatalogEventArgs e)
+        protected virtual void OnBytesWrittenReceived(BytesWrittenReceivedEvents.BytesWrittenReceivedEventArgs e)
         {
             eventSet.Raise(BytesWrittenKey, this, e);
         }
@@ -426,7 +426,7 @@ namespace ZigBeeBridge
         {
             BytesWrittenData data = new BytesWrittenData();
             data.NumberOfBytesWritten = packet.GetParamValueAsByte("NumberOfBytesWritten");
-            OnBytesWrittenReceived(new Catalogs.CatalogEventArgs(data));
+            OnBytesWrittenReceived(new BytesWrittenReceivedEvents.BytesWrittenReceivedEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -439,7 +439,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)164, (ushort)49, packet.GetBytes());
         }
 
-        public event System.EventHandler<Ledgers.LedgerEventArgs> DataReadReceived
+        public event System.EventHandler<DataReadReceivedEvents.DataReadReceivedEventArgs> DataReadReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -453,7 +453,7 @@ namespace ZigBeeBridge
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnDataReadReceived(Ledgers.LedgerEventArgs e)
+        protected virtual void OnDataReadReceived(DataReadReceivedEvents.DataReadReceivedEventArgs e)
         {
             eventSet.Raise(DataReadKey, this, e);
         }
@@ -463,7 +463,7 @@ namespace ZigBeeBridge
         {
             DataReadData data = new DataReadData();
             data.ReadData = packet.GetParamValueAsByteArray("ReadData");
-            OnDataReadReceived(new Ledgers.LedgerEventArgs(data));
+            OnDataReadReceived(new DataReadReceivedEvents.DataReadReceivedEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -477,7 +477,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)164, (ushort)56, packet.GetBytes());
         }
 
-        public event System.EventHandler<Tasks2.TaskEventArgs> EchoReceived
+        public event System.EventHandler<EchoReceivedEvents.EchoReceivedEventArgs> EchoReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -491,7 +491,7 @@ namespace ZigBeeBridge
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnEchoReceived(Tasks2.TaskEventArgs e)
+        protected virtual void OnEchoReceived(EchoReceivedEvents.EchoReceivedEventArgs e)
         {
             eventSet.Raise(EchoKey, this, e);
         }
@@ -502,7 +502,7 @@ namespace ZigBeeBridge
             EchoData data = new EchoData();
             data.EchoLength = packet.GetParamValueAsByte("EchoLength");
             data.Data = packet.GetParamValueAsByteArray("EchoData");
-            OnEchoReceived(new Tasks2.TaskEventArgs(data));
+            OnEchoReceived(new EchoReceivedEvents.EchoReceivedEventArgs(data));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -515,7 +515,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)164, (ushort)57, packet.GetBytes());
         }
 
-        public event System.EventHandler<Sales.SaleEventArgs> AckStatusReceived
+        public event System.EventHandler<AckStatusReceivedEvents.AckStatusReceivedEventArgs> AckStatusReceived
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -529,7 +529,7 @@ namespace ZigBeeBridge
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnAckStatusReceived(Sales.SaleEventArgs e)
+        protected virtual void OnAckStatusReceived(AckStatusReceivedEvents.AckStatusReceivedEventArgs e)
         {
             eventSet.Raise(AckStatusKey, this, e);
         }
@@ -539,7 +539,7 @@ namespace ZigBeeBridge
         {
             AckStatusData data = new AckStatusData();
             data.Status = packet.GetParamValueAsByte("Status");
-            OnAckStatusReceived(new Sales.SaleEventArgs(data));
+            OnAckStatusReceived(new AckStatusReceivedEvents.AckStatusReceivedEventArgs(data));
         }
 
         #pragma warning restore 67

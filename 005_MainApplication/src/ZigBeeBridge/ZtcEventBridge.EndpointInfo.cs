@@ -1,38 +1,38 @@
 using System;
 using Carts3;
 using Coupons;
-using Customers2;
-using Discounts;
+using ActiveEndpointsChangedEvents;
+using ConfigAttribConfirmedEvents;
 using FrameSpecs;
 using Invoices;
-using Orders3;
-using Payments2;
-using Refunds3;
-using Returns2;
-using Reviews;
-using Shipments;
-using Vendors;
-using Warehouses;
-using be;
-using bbJCveMhxlrqybkktFi;
-using dOUbcjM9R6EZPLuxWN7;
-using ia;
-using ktuF5Z438ES3qi5fuMA;
-using qjiQCtMHxukkNbIBUhB;
-using t4GgOfM5OwYrUExoaww;
-using DYixEGM0HwgIB8YUrUl;
-using G5rj5VMknjbvSSC9wob;
-using GbXZEZJJKASUmTPgTFy;
-using GyNROsMuAjUW0l1NrNA;
-using LvYS6bMnR3O1snSM9wR;
-using Mf2SFSMAlSuyeBXIRkE;
-using MmFIsmMVDhQ50fS79dI;
-using NJ8iAi4zY6dePpbRUOo;
-using NTCnepJAPcaVi5iSJCe;
-using OOXO4ghyeX3OkvjwnHA;
-using R2WHVcM8Un5GjJp7N2F;
-using SIKxbTMdZhrKQRFaj2j;
-using XyuymIMJwT9hvMlh0KW;
+using ApsSetStatusChangedEvents;
+using SimpleDescriptorReceivedEvents;
+using DeviceAddressChangedEvents;
+using HeadersReceivedEvents;
+using SizeAndIdChangedEvents;
+using WindowSizeChangedEvents;
+using StatusResponseReceivedEvents;
+using StatusUpdatedEvents;
+using EndpointListChangedEvents;
+using DeviceStatusReportMessages;
+using ApsStatusMessages;
+using ActiveEndpointsMessages;
+using WindowSizeMessages;
+using SimpleDescriptorMessages;
+using EndpointListMessages;
+using SizeAndIdMessages;
+using HeadersMessages;
+using ConfigAttribConfirmMessages;
+using NodeStatusPayloads;
+using RoutingStatusMessages;
+using ApsSetStatusCodes;
+using ApsStatusCodes;
+using DescriptorStatuses;
+using EndpointListStatuses;
+using EndpointDeviceStatusCodes;
+using ConfigAttribStatuses;
+using RoutingStatuses;
+using ApsSetStatusMessages;
 using YEuUGSJa26kkaJPNWYg;
 using ZnQQUsJ9bK1yyGRUW7Z;
 
@@ -40,7 +40,7 @@ namespace ZigBeeBridge {
     internal partial class ZtcEventBridge {
         #region ApsSetStatus
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnApsSetStatus(OrderEventArgs e) {
+        protected virtual void OnApsSetStatus(ApsSetStatusChangedEventArgs e) {
             // Handlers are stored in the shared eventSet under a key. A subscriber only receives
             // this notification if it registered under the same key object.
             eventSet.Raise(ApsSetStatusChangedKey, this, e);
@@ -54,7 +54,7 @@ namespace ZigBeeBridge {
             // plain number, so handlers must cope with undefined codes.
             eventArgs.ApsSetStatus = (ApsSetStatusCode)packet.GetParamValueAsByte("ApsSetStatus");
 
-            OnApsSetStatus(new OrderEventArgs(eventArgs));
+            OnApsSetStatus(new ApsSetStatusChangedEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -109,14 +109,14 @@ namespace ZigBeeBridge {
 
         #region ActiveEndpoints
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnActiveEndpointsChanged(CustomerEventArgs e) {
+        protected virtual void OnActiveEndpointsChanged(ActiveEndpointsChangedEventArgs e) {
             eventSet.Raise(ActiveEndpointsChangedKey, this, e);
         }
 
         /// <summary>
         /// Occurs when an active endpoints packet is received.
         /// </summary>
-        public event System.EventHandler<CustomerEventArgs> ActiveEndpointsChanged {
+        public event System.EventHandler<ActiveEndpointsChangedEventArgs> ActiveEndpointsChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(ActiveEndpointsChangedKey, value);
@@ -134,7 +134,7 @@ namespace ZigBeeBridge {
             eventArgs.Status = packet.GetParamValueAsByte("status");
             eventArgs.ActiveEndPoints = packet.GetParamValueAsByte("ActiveEndPoints");
 
-            OnActiveEndpointsChanged(new CustomerEventArgs(eventArgs));
+            OnActiveEndpointsChanged(new ActiveEndpointsChangedEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -148,14 +148,14 @@ namespace ZigBeeBridge {
 
         #region WindowSize
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnWindowSizeChanged(ShipmentEventArgs e) {
+        protected virtual void OnWindowSizeChanged(WindowSizeChangedEventArgs e) {
             eventSet.Raise(WindowSizeChangedKey, this, e);
         }
 
         /// <summary>
         /// Occurs when a window size packet is received.
         /// </summary>
-        public event System.EventHandler<ShipmentEventArgs> WindowSizeChanged2 {
+        public event System.EventHandler<WindowSizeChangedEventArgs> WindowSizeChanged2 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(WindowSizeChangedKey, value);
@@ -173,7 +173,7 @@ namespace ZigBeeBridge {
             eventArgs.Status = packet.GetParamValueAsByte("status");
             eventArgs.WindowSize = packet.GetParamValueAsByte("WindowSize");
 
-            OnWindowSizeChanged(new ShipmentEventArgs(eventArgs));
+            OnWindowSizeChanged(new WindowSizeChangedEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -201,14 +201,14 @@ namespace ZigBeeBridge {
 
         #region SimpleDescriptor
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnSimpleDescriptorReceived(PaymentEventArgs e) {
+        protected virtual void OnSimpleDescriptorReceived(SimpleDescriptorReceivedEventArgs e) {
             eventSet.Raise(SimpleDescriptorReceivedKey, this, e);
         }
 
         /// <summary>
         /// Occurs when a simple descriptor packet is received.
         /// </summary>
-        public event System.EventHandler<PaymentEventArgs> SimpleDescriptorReceived2 {
+        public event System.EventHandler<SimpleDescriptorReceivedEventArgs> SimpleDescriptorReceived2 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(SimpleDescriptorReceivedKey, value);
@@ -235,7 +235,7 @@ namespace ZigBeeBridge {
             eventArgs.ApplicationNumberOutClusters = packet.GetParamValueAsByte("ApplicationNumberOutClusters");
             eventArgs.OutClusters = packet.GetParamValueAsUInt16Array("OutClusters");
 
-            OnSimpleDescriptorReceived(new PaymentEventArgs(eventArgs));
+            OnSimpleDescriptorReceived(new SimpleDescriptorReceivedEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -252,14 +252,14 @@ namespace ZigBeeBridge {
 
         #region EndpointList
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnEndpointListChanged(ProductEventArgs e) {
+        protected virtual void OnEndpointListChanged(EndpointListChangedEventArgs e) {
             eventSet.Raise(EndpointListChangedKey, this, e);
         }
 
         /// <summary>
         /// Occurs when an endpoint list packet is received.
         /// </summary>
-        public event System.EventHandler<ProductEventArgs> EndpointListChanged {
+        public event System.EventHandler<EndpointListChangedEventArgs> EndpointListChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(EndpointListChangedKey, value);
@@ -280,7 +280,7 @@ namespace ZigBeeBridge {
             // count.
             eventArgs.EndPointList = packet.GetParamValueAsByteArray("EndPointList");
 
-            OnEndpointListChanged(new ProductEventArgs(eventArgs));
+            OnEndpointListChanged(new EndpointListChangedEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -334,14 +334,14 @@ namespace ZigBeeBridge {
 
         #region SizeAndId
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnSizeAndIdChanged(ReviewEventArgs e) {
+        protected virtual void OnSizeAndIdChanged(SizeAndIdChangedEventArgs e) {
             eventSet.Raise(SizeAndIdChangedKey, this, e);
         }
 
         /// <summary>
         /// Occurs when a size and id list packet is received.
         /// </summary>
-        public event System.EventHandler<ReviewEventArgs> SizeAndIdChanged {
+        public event System.EventHandler<SizeAndIdChangedEventArgs> SizeAndIdChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(SizeAndIdChangedKey, value);
@@ -362,7 +362,7 @@ namespace ZigBeeBridge {
             // and is not checked against the number of entries.
             eventArgs.SizeandID = packet.GetParamValueAsByteArrayArray("SizeandID");
 
-            OnSizeAndIdChanged(new ReviewEventArgs(eventArgs));
+            OnSizeAndIdChanged(new SizeAndIdChangedEventArgs(eventArgs));
         }
         #endregion
 
@@ -379,14 +379,14 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnHeadersReceived(ReturnEventArgs parameters) {
+        protected virtual void OnHeadersReceived(HeadersReceivedEventArgs parameters) {
             eventSet.Raise(HeadersReceivedKey, this, parameters);
         }
 
         /// <summary>
         /// Occurs when a headers packet is received.
         /// </summary>
-        public event System.EventHandler<ReturnEventArgs> HeadersReceived {
+        public event System.EventHandler<HeadersReceivedEventArgs> HeadersReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(HeadersReceivedKey, value);
@@ -407,20 +407,20 @@ namespace ZigBeeBridge {
             // may not equal the outer array length.
             eventArgs.Headers = packet.GetParamValueAsByteArrayArray("Headers");
 
-            OnHeadersReceived(new ReturnEventArgs(eventArgs));
+            OnHeadersReceived(new HeadersReceivedEventArgs(eventArgs));
         }
         #endregion
 
         #region DeviceAddress
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnDeviceAddressChanged(RefundEventArgs e) {
+        protected virtual void OnDeviceAddressChanged(DeviceAddressChangedEventArgs e) {
             eventSet.Raise(DeviceAddressChangedKey, this, e);
         }
 
         /// <summary>
         /// Occurs when a device address packet is received.
         /// </summary>
-        public event System.EventHandler<RefundEventArgs> DeviceAddressChanged {
+        public event System.EventHandler<DeviceAddressChangedEventArgs> DeviceAddressChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(DeviceAddressChangedKey, value);
@@ -440,7 +440,7 @@ namespace ZigBeeBridge {
             // sign issues.
             eventArgs.DeviceAddr = packet.GetParamValueAsUInt64("DeviceAddr");
 
-            OnDeviceAddressChanged(new RefundEventArgs(eventArgs));
+            OnDeviceAddressChanged(new DeviceAddressChangedEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -455,14 +455,14 @@ namespace ZigBeeBridge {
 
         #region ConfigAttribConfirm
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnConfigAttribConfirmed(DiscountEventArgs e) {
+        protected virtual void OnConfigAttribConfirmed(ConfigAttribConfirmedEventArgs e) {
             eventSet.Raise(ConfigAttribConfirmedKey, this, e);
         }
 
         /// <summary>
         /// Occurs when a configuration attribute confirmation packet is received.
         /// </summary>
-        public event System.EventHandler<DiscountEventArgs> ConfigAttribConfirmed {
+        public event System.EventHandler<ConfigAttribConfirmedEventArgs> ConfigAttribConfirmed {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(ConfigAttribConfirmedKey, value);
@@ -481,7 +481,7 @@ namespace ZigBeeBridge {
             // without range checking.
             eventArgs.ConfigAttribConfirm = (ConfigAttribStatus)packet.GetParamValueAsByte("ConfigAttribConfirm");
 
-            OnConfigAttribConfirmed(new DiscountEventArgs(eventArgs));
+            OnConfigAttribConfirmed(new ConfigAttribConfirmedEventArgs(eventArgs));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -540,14 +540,14 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusResponseReceived(VendorEventArgs e) {
+        protected virtual void OnStatusResponseReceived(StatusResponseReceivedEventArgs e) {
             eventSet.Raise(StatusResponseReceivedKey, this, e);
         }
 
         /// <summary>
         /// Occurs when a routing status response packet is received.
         /// </summary>
-        public event System.EventHandler<VendorEventArgs> StatusResponseReceived {
+        public event System.EventHandler<StatusResponseReceivedEventArgs> StatusResponseReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(StatusResponseReceivedKey, value);
@@ -564,7 +564,7 @@ namespace ZigBeeBridge {
 
             eventArgs.Status = (RoutingStatus)packet.GetParamValueAsByte("Status");
 
-            OnStatusResponseReceived(new VendorEventArgs(eventArgs));
+            OnStatusResponseReceived(new StatusResponseReceivedEventArgs(eventArgs));
         }
         #endregion
 
@@ -579,7 +579,7 @@ namespace ZigBeeBridge {
         /// <summary>
         /// Occurs when a status update is raised.
         /// </summary>
-        public event System.EventHandler<WarehouseEventArgs> StatusUpdated {
+        public event System.EventHandler<StatusUpdatedEventArgs> StatusUpdated {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(StatusUpdatedKey, value);
@@ -591,7 +591,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusUpdated(WarehouseEventArgs e) {
+        protected virtual void OnStatusUpdated(StatusUpdatedEventArgs e) {
             eventSet.Raise(StatusUpdatedKey, this, e);
         }
         #endregion

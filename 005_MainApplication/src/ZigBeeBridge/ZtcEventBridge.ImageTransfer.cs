@@ -13,7 +13,7 @@ namespace ZigBeeBridge
         /// Handlers live in the shared eventSet under Ipv6AddressKey, not in a field. Any other
         /// member that uses the same key adds to and raises the same list.
         /// </summary>
-        public event EventHandler<Ipv6Notifications.ReviewsEventArgs> Ipv6AddressReceived { 
+        public event EventHandler<Ipv6AddressReceivedEvents.Ipv6AddressReceivedEventArgs> Ipv6AddressReceived { 
             add { eventSet.Add(Ipv6AddressKey, value); } 
             remove { eventSet.Remove(Ipv6AddressKey, value); } 
         }
@@ -22,7 +22,7 @@ namespace ZigBeeBridge
         /// Raising goes through eventSet, so every handler stored under Ipv6AddressKey receives
         /// this reply. Subclasses can override this to intercept it.
         /// </summary>
-        protected virtual void OnIpv6AddressReceived(Ipv6Notifications.ReviewsEventArgs args)
+        protected virtual void OnIpv6AddressReceived(Ipv6AddressReceivedEvents.Ipv6AddressReceivedEventArgs args)
         {
             eventSet.Raise(Ipv6AddressKey, this, args);
         }
@@ -39,7 +39,7 @@ namespace ZigBeeBridge
             payload.Address = (byte[])packet.GetParamValueAsByteArray("IPv6Address");
             payload.Offset = packet.GetParamValueAsUInt32("Offset");
             payload.DeviceId = packet.GetParamValueAsUInt16("DeviceId");
-            OnIpv6AddressReceived(new Ipv6Notifications.ReviewsEventArgs(payload));
+            OnIpv6AddressReceived(new Ipv6AddressReceivedEvents.Ipv6AddressReceivedEventArgs(payload));
         }
 
         /// <summary>
@@ -59,12 +59,12 @@ namespace ZigBeeBridge
             this.Framer.Send(0xA4, 0xC5, ZtcData.GetBytes());
         }
 
-        public event EventHandler<DeviceIdNotifications.WishlistsEventArgs> DeviceIdReceived2 { 
+        public event EventHandler<DeviceIdReceivedEvents.DeviceIdReceivedEventArgs> DeviceIdReceived2 { 
             add { eventSet.Add(DeviceIdKey, value); } 
             remove { eventSet.Remove(DeviceIdKey, value); } 
         }
 
-        protected virtual void OnDeviceIdReceived(DeviceIdNotifications.WishlistsEventArgs args)
+        protected virtual void OnDeviceIdReceived(DeviceIdReceivedEvents.DeviceIdReceivedEventArgs args)
         {
             eventSet.Raise(DeviceIdKey, this, args);
         }
@@ -77,7 +77,7 @@ namespace ZigBeeBridge
         {
             DeviceIdPayload payload = new DeviceIdPayload();
             payload.DeviceId = packet.GetParamValueAsByte("DeviceID");
-            OnDeviceIdReceived(new DeviceIdNotifications.WishlistsEventArgs(payload));
+            OnDeviceIdReceived(new DeviceIdReceivedEvents.DeviceIdReceivedEventArgs(payload));
         }
 
         internal void SendDeviceId(DeviceIdPayload payload)
@@ -100,12 +100,12 @@ namespace ZigBeeBridge
             this.Framer.Send(0x4F, 8, ZtcData.GetBytes());
         }
 
-        public event EventHandler<ImageIdNotifications.ConnectionEventArgs> ImageIdReceived { 
+        public event EventHandler<ImageIdReceivedEvents.ImageIdReceivedEventArgs> ImageIdReceived { 
             add { eventSet.Add(ImageIdKey, value); } 
             remove { eventSet.Remove(ImageIdKey, value); } 
         }
 
-        protected virtual void OnImageIdReceived(ImageIdNotifications.ConnectionEventArgs args)
+        protected virtual void OnImageIdReceived(ImageIdReceivedEvents.ImageIdReceivedEventArgs args)
         {
             eventSet.Raise(ImageIdKey, this, args);
         }
@@ -117,7 +117,7 @@ namespace ZigBeeBridge
         {
             ConnectionData payload = new ConnectionData();
             payload.ImageId = packet.GetParamValueAsUInt16("ImageId");
-            OnImageIdReceived(new ImageIdNotifications.ConnectionEventArgs(payload));
+            OnImageIdReceived(new ImageIdReceivedEvents.ImageIdReceivedEventArgs(payload));
         }
 
         /// <summary>
@@ -132,12 +132,12 @@ namespace ZigBeeBridge
             this.Framer.Send(0x4F, 7, ZtcData.GetBytes());
         }
 
-        public event EventHandler<CommandStatusNotifications.SessionEventArgs> CommandStatusReceived { 
+        public event EventHandler<CommandStatusNotifications.CommandStatusReceivedEventArgs> CommandStatusReceived { 
             add { eventSet.Add(CommandStatusKey, value); } 
             remove { eventSet.Remove(CommandStatusKey, value); } 
         }
 
-        protected virtual void OnCommandStatusReceived(CommandStatusNotifications.SessionEventArgs args)
+        protected virtual void OnCommandStatusReceived(CommandStatusNotifications.CommandStatusReceivedEventArgs args)
         {
             eventSet.Raise(CommandStatusKey, this, args);
         }
@@ -151,7 +151,7 @@ namespace ZigBeeBridge
             CommandStatusPayload payload = new CommandStatusPayload();
             payload.CommandId = packet.GetParamValueAsByte("CmdId");
             payload.ErrorStatus = packet.GetParamValueAsByte("ErrorStatus");
-            OnCommandStatusReceived(new CommandStatusNotifications.SessionEventArgs(payload));
+            OnCommandStatusReceived(new CommandStatusNotifications.CommandStatusReceivedEventArgs(payload));
         }
 
         internal void SendImageStatus(ImageStatusPayload payload)
@@ -162,12 +162,12 @@ namespace ZigBeeBridge
             this.Framer.Send(0x4F, 6, ZtcData.GetBytes());
         }
 
-        public event EventHandler<ImageStatusNotifications.RequestEventArgs> ImageStatusReceived4F_06 { 
+        public event EventHandler<ImageStatusNotifications.ImageStatusReceivedEventArgs> ImageStatusReceived4F_06 { 
             add { eventSet.Add(ImageStatusKey2, value); } 
             remove { eventSet.Remove(ImageStatusKey2, value); } 
         }
 
-        protected virtual void OnImageStatusReceived(ImageStatusNotifications.RequestEventArgs args)
+        protected virtual void OnImageStatusReceived(ImageStatusNotifications.ImageStatusReceivedEventArgs args)
         {
             eventSet.Raise(ImageStatusKey2, this, args);
         }
@@ -177,7 +177,7 @@ namespace ZigBeeBridge
             ImageStatusPayload payload = new ImageStatusPayload();
             payload.ImageId = packet.GetParamValueAsUInt16("ImageId");
             payload.Status = packet.GetParamValueAsByte("Status");
-            OnImageStatusReceived(new ImageStatusNotifications.RequestEventArgs(payload));
+            OnImageStatusReceived(new ImageStatusNotifications.ImageStatusReceivedEventArgs(payload));
         }
 
         /// <summary>
@@ -193,12 +193,12 @@ namespace ZigBeeBridge
             this.Framer.Send(0x4F, 5, ZtcData.GetBytes());
         }
 
-        public event EventHandler<SequenceDataNotifications.ResponseEventArgs> SequenceDataReceived { 
+        public event EventHandler<SequenceDataNotifications.SequenceDataReceivedEventArgs> SequenceDataReceived { 
             add { eventSet.Add(SequenceDataKey, value); } 
             remove { eventSet.Remove(SequenceDataKey, value); } 
         }
 
-        protected virtual void OnSequenceDataReceived(SequenceDataNotifications.ResponseEventArgs args)
+        protected virtual void OnSequenceDataReceived(SequenceDataNotifications.SequenceDataReceivedEventArgs args)
         {
             eventSet.Raise(SequenceDataKey, this, args);
         }
@@ -213,7 +213,7 @@ namespace ZigBeeBridge
             // The payload holds whatever array the packet returns, so an empty Data field arrives
             // as the returned value.
             payload.Data = packet.GetParamValueAsByteArray("Data");
-            OnSequenceDataReceived(new SequenceDataNotifications.ResponseEventArgs(payload));
+            OnSequenceDataReceived(new SequenceDataNotifications.SequenceDataReceivedEventArgs(payload));
         }
 
         /// <summary>
@@ -270,12 +270,12 @@ namespace ZigBeeBridge
             this.Framer.Send(0x4F, 3, ZtcData.GetBytes());
         }
 
-        public event EventHandler<ImageFileNotifications.UpdateEventArgs> ImageVersionReceived2 { 
+        public event EventHandler<ImageVersionReceivedEvents.ImageVersionReceivedEventArgs> ImageVersionReceived2 { 
             add { eventSet.Add(ImageVersionKey, value); } 
             remove { eventSet.Remove(ImageVersionKey, value); } 
         }
 
-        protected virtual void OnImageVersionReceived(ImageFileNotifications.UpdateEventArgs args)
+        protected virtual void OnImageVersionReceived(ImageVersionReceivedEvents.ImageVersionReceivedEventArgs args)
         {
             eventSet.Raise(ImageVersionKey, this, args);
         }
@@ -286,7 +286,7 @@ namespace ZigBeeBridge
             payload.ImageId = packet.GetParamValueAsUInt16("ImageId");
             payload.ImageVersion = packet.GetParamValueAsUInt64("ImageVersion");
             payload.ImageFileSize = packet.GetParamValueAsUInt32("ImageFileSize");
-            OnImageVersionReceived(new ImageFileNotifications.UpdateEventArgs(payload));
+            OnImageVersionReceived(new ImageVersionReceivedEvents.ImageVersionReceivedEventArgs(payload));
         }
 
         internal void SendCurrentImage(CurrentImagePayload payload)
@@ -297,12 +297,12 @@ namespace ZigBeeBridge
             this.Framer.Send(0x4F, 2, ZtcData.GetBytes());
         }
 
-        public event EventHandler<ImageVersionNotifications.FailureEventArgs> CurrentImageReceived { 
+        public event EventHandler<CurrentImageReceivedEvents.CurrentImageReceivedEventArgs> CurrentImageReceived { 
             add { eventSet.Add(CurrentImageReceivedKey, value); } 
             remove { eventSet.Remove(CurrentImageReceivedKey, value); } 
         }
 
-        protected virtual void OnCurrentImageReceived(ImageVersionNotifications.FailureEventArgs args)
+        protected virtual void OnCurrentImageReceived(CurrentImageReceivedEvents.CurrentImageReceivedEventArgs args)
         {
             eventSet.Raise(CurrentImageReceivedKey, this, args);
         }
@@ -315,7 +315,7 @@ namespace ZigBeeBridge
             CurrentImagePayload payload = new CurrentImagePayload();
             payload.ImageId = packet.GetParamValueAsUInt16("CurrImageId");
             payload.ImageVersion = packet.GetParamValueAsUInt64("CurrImageVer");
-            OnCurrentImageReceived(new ImageVersionNotifications.FailureEventArgs(payload));
+            OnCurrentImageReceived(new CurrentImageReceivedEvents.CurrentImageReceivedEventArgs(payload));
         }
 
         /// <summary>
@@ -332,12 +332,12 @@ namespace ZigBeeBridge
             this.Framer.Send(0x4F, 1, ZtcData.GetBytes());
         }
 
-        public event EventHandler<ImageInfoNotifications.MessageEventArgs> ImageInfoReceived2 { 
+        public event EventHandler<ImageInfoNotifications.ImageInfoReceivedEventArgs> ImageInfoReceived2 { 
             add { eventSet.Add(ImageInfoKey, value); } 
             remove { eventSet.Remove(ImageInfoKey, value); } 
         }
 
-        protected virtual void OnImageInfoReceived(ImageInfoNotifications.MessageEventArgs args)
+        protected virtual void OnImageInfoReceived(ImageInfoNotifications.ImageInfoReceivedEventArgs args)
         {
             eventSet.Raise(ImageInfoKey, this, args);
         }
@@ -348,7 +348,7 @@ namespace ZigBeeBridge
             payload.ImageId = packet.GetParamValueAsUInt16("ImageId");
             payload.ImageVersion = packet.GetParamValueAsUInt64("ImageVersion");
             payload.ImageFileSize = packet.GetParamValueAsUInt32("ImageFileSize");
-            OnImageInfoReceived(new ImageInfoNotifications.MessageEventArgs(payload));
+            OnImageInfoReceived(new ImageInfoNotifications.ImageInfoReceivedEventArgs(payload));
         }
 
         /// <summary>
@@ -363,12 +363,12 @@ namespace ZigBeeBridge
             this.Framer.Send(0x50, 2, ZtcData.GetBytes());
         }
 
-        public event EventHandler<SasNotifications.PacketEventArgs> SasReceived { 
+        public event EventHandler<SasNotifications.SasReceivedEventArgs> SasReceived { 
             add { eventSet.Add(SasKey, value); } 
             remove { eventSet.Remove(SasKey, value); } 
         }
 
-        protected virtual void OnSasReceived(SasNotifications.PacketEventArgs args)
+        protected virtual void OnSasReceived(SasNotifications.SasReceivedEventArgs args)
         {
             eventSet.Raise(SasKey, this, args);
         }
@@ -382,7 +382,7 @@ namespace ZigBeeBridge
             PacketData payload = new PacketData();
             // No range check is done here, so subscribers should expect undefined enum values.
             payload.Source = (SasSource)packet.GetParamValueAsByte("SASSource");
-            OnSasReceived(new SasNotifications.PacketEventArgs(payload));
+            OnSasReceived(new SasNotifications.SasReceivedEventArgs(payload));
         }
 
         /// <summary>

@@ -5,34 +5,34 @@ using System.Text;
 using Galmevan.ZigBee;
 using ElteTec.Ztc;
 using Galmevan.ZigBee.Apl;
-using ALC85oAhQgK0ATN7Bpl;
-using ASVLkaFn5TxZKuTTWuT;
-using AoU6rsAPwkbw3uBZOAH;
-using bt;
-using App.Events.Customer;
+using EstablishmentStatusMessages;
+using DeviceJoinedMessages;
+using ChildAddressAssignedMessages;
+using PartnerKeyRequestMessages;
+using TransmitCountersUpdatedEvents;
 using App.Events.Invoice;
-using App.Events.Order;
-using Events.Group29;
-using Events.Group30;
-using Events.Group31;
-using Events.Group32;
-using Events.Group33;
-using Events.Group34;
+using NotificationRequestedEvents;
+using EstablishmentRequestEvents;
+using EstablishmentStatusChangedEvents;
+using DeviceJoinedEvents;
+using ChildAddressAssignedEvents;
+using PartnerKeyRequestedEvents;
+using KeySequenceNumberReceivedEvents;
 using Events.Group35;
 using FrameSpecs;
-using icF0Y1FIJH9mxVdXSIL;
-using ka56WDFuBGJnZIADPPv;
-using medFoPAdHCE4TCcXLcu;
-using minuR3FykyPjEuyH4pF;
-using MuWSknAV4px61RChge0;
-using nEvGL9FvmipLLF9YN3A;
-using NPv7UWFbr1Y0DSokvA6;
-using pqSLk5FNXpwpJUGM2PY;
-using qGOJSuAuQeCsIUvqhSh;
-using u3r8CVFPexV7xsJM3fP;
-using uh9yXFAnIKE4HiJepYM;
-using WpuPutnA040ibSKcwiY;
-using xpphRZFddlLsvo2Wqv1;
+using KeySequenceNumberMessages;
+using ChallengeMessages;
+using DeviceStatusInfoMessages;
+using TransmitCountersMessages;
+using DeviceStatusChangedEvents;
+using NotificationRequestMessages;
+using EstablishmentRequestMessages;
+using EstablishmentMethods;
+using EstablishmentStatusCodes;
+using DeviceJoinedStatuses;
+using PartnerKeyTypes;
+using TransportKeyTypes;
+using DeviceStatusInfoCodes;
 using Zaqf5aFc5T9UfkxLv6P;
 
 namespace ZigBeeBridge
@@ -50,7 +50,7 @@ namespace ZigBeeBridge
             pargs.KeyEstablishmentMethod = (EstablishmentMethod)cpacket.GetParamValueAsByte("KeyEStablishmentMethod");
             // This request is raised through OnEstablishmentRequest rather than a dedicated On method like
             // the other frames.
-            OnEstablishmentRequest(new Payload29EventArgs(pargs));
+            OnEstablishmentRequest(new EstablishmentRequestEventArgs(pargs));
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -71,7 +71,7 @@ namespace ZigBeeBridge
 			Framer.Send(160, 213, packet.GetBytes());
 		}
 
-		public event EventHandler<Payload30EventArgs> EstablishmentStatusChanged
+		public event EventHandler<EstablishmentStatusChangedEventArgs> EstablishmentStatusChanged
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(EstablishmentStatusChangedKey, value); }
@@ -80,7 +80,7 @@ namespace ZigBeeBridge
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		protected virtual void OnEstablishmentStatusChanged(Payload30EventArgs e)
+		protected virtual void OnEstablishmentStatusChanged(EstablishmentStatusChangedEventArgs e)
 		{
 			// Protected virtual so a derived class can intercept or extend the raise before
 			// handlers run.
@@ -96,7 +96,7 @@ namespace ZigBeeBridge
             // The byte is cast to the enum without a range check, so undefined codes reach
             // handlers as raw numeric values.
             pargs.Status = (EstablishmentStatusCode)cpacket.GetParamValueAsByte("Status");
-            OnEstablishmentStatusChanged(new Payload30EventArgs(pargs));
+            OnEstablishmentStatusChanged(new EstablishmentStatusChangedEventArgs(pargs));
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -119,7 +119,7 @@ namespace ZigBeeBridge
 			Framer.Send(160, 215, packet.GetBytes());
 		}
 
-		public event EventHandler<Payload31EventArgs> DeviceJoined
+		public event EventHandler<DeviceJoinedEventArgs> DeviceJoined
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(DeviceJoinedKey, value); }
@@ -128,7 +128,7 @@ namespace ZigBeeBridge
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		protected virtual void OnDeviceJoined(Payload31EventArgs e)
+		protected virtual void OnDeviceJoined(DeviceJoinedEventArgs e)
 		{
 			eventSet.Raise(DeviceJoinedKey, this, e);
 		}
@@ -145,7 +145,7 @@ namespace ZigBeeBridge
             // unchanged.
             pargs.Status = (DeviceJoinedStatus)cpacket.GetParamValueAsByte("Status");
 
-            OnDeviceJoined(new Payload31EventArgs(pargs));
+            OnDeviceJoined(new DeviceJoinedEventArgs(pargs));
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -160,7 +160,7 @@ namespace ZigBeeBridge
 			Framer.Send(160, 216, packet.GetBytes());
 		}
 
-		public event EventHandler<Payload32EventArgs> ChildAddressAssigned
+		public event EventHandler<ChildAddressAssignedEventArgs> ChildAddressAssigned
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(ChildAddressAssignedKey, value); }
@@ -169,7 +169,7 @@ namespace ZigBeeBridge
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		protected virtual void OnChildAddressAssigned(Payload32EventArgs e)
+		protected virtual void OnChildAddressAssigned(ChildAddressAssignedEventArgs e)
 		{
 			eventSet.Raise(ChildAddressAssignedKey, this, e);
 		}
@@ -184,7 +184,7 @@ namespace ZigBeeBridge
 			dpargs.SrcAddress = fcpacket.GetParamValueAsUInt64("SrcAddress");
             dpargs.ChildAddress = fcpacket.GetParamValueAsUInt64("ChildAddress");
 
-            OnChildAddressAssigned(new Payload32EventArgs(dpargs));
+            OnChildAddressAssigned(new ChildAddressAssignedEventArgs(dpargs));
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -202,7 +202,7 @@ namespace ZigBeeBridge
 			Framer.Send(160, 217, packet.GetBytes());
 		}
 
-		public event EventHandler<Payload33EventArgs> PartnerKeyRequested
+		public event EventHandler<PartnerKeyRequestedEventArgs> PartnerKeyRequested
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(PartnerKeyRequestedKey, value); }
@@ -211,7 +211,7 @@ namespace ZigBeeBridge
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		protected virtual void OnPartnerKeyRequested(Payload33EventArgs e)
+		protected virtual void OnPartnerKeyRequested(PartnerKeyRequestedEventArgs e)
 		{
 			eventSet.Raise(PartnerKeyRequestedKey, this, e);
 		}
@@ -225,7 +225,7 @@ namespace ZigBeeBridge
             apargs.KeyType = (PartnerKeyType)hcpacket.GetParamValueAsByte("KeyType");
             apargs.PartnerAddress = hcpacket.GetParamValueAsUInt64("PartnerAddress");
 
-            OnPartnerKeyRequested(new Payload33EventArgs(apargs));
+            OnPartnerKeyRequested(new PartnerKeyRequestedEventArgs(apargs));
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -242,7 +242,7 @@ namespace ZigBeeBridge
 			Framer.Send(160, 241, packet.GetBytes());
 		}
 
-		public event EventHandler<Payload34EventArgs> KeySequenceNumberReceived
+		public event EventHandler<KeySequenceNumberReceivedEventArgs> KeySequenceNumberReceived
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(KeySequenceNumberKey, value); }
@@ -251,7 +251,7 @@ namespace ZigBeeBridge
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		protected virtual void OnKeySequenceNumberReceived(Payload34EventArgs e)
+		protected virtual void OnKeySequenceNumberReceived(KeySequenceNumberReceivedEventArgs e)
 		{
 			eventSet.Raise(KeySequenceNumberKey, this, e);
 		}
@@ -266,7 +266,7 @@ namespace ZigBeeBridge
 			// numbers.
 			kpargs.KeySeqNumber = kcpacket.GetParamValueAsByte("KeySeqNumber");
 
-			OnKeySequenceNumberReceived(new Payload34EventArgs(kpargs));
+			OnKeySequenceNumberReceived(new KeySequenceNumberReceivedEventArgs(kpargs));
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -392,7 +392,7 @@ namespace ZigBeeBridge
 			Framer.Send(160, 247, dPkt.GetBytes());
 		}
 
-		public event EventHandler<ShipmentEventArgs> DeviceStatusChanged2
+		public event EventHandler<DeviceStatusChangedEventArgs> DeviceStatusChanged2
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(DeviceStatusKey, value); }
@@ -401,7 +401,7 @@ namespace ZigBeeBridge
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		protected virtual void OnDeviceStatusChanged(ShipmentEventArgs e)
+		protected virtual void OnDeviceStatusChanged(DeviceStatusChangedEventArgs e)
 		{
 			eventSet.Raise(DeviceStatusKey, this, e);
 		}
@@ -415,7 +415,7 @@ namespace ZigBeeBridge
             xpargs.Status = (DeviceStatusCode)bcpacket.GetParamValueAsByte("Status");
 
             // Handlers run synchronously on the thread that called the parse method.
-            OnDeviceStatusChanged(new ShipmentEventArgs(xpargs));
+            OnDeviceStatusChanged(new DeviceStatusChangedEventArgs(xpargs));
         }
 
         #region ManagementPlaneCapabilities
@@ -431,7 +431,7 @@ namespace ZigBeeBridge
             Framer.Send(160, 88, fpm_pkt.GetBytes());
         }
 
-        public event EventHandler<CustomerEventArgs> TransmitCountersUpdated
+        public event EventHandler<TransmitCountersUpdatedEventArgs> TransmitCountersUpdated
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
             add { eventSet.Add(TransmitCountersKey, value); }
@@ -440,7 +440,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        protected virtual void OnTransmitCountersUpdated(CustomerEventArgs e)
+        protected virtual void OnTransmitCountersUpdated(TransmitCountersUpdatedEventArgs e)
         {
             eventSet.Raise(TransmitCountersKey, this, e);
         }
@@ -454,7 +454,7 @@ namespace ZigBeeBridge
             lpargs.TxAttempts = jcpacket.GetParamValueAsByte("TxAttempts");
             lpargs.TxFailures = jcpacket.GetParamValueAsByte("TxFailures");
 
-            OnTransmitCountersUpdated(new CustomerEventArgs(lpargs));
+            OnTransmitCountersUpdated(new TransmitCountersUpdatedEventArgs(lpargs));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -469,7 +469,7 @@ namespace ZigBeeBridge
             Framer.Send(163, 228, tpm_pkt.GetBytes());
         }
 
-        public event EventHandler<OrderEventArgs> NotificationRequested
+        public event EventHandler<NotificationRequestedEventArgs> NotificationRequested
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
             add { eventSet.Add(NotificationRequestedKey, value); }
@@ -478,7 +478,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        protected virtual void OnNotificationRequested(OrderEventArgs e)
+        protected virtual void OnNotificationRequested(NotificationRequestedEventArgs e)
         {
             eventSet.Raise(NotificationRequestedKey, this, e);
         }
@@ -490,7 +490,7 @@ namespace ZigBeeBridge
             // NotificationInfo.
             NotificationInfo dpargs = new NotificationInfo();
 
-            OnNotificationRequested(new OrderEventArgs(dpargs));
+            OnNotificationRequested(new NotificationRequestedEventArgs(dpargs));
         }
         #endregion
     }

@@ -26,7 +26,7 @@ namespace ZigBeeBridge
 			request.SecureMsgAuthCode = packet.GetParamValueAsByteArray("SecureMsgAuthCodeMACU");
             // The request is raised through RaiseSecureMsgAuthCodeReceived, so its subscribers are
             // the ones that get it, not those of SecureAuthCodeReceived.
-            RaiseSecureMsgAuthCodeReceived(new AddressedRequests.ImportEventArgs(request));
+            RaiseSecureMsgAuthCodeReceived(new SecureMsgAuthCodeReceivedEvents.SecureMsgAuthCodeReceivedEventArgs(request));
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace ZigBeeBridge
         /// delegate field. RaiseKeyEstablishmentCommand only reaches handlers added through this
         /// accessor.
         /// </summary>
-        public event System.EventHandler<Journal.JournalEventArgs> KeyEstablishmentCommandReceived
+        public event System.EventHandler<KeyEstablishmentCommandReceivedEvents.KeyEstablishmentCommandReceivedEventArgs> KeyEstablishmentCommandReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -83,7 +83,7 @@ namespace ZigBeeBridge
         /// the handlers run.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseKeyEstablishmentCommand(Journal.JournalEventArgs e)
+        protected virtual void RaiseKeyEstablishmentCommand(KeyEstablishmentCommandReceivedEvents.KeyEstablishmentCommandReceivedEventArgs e)
         {
             eventSet.Raise(KeyEstablishmentCommandKey, this, e);
         }
@@ -110,7 +110,7 @@ namespace ZigBeeBridge
 			command.KeyEstablishmentSuite = packet.GetParamValueAsUInt16("KeyEstablishmentSuite");
             // The event is raised on whatever thread runs the parser. Windows Forms handlers have
             // to marshal to the UI thread themselves.
-            RaiseKeyEstablishmentCommand(new Journal.JournalEventArgs(command));
+            RaiseKeyEstablishmentCommand(new KeyEstablishmentCommandReceivedEvents.KeyEstablishmentCommandReceivedEventArgs(command));
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace ZigBeeBridge
             Framer.Send(112, 146, packet.GetBytes());
         }
 
-        public event System.EventHandler<EphemeralDataEvents.LedgerEventArgs> EphemeralDataGeneratedReceived
+        public event System.EventHandler<EphemeralDataEvents.EphemeralDataGeneratedReceivedEventArgs> EphemeralDataGeneratedReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -157,7 +157,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseEphemeralDataGenerated(EphemeralDataEvents.LedgerEventArgs e)
+        protected virtual void RaiseEphemeralDataGenerated(EphemeralDataEvents.EphemeralDataGeneratedReceivedEventArgs e)
         {
             eventSet.Raise(EphemeralDataGeneratedKey, this, e);
         }
@@ -183,7 +183,7 @@ namespace ZigBeeBridge
 			// The identity array comes from the packet accessor. Whether it can be empty depends
 			// on the incoming frame.
 			command.IdentityId = packet.GetParamValueAsByteArray("IdentityIDU");
-            RaiseEphemeralDataGenerated(new EphemeralDataEvents.LedgerEventArgs(command));
+            RaiseEphemeralDataGenerated(new EphemeralDataEvents.EphemeralDataGeneratedReceivedEventArgs(command));
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace ZigBeeBridge
             Framer.Send(112, 147, packet.GetBytes());
         }
 
-        public event System.EventHandler<EphemeralDataResponseEvents.MessageEventArgs> EphemeralDataResponseReceived
+        public event System.EventHandler<EphemeralDataResponseEvents.EphemeralDataResponseReceivedEventArgs> EphemeralDataResponseReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -223,7 +223,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseEphemeralDataResponse(EphemeralDataResponseEvents.MessageEventArgs e)
+        protected virtual void RaiseEphemeralDataResponse(EphemeralDataResponseEvents.EphemeralDataResponseReceivedEventArgs e)
         {
             eventSet.Raise(EphemeralDataResponseKey, this, e);
         }
@@ -245,7 +245,7 @@ namespace ZigBeeBridge
 			command.Radius = packet.GetParamValueAsByte("Radius");
 			command.ZclTransactionId = packet.GetParamValueAsByte("ZclTransactionID");
 			command.EphemeralData = packet.GetParamValueAsByteArray("EphemeralDataQEU");
-            RaiseEphemeralDataResponse(new EphemeralDataResponseEvents.MessageEventArgs(command));
+            RaiseEphemeralDataResponse(new EphemeralDataResponseEvents.EphemeralDataResponseReceivedEventArgs(command));
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace ZigBeeBridge
             Framer.Send(112, 149, packet.GetBytes());
         }
 
-        public event System.EventHandler<KeyConfirmEvents.OrderEventArgs> KeyEstablishmentConfirmReceived
+        public event System.EventHandler<KeyConfirmEvents.KeyEstablishmentConfirmReceivedEventArgs> KeyEstablishmentConfirmReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -350,7 +350,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseKeyEstablishmentConfirm(KeyConfirmEvents.OrderEventArgs e)
+        protected virtual void RaiseKeyEstablishmentConfirm(KeyConfirmEvents.KeyEstablishmentConfirmReceivedEventArgs e)
         {
             eventSet.Raise(KeyEstablishmentConfirmKey, this, e);
         }
@@ -374,7 +374,7 @@ namespace ZigBeeBridge
 			command.StatusCode = packet.GetParamValueAsByte("StatusCode");
 			command.WaitCode = packet.GetParamValueAsByte("WaitCode");
 			command.KeyEstablishmentSuite = packet.GetParamValueAsUInt16("KeyEstablishmentSuite");
-            RaiseKeyEstablishmentConfirm(new KeyConfirmEvents.OrderEventArgs(command));
+            RaiseKeyEstablishmentConfirm(new KeyConfirmEvents.KeyEstablishmentConfirmReceivedEventArgs(command));
         }
 
         /// <summary>
@@ -394,7 +394,7 @@ namespace ZigBeeBridge
             Framer.Send(112, 174, packet.GetBytes());
         }
 
-        public event System.EventHandler<InstallCodeEvents.PaymentEventArgs> InstallCodeReceived
+        public event System.EventHandler<InstallCodeEvents.InstallCodeReceivedEventArgs> InstallCodeReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -410,7 +410,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseInstallCode(InstallCodeEvents.PaymentEventArgs e)
+        protected virtual void RaiseInstallCode(InstallCodeEvents.InstallCodeReceivedEventArgs e)
         {
             eventSet.Raise(InstallCodeKey, this, e);
         }
@@ -426,7 +426,7 @@ namespace ZigBeeBridge
 			command.IeeeAddress = packet.GetParamValueAsUInt64("IeeeAddress");
 			command.InstallCodeLength = packet.GetParamValueAsByte("InstallCodeLength");
 			command.InstallCode = packet.GetParamValueAsByteArray("InstallCode");
-            RaiseInstallCode(new InstallCodeEvents.PaymentEventArgs(command));
+            RaiseInstallCode(new InstallCodeEvents.InstallCodeReceivedEventArgs(command));
         }
 
         /// <summary>
@@ -487,7 +487,7 @@ namespace ZigBeeBridge
             Framer.Send(112, 176, packet.GetBytes());
         }
 
-        public event System.EventHandler<Reports5.ReportEventArgs> TimeUpdateReceived
+        public event System.EventHandler<TimeUpdateReceivedEvents.TimeUpdateReceivedEventArgs> TimeUpdateReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -503,7 +503,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseTimeUpdate(Reports5.ReportEventArgs e)
+        protected virtual void RaiseTimeUpdate(TimeUpdateReceivedEvents.TimeUpdateReceivedEventArgs e)
         {
             eventSet.Raise(TimeUpdateKey, this, e);
         }
@@ -521,7 +521,7 @@ namespace ZigBeeBridge
 			command.DstStart = packet.GetParamValueAsUInt32("DstStart");
 			command.DstEnd = packet.GetParamValueAsUInt32("DstEnd");
 			command.DstShift = packet.GetParamValueAsUInt32("DstShift");
-            RaiseTimeUpdate(new Reports5.ReportEventArgs(command));
+            RaiseTimeUpdate(new TimeUpdateReceivedEvents.TimeUpdateReceivedEventArgs(command));
         }
 
         /// <summary>
@@ -549,7 +549,7 @@ namespace ZigBeeBridge
             Framer.Send(165, 0, packet.GetBytes());
         }
 
-        public event System.EventHandler<AsduEvents.ScheduleEventArgs> AsduReceived
+        public event System.EventHandler<AsduEvents.AsduReceivedEventArgs> AsduReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -565,7 +565,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseAsdu(AsduEvents.ScheduleEventArgs e)
+        protected virtual void RaiseAsdu(AsduEvents.AsduReceivedEventArgs e)
         {
             eventSet.Raise(AsduKey, this, e);
         }
@@ -585,7 +585,7 @@ namespace ZigBeeBridge
 			command.ClusterId = packet.GetParamValueAsUInt16("ClusterId");
 			command.AsduLength = packet.GetParamValueAsByte("asduLength");
 			command.Asdu = packet.GetParamValueAsByteArray("Asdu");
-            RaiseAsdu(new AsduEvents.ScheduleEventArgs(command));
+            RaiseAsdu(new AsduEvents.AsduReceivedEventArgs(command));
         }
     }
 }

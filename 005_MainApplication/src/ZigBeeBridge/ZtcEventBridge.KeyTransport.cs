@@ -3,7 +3,7 @@ using System;
 namespace ZigBeeBridge
 {
     internal partial class ZtcEventBridge {
-        public event EventHandler<App.Tickets.TicketEventArgs> ApsDataIndicated {
+        public event EventHandler<ApsDataIndicatedEvents.ApsDataIndicatedEventArgs> ApsDataIndicated {
             // NoInlining keeps each accessor and handler as its own method when the JIT compiles,
             // so it still shows up by name in stack traces.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -17,14 +17,14 @@ namespace ZigBeeBridge
         /// run. An override that doesn't call the base stops every subscriber from being notified.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnApsDataIndicated(App.Tickets.TicketEventArgs a) { eventSet.Raise(ApsDataIndicationKey,this,a); }
+        protected virtual void OnApsDataIndicated(ApsDataIndicatedEvents.ApsDataIndicatedEventArgs a) { eventSet.Raise(ApsDataIndicationKey,this,a); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleApsDataIndication(ElteTec.Ztc.ZtcDataPacket a) {
-            dz.ApsDataIndicationInfo b = new dz.ApsDataIndicationInfo();
+            ApsDataIndicationMessages.ApsDataIndicationInfo b = new ApsDataIndicationMessages.ApsDataIndicationInfo();
             // The status byte becomes an ApsStatus without validation, so undefined codes reach
             // subscribers unchanged.
-            b.Status = (gD3ZKK93jOMGgAdy6qV.ApsStatus) a.GetParamValueAsByte("Status");
+            b.Status = (ApsDataIndicationStatuses.ApsStatus) a.GetParamValueAsByte("Status");
             // SrcAddr and DstAddr are read as 64-bit values whatever the address mode says.
             // DstAddrMode is handed on unchanged, so subscribers decide which bits of DstAddr
             // count.
@@ -34,11 +34,11 @@ namespace ZigBeeBridge
             b.DstAddrMode = a.GetParamValueAsByte("DstAddrMode");
             b.DstAddr = a.GetParamValueAsUInt64("DstAddr");
             b.DstEndpoint = a.GetParamValueAsByte("DstEndpoint");
-            OnApsDataIndicated(new App.Tickets.TicketEventArgs(b));
+            OnApsDataIndicated(new ApsDataIndicatedEvents.ApsDataIndicatedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendTableRequest(R3MWYYyrZgjTX3grwL8.CursorPosition a) {
+        internal void SendTableRequest(TableResponseMessages.CursorPosition a) {
             // A fresh packet is taken from the catalog's template for each send, so fields set
             // here don't leak into later requests.
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().TableRequestFrame.GetNewZtcPacket();
@@ -60,7 +60,7 @@ namespace ZigBeeBridge
             // change with it.
             Framer.Send(164, 32, b.GetBytes());
         }
-        public event EventHandler<App.Cursors.CursorEventArgs> TableResponseReceived {
+        public event EventHandler<TableResponseReceivedEvents.TableResponseReceivedEventArgs> TableResponseReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(TableResponseReceivedKey,value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -68,16 +68,16 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnTableResponseReceived(App.Cursors.CursorEventArgs a) { eventSet.Raise(TableResponseReceivedKey,this,a); }
+        protected virtual void OnTableResponseReceived(TableResponseReceivedEvents.TableResponseReceivedEventArgs a) { eventSet.Raise(TableResponseReceivedKey,this,a); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleTableResponse(ElteTec.Ztc.ZtcDataPacket a) {
-            R3MWYYyrZgjTX3grwL8.CursorPosition b = new R3MWYYyrZgjTX3grwL8.CursorPosition();
+            TableResponseMessages.CursorPosition b = new TableResponseMessages.CursorPosition();
             // The raw byte is cast straight to the enum with no range check. A status code the
             // enum doesn't define still comes through as that numeric value, so handlers must cope
             // with undefined members.
-            b.Status = (gq.TableStatus) a.GetParamValueAsByte("Status");
-            b.IId = (o9ZiT8taPHySni5icDu.TableId) a.GetParamValueAsByte("iId");
+            b.Status = (TableResponseStatuses.TableStatus) a.GetParamValueAsByte("Status");
+            b.IId = (TableIds.TableId) a.GetParamValueAsByte("iId");
             b.Index = a.GetParamValueAsByte("iIndex");
             b.Entries = a.GetParamValueAsByte("iEntries");
             b.EntrySize = a.GetParamValueAsByte("iEntrySize");
@@ -85,11 +85,11 @@ namespace ZigBeeBridge
             // The Data array is taken as the packet supplies it and is not trimmed to DataLength.
             // Subscribers should not assume the two agree.
             b.Data = a.GetParamValueAsByteArray("Data");
-            OnTableResponseReceived(new App.Cursors.CursorEventArgs(b));
+            OnTableResponseReceived(new TableResponseReceivedEvents.TableResponseReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendStatusRequest(H21H7jy3HfD8ntVAUTa.EntryDetails a) {
+        internal void SendStatusRequest(StatusCodeRequestMessages.EntryDetails a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().StatusRequestFrameA4_21.GetNewZtcPacket();
             b.SetParamValueAsByte("Status", (byte)((int)a.Status));
             Framer.Send(164, 33, b.GetBytes());
@@ -106,13 +106,13 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleStatusReceived(ElteTec.Ztc.ZtcDataPacket a) {
-            H21H7jy3HfD8ntVAUTa.EntryDetails b = new H21H7jy3HfD8ntVAUTa.EntryDetails();
-            b.Status = (ft.StatusCode) a.GetParamValueAsByte("Status");
+            StatusCodeRequestMessages.EntryDetails b = new StatusCodeRequestMessages.EntryDetails();
+            b.Status = (StatusRequestCodes.StatusCode) a.GetParamValueAsByte("Status");
             OnStatusReceived(new App.Entries.EntryEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAddressStatus(wAXIlFyzECK4NQg0b08.AddressStatusInfo a) {
+        internal void SendAddressStatus(AddressStatusMessages.AddressStatusInfo a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().AddressStatusFrame98_D5.GetNewZtcPacket();
             b.SetParamValueAsUInt64("Address", a.Address);
             b.SetParamValueAsByte("Status", (byte)((int)a.Status));
@@ -121,7 +121,7 @@ namespace ZigBeeBridge
             // number. Only the second number tells them apart.
             Framer.Send(152, 213, b.GetBytes());
         }
-        public event EventHandler<App.Resources2.ResourceEventArgs> AddressStatusReceived {
+        public event EventHandler<AddressStatusReceivedEvents.AddressStatusReceivedEventArgs> AddressStatusReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(AddressStatusReceivedKey,value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -129,24 +129,24 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnAddressStatusReceived(App.Resources2.ResourceEventArgs a) { eventSet.Raise(AddressStatusReceivedKey,this,a); }
+        protected virtual void OnAddressStatusReceived(AddressStatusReceivedEvents.AddressStatusReceivedEventArgs a) { eventSet.Raise(AddressStatusReceivedKey,this,a); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleAddressStatus(ElteTec.Ztc.ZtcDataPacket a) {
-            wAXIlFyzECK4NQg0b08.AddressStatusInfo b = new wAXIlFyzECK4NQg0b08.AddressStatusInfo();
+            AddressStatusMessages.AddressStatusInfo b = new AddressStatusMessages.AddressStatusInfo();
             b.Address = a.GetParamValueAsUInt64("Address");
-            b.Status = (AxueWntJtqeSj8aPmhd.AddressStatusCode) a.GetParamValueAsByte("Status");
-            OnAddressStatusReceived(new App.Resources2.ResourceEventArgs(b));
+            b.Status = (AddressStatusCodes.AddressStatusCode) a.GetParamValueAsByte("Status");
+            OnAddressStatusReceived(new AddressStatusReceivedEvents.AddressStatusReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendAddressConfirm(fi.AddressConfirmInfo a) {
+        internal void SendAddressConfirm(AddressConfirmMessages.AddressConfirmInfo a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().AddressConfirmFrame.GetNewZtcPacket();
             b.SetParamValueAsUInt64("Address", a.Address);
             b.SetParamValueAsByte("Status", (byte)((int)a.Status));
             Framer.Send(152, 192, b.GetBytes());
         }
-        public event EventHandler<App.Nodes.NodeEventArgs> AddressConfirmReceived {
+        public event EventHandler<AddressConfirmReceivedEvents.AddressConfirmReceivedEventArgs> AddressConfirmReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(AddressConfirmReceivedKey,value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -154,24 +154,24 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnAddressConfirmReceived(App.Nodes.NodeEventArgs a) { eventSet.Raise(AddressConfirmReceivedKey,this,a); }
+        protected virtual void OnAddressConfirmReceived(AddressConfirmReceivedEvents.AddressConfirmReceivedEventArgs a) { eventSet.Raise(AddressConfirmReceivedKey,this,a); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleAddressConfirm(ElteTec.Ztc.ZtcDataPacket a) {
-            fi.AddressConfirmInfo b = new fi.AddressConfirmInfo();
+            AddressConfirmMessages.AddressConfirmInfo b = new AddressConfirmMessages.AddressConfirmInfo();
             b.Address = a.GetParamValueAsUInt64("Address");
-            b.Status = (qkqywDt9l5qETEMMHmQ.AddressConfirmCode) a.GetParamValueAsByte("Status");
-            OnAddressConfirmReceived(new App.Nodes.NodeEventArgs(b));
+            b.Status = (AddressConfirmCodes.AddressConfirmCode) a.GetParamValueAsByte("Status");
+            OnAddressConfirmReceived(new AddressConfirmReceivedEvents.AddressConfirmReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendKeyEstablishmentMethod(byLdGkOSTgDwmoj5GQa.KeyEstablishmentInfo a) {
+        internal void SendKeyEstablishmentMethod(KeyEstablishmentInitiatedMessages.KeyEstablishmentInfo a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().KeyEstablishmentMethodFrame.GetNewZtcPacket();
             b.SetParamValueAsUInt64("InitiatorAddress", a.InitiatorAddress);
             b.SetParamValueAsByte("KeyEstablishmentMethod", (byte)((int)a.KeyEstablishmentMethod));
             Framer.Send(152, 214, b.GetBytes());
         }
-        public event EventHandler<App.Labels.LabelEventArgs> KeyEstablishmentInitiated {
+        public event EventHandler<KeyEstablishmentInitiatedEvents.KeyEstablishmentInitiatedEventArgs> KeyEstablishmentInitiated {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(KeyEstablishmentInitiatedKey,value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -179,19 +179,19 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnKeyEstablishmentInitiated(App.Labels.LabelEventArgs a) { eventSet.Raise(KeyEstablishmentInitiatedKey,this,a); }
+        protected virtual void OnKeyEstablishmentInitiated(KeyEstablishmentInitiatedEvents.KeyEstablishmentInitiatedEventArgs a) { eventSet.Raise(KeyEstablishmentInitiatedKey,this,a); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleKeyEstablishmentInitiated(ElteTec.Ztc.ZtcDataPacket a) {
-            byLdGkOSTgDwmoj5GQa.KeyEstablishmentInfo b = new byLdGkOSTgDwmoj5GQa.KeyEstablishmentInfo();
+            KeyEstablishmentInitiatedMessages.KeyEstablishmentInfo b = new KeyEstablishmentInitiatedMessages.KeyEstablishmentInfo();
             b.InitiatorAddress = a.GetParamValueAsUInt64("InitiatorAddress");
             // A method byte the enum doesn't define is still passed on as its raw numeric value.
-            b.KeyEstablishmentMethod = (cj.KeyEstablishmentMethod) a.GetParamValueAsByte("KeyEstablishmentMethod");
-            OnKeyEstablishmentInitiated(new App.Labels.LabelEventArgs(b));
+            b.KeyEstablishmentMethod = (KeyEstablishmentInitiatedMethods.KeyEstablishmentMethod) a.GetParamValueAsByte("KeyEstablishmentMethod");
+            OnKeyEstablishmentInitiated(new KeyEstablishmentInitiatedEvents.KeyEstablishmentInitiatedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendDeviceAnnounce(EfCVYfOJHUkH776wKPL.DeviceAnnounceInfo a) {
+        internal void SendDeviceAnnounce(DeviceAnnounceInfoMessages.DeviceAnnounceInfo a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().DeviceAnnounceFrame98_D7.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.SrcAddress);
             // "DeviceAddres" and "DeviceShortAddres" are the parameter names exactly as the frame
@@ -202,7 +202,7 @@ namespace ZigBeeBridge
             b.SetParamValueAsByte("Status", (byte)((int)a.Status));
             Framer.Send(152, 215, b.GetBytes());
         }
-        public event EventHandler<App.Queues.QueueEventArgs> DeviceAnnounceReceived2 {
+        public event EventHandler<DeviceAnnounceReceivedEvents.DeviceAnnounceReceivedEventArgs> DeviceAnnounceReceived2 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(DeviceAnnounceReceivedKey,value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -210,26 +210,26 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnDeviceAnnounceReceived(App.Queues.QueueEventArgs a) { eventSet.Raise(DeviceAnnounceReceivedKey,this,a); }
+        protected virtual void OnDeviceAnnounceReceived(DeviceAnnounceReceivedEvents.DeviceAnnounceReceivedEventArgs a) { eventSet.Raise(DeviceAnnounceReceivedKey,this,a); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleDeviceAnnounce2(ElteTec.Ztc.ZtcDataPacket a) {
-            EfCVYfOJHUkH776wKPL.DeviceAnnounceInfo b = new EfCVYfOJHUkH776wKPL.DeviceAnnounceInfo();
+            DeviceAnnounceInfoMessages.DeviceAnnounceInfo b = new DeviceAnnounceInfoMessages.DeviceAnnounceInfo();
             b.SrcAddress = a.GetParamValueAsUInt64("SrcAddress");
             b.DeviceAddress = a.GetParamValueAsUInt64("DeviceAddres");
             b.DeviceShortAddress = a.GetParamValueAsUInt16("DeviceShortAddres");
-            b.Status = (hx.DeviceAnnounceStatus) a.GetParamValueAsByte("Status");
-            OnDeviceAnnounceReceived(new App.Queues.QueueEventArgs(b));
+            b.Status = (DeviceAnnounceStatuses.DeviceAnnounceStatus) a.GetParamValueAsByte("Status");
+            OnDeviceAnnounceReceived(new DeviceAnnounceReceivedEvents.DeviceAnnounceReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendChildAddress(XHNZ2xO9AwnGD8ZJlnb.BufferChunk a) {
+        internal void SendChildAddress(ChildAddressMessages.BufferChunk a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().ChildAddressFrame.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.SrcAddress);
             b.SetParamValueAsUInt64("ChildAddress", a.ChildAddress);
             Framer.Send(152, 216, b.GetBytes());
         }
-        public event EventHandler<App.Buffers.BufferEventArgs> ChildAddressReceived {
+        public event EventHandler<ChildAddressReceivedEvents.ChildAddressReceivedEventArgs> ChildAddressReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(ChildAddressReceivedKey,value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -237,18 +237,18 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnChildAddressReceived(App.Buffers.BufferEventArgs a) { eventSet.Raise(ChildAddressReceivedKey,this,a); }
+        protected virtual void OnChildAddressReceived(ChildAddressReceivedEvents.ChildAddressReceivedEventArgs a) { eventSet.Raise(ChildAddressReceivedKey,this,a); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleChildAddress(ElteTec.Ztc.ZtcDataPacket a) {
-            XHNZ2xO9AwnGD8ZJlnb.BufferChunk b = new XHNZ2xO9AwnGD8ZJlnb.BufferChunk();
+            ChildAddressMessages.BufferChunk b = new ChildAddressMessages.BufferChunk();
             b.SrcAddress = a.GetParamValueAsUInt64("SrcAddress");
             b.ChildAddress = a.GetParamValueAsUInt64("ChildAddress");
-            OnChildAddressReceived(new App.Buffers.BufferEventArgs(b));
+            OnChildAddressReceived(new ChildAddressReceivedEvents.ChildAddressReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendKeyRequest(c6BWi9OAMOTyRA9QSBJ.KeyBinding a) {
+        internal void SendKeyRequest(KeyRequestReceivedMessages.KeyBinding a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().KeyRequestFrame98_D9.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.SrcAddress);
             // KeyType goes out as one byte after the int cast, and the handler below reads the
@@ -269,15 +269,15 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleKeyRequest(ElteTec.Ztc.ZtcDataPacket a) {
-            c6BWi9OAMOTyRA9QSBJ.KeyBinding b = new c6BWi9OAMOTyRA9QSBJ.KeyBinding();
+            KeyRequestReceivedMessages.KeyBinding b = new KeyRequestReceivedMessages.KeyBinding();
             b.SrcAddress = a.GetParamValueAsUInt64("SrcAddress");
-            b.KeyType = (lk1D36tkwvF05phQTh2.KeyType) a.GetParamValueAsByte("KeyType");
+            b.KeyType = (RequestedKeyTypes.KeyType) a.GetParamValueAsByte("KeyType");
             b.PartnerAddress = a.GetParamValueAsUInt64("PartnerAddress");
             OnKeyRequestReceived(new App.Keys.KeyEventArgs2(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendKeySeqNumber(VIROQOO03D8JoTRGSmY.KeySeqInfo a) {
+        internal void SendKeySeqNumber(KeySeqNumberMessages.KeySeqInfo a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().KeySeqNumberFrame.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.SrcAddress);
             // KeySeqNumber is already a byte and goes out without a cast, so it covers the full
@@ -285,7 +285,7 @@ namespace ZigBeeBridge
             b.SetParamValueAsByte("KeySeqNumber", a.KeySeqNumber);
             Framer.Send(152, 241, b.GetBytes());
         }
-        public event EventHandler<App.Layers.LayerEventArgs> KeySeqNumberReceived {
+        public event EventHandler<KeySeqNumberReceivedEvents.KeySeqNumberReceivedEventArgs> KeySeqNumberReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add { eventSet.Add(KeySeqNumberReceivedKey,value); }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -293,18 +293,18 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnKeySeqNumberReceived(App.Layers.LayerEventArgs a) { eventSet.Raise(KeySeqNumberReceivedKey,this,a); }
+        protected virtual void OnKeySeqNumberReceived(KeySeqNumberReceivedEvents.KeySeqNumberReceivedEventArgs a) { eventSet.Raise(KeySeqNumberReceivedKey,this,a); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleKeySeqNumber(ElteTec.Ztc.ZtcDataPacket a) {
-            VIROQOO03D8JoTRGSmY.KeySeqInfo b = new VIROQOO03D8JoTRGSmY.KeySeqInfo();
+            KeySeqNumberMessages.KeySeqInfo b = new KeySeqNumberMessages.KeySeqInfo();
             b.SrcAddress = a.GetParamValueAsUInt64("SrcAddress");
             b.KeySeqNumber = a.GetParamValueAsByte("KeySeqNumber");
-            OnKeySeqNumberReceived(new App.Layers.LayerEventArgs(b));
+            OnKeySeqNumberReceived(new KeySeqNumberReceivedEvents.KeySeqNumberReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendTransportKey(ZpajxLOk8DUT0P9pFrT.GaugeReading a) {
+        internal void SendTransportKey(TransportKeyMessages.GaugeReading a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().TransportKeyFrame98_F2.GetNewZtcPacket();
             b.SetParamValueAsUInt64("SrcAddress", a.SrcAddress);
             b.SetParamValueAsByte("KeyType", (byte)((int)a.KeyType));
@@ -335,9 +335,9 @@ namespace ZigBeeBridge
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleTransportKey(ElteTec.Ztc.ZtcDataPacket a) {
-            ZpajxLOk8DUT0P9pFrT.GaugeReading b = new ZpajxLOk8DUT0P9pFrT.GaugeReading();
+            TransportKeyMessages.GaugeReading b = new TransportKeyMessages.GaugeReading();
             b.SrcAddress = a.GetParamValueAsUInt64("SrcAddress");
-            b.KeyType = (odbtqqtHNhOjEY0GC3n.TransportKeyType) a.GetParamValueAsByte("KeyType");
+            b.KeyType = (KeyTransportKeyTypes.TransportKeyType) a.GetParamValueAsByte("KeyType");
             // Each field is read under the same parameter name SendTransportKey writes. Renaming a
             // key on one side only makes that field go missing on the other.
             b.KeyData.TrustCenterMasterKey.TcMasterKey = a.GetParamValueAsByte("TrustcentermasterkeytcMasterKey");
@@ -357,7 +357,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendImageBlock(NrAauNOHHjX2hpltFot.BlockDataInfo a) {
+        internal void SendImageBlock(ImageBlockMessages.BlockDataInfo a) {
             ElteTec.Ztc.ZtcDataPacket b = FrameSpecs.FrameCatalog.GetInstance().ImageBlockFrame.GetNewZtcPacket();
             // BlockNumber and MoreBlocks are single bytes, so one request can name a block
             // numbered from 0 to 255.

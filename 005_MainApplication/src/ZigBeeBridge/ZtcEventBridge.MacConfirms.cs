@@ -9,7 +9,7 @@ namespace ZigBeeBridge {
         /// Handlers are kept in the shared eventSet under ScanConfirmKey rather than in a field, so
         /// add, remove and raise must all use the same key.
         /// </summary>
-        public event EventHandler<App.Errors.ErrorEventArgs> ScanConfirmed {
+        public event EventHandler<ScanConfirmedEvents.ScanConfirmedEventArgs> ScanConfirmed {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(ScanConfirmKey, value);
@@ -21,7 +21,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnScanConfirmed(App.Errors.ErrorEventArgs a) {
+        protected virtual void OnScanConfirmed(ScanConfirmedEvents.ScanConfirmedEventArgs a) {
             eventSet.Raise(ScanConfirmKey, this, a);
         }
 
@@ -39,16 +39,16 @@ namespace ZigBeeBridge {
             b.ResultList.ActiveScan = a.GetParamValueAsByteArrayArray("ResultListActiveScan");
             b.ResultList.PassiveScan = a.GetParamValueAsByteArrayArray("ResultListPassiveScan");
             b.ResultList.OrphanScan = a.GetParamValueAsByte("ResultListOrphanScan");
-            this.OnScanConfirmed(new App.Errors.ErrorEventArgs(b));
+            this.OnScanConfirmed(new ScanConfirmedEvents.ScanConfirmedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void HandleScanStatus2(ElteTec.Ztc.ZtcDataPacket a) {
             RxEnableArgs b = new RxEnableArgs();
             b.Status = (RxEnableStatus)a.GetParamValueAsByte("Status");
-            // OnRxEnableConfirm is raised with StatusEventArgs; no handler in this file subscribes
+            // OnRxEnableConfirm is raised with RxEnableConfirmEventArgs; no handler in this file subscribes
             // for it.
-            this.OnRxEnableConfirm(new App.Statuses.StatusEventArgs(b));
+            this.OnRxEnableConfirm(new RxEnableConfirmEvents.RxEnableConfirmEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -73,7 +73,7 @@ namespace ZigBeeBridge {
             // must match the one the receiving side expects for ScanConfirmFrame.
             this.Framer.Send(((UInt16)(132)), ((UInt16)(11)), b.GetBytes());
         }
-        public event EventHandler<App.Messages2.MessageEventArgs> AddressingInfoReceived {
+        public event EventHandler<AddressingInfoReceivedEvents.AddressingInfoReceivedEventArgs> AddressingInfoReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(AddressingInfoKey, value);
@@ -85,7 +85,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnAddressingInfoReceived(App.Messages2.MessageEventArgs a) {
+        protected virtual void OnAddressingInfoReceived(AddressingInfoReceivedEvents.AddressingInfoReceivedEventArgs a) {
             eventSet.Raise(AddressingInfoKey, this, a);
         }
 
@@ -98,7 +98,7 @@ namespace ZigBeeBridge {
             b.DestAddr = a.GetParamValueAsUInt64("DestAddr");
             b.DestAddrMode = (DestAddressMode)a.GetParamValueAsByte("DestAddrMode");
             b.Status = (AddressingStatus)a.GetParamValueAsByte("Status");
-            this.OnAddressingInfoReceived(new App.Messages2.MessageEventArgs(b));
+            this.OnAddressingInfoReceived(new AddressingInfoReceivedEvents.AddressingInfoReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -118,7 +118,7 @@ namespace ZigBeeBridge {
         /// No raise method or packet handler for this event appears in this file;
         /// SendSourceAddressing builds the matching outgoing frame.
         /// </summary>
-        public event EventHandler<App.Modules.ModuleEventArgs> SourceAddressingReceived {
+        public event EventHandler<SourceAddressingReceivedEvents.SourceAddressingReceivedEventArgs> SourceAddressingReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(SourceAddressKey, value);
@@ -128,7 +128,7 @@ namespace ZigBeeBridge {
                 eventSet.Remove(SourceAddressKey, value);
             }
         }
-        public event EventHandler<App.Queues2.QueueEventArgs> ErrorReceived {
+        public event EventHandler<ErrorReceivedEvents.ErrorReceivedEventArgs> ErrorReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(ErrorKey, value);
@@ -140,7 +140,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnErrorReceived(App.Queues2.QueueEventArgs a) {
+        protected virtual void OnErrorReceived(ErrorReceivedEvents.ErrorReceivedEventArgs a) {
             eventSet.Raise(ErrorKey, this, a);
         }
 
@@ -148,7 +148,7 @@ namespace ZigBeeBridge {
         protected void HandleErrorReport(ElteTec.Ztc.ZtcDataPacket a) {
             ErrorReport b = new ErrorReport();
             b.Error = (ErrorCode)a.GetParamValueAsByte("Error");
-            this.OnErrorReceived(new App.Queues2.QueueEventArgs(b));
+            this.OnErrorReceived(new ErrorReceivedEvents.ErrorReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -160,7 +160,7 @@ namespace ZigBeeBridge {
             // this frame.
             this.Framer.Send(((UInt16)(132)), ((UInt16)(13)), b.GetBytes());
         }
-        public event EventHandler<App.Profiles.ProfileEventArgs> PibAttributeReceived {
+        public event EventHandler<PibAttributeReceivedEvents.PibAttributeReceivedEventArgs> PibAttributeReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(PibAttributeKey, value);
@@ -172,7 +172,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnPibAttributeReceived(App.Profiles.ProfileEventArgs a) {
+        protected virtual void OnPibAttributeReceived(PibAttributeReceivedEvents.PibAttributeReceivedEventArgs a) {
             eventSet.Raise(PibAttributeKey, this, a);
         }
 
@@ -181,7 +181,7 @@ namespace ZigBeeBridge {
             PibAttribute b = new PibAttribute();
             b.Status = (PibStatus)a.GetParamValueAsByte("Status");
             b.Attribute = (PibAttributeId)a.GetParamValueAsByte("PIBAttribute");
-            this.OnPibAttributeReceived(new App.Profiles.ProfileEventArgs(b));
+            this.OnPibAttributeReceived(new PibAttributeReceivedEvents.PibAttributeReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -191,7 +191,7 @@ namespace ZigBeeBridge {
             b.SetParamValueAsByte("Status", ((byte)(a.Status)));
             this.Framer.Send(((UInt16)(132)), ((UInt16)(14)), b.GetBytes());
         }
-        public event EventHandler<App.Tokens.TokenEventArgs> LossReasonReceived {
+        public event EventHandler<LossReasonReceivedEvents.LossReasonReceivedEventArgs> LossReasonReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(LossReasonKey, value);
@@ -203,7 +203,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnLossReasonReceived(App.Tokens.TokenEventArgs a) {
+        protected virtual void OnLossReasonReceived(LossReasonReceivedEvents.LossReasonReceivedEventArgs a) {
             eventSet.Raise(LossReasonKey, this, a);
         }
 
@@ -211,7 +211,7 @@ namespace ZigBeeBridge {
         protected void HandleLossReason(ElteTec.Ztc.ZtcDataPacket a) {
             LossReason b = new LossReason();
             b.Reason = (LossReasonCode)a.GetParamValueAsByte("LossReason");
-            this.OnLossReasonReceived(new App.Tokens.TokenEventArgs(b));
+            this.OnLossReasonReceived(new LossReasonReceivedEvents.LossReasonReceivedEventArgs(b));
         }
         /// <summary>
         /// Confirms are keyed by StatusConfirmKey but carry a poll status, matching SendPollStatus,
@@ -335,7 +335,7 @@ namespace ZigBeeBridge {
             b.SetParamValueAsByteArray("msdu", a.Msdu);
             this.Framer.Send(((UInt16)(134)), ((UInt16)(1)), b.GetBytes());
         }
-        public event EventHandler<App.Signals.SignalEventArgs> PurgeConfirmed {
+        public event EventHandler<PurgeConfirmedEvents.PurgeConfirmedEventArgs> PurgeConfirmed {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(PurgeConfirmKey, value);
@@ -347,7 +347,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnPurgeConfirmed(App.Signals.SignalEventArgs a) {
+        protected virtual void OnPurgeConfirmed(PurgeConfirmedEvents.PurgeConfirmedEventArgs a) {
             eventSet.Raise(PurgeConfirmKey, this, a);
         }
 
@@ -358,7 +358,7 @@ namespace ZigBeeBridge {
             // Purge frames name this field "status" in lower case, unlike the "Status" used by the
             // other frames.
             b.Status = (PurgeStatus)a.GetParamValueAsByte("status");
-            this.OnPurgeConfirmed(new App.Signals.SignalEventArgs(b));
+            this.OnPurgeConfirmed(new PurgeConfirmedEvents.PurgeConfirmedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -377,7 +377,7 @@ namespace ZigBeeBridge {
             b.SetParamValueAsByteArray("msdu", a.Msdu);
             this.Framer.Send(((UInt16)(134)), ((UInt16)(3)), b.GetBytes());
         }
-        public event EventHandler<App.Tasks.TaskEventArgs> DataReceived {
+        public event EventHandler<DataReceivedEvents.DataReceivedEventArgs> DataReceived {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 // Uses DataReceivedKey2; raising under a different key would leave these handlers
@@ -391,7 +391,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnDataReceived(App.Tasks.TaskEventArgs a) {
+        protected virtual void OnDataReceived(DataReceivedEvents.DataReceivedEventArgs a) {
             eventSet.Raise(DataReceivedKey2, this, a);
         }
 
@@ -401,7 +401,7 @@ namespace ZigBeeBridge {
             b.LinkQuality = a.GetParamValueAsByte("LinkQuality");
             b.MsduLength = a.GetParamValueAsByte("msduLength");
             b.Msdu = a.GetParamValueAsByteArray("msdu");
-            this.OnDataReceived(new App.Tasks.TaskEventArgs(b));
+            this.OnDataReceived(new DataReceivedEvents.DataReceivedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -420,7 +420,7 @@ namespace ZigBeeBridge {
             // Error reports use frame 17 of group 132, after the poll status at 16.
             this.Framer.Send(((UInt16)(132)), ((UInt16)(17)), b.GetBytes());
         }
-        public event EventHandler<App.Contexts.ContextEventArgs> StatusIndicated {
+        public event EventHandler<StatusIndicatedEvents.StatusIndicatedEventArgs> StatusIndicated {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 eventSet.Add(StatusKey2, value);
@@ -432,7 +432,7 @@ namespace ZigBeeBridge {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusIndicated(App.Contexts.ContextEventArgs a) {
+        protected virtual void OnStatusIndicated(StatusIndicatedEvents.StatusIndicatedEventArgs a) {
             eventSet.Raise(StatusKey2, this, a);
         }
 
@@ -440,7 +440,7 @@ namespace ZigBeeBridge {
         protected void HandleStatusIndication(ElteTec.Ztc.ZtcDataPacket a) {
             ContextValue b = new ContextValue();
             b.Status = (ContextStatus)a.GetParamValueAsByte("Status");
-            this.OnStatusIndicated(new App.Contexts.ContextEventArgs(b));
+            this.OnStatusIndicated(new StatusIndicatedEvents.StatusIndicatedEventArgs(b));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

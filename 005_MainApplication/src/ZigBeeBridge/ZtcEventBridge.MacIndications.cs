@@ -10,7 +10,7 @@ namespace ZigBeeBridge
     internal partial class ZtcEventBridge
     {
         #region Protocol Operations
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendValue(gE60rMMzPMZFK5enYNH.ValueArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendValue(ValueMessages.ValueArgs a)
         {
             // Each call takes a fresh packet from the catalog entry for this message. No state is
             // carried over from an earlier send, so every field this message uses must be set
@@ -55,13 +55,13 @@ namespace ZigBeeBridge
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParseValueReceived(ZtcDataPacket a)
         {
-            gE60rMMzPMZFK5enYNH.ValueArgs data = new gE60rMMzPMZFK5enYNH.ValueArgs();
+            ValueMessages.ValueArgs data = new ValueMessages.ValueArgs();
             data.Value = a.GetParamValueAsUInt16("Value");
             // The args object is built completely before the event is raised. Subscribers never
             // see a partly filled message.
             OnValueReceived(new Messages2.MessageEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendAssociateIndication(u4ISDGbas2cT7RHJ5ak.AssociateArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendAssociateIndication(AssociateIndicationMessages.AssociateArgs a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().AssociateIndicationFrame.GetNewZtcPacket();
             // DeviceAddress here is the 64-bit extended address. The matching confirm returns a
@@ -77,7 +77,7 @@ namespace ZigBeeBridge
             // not to its position.
             Framer.Send(132,0,data.GetBytes());
         }
-        public event System.EventHandler<Tariffs.TariffEventArgs> AssociateIndication
+        public event System.EventHandler<AssociateIndicationEvents.AssociateIndicationEventArgs> AssociateIndication
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -88,20 +88,20 @@ namespace ZigBeeBridge
                eventSet.Remove(AssociateIndicationKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnAssociateIndication(Tariffs.TariffEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnAssociateIndication(AssociateIndicationEvents.AssociateIndicationEventArgs a)
         {
             eventSet.Raise(AssociateIndicationKey, this, a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParseAssociateIndication(ZtcDataPacket a)
         {
-            u4ISDGbas2cT7RHJ5ak.AssociateArgs data = new u4ISDGbas2cT7RHJ5ak.AssociateArgs();
+            AssociateIndicationMessages.AssociateArgs data = new AssociateIndicationMessages.AssociateArgs();
             data.DeviceAddress = a.GetParamValueAsUInt64("DeviceAddress");
             data.SecurityUse = a.GetParamValueAsByte("SecurityUse");
             data.ACLEntry = a.GetParamValueAsByte("ACLEntry");
             data.CapabilityInformation = a.GetParamValueAsByte("CapabilityInformation");
-            OnAssociateIndication(new Tariffs.TariffEventArgs(data));
+            OnAssociateIndication(new AssociateIndicationEvents.AssociateIndicationEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendAssociateConfirm(w8PiLkbSIeUjL54ytfr.AssociateConfirmArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendAssociateConfirm(AssociateConfirmMessages.AssociateConfirmArgs a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().AssociateConfirmFrame.GetNewZtcPacket();
             data.SetParamValueAsUInt16("AssocShortAddress",a.AssocShortAddress);
@@ -110,7 +110,7 @@ namespace ZigBeeBridge
             data.SetParamValueAsByte("Status",(byte)a.Status);
             Framer.Send(132,1,data.GetBytes());
         }
-        public event System.EventHandler<Rewards.RewardEventArgs> AssociateConfirm
+        public event System.EventHandler<AssociateConfirmEvents.AssociateConfirmEventArgs> AssociateConfirm
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -121,20 +121,20 @@ namespace ZigBeeBridge
                eventSet.Remove(AssociateConfirmKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnAssociateConfirm(Rewards.RewardEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnAssociateConfirm(AssociateConfirmEvents.AssociateConfirmEventArgs a)
         {
             eventSet.Raise(AssociateConfirmKey, this, a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParseAssociateConfirm(ZtcDataPacket a)
         {
-            w8PiLkbSIeUjL54ytfr.AssociateConfirmArgs data = new w8PiLkbSIeUjL54ytfr.AssociateConfirmArgs();
+            AssociateConfirmMessages.AssociateConfirmArgs data = new AssociateConfirmMessages.AssociateConfirmArgs();
             data.AssocShortAddress = a.GetParamValueAsUInt16("AssocShortAddress");
             // The status byte is cast straight to the enum with no check. An unknown code from the
             // device reaches subscribers as an undefined enum value, not as an error.
-            data.Status = (BWTQgOJnssyhACPg98G.ConfirmStatus)a.GetParamValueAsByte("Status");
-            OnAssociateConfirm(new Rewards.RewardEventArgs(data));
+            data.Status = (ConfirmStatuses.ConfirmStatus)a.GetParamValueAsByte("Status");
+            OnAssociateConfirm(new AssociateConfirmEvents.AssociateConfirmEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendDisassociateIndication(gfB2CSbJ2eJV33Lhr9M.DisassociateArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendDisassociateIndication(DisassociateIndicationMessages.DisassociateArgs a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().DisassociateIndicationFrame.GetNewZtcPacket();
             data.SetParamValueAsUInt64("DeviceAddress",a.DeviceAddress);
@@ -162,22 +162,22 @@ namespace ZigBeeBridge
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParseDisassociateIndication(ZtcDataPacket a)
         {
-            gfB2CSbJ2eJV33Lhr9M.DisassociateArgs data = new gfB2CSbJ2eJV33Lhr9M.DisassociateArgs();
+            DisassociateIndicationMessages.DisassociateArgs data = new DisassociateIndicationMessages.DisassociateArgs();
             data.DeviceAddress = a.GetParamValueAsUInt64("DeviceAddress");
             data.SecurityUse = a.GetParamValueAsByte("SecurityUse");
             data.ACLEntry = a.GetParamValueAsByte("ACLEntry");
             // The disassociation reason goes through the same unchecked byte-to-enum cast as the
             // status fields.
-            data.DisassociateReason = (uyUImfJuxpdKyyRJoJ0.DisassociateReason)a.GetParamValueAsByte("DisassociateReason");
+            data.DisassociateReason = (DisassociateReasons.DisassociateReason)a.GetParamValueAsByte("DisassociateReason");
             OnDisassociateIndication(new Shifts.ShiftEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendSyncLossIndication(RbPfGMb9gkl6tBJyDlv.SyncLossArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendSyncLossIndication(SyncLossIndicationMessages.SyncLossArgs a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().SyncLossIndicationFrame.GetNewZtcPacket();
             data.SetParamValueAsByte("Status",(byte)a.Status);
             Framer.Send(132,3,data.GetBytes());
         }
-        public event System.EventHandler<Bundles.BundleEventArgs> SyncLossIndication
+        public event System.EventHandler<SyncLossIndicationEvents.SyncLossIndicationEventArgs> SyncLossIndication
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -188,19 +188,19 @@ namespace ZigBeeBridge
                eventSet.Remove(SyncLossIndicationKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnSyncLossIndication(Bundles.BundleEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnSyncLossIndication(SyncLossIndicationEvents.SyncLossIndicationEventArgs a)
         {
             eventSet.Raise(SyncLossIndicationKey, this, a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParseSyncLossIndication(ZtcDataPacket a)
         {
-            RbPfGMb9gkl6tBJyDlv.SyncLossArgs data = new RbPfGMb9gkl6tBJyDlv.SyncLossArgs();
+            SyncLossIndicationMessages.SyncLossArgs data = new SyncLossIndicationMessages.SyncLossArgs();
             // The sync loss reason is read from the field named Status, and the send method writes
             // it there too. Both sides must keep that name in step.
-            data.Status = (hfO4p7JP9yjW7Wcoykn.SyncLossReason)a.GetParamValueAsByte("Status");
-            OnSyncLossIndication(new Bundles.BundleEventArgs(data));
+            data.Status = (SyncLossReasons.SyncLossReason)a.GetParamValueAsByte("Status");
+            OnSyncLossIndication(new SyncLossIndicationEvents.SyncLossIndicationEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendBeaconNotifyIndication(iz.BeaconNotifyArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendBeaconNotifyIndication(BeaconNotifyIndicationMessages.BeaconNotifyArgs a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().BeaconNotifyIndicationFrame.GetNewZtcPacket();
             data.SetParamValueAsByte("BSN",a.BSN);
@@ -232,7 +232,7 @@ namespace ZigBeeBridge
             data.SetParamValueAsByteArray("sdu",a.Sdu);
             Framer.Send(132,4,data.GetBytes());
         }
-        public event System.EventHandler<Receipts.ReceiptEventArgs> BeaconNotifyIndication
+        public event System.EventHandler<BeaconNotifyIndicationEvents.BeaconNotifyIndicationEventArgs> BeaconNotifyIndication
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -243,13 +243,13 @@ namespace ZigBeeBridge
                eventSet.Remove(BeaconNotifyIndicationKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnBeaconNotifyIndication(Receipts.ReceiptEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnBeaconNotifyIndication(BeaconNotifyIndicationEvents.BeaconNotifyIndicationEventArgs a)
         {
             eventSet.Raise(BeaconNotifyIndicationKey, this, a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParseBeaconNotifyIndication(ZtcDataPacket a)
         {
-            iz.BeaconNotifyArgs data = new iz.BeaconNotifyArgs();
+            BeaconNotifyIndicationMessages.BeaconNotifyArgs data = new BeaconNotifyIndicationMessages.BeaconNotifyArgs();
             data.BSN = a.GetParamValueAsByte("BSN");
             data.PendAddrSpec = a.GetParamValueAsByte("PendAddrSpec");
             // The received length is stored exactly as sent. It is not compared with the array
@@ -264,7 +264,7 @@ namespace ZigBeeBridge
             // value copy or a null default would change or break these assignments.
             data.PanDescriptor.CoordAddress = a.GetParamValueAsUInt64("PanDescriptorCoordAddress");
             data.PanDescriptor.CoordPANId = a.GetParamValueAsUInt16("PanDescriptorCoordPANId");
-            data.PanDescriptor.CoordAddrMode = (yaJcw6JNySi9AuyCLu2.AddressMode)a.GetParamValueAsByte("PanDescriptorCoordAddrMode");
+            data.PanDescriptor.CoordAddrMode = (BeaconAddressModes.AddressMode)a.GetParamValueAsByte("PanDescriptorCoordAddrMode");
             data.PanDescriptor.LogicalChannel = a.GetParamValueAsByte("PanDescriptorLogicalChannel");
             data.PanDescriptor.SecurityUse = a.GetParamValueAsByte("PanDescriptorSecurityUse");
             data.PanDescriptor.ACLEntry = a.GetParamValueAsByte("PanDescriptorACLEntry");
@@ -274,9 +274,9 @@ namespace ZigBeeBridge
             data.PanDescriptor.LinkQuality = a.GetParamValueAsByte("PanDescriptorLinkQuality");
             data.PanDescriptor.TimeStamp = a.GetParamValueAsByteArray("PanDescriptorTimeStamp");
             data.Sdu = a.GetParamValueAsByteArray("sdu");
-            OnBeaconNotifyIndication(new Receipts.ReceiptEventArgs(data));
+            OnBeaconNotifyIndication(new BeaconNotifyIndicationEvents.BeaconNotifyIndicationEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendPibAttributeConfirm(WgXfG4b0o8MU3vr5InW.PibAttributeArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendPibAttributeConfirm(PibAttributeConfirmMessages.PibAttributeArgs a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().PibAttributeConfirmFrame.GetNewZtcPacket();
             data.SetParamValueAsByte("Status",(byte)a.Status);
@@ -287,7 +287,7 @@ namespace ZigBeeBridge
             data.SetParamValueAsByteArray("PIBAttributeValue",a.PIBAttributeValue);
             Framer.Send(132,5,data.GetBytes());
         }
-        public event System.EventHandler<App.Results.ResultEventArgs> PibAttributeConfirm
+        public event System.EventHandler<PibAttributeConfirmEvents.PibAttributeConfirmEventArgs> PibAttributeConfirm
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -298,25 +298,25 @@ namespace ZigBeeBridge
                eventSet.Remove(PibAttributeConfirmKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnPibAttributeConfirm(App.Results.ResultEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnPibAttributeConfirm(PibAttributeConfirmEvents.PibAttributeConfirmEventArgs a)
         {
             eventSet.Raise(PibAttributeConfirmKey, this, a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParsePibAttributeConfirm(ZtcDataPacket a)
         {
-            WgXfG4b0o8MU3vr5InW.PibAttributeArgs data = new WgXfG4b0o8MU3vr5InW.PibAttributeArgs();
+            PibAttributeConfirmMessages.PibAttributeArgs data = new PibAttributeConfirmMessages.PibAttributeArgs();
             // These byte-to-enum casts are not range-checked. A status or attribute id that the
             // enum does not define still becomes an enum value, holding the raw number.
             // Subscribers should expect undefined members.
-            data.Status = (EFITVPJEtSyLBoCjawO.PibStatus)a.GetParamValueAsByte("Status");
-            data.PIBAttribute = (v1FQBNJc6HBUKcINX8L.PibAttributeId)a.GetParamValueAsByte("PIBAttribute");
+            data.Status = (PibStatuses.PibStatus)a.GetParamValueAsByte("Status");
+            data.PIBAttribute = (PibAttributeIds.PibAttributeId)a.GetParamValueAsByte("PIBAttribute");
             // The declared length and the byte array are copied independently. A device that
             // reports a length different from the bytes it sends reaches subscribers unchanged.
             data.DataLength = a.GetParamValueAsUInt16("DataLength");
             data.PIBAttributeValue = a.GetParamValueAsByteArray("PIBAttributeValue");
-            OnPibAttributeConfirm(new App.Results.ResultEventArgs(data));
+            OnPibAttributeConfirm(new PibAttributeConfirmEvents.PibAttributeConfirmEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendGtsIndication(TWJpCfbkdRGL4eljxdO.ConfigValue a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendGtsIndication(GtsIndicationMessages.ConfigValue a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().GtsIndicationFrame.GetNewZtcPacket();
             // This message carries a 16-bit short address in DeviceAddress. The association,
@@ -328,7 +328,7 @@ namespace ZigBeeBridge
             data.SetParamValueAsByte("GTSCharacteristics",a.GTSCharacteristics);
             Framer.Send(132,6,data.GetBytes());
         }
-        public event System.EventHandler<App.Configuration.ConfigEventArgs> GtsIndication
+        public event System.EventHandler<GtsIndicationEvents.GtsIndicationEventArgs> GtsIndication
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -339,20 +339,20 @@ namespace ZigBeeBridge
                eventSet.Remove(GtsIndicationKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnGtsIndication(App.Configuration.ConfigEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnGtsIndication(GtsIndicationEvents.GtsIndicationEventArgs a)
         {
             eventSet.Raise(GtsIndicationKey, this, a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParseGtsIndication(ZtcDataPacket a)
         {
-            TWJpCfbkdRGL4eljxdO.ConfigValue data = new TWJpCfbkdRGL4eljxdO.ConfigValue();
+            GtsIndicationMessages.ConfigValue data = new GtsIndicationMessages.ConfigValue();
             data.DeviceAddress = a.GetParamValueAsUInt16("DeviceAddress");
             data.SecurityUse = a.GetParamValueAsByte("SecurityUse");
             data.ACLEntry = a.GetParamValueAsByte("ACLEntry");
             data.GTSCharacteristics = a.GetParamValueAsByte("GTSCharacteristics");
-            OnGtsIndication(new App.Configuration.ConfigEventArgs(data));
+            OnGtsIndication(new GtsIndicationEvents.GtsIndicationEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendGtsConfirm(yTkmbEbHcPBqumF3qii.GtsConfirmArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendGtsConfirm(GtsConfirmMessages.GtsConfirmArgs a)
         {
             // GTS characteristics are passed as one raw byte. This code does not split out or
             // check the bits inside it.
@@ -361,7 +361,7 @@ namespace ZigBeeBridge
             data.SetParamValueAsByte("GTSCharacteristics",a.GTSCharacteristics);
             Framer.Send(132,7,data.GetBytes());
         }
-        public event System.EventHandler<App.Sessions.SessionEventArgs> GtsConfirm
+        public event System.EventHandler<GtsConfirmEvents.GtsConfirmEventArgs> GtsConfirm
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -372,19 +372,19 @@ namespace ZigBeeBridge
                eventSet.Remove(GtsConfirmKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnGtsConfirm(App.Sessions.SessionEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnGtsConfirm(GtsConfirmEvents.GtsConfirmEventArgs a)
         {
             eventSet.Raise(GtsConfirmKey, this, a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParseGtsConfirm(ZtcDataPacket a)
         {
-            yTkmbEbHcPBqumF3qii.GtsConfirmArgs data = new yTkmbEbHcPBqumF3qii.GtsConfirmArgs();
+            GtsConfirmMessages.GtsConfirmArgs data = new GtsConfirmMessages.GtsConfirmArgs();
             // The GTS status is cast from the raw byte without checking that the enum defines it.
-            data.Status = (tEgOqHJIWiJGLHyMu6K.GtsStatus)a.GetParamValueAsByte("Status");
+            data.Status = (GtsStatuses.GtsStatus)a.GetParamValueAsByte("Status");
             data.GTSCharacteristics = a.GetParamValueAsByte("GTSCharacteristics");
-            OnGtsConfirm(new App.Sessions.SessionEventArgs(data));
+            OnGtsConfirm(new GtsConfirmEvents.GtsConfirmEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendOrphanIndication(JPfl5ab55XupyXrdyGC.OrphanArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendOrphanIndication(OrphanIndicationMessages.OrphanArgs a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().OrphanIndicationFrame.GetNewZtcPacket();
             // The orphan's address is the 64-bit extended form. Only the address and the two
@@ -394,7 +394,7 @@ namespace ZigBeeBridge
             data.SetParamValueAsByte("ACLEntry",a.ACLEntry);
             Framer.Send(132,8,data.GetBytes());
         }
-        public event System.EventHandler<Zkqq8uRFnh9fIembP9T.RequestEventArgs> OrphanIndication
+        public event System.EventHandler<OrphanIndicationEvents.OrphanIndicationEventArgs> OrphanIndication
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -405,19 +405,19 @@ namespace ZigBeeBridge
                eventSet.Remove(OrphanIndicationKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnOrphanIndication(Zkqq8uRFnh9fIembP9T.RequestEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnOrphanIndication(OrphanIndicationEvents.OrphanIndicationEventArgs a)
         {
             eventSet.Raise(OrphanIndicationKey, this, a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParseOrphanIndication(ZtcDataPacket a)
         {
-            JPfl5ab55XupyXrdyGC.OrphanArgs data = new JPfl5ab55XupyXrdyGC.OrphanArgs();
+            OrphanIndicationMessages.OrphanArgs data = new OrphanIndicationMessages.OrphanArgs();
             data.OrphanAddress = a.GetParamValueAsUInt64("OrphanAddress");
             data.SecurityUse = a.GetParamValueAsByte("SecurityUse");
             data.ACLEntry = a.GetParamValueAsByte("ACLEntry");
-            OnOrphanIndication(new Zkqq8uRFnh9fIembP9T.RequestEventArgs(data));
+            OnOrphanIndication(new OrphanIndicationEvents.OrphanIndicationEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendPollConfirm(SToL9pb8LblCfUH1TmA.PollConfirmArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendPollConfirm(PollConfirmMessages.PollConfirmArgs a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().PollConfirmFrame.GetNewZtcPacket();
             data.SetParamValueAsByte("Status",(byte)a.Status);
@@ -425,7 +425,7 @@ namespace ZigBeeBridge
             // set.
             Framer.Send(132,9,data.GetBytes());
         }
-        public event System.EventHandler<App.Responses.ResponseEventArgs> PollConfirm
+        public event System.EventHandler<PollConfirmEvents.PollConfirmEventArgs> PollConfirm
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -436,24 +436,24 @@ namespace ZigBeeBridge
                eventSet.Remove(PollConfirmKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnPollConfirm(App.Responses.ResponseEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnPollConfirm(PollConfirmEvents.PollConfirmEventArgs a)
         {
             eventSet.Raise(PollConfirmKey, this, a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected void ParsePollConfirm(ZtcDataPacket a)
         {
-            SToL9pb8LblCfUH1TmA.PollConfirmArgs data = new SToL9pb8LblCfUH1TmA.PollConfirmArgs();
-            data.Status = (df.PollStatus)a.GetParamValueAsByte("Status");
-            OnPollConfirm(new App.Responses.ResponseEventArgs(data));
+            PollConfirmMessages.PollConfirmArgs data = new PollConfirmMessages.PollConfirmArgs();
+            data.Status = (PollStatuses.PollStatus)a.GetParamValueAsByte("Status");
+            OnPollConfirm(new PollConfirmEvents.PollConfirmEventArgs(data));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendRxEnableConfirm(NaGu3dbhIUUus7Kmj2p.RxEnableArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal void SendRxEnableConfirm(RxEnableConfirmMessages.RxEnableArgs a)
         {
             ZtcDataPacket data = FrameCatalog.GetInstance().RxEnableConfirmFrame.GetNewZtcPacket();
             data.SetParamValueAsByte("Status",(byte)a.Status);
             // Like the poll confirm, this message is a single status byte under opcode 10.
             Framer.Send(132,10,data.GetBytes());
         }
-        public event System.EventHandler<App.Statuses.StatusEventArgs> RxEnableConfirm
+        public event System.EventHandler<RxEnableConfirmEvents.RxEnableConfirmEventArgs> RxEnableConfirm
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]add 
             {
@@ -464,7 +464,7 @@ namespace ZigBeeBridge
                eventSet.Remove(RxEnableConfirmKey, value);
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnRxEnableConfirm(App.Statuses.StatusEventArgs a)
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected virtual void OnRxEnableConfirm(RxEnableConfirmEvents.RxEnableConfirmEventArgs a)
         {
             eventSet.Raise(RxEnableConfirmKey, this, a);
         }

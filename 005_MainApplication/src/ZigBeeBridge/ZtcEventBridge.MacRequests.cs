@@ -66,7 +66,7 @@ namespace ZigBeeBridge
     }
     // Event Mac.GetRequest
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void GetPibAsync(GetPibArgs a, EventHandler<App.Results.ResultEventArgs> callback, int b)
+    internal void GetPibAsync(GetPibArgs a, EventHandler<PibAttributeConfirmEvents.PibAttributeConfirmEventArgs> callback, int b)
     {
       new GetPibOperation(b, this, a, callback).Run();
     }
@@ -86,12 +86,12 @@ namespace ZigBeeBridge
     }
     // Event Mac.SetRequest
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SetPibAsync(ValueKey a, EventHandler<App.Profiles.ProfileEventArgs> callback, int b)
+    internal void SetPibAsync(ValueKey a, EventHandler<PibAttributeReceivedEvents.PibAttributeReceivedEventArgs> callback, int b)
     {
       new SetPibOperation(b, this, a, callback).Run();
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual void OnSetDefaultPibConfirmed(Options2.OptionArgs a)
+    protected virtual void OnSetDefaultPibConfirmed(SetDefaultPibConfirmedEvents.SetDefaultPibConfirmedEventArgs a)
     {
       EventHandlers.Raise(ZtcEventKey073, this, a);
     }
@@ -101,11 +101,11 @@ namespace ZigBeeBridge
       OptionSet b = new OptionSet();
       // The flag byte is passed through unchanged; no value is treated specially here.
       b.SetDefaultPib = a.GetParamValueAsByte("SetDefaultPib");
-      OnSetDefaultPibConfirmed(new Options2.OptionArgs(b));
+      OnSetDefaultPibConfirmed(new SetDefaultPibConfirmedEvents.SetDefaultPibConfirmedEventArgs(b));
     }
     // Event Mac.ResetRequest
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SetDefaultPibAsync(OptionSet a, EventHandler<App.Responses.ResponseEventArgs> callback, int b)
+    internal void SetDefaultPibAsync(OptionSet a, EventHandler<PollConfirmEvents.PollConfirmEventArgs> callback, int b)
     {
       new SetDefaultPibOperation(b, this, a, callback).Run();
     }
@@ -127,7 +127,7 @@ namespace ZigBeeBridge
     }
     // Event Mac.RxEnableRequest
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void RxEnableAsync(ChannelInfo a, EventHandler<App.Statuses.StatusEventArgs> callback, int b)
+    internal void RxEnableAsync(ChannelInfo a, EventHandler<RxEnableConfirmEvents.RxEnableConfirmEventArgs> callback, int b)
     {
       new RxEnableOperation(b, this, a, callback).Run();
     }
@@ -148,12 +148,12 @@ namespace ZigBeeBridge
     }
     // Event Mac.ScanRequest
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void ScanAsync(ProfileData a, EventHandler<App.Errors.ErrorEventArgs> callback, int b)
+    internal void ScanAsync(ProfileData a, EventHandler<ScanConfirmedEvents.ScanConfirmedEventArgs> callback, int b)
     {
       new ScanOperation(b, this, a, callback).Run();
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual void OnStartConfirmed(Sessions2.SessionArgs a)
+    protected virtual void OnStartConfirmed(StartConfirmedEvents.StartConfirmedEventArgs a)
     {
       EventHandlers.Raise(ZtcEventKey076, this, a);
     }
@@ -169,11 +169,11 @@ namespace ZigBeeBridge
       b.BatteryLifeExtension = a.GetParamValueAsByte("BatteryLifeExtension");
       b.CoordRealignment = a.GetParamValueAsByte("CoordRealignment");
       b.SecurityEnable = a.GetParamValueAsByte("SecurityEnable");
-      OnStartConfirmed(new Sessions2.SessionArgs(b));
+      OnStartConfirmed(new StartConfirmedEvents.StartConfirmedEventArgs(b));
     }
     // Event Mac.StartRequest
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void StartAsync(SessionToken a, EventHandler<App.Contexts.ContextEventArgs> callback, int b)
+    internal void StartAsync(SessionToken a, EventHandler<StatusIndicatedEvents.StatusIndicatedEventArgs> callback, int b)
     {
       new StartOperation(b, this, a, callback).Run();
     }
@@ -217,12 +217,12 @@ namespace ZigBeeBridge
     }
     // Event Mac.PurgeRequest
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void PurgeAsync(PurgeArgs a, EventHandler<App.Signals.SignalEventArgs> callback, int b)
+    internal void PurgeAsync(PurgeArgs a, EventHandler<PurgeConfirmedEvents.PurgeConfirmedEventArgs> callback, int b)
     {
       new PurgeOperation(b, this, a, callback).Run();
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual void OnAssociateIndicated(Quotes.QuotesEventArgs a)
+    protected virtual void OnAssociateIndicated(AssociateIndicatedEvents.AssociateIndicatedEventArgs a)
     {
       EventHandlers.Raise(ZtcEventKey068, this, a);
     }
@@ -236,11 +236,11 @@ namespace ZigBeeBridge
       b.LogicalChannel = a.GetParamValueAsByte("LogicalChannel");
       b.SecurityEnable = a.GetParamValueAsByte("SecurityEnable");
       b.CapabilityInformation = a.GetParamValueAsByte("CapabilityInformation");
-      OnAssociateIndicated(new Quotes.QuotesEventArgs(b));
+      OnAssociateIndicated(new AssociateIndicatedEvents.AssociateIndicatedEventArgs(b));
     }
     // Event Mac.AssociateRequest
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void AssociateAsync(AssociateArgs a, EventHandler<Rewards.RewardEventArgs> callback, int b)
+    internal void AssociateAsync(AssociateArgs a, EventHandler<AssociateConfirmEvents.AssociateConfirmEventArgs> callback, int b)
     {
       new AssociateOperation(b, this, a, callback).Run();
     }
@@ -260,7 +260,7 @@ namespace ZigBeeBridge
       // associate response, and 2 through 10 for the rest.
       Framer.Send((ushort)133, (ushort)0, b.GetBytes());
     }
-    public event EventHandler<Quotes.QuotesEventArgs> AssociateIndicated
+    public event EventHandler<AssociateIndicatedEvents.AssociateIndicatedEventArgs> AssociateIndicated
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       add
@@ -276,7 +276,7 @@ namespace ZigBeeBridge
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual void OnCommStatusIndicated(Targeting.TargetArgs a)
+    protected virtual void OnCommStatusIndicated(CommStatusIndicatedEvents.CommStatusIndicatedEventArgs a)
     {
       EventHandlers.Raise(ZtcEventKey069, this, a);
     }
@@ -291,7 +291,7 @@ namespace ZigBeeBridge
       b.AssocShortAddress = a.GetParamValueAsUInt16("assocShortAddress");
       b.SecurityEnable = a.GetParamValueAsByte("securityEnable");
       b.Status = a.GetParamValueAsByte("status");
-      OnCommStatusIndicated(new Targeting.TargetArgs(b));
+      OnCommStatusIndicated(new CommStatusIndicatedEvents.CommStatusIndicatedEventArgs(b));
     }
     // Event Mac.AssociateResponse
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -306,7 +306,7 @@ namespace ZigBeeBridge
       b.SetParamValueAsByte("status", a.Status);
       Framer.Send((ushort)133, (ushort)1, b.GetBytes());
     }
-    public event EventHandler<Targeting.TargetArgs> CommStatusIndicated
+    public event EventHandler<CommStatusIndicatedEvents.CommStatusIndicatedEventArgs> CommStatusIndicated
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       add
@@ -321,7 +321,7 @@ namespace ZigBeeBridge
       }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual void OnDisassociateIndicated(Sourcing.SourceArgs a)
+    protected virtual void OnDisassociateIndicated(DisassociateIndicatedEvents.DisassociateIndicatedEventArgs a)
     {
       EventHandlers.Raise(ZtcEventKey070, this, a);
     }
@@ -333,11 +333,11 @@ namespace ZigBeeBridge
       b.SecurityEnable = a.GetParamValueAsByte("SecurityEnable");
       // An unknown reason byte becomes an unnamed DisassociateReason value.
       b.Reason = (DisassociateReason)a.GetParamValueAsByte("DisassociateReason");
-      OnDisassociateIndicated(new Sourcing.SourceArgs(b));
+      OnDisassociateIndicated(new DisassociateIndicatedEvents.DisassociateIndicatedEventArgs(b));
     }
     // Event Mac.DisassociateRequest
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void DisassociateAsync(SourceDescriptor a, EventHandler<Bundles.BundleEventArgs> callback, int b)
+    internal void DisassociateAsync(SourceDescriptor a, EventHandler<SyncLossIndicationEvents.SyncLossIndicationEventArgs> callback, int b)
     {
       new DisassociateOperation(b, this, a, callback).Run();
     }
@@ -352,7 +352,7 @@ namespace ZigBeeBridge
       b.SetParamValueAsByte("DisassociateReason", (byte)a.Reason);
       Framer.Send((ushort)133, (ushort)2, b.GetBytes());
     }
-    public event EventHandler<Sourcing.SourceArgs> DisassociateIndicated
+    public event EventHandler<DisassociateIndicatedEvents.DisassociateIndicatedEventArgs> DisassociateIndicated
     {
       // Event Mac.DisassociateIndication
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -424,7 +424,7 @@ namespace ZigBeeBridge
       Framer.Send((ushort)133, (ushort)6, b.GetBytes());
     }
     // Event Mac.ResetConfirm
-    public event EventHandler<Options2.OptionArgs> SetDefaultPibConfirmed
+    public event EventHandler<SetDefaultPibConfirmedEvents.SetDefaultPibConfirmedEventArgs> SetDefaultPibConfirmed
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       add
@@ -504,7 +504,7 @@ namespace ZigBeeBridge
       Framer.Send((ushort)133, (ushort)10, b.GetBytes());
     }
     // Event Mac.StartConfirm
-    public event EventHandler<Sessions2.SessionArgs> StartConfirmed
+    public event EventHandler<StartConfirmedEvents.StartConfirmedEventArgs> StartConfirmed
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       add

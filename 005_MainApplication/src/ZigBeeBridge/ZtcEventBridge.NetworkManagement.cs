@@ -1,29 +1,29 @@
 namespace ZigBeeBridge
 {
     using System;
-    using Streams;
-    using JL60JOcaPR9fDRqgTqi;
-    using Hx8fyic0HCihSV9wHxY;
-    using hl;
+    using UserDescriptorReceivedEvents;
+    using TrackStatusReceivedEvents;
+    using UserDescriptorMessages;
+    using ScanRequestMessages;
     using Packets;
     using Records;
-    using NPIrI7ckdTkopbEgk5f;
-    using Results2;
-    using WvHletcSmA2obDnBdwS;
+    using NeighborListMessages;
+    using EnergyScanReceivedEvents;
+    using DeviceAddressRequestMessages;
     using Users;
-    using u3lVuWcJxGhgtedkrEM;
+    using NetworkUpdateRequestMessages;
     using Channels2;
-    using We207ic9B95miw6UKCU;
+    using EnergyScanMessages;
     using Messages;
-    using Queries;
-    using XH5S93cHhdTrm9RuAah;
-    using yQQo2nSPqXm1uNOtS2M;
-    using Profiles3;
-    using jM7JxVc5gJmOnKqaqPm;
+    using NetworkUpdateReceivedEvents;
+    using TrackStatusMessages;
+    using AdditionalParameterTypes;
+    using JoinResponseReceivedEvents;
+    using EnergyScanStatuses;
     using H6cQ7JSNiI8G5Vsj2F2;
     using jeLeSFc8TRR2ZrDhETt;
     using Events;
-    using Buffers2;
+    using ApsKeyPairSetConfirmedEvents;
     using NfJn86xzJOU8MvjLNUp;
     using HJfd8echkbBrQugrKwX;
     using System.Runtime.CompilerServices;
@@ -116,7 +116,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for User Descriptor Response.
         /// </summary>
-        public event EventHandler<StreamEventArgs> UserDescriptorReceived
+        public event EventHandler<UserDescriptorReceivedEventArgs> UserDescriptorReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -135,7 +135,7 @@ namespace ZigBeeBridge
         /// </summary>
         /// <param name="e">An object that contains the event data.</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnUserDescriptorReceived(StreamEventArgs e)
+        protected virtual void OnUserDescriptorReceived(UserDescriptorReceivedEventArgs e)
         {
             // Uses the same key as the add and remove accessors of UserDescriptorReceived.
             eventSet.Raise(UserDescriptorKey, this, e);
@@ -155,7 +155,7 @@ namespace ZigBeeBridge
             data.LengthOfTheUserDescriptor = packet.GetParamValueAsByte("LengthOfTheUserDescriptor");
             data.UserDesc = packet.GetParamValueAsByteArray("UserDesc");
 
-            OnUserDescriptorReceived(new StreamEventArgs(data));
+            OnUserDescriptorReceived(new UserDescriptorReceivedEventArgs(data));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -461,7 +461,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for Join Response.
         /// </summary>
-        public event EventHandler<ProfileEventArgs> JoinResponseReceived
+        public event EventHandler<JoinResponseReceivedEventArgs> JoinResponseReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -480,7 +480,7 @@ namespace ZigBeeBridge
         /// </summary>
         /// <param name="e">An object that contains the event data.</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnJoinResponseReceived(ProfileEventArgs e)
+        protected virtual void OnJoinResponseReceived(JoinResponseReceivedEventArgs e)
         {
             eventSet.Raise(JoinResponseKey, this, e);
         }
@@ -500,7 +500,7 @@ namespace ZigBeeBridge
             data.DevIEEEAddr = packet.GetParamValueAsUInt64("DevIEEEAddr");
             data.CapabilityInfo = packet.GetParamValueAsByte("CapabilityInfo");
 
-            OnJoinResponseReceived(new ProfileEventArgs(data));
+            OnJoinResponseReceived(new JoinResponseReceivedEventArgs(data));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -527,7 +527,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for Mgmt_NWK_Update_Req.
         /// </summary>
-        public event EventHandler<QueryEventArgs> NetworkUpdateReceived
+        public event EventHandler<NetworkUpdateReceivedEventArgs> NetworkUpdateReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -546,7 +546,7 @@ namespace ZigBeeBridge
         /// </summary>
         /// <param name="e">An object that contains the event data.</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnNetworkUpdateReceived(QueryEventArgs e)
+        protected virtual void OnNetworkUpdateReceived(NetworkUpdateReceivedEventArgs e)
         {
             // Fires handlers registered through NetworkUpdateReceived.
             eventSet.Raise(NetworkUpdateKey, this, e);
@@ -574,7 +574,7 @@ namespace ZigBeeBridge
             data.AddedParameters.NwkUpdateIdAndNwkManagerAddr.NwkUpdateId = packet.GetParamValueAsByte("nwkUpdateId_And_nwkManagerAddrnwkUpdateId");
             data.AddedParameters.NwkUpdateIdAndNwkManagerAddr.NwkManagerAddr = packet.GetParamValueAsUInt16("nwkUpdateId_And_nwkManagerAddrnwkManagerAddr");
 
-            OnNetworkUpdateReceived(new QueryEventArgs(data));
+            OnNetworkUpdateReceived(new NetworkUpdateReceivedEventArgs(data));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -602,7 +602,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for Mgmt_NWK_Update_Notify.
         /// </summary>
-        public event EventHandler<ResultEventArgs> EnergyScanReceived
+        public event EventHandler<EnergyScanReceivedEventArgs> EnergyScanReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -621,7 +621,7 @@ namespace ZigBeeBridge
         /// </summary>
         /// <param name="e">An object that contains the event data.</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnEnergyScanReceived(ResultEventArgs e)
+        protected virtual void OnEnergyScanReceived(EnergyScanReceivedEventArgs e)
         {
             // Fires handlers registered through EnergyScanReceived.
             eventSet.Raise(EnergyScanKey, this, e);
@@ -648,7 +648,7 @@ namespace ZigBeeBridge
             data.ScannedChannelListCount = packet.GetParamValueAsByte("ScannedChannelListCount");
             data.EnergyValues = packet.GetParamValueAsByteArray("EnergyValues");
 
-            OnEnergyScanReceived(new ResultEventArgs(data));
+            OnEnergyScanReceived(new EnergyScanReceivedEventArgs(data));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -666,7 +666,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for Track Response.
         /// </summary>
-        public event EventHandler<NotificationEventArgs> TrackStatusReceived
+        public event EventHandler<TrackStatusReceivedEventArgs> TrackStatusReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -685,7 +685,7 @@ namespace ZigBeeBridge
         /// </summary>
         /// <param name="e">An object that contains the event data.</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnTrackStatusReceived(NotificationEventArgs e)
+        protected virtual void OnTrackStatusReceived(TrackStatusReceivedEventArgs e)
         {
             eventSet.Raise(TrackStatusKey, this, e);
         }
@@ -702,7 +702,7 @@ namespace ZigBeeBridge
             data.DestAddress = packet.GetParamValueAsUInt16("DestAddress");
             data.Track = packet.GetParamValueAsByte("Track");
 
-            OnTrackStatusReceived(new NotificationEventArgs(data));
+            OnTrackStatusReceived(new TrackStatusReceivedEventArgs(data));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -732,7 +732,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event for APS Device Key Pair Set Confirm.
         /// </summary>
-        public event EventHandler<BufferEventArgs> ApsKeyPairSetConfirmed
+        public event EventHandler<ApsKeyPairSetConfirmedEventArgs> ApsKeyPairSetConfirmed
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -751,7 +751,7 @@ namespace ZigBeeBridge
         /// </summary>
         /// <param name="e">An object that contains the event data.</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnApsKeyPairSetConfirmed(BufferEventArgs e)
+        protected virtual void OnApsKeyPairSetConfirmed(ApsKeyPairSetConfirmedEventArgs e)
         {
             // Fires the handlers registered under ApsKeyPairKey.
             eventSet.Raise(ApsKeyPairKey, this, e);

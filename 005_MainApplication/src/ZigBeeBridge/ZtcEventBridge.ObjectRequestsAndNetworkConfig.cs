@@ -26,7 +26,7 @@ namespace ZigBeeBridge
             attributeControlData.IsEnabled = ztcDataPacket.GetParamValueAsByte("IsEnabled");
             // The event is raised only after every field is filled in, so handlers never see a
             // half-parsed request.
-            OnEnabledChanged(new Dispatch.DispatchEventArgs(attributeControlData));
+            OnEnabledChanged(new EnabledChangedEvents.EnabledChangedEventArgs(attributeControlData));
         }
 
         /// <summary>
@@ -96,15 +96,15 @@ namespace ZigBeeBridge
             this.Framer.Send(182, 135, ztcDataPacket.GetBytes());
         }
 
-        public event EventHandler<Profile2.ProfileEventArgs> ScanReportReceived
+        public event EventHandler<ScanReportReceivedEvents.ScanReportReceivedEventArgs> ScanReportReceived
         {
             add { this.eventSet.Add(ZtcEventBridge.ScanReportKey, value); }
             remove { this.eventSet.Remove(ZtcEventBridge.ScanReportKey, value); }
         }
 
-        protected virtual void OnScanReportReceived(Profile2.ProfileEventArgs e)
+        protected virtual void OnScanReportReceived(ScanReportReceivedEvents.ScanReportReceivedEventArgs e)
         {
-            this.eventSet.Raise<Profile2.ProfileEventArgs>(ZtcEventBridge.ScanReportKey, this, e);
+            this.eventSet.Raise<ScanReportReceivedEvents.ScanReportReceivedEventArgs>(ZtcEventBridge.ScanReportKey, this, e);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace ZigBeeBridge
             scanReport.InvokeId = ztcDataPacket.GetParamValueAsUInt16("InvokeId");
             scanReport.DataRequestId = ztcDataPacket.GetParamValueAsUInt16("DataRequestId");
             scanReport.ScanReportNo = ztcDataPacket.GetParamValueAsUInt16("ScanReportNo");
-            OnScanReportReceived(new Profile2.ProfileEventArgs(scanReport));
+            OnScanReportReceived(new ScanReportReceivedEvents.ScanReportReceivedEventArgs(scanReport));
         }
 
         /// <summary>
@@ -141,15 +141,15 @@ namespace ZigBeeBridge
         /// DeviceAddressReceived2 and DeviceAddressKey are the names this event uses, and both
         /// accessors must share that key.
         /// </summary>
-        public event EventHandler<Session2.SessionEventArgs> DeviceAddressReceived2
+        public event EventHandler<DeviceAddressReceivedEvents.DeviceAddressReceivedEventArgs> DeviceAddressReceived2
         {
             add { this.eventSet.Add(ZtcEventBridge.DeviceAddressKey, value); }
             remove { this.eventSet.Remove(ZtcEventBridge.DeviceAddressKey, value); }
         }
 
-        protected virtual void OnDeviceAddressReceived(Session2.SessionEventArgs e)
+        protected virtual void OnDeviceAddressReceived(DeviceAddressReceivedEvents.DeviceAddressReceivedEventArgs e)
         {
-            this.eventSet.Raise<Session2.SessionEventArgs>(ZtcEventBridge.DeviceAddressKey, this, e);
+            this.eventSet.Raise<DeviceAddressReceivedEvents.DeviceAddressReceivedEventArgs>(ZtcEventBridge.DeviceAddressKey, this, e);
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace ZigBeeBridge
             deviceAddress.DstAddr = ztcDataPacket.GetParamValueAsUInt16("DstAddr");
             deviceAddress.DstEndPoint = ztcDataPacket.GetParamValueAsByte("DstEndPont");
             deviceAddress.Reason = ztcDataPacket.GetParamValueAsUInt16("Reason");
-            OnDeviceAddressReceived(new Session2.SessionEventArgs(deviceAddress));
+            OnDeviceAddressReceived(new DeviceAddressReceivedEvents.DeviceAddressReceivedEventArgs(deviceAddress));
         }
 
         /// <summary>
@@ -250,15 +250,15 @@ namespace ZigBeeBridge
         /// The event is named as a request, but it is raised from ParseNetworkConfiguration when a
         /// configuration frame arrives.
         /// </summary>
-        public event EventHandler<Telemetry.TelemetryEventArgs> NetworkConfigurationRequested
+        public event EventHandler<NetworkConfigurationRequestedEvents.NetworkConfigurationRequestedEventArgs> NetworkConfigurationRequested
         {
             add { this.eventSet.Add(ZtcEventBridge.NetworkConfigurationKey, value); }
             remove { this.eventSet.Remove(ZtcEventBridge.NetworkConfigurationKey, value); }
         }
 
-        protected virtual void OnNetworkConfigurationRequested(Telemetry.TelemetryEventArgs e)
+        protected virtual void OnNetworkConfigurationRequested(NetworkConfigurationRequestedEvents.NetworkConfigurationRequestedEventArgs e)
         {
-            this.eventSet.Raise<Telemetry.TelemetryEventArgs>(ZtcEventBridge.NetworkConfigurationKey, this, e);
+            this.eventSet.Raise<NetworkConfigurationRequestedEvents.NetworkConfigurationRequestedEventArgs>(ZtcEventBridge.NetworkConfigurationKey, this, e);
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace ZigBeeBridge
             networkConfiguration.ConcentratorRadius = ztcDataPacket.GetParamValueAsByte("ConcentratorRadius");
             networkConfiguration.ConcentratorDiscoveryTime = ztcDataPacket.GetParamValueAsByte("ConcentratorDiscoveryTime");
             // Raised once, after all 25 fields are read.
-            OnNetworkConfigurationRequested(new Telemetry.TelemetryEventArgs(networkConfiguration));
+            OnNetworkConfigurationRequested(new NetworkConfigurationRequestedEvents.NetworkConfigurationRequestedEventArgs(networkConfiguration));
         }
 
         /// <summary>
@@ -308,15 +308,15 @@ namespace ZigBeeBridge
             this.Framer.Send(80, 4, ztcDataPacket.GetBytes());
         }
 
-        public event EventHandler<Timeline.TimelineEventArgs> NetworkStatusReceived
+        public event EventHandler<NetworkStatusReceivedEvents.NetworkStatusReceivedEventArgs> NetworkStatusReceived
         {
             add { this.eventSet.Add(ZtcEventBridge.NetworkStatusKey, value); }
             remove { this.eventSet.Remove(ZtcEventBridge.NetworkStatusKey, value); }
         }
 
-        protected virtual void OnNetworkStatusReceived(Timeline.TimelineEventArgs e)
+        protected virtual void OnNetworkStatusReceived(NetworkStatusReceivedEvents.NetworkStatusReceivedEventArgs e)
         {
-            this.eventSet.Raise<Timeline.TimelineEventArgs>(ZtcEventBridge.NetworkStatusKey, this, e);
+            this.eventSet.Raise<NetworkStatusReceivedEvents.NetworkStatusReceivedEventArgs>(ZtcEventBridge.NetworkStatusKey, this, e);
         }
 
         protected void ParseNetworkStatus(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
@@ -326,7 +326,7 @@ namespace ZigBeeBridge
             // enum does not define still passes through as a numbered value, so handlers must
             // allow for values outside the named members.
             networkStatus.Status = (NetworkStatusCode)ztcDataPacket.GetParamValueAsByte("Status");
-            OnNetworkStatusReceived(new Timeline.TimelineEventArgs(networkStatus));
+            OnNetworkStatusReceived(new NetworkStatusReceivedEvents.NetworkStatusReceivedEventArgs(networkStatus));
         }
 
         /// <summary>
@@ -340,15 +340,15 @@ namespace ZigBeeBridge
             this.Framer.Send(164, 231, ztcDataPacket.GetBytes());
         }
 
-        public event EventHandler<App.Events.ItemAdded.ItemAddedEventArgs> DeviceStatusReceived
+        public event EventHandler<DeviceStatusReceivedEvents.DeviceStatusReceivedEventArgs> DeviceStatusReceived
         {
             add { this.eventSet.Add(ZtcEventBridge.DeviceStatusKey2, value); }
             remove { this.eventSet.Remove(ZtcEventBridge.DeviceStatusKey2, value); }
         }
 
-        protected virtual void OnDeviceStatusReceived(App.Events.ItemAdded.ItemAddedEventArgs e)
+        protected virtual void OnDeviceStatusReceived(DeviceStatusReceivedEvents.DeviceStatusReceivedEventArgs e)
         {
-            this.eventSet.Raise<App.Events.ItemAdded.ItemAddedEventArgs>(ZtcEventBridge.DeviceStatusKey2, this, e);
+            this.eventSet.Raise<DeviceStatusReceivedEvents.DeviceStatusReceivedEventArgs>(ZtcEventBridge.DeviceStatusKey2, this, e);
         }
 
         protected void ParseDeviceStatus3(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
@@ -356,7 +356,7 @@ namespace ZigBeeBridge
             AddedItemData deviceStatus = new AddedItemData();
             // Any byte becomes a DeviceState, including values the enum does not name.
             deviceStatus.Status = (DeviceState)ztcDataPacket.GetParamValueAsByte("Status");
-            OnDeviceStatusReceived(new App.Events.ItemAdded.ItemAddedEventArgs(deviceStatus));
+            OnDeviceStatusReceived(new DeviceStatusReceivedEvents.DeviceStatusReceivedEventArgs(deviceStatus));
         }
 
         /// <summary>
@@ -369,15 +369,15 @@ namespace ZigBeeBridge
             this.Framer.Send(164, 208, ztcDataPacket.GetBytes());
         }
 
-        public event EventHandler<App.Events.ItemRemoved.ItemRemovedEventArgs> SeedReceived
+        public event EventHandler<SeedReceivedEvents.SeedReceivedEventArgs> SeedReceived
         {
             add { this.eventSet.Add(ZtcEventBridge.SeedReceivedKey, value); }
             remove { this.eventSet.Remove(ZtcEventBridge.SeedReceivedKey, value); }
         }
 
-        protected virtual void OnSeedReceived(App.Events.ItemRemoved.ItemRemovedEventArgs e)
+        protected virtual void OnSeedReceived(SeedReceivedEvents.SeedReceivedEventArgs e)
         {
-            this.eventSet.Raise<App.Events.ItemRemoved.ItemRemovedEventArgs>(ZtcEventBridge.SeedReceivedKey, this, e);
+            this.eventSet.Raise<SeedReceivedEvents.SeedReceivedEventArgs>(ZtcEventBridge.SeedReceivedKey, this, e);
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace ZigBeeBridge
         {
             IRemovedItem seed = new IRemovedItem();
             seed.Seed = ztcDataPacket.GetParamValueAsUInt16("Seed");
-            OnSeedReceived(new App.Events.ItemRemoved.ItemRemovedEventArgs(seed));
+            OnSeedReceived(new SeedReceivedEvents.SeedReceivedEventArgs(seed));
         }
 
         /// <summary>
@@ -400,15 +400,15 @@ namespace ZigBeeBridge
             this.Framer.Send(164, 192, ztcDataPacket.GetBytes());
         }
 
-        public event EventHandler<App.Events.ItemUpdated.ItemUpdatedEventArgs> ResultStatusReceived
+        public event EventHandler<ResultStatusReceivedEvents.ResultStatusReceivedEventArgs> ResultStatusReceived
         {
             add { this.eventSet.Add(ZtcEventBridge.ResultStatusKey, value); }
             remove { this.eventSet.Remove(ZtcEventBridge.ResultStatusKey, value); }
         }
 
-        protected virtual void OnResultStatusReceived(App.Events.ItemUpdated.ItemUpdatedEventArgs e)
+        protected virtual void OnResultStatusReceived(ResultStatusReceivedEvents.ResultStatusReceivedEventArgs e)
         {
-            this.eventSet.Raise<App.Events.ItemUpdated.ItemUpdatedEventArgs>(ZtcEventBridge.ResultStatusKey, this, e);
+            this.eventSet.Raise<ResultStatusReceivedEvents.ResultStatusReceivedEventArgs>(ZtcEventBridge.ResultStatusKey, this, e);
         }
 
         protected void ParseResultStatus(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
@@ -416,7 +416,7 @@ namespace ZigBeeBridge
             ResultStatusData resultStatus = new ResultStatusData();
             // Casts without checking that the value is a defined ResultCode.
             resultStatus.Status = (ResultCode)ztcDataPacket.GetParamValueAsByte("Status");
-            OnResultStatusReceived(new App.Events.ItemUpdated.ItemUpdatedEventArgs(resultStatus));
+            OnResultStatusReceived(new ResultStatusReceivedEvents.ResultStatusReceivedEventArgs(resultStatus));
         }
 
         /// <summary>
@@ -430,15 +430,15 @@ namespace ZigBeeBridge
             this.Framer.Send(164, 193, ztcDataPacket.GetBytes());
         }
 
-        public event EventHandler<App.Events.SessionStarted.SessionStartedEventArgs> ChannelStatusReceived2
+        public event EventHandler<ChannelStatusReceivedEvents.ChannelStatusReceivedEventArgs> ChannelStatusReceived2
         {
             add { this.eventSet.Add(ZtcEventBridge.ChannelStatusKey3, value); }
             remove { this.eventSet.Remove(ZtcEventBridge.ChannelStatusKey3, value); }
         }
 
-        protected virtual void OnChannelStatusReceived(App.Events.SessionStarted.SessionStartedEventArgs e)
+        protected virtual void OnChannelStatusReceived(ChannelStatusReceivedEvents.ChannelStatusReceivedEventArgs e)
         {
-            this.eventSet.Raise<App.Events.SessionStarted.SessionStartedEventArgs>(ZtcEventBridge.ChannelStatusKey3, this, e);
+            this.eventSet.Raise<ChannelStatusReceivedEvents.ChannelStatusReceivedEventArgs>(ZtcEventBridge.ChannelStatusKey3, this, e);
         }
 
         protected void ParseChannelStatus(ElteTec.Ztc.ZtcDataPacket ztcDataPacket)
@@ -446,7 +446,7 @@ namespace ZigBeeBridge
             ChannelStatusData channelStatus = new ChannelStatusData();
             // Casts without checking that the value is a defined ChannelState.
             channelStatus.State = (ChannelState)ztcDataPacket.GetParamValueAsByte("Status");
-            OnChannelStatusReceived(new App.Events.SessionStarted.SessionStartedEventArgs(channelStatus));
+            OnChannelStatusReceived(new ChannelStatusReceivedEvents.ChannelStatusReceivedEventArgs(channelStatus));
         }
 
         /// <summary>
@@ -464,15 +464,15 @@ namespace ZigBeeBridge
         /// Both accessors and the raise method use StatusUpdateKey, so all three must change
         /// together.
         /// </summary>
-        public event EventHandler<App.Events.SessionEnded.SessionEndedEventArgs> StatusUpdateReceived
+        public event EventHandler<StatusUpdateReceivedEvents.StatusUpdateReceivedEventArgs> StatusUpdateReceived
         {
             add { this.eventSet.Add(ZtcEventBridge.StatusUpdateKey, value); }
             remove { this.eventSet.Remove(ZtcEventBridge.StatusUpdateKey, value); }
         }
 
-        protected virtual void OnStatusUpdateReceived(App.Events.SessionEnded.SessionEndedEventArgs e)
+        protected virtual void OnStatusUpdateReceived(StatusUpdateReceivedEvents.StatusUpdateReceivedEventArgs e)
         {
-            this.eventSet.Raise<App.Events.SessionEnded.SessionEndedEventArgs>(ZtcEventBridge.StatusUpdateKey, this, e);
+            this.eventSet.Raise<StatusUpdateReceivedEvents.StatusUpdateReceivedEventArgs>(ZtcEventBridge.StatusUpdateKey, this, e);
         }
 
         #endregion

@@ -11,7 +11,7 @@ namespace ZigBeeBridge
         /// Handlers are kept in the shared eventSet under ImageBlockRequestKey rather than in a
         /// field, so only keys that have subscribers hold a delegate.
         /// </summary>
-        public event EventHandler<DeviceEvents.DeviceEventArgs>ImageBlockRequest
+        public event EventHandler<ImageBlockRequestEvents.ImageBlockRequestEventArgs>ImageBlockRequest
         {
             add{eventSet.Add(ImageBlockRequestKey,value);}
             remove{eventSet.Remove(ImageBlockRequestKey,value);}
@@ -20,7 +20,7 @@ namespace ZigBeeBridge
         /// Protected virtual so a derived bridge can intercept or extend the raise. A raise with no
         /// subscribers under the key is left to eventSet.
         /// </summary>
-        protected virtual void OnImageBlockRequest(DeviceEvents.DeviceEventArgs e)
+        protected virtual void OnImageBlockRequest(ImageBlockRequestEvents.ImageBlockRequestEventArgs e)
         {
             eventSet.Raise(ImageBlockRequestKey,this,e);
         }
@@ -41,7 +41,7 @@ namespace ZigBeeBridge
             newargs.FileOffset=p.GetParamValueAsUInt32("FileOffset");
             // MaxDataSize is a single byte, so a device can ask for at most 255 bytes per block.
             newargs.MaxDataSize=p.GetParamValueAsByte("MaxDataSize");
-            OnImageBlockRequest(new DeviceEvents.DeviceEventArgs(newargs));
+            OnImageBlockRequest(new ImageBlockRequestEvents.ImageBlockRequestEventArgs(newargs));
         }
 
         /// <summary>
@@ -70,15 +70,15 @@ namespace ZigBeeBridge
         }
 
         /// <summary>
-        /// Subscribers get the parsed ImageBlockResponsePayload wrapped in LocationEventArgs.
+        /// Subscribers get the parsed ImageBlockResponsePayload wrapped in ImageBlockResponseEventArgs.
         /// Handlers must cast to that payload type.
         /// </summary>
-        public event EventHandler<LocationEvents.LocationEventArgs>ImageBlockResponse
+        public event EventHandler<ImageBlockResponseEvents.ImageBlockResponseEventArgs>ImageBlockResponse
         {
             add{eventSet.Add(ImageBlockResponseKey,value);}
             remove{eventSet.Remove(ImageBlockResponseKey,value);}
         }
-        protected virtual void OnImageBlockResponse(LocationEvents.LocationEventArgs e)
+        protected virtual void OnImageBlockResponse(ImageBlockResponseEvents.ImageBlockResponseEventArgs e)
         {
             eventSet.Raise(ImageBlockResponseKey,this,e);
         }
@@ -100,7 +100,7 @@ namespace ZigBeeBridge
             // Data is taken as delivered by the packet. The byte read into DataSize just above is
             // not checked against its length here.
             newargs.Data=p.GetParamValueAsByteArray("Data");
-            OnImageBlockResponse(new LocationEvents.LocationEventArgs(newargs));
+            OnImageBlockResponse(new ImageBlockResponseEvents.ImageBlockResponseEventArgs(newargs));
         }
 
         /// <summary>
@@ -120,17 +120,17 @@ namespace ZigBeeBridge
             Framer.Send(112,211,OTAData.GetBytes());
         }
 
-        public event EventHandler<ContactEvents.ContactEventArgs>UpgradeEndRequest
+        public event EventHandler<UpgradeEndRequestEvents.UpgradeEndRequestEventArgs>UpgradeEndRequest
         {
             add{eventSet.Add(UpgradeEndRequestKey,value);}
             remove{eventSet.Remove(UpgradeEndRequestKey,value);}
         }
-        protected virtual void OnUpgradeEndRequest(ContactEvents.ContactEventArgs e)
+        protected virtual void OnUpgradeEndRequest(UpgradeEndRequestEvents.UpgradeEndRequestEventArgs e)
         {
             eventSet.Raise(UpgradeEndRequestKey,this,e);
         }
         /// <summary>
-        /// Raises UpgradeEndRequest with ContactEventArgs. Handlers must expect ContactData as the
+        /// Raises UpgradeEndRequest with UpgradeEndRequestEventArgs. Handlers must expect ContactData as the
         /// payload.
         /// </summary>
         protected void ParseUpgradeEndRequest(ElteTec.Ztc.ZtcDataPacket p)
@@ -142,7 +142,7 @@ namespace ZigBeeBridge
             newargs.ManufacturerCode=p.GetParamValueAsUInt16("ManufacturerCode");
             newargs.ImageType=p.GetParamValueAsUInt16("ImageType");
             newargs.FileVersion=p.GetParamValueAsUInt32("FileVersion");
-            OnUpgradeEndRequest(new ContactEvents.ContactEventArgs(newargs));
+            OnUpgradeEndRequest(new UpgradeEndRequestEvents.UpgradeEndRequestEventArgs(newargs));
         }
 
         internal void SendUpgradeEndResponse(PreferenceData sendData)
@@ -160,12 +160,12 @@ namespace ZigBeeBridge
             // Command 212 under group 112.
             Framer.Send(112,212,OTAData.GetBytes());
         }
-        public event EventHandler<PreferenceEvents.PreferenceEventArgs>UpgradeEndResponse
+        public event EventHandler<UpgradeEndResponseEvents.UpgradeEndResponseEventArgs>UpgradeEndResponse
         {
             add{eventSet.Add(UpgradeEndResponseKey,value);}
             remove{eventSet.Remove(UpgradeEndResponseKey,value);}
         }
-        protected virtual void OnUpgradeEndResponse(PreferenceEvents.PreferenceEventArgs e)
+        protected virtual void OnUpgradeEndResponse(UpgradeEndResponseEvents.UpgradeEndResponseEventArgs e)
         {
             eventSet.Raise(UpgradeEndResponseKey,this,e);
         }
@@ -179,7 +179,7 @@ namespace ZigBeeBridge
             newargs.FileVersion=p.GetParamValueAsUInt32("FileVersion");
             newargs.CurrentTime=p.GetParamValueAsUInt32("CurrentTime");
             newargs.UpgradeTime=p.GetParamValueAsUInt32("UpgradeTime");
-            OnUpgradeEndResponse(new PreferenceEvents.PreferenceEventArgs(newargs));
+            OnUpgradeEndResponse(new UpgradeEndResponseEvents.UpgradeEndResponseEventArgs(newargs));
         }
 
         /// <summary>
@@ -201,12 +201,12 @@ namespace ZigBeeBridge
             Framer.Send(112,213,OTAData.GetBytes());
         }
 
-        public event EventHandler<FeedbackEvents.FeedbackEventArgs>QueryNextImageRequest
+        public event EventHandler<QueryNextImageRequestEvents.QueryNextImageRequestEventArgs>QueryNextImageRequest
         {
             add{eventSet.Add(QueryNextImageRequestKey,value);}
             remove{eventSet.Remove(QueryNextImageRequestKey,value);}
         }
-        protected virtual void OnQueryNextImageRequest(FeedbackEvents.FeedbackEventArgs e)
+        protected virtual void OnQueryNextImageRequest(QueryNextImageRequestEvents.QueryNextImageRequestEventArgs e)
         {
             eventSet.Raise(QueryNextImageRequestKey,this,e);
         }
@@ -219,18 +219,18 @@ namespace ZigBeeBridge
             newargs.DownloadedFileVersion=p.GetParamValueAsUInt32("DownloadedFileVersion");
             newargs.HardwareVersion=p.GetParamValueAsUInt16("HardwareVersion");
             newargs.MaxDataSize=p.GetParamValueAsByte("MaxDataSize");
-            OnQueryNextImageRequest(new FeedbackEvents.FeedbackEventArgs(newargs));
+            OnQueryNextImageRequest(new QueryNextImageRequestEvents.QueryNextImageRequestEventArgs(newargs));
         }
 
         /// <summary>
         /// Only an incoming event exists for ImageNotify; this file has no matching send method.
         /// </summary>
-        public event EventHandler<InventoryEvents.InventoryEventArgs>ImageNotify
+        public event EventHandler<ImageNotifyEvents.ImageNotifyEventArgs>ImageNotify
         {
             add{eventSet.Add(ImageNotifyKey,value);}
             remove{eventSet.Remove(ImageNotifyKey,value);}
         }
-        protected virtual void OnImageNotify(InventoryEvents.InventoryEventArgs e)
+        protected virtual void OnImageNotify(ImageNotifyEvents.ImageNotifyEventArgs e)
         {
             eventSet.Raise(ImageNotifyKey,this,e);
         }
@@ -245,7 +245,7 @@ namespace ZigBeeBridge
             newargs.DeviceAddr=p.GetParamValueAsUInt16("DeviceAddr");
             newargs.CurrentOffset=p.GetParamValueAsUInt32("CurrentOffset");
             newargs.ImageLength=p.GetParamValueAsUInt32("ImageLength");
-            OnImageNotify(new InventoryEvents.InventoryEventArgs(newargs));
+            OnImageNotify(new ImageNotifyEvents.ImageNotifyEventArgs(newargs));
         }
 
         /// <summary>
@@ -285,12 +285,12 @@ namespace ZigBeeBridge
             // Command 64 under group 112. The scene commands in this file use 64 through 67.
             Framer.Send(112,64,ZigbeeData.GetBytes());
         }
-        public event EventHandler<CatalogEvents.CatalogEventArgs>EnhancedAddScene
+        public event EventHandler<EnhancedAddSceneEvents.EnhancedAddSceneEventArgs>EnhancedAddScene
         {
             add{eventSet.Add(EnhancedAddSceneKey,value);}
             remove{eventSet.Remove(EnhancedAddSceneKey,value);}
         }
-        protected virtual void OnEnhancedAddScene(CatalogEvents.CatalogEventArgs e)
+        protected virtual void OnEnhancedAddScene(EnhancedAddSceneEvents.EnhancedAddSceneEventArgs e)
         {
             eventSet.Raise(EnhancedAddSceneKey,this,e);
         }
@@ -321,7 +321,7 @@ namespace ZigBeeBridge
             newargs.ThirdClusterExtensionFieldSet=p.GetParamValueAsByteArray("ThirdClusterExtensionFieldSet");
             newargs.FourthClusterExtensionFieldSetLength=p.GetParamValueAsByte("FourthClusterExtensionFieldSetLength");
             newargs.FourthClusterExtensionFieldSet=p.GetParamValueAsByteArray("FourthClusterExtensionFieldSet");
-            OnEnhancedAddScene(new CatalogEvents.CatalogEventArgs(newargs));
+            OnEnhancedAddScene(new EnhancedAddSceneEvents.EnhancedAddSceneEventArgs(newargs));
         }
 
         /// <summary>
@@ -343,12 +343,12 @@ namespace ZigBeeBridge
             // Command 65 under group 112.
             Framer.Send(112,65,ZigbeeData.GetBytes());
         }
-        public event EventHandler<BulletinEvents.BulletinEventArgs>EnhancedViewScene
+        public event EventHandler<EnhancedViewSceneEvents.EnhancedViewSceneEventArgs>EnhancedViewScene
         {
             add{eventSet.Add(EnhancedViewSceneKey,value);}
             remove{eventSet.Remove(EnhancedViewSceneKey,value);}
         }
-        protected virtual void OnEnhancedViewScene(BulletinEvents.BulletinEventArgs e)
+        protected virtual void OnEnhancedViewScene(EnhancedViewSceneEvents.EnhancedViewSceneEventArgs e)
         {
             eventSet.Raise(EnhancedViewSceneKey,this,e);
         }
@@ -364,7 +364,7 @@ namespace ZigBeeBridge
             newargs.Radius=p.GetParamValueAsByte("Radius");
             newargs.GroupID=p.GetParamValueAsUInt16("GroupID");
             newargs.Scene=p.GetParamValueAsByte("Scene");
-            OnEnhancedViewScene(new BulletinEvents.BulletinEventArgs(newargs));
+            OnEnhancedViewScene(new EnhancedViewSceneEvents.EnhancedViewSceneEventArgs(newargs));
         }
 
         /// <summary>
@@ -386,12 +386,12 @@ namespace ZigBeeBridge
             // Command 66 under group 112.
             Framer.Send(112,66,ZigbeeData.GetBytes());
         }
-        public event EventHandler<LedgerEvents.LedgerEventArgs>StoreScene
+        public event EventHandler<StoreSceneEvents.StoreSceneEventArgs>StoreScene
         {
             add{eventSet.Add(StoreSceneKey,value);}
             remove{eventSet.Remove(StoreSceneKey,value);}
         }
-        protected virtual void OnStoreScene(LedgerEvents.LedgerEventArgs e)
+        protected virtual void OnStoreScene(StoreSceneEvents.StoreSceneEventArgs e)
         {
             eventSet.Raise(StoreSceneKey,this,e);
         }
@@ -407,7 +407,7 @@ namespace ZigBeeBridge
             newargs.Radius=p.GetParamValueAsByte("Radius");
             newargs.GroupID=p.GetParamValueAsUInt16("GroupID");
             newargs.Scene=p.GetParamValueAsByte("Scene");
-            OnStoreScene(new LedgerEvents.LedgerEventArgs(newargs));
+            OnStoreScene(new StoreSceneEvents.StoreSceneEventArgs(newargs));
         }
 
         /// <summary>

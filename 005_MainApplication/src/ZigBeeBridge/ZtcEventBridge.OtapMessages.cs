@@ -4,44 +4,44 @@ namespace ZigBeeBridge
     using Galmevan.ZigBee;
     using App.Events.ConnectionClosed;
     using ElteTec.Ztc;
-    using UbluTI7ksjcvHLxjP3D;
-    using App.Events.ConnectionOpened;
-    using App.Events.MessageReceived;
+    using ImageInfoMessages;
+    using StatusReportedEvents;
+    using UpgradeEndReceivedEvents;
     using FrameSpecs;
-    using q8gDd8vVbsikNM3CPIq;
+    using ImageBlockRequestMessages;
     using App.Events.MessageSent;
-    using App.Events.RequestStarted;
-    using rAAho1vdFesM7CE6Ata;
-    using qj6mB5vngdy1wilRpg1;
-    using XZqGyv3Mbx2WiCN6ByG;
+    using ImageRequestReceivedEvents;
+    using ImageRequestMessages;
+    using BufferSizesMessages;
+    using MaxPayloadMessages;
     using App.Events.RequestCompleted;
-    using Nqc6IBvulhV7RgkwAak;
+    using NetworkConfigMessages;
     using App.Events.ResponseReceived;
-    using App.Events.FileOpened;
-    using App.Events.FileSaved;
-    using App.Events.FileDeleted;
-    using App.Events.FileRenamed;
-    using App.Events.Timer;
-    using iv;
-    using RMAyuOvNBP3w7wrV0iT;
-    using SMXX5r45AsJF6TEXYbA;
-    using RABFgKvEvNyvEKoXJyv;
-    using App.Events.Progress;
-    using App.Events.Warning2;
-    using UGCLq4vchTyd9eEPiyG;
-    using bf;
-    using s5BsIpvIAE2UVDaivBr;
-    using App.Events.StateChanged;
-    using KOBuV74hvOQ0BjgynFY;
-    using dwGNT8vv8Uk0ydFMB3j;
-    using App.Events.ModeChanged;
-    using Mdx8H3vbDvWN0Pnmb8g;
-    using R6ynEJoaf4g2nS3hK6N;
+    using DeviceCapabilitiesReceivedEvents;
+    using MaxPayloadNotifiedEvents;
+    using MaxPayloadQueriedEvents;
+    using MaxPayloadConfirmedEvents;
+    using StatusQueriedEvents;
+    using ImageStatusMessages;
+    using StatusReportedMessages;
+    using UpgradeStatuses;
+    using StatusQueryMessages;
+    using StatusConfirmedEvents;
+    using LinkStatusChangedEvents;
+    using DeviceCapabilitiesMessages;
+    using MaxPayloadKinds;
+    using StatusConfirmedMessages;
+    using NetworkConfigChangedEvents;
+    using LinkStatusMessages;
+    using NetworkStatuses;
+    using StatusReportChangedEvents;
+    using StatusAckMessages;
+    using ReportStatuses;
     using ml1UxpL32hX5cjq1XsS;
     using SYwcyVPz0uDojhhiUIe;
     using TvT5KxvhRhUCRpjG0cB;
     using ZGDg3Y4uDpidFWipRXK;
-    using App.Events.SessionEnded;
+    using StatusUpdateReceivedEvents;
     
     
     internal partial class ZtcEventBridge
@@ -96,7 +96,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnStatusReported(ConnectionOpenedEventArgs e)
+        protected virtual void OnStatusReported(StatusReportedEventArgs e)
         {
             // This raises under StatusKey. HandleStatusPacket is the only caller shown, and it
             // passes a single status byte.
@@ -110,7 +110,7 @@ namespace ZigBeeBridge
         {
             ConnectionOpenInfo data = new ConnectionOpenInfo();
             data.Status = cpMessage.GetParamValueAsByte("Status");
-            this.OnStatusReported(new ConnectionOpenedEventArgs(data));
+            this.OnStatusReported(new StatusReportedEventArgs(data));
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace ZigBeeBridge
             data.TotalImageLength = cpMessage.GetParamValueAsUInt32("TotalImageLength");
             // The new image packet is raised through OnStatusUpdateReceived, not through an image
             // status event. ImageStatusReceived subscribers are not notified of it.
-            this.OnStatusUpdateReceived(new SessionEndedEventArgs(data));
+            this.OnStatusUpdateReceived(new StatusUpdateReceivedEventArgs(data));
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace ZigBeeBridge
             this.Framer.Send(((System.UInt16)(0x00A3)), ((System.UInt16)(0x00C3)), s_packet.GetBytes());
         }
 
-        public event EventHandler<MessageReceivedEventArgs> UpgradeEndReceived
+        public event EventHandler<UpgradeEndReceivedEventArgs> UpgradeEndReceived
         {
             add
             {
@@ -166,7 +166,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnUpgradeEnd(MessageReceivedEventArgs e)
+        protected virtual void OnUpgradeEnd(UpgradeEndReceivedEventArgs e)
         {
             this.eventSet.Raise(UpgradeEndKey, this, e);
         }
@@ -181,7 +181,7 @@ namespace ZigBeeBridge
             // reaches subscribers as its plain number, so handlers should allow for unnamed
             // values.
             data.Status = ((UpgradeStatus)(cpMessage.GetParamValueAsByte("Status")));
-            this.OnUpgradeEnd(new MessageReceivedEventArgs(data));
+            this.OnUpgradeEnd(new UpgradeEndReceivedEventArgs(data));
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace ZigBeeBridge
             this.Framer.Send(((System.UInt16)(0x00A4)), ((System.UInt16)(0x0026)), s_packet.GetBytes());
         }
 
-        public event EventHandler<RequestStartedEventArgs> ImageRequestReceived
+        public event EventHandler<ImageRequestReceivedEventArgs> ImageRequestReceived
         {
             add
             {
@@ -250,7 +250,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnImageRequest(RequestStartedEventArgs e)
+        protected virtual void OnImageRequest(ImageRequestReceivedEventArgs e)
         {
             this.eventSet.Raise(ImageRequestReceivedKey, this, e);
         }
@@ -263,7 +263,7 @@ namespace ZigBeeBridge
             // As with the image block packet, no parameter is read from the packet. The data
             // object is passed on as constructed.
             ImageRequestData data = new ImageRequestData();
-            this.OnImageRequest(new RequestStartedEventArgs(data));
+            this.OnImageRequest(new ImageRequestReceivedEventArgs(data));
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace ZigBeeBridge
             this.eventSet.Raise(MaxPayloadKey, this, e);
         }
 
-        public event EventHandler<FileOpenedEventArgs> DeviceCapabilitiesReceived
+        public event EventHandler<DeviceCapabilitiesReceivedEventArgs> DeviceCapabilitiesReceived
         {
             add
             {
@@ -357,12 +357,12 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnDeviceCapabilities(FileOpenedEventArgs e)
+        protected virtual void OnDeviceCapabilities(DeviceCapabilitiesReceivedEventArgs e)
         {
             this.eventSet.Raise(DeviceCapabilitiesKey, this, e);
         }
         
-        public event EventHandler<FileSavedEventArgs> MaxPayloadNotified
+        public event EventHandler<MaxPayloadNotifiedEventArgs> MaxPayloadNotified
         {
             add
             {
@@ -377,12 +377,12 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnMaxPayloadNotified(FileSavedEventArgs e)
+        protected virtual void OnMaxPayloadNotified(MaxPayloadNotifiedEventArgs e)
         {
             this.eventSet.Raise(MaxPayloadNotifiedKey, this, e);
         }
         
-        public event EventHandler<FileDeletedEventArgs> MaxPayloadQueried
+        public event EventHandler<MaxPayloadQueriedEventArgs> MaxPayloadQueried
         {
             add
             {
@@ -397,12 +397,12 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnMaxPayloadQueried(FileDeletedEventArgs e)
+        protected virtual void OnMaxPayloadQueried(MaxPayloadQueriedEventArgs e)
         {
             this.eventSet.Raise(MaxPayloadQueriedKey, this, e);
         }
         
-        public event EventHandler<FileRenamedEventArgs> MaxPayloadConfirmed
+        public event EventHandler<MaxPayloadConfirmedEventArgs> MaxPayloadConfirmed
         {
             add
             {
@@ -417,7 +417,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnMaxPayloadConfirmed(FileRenamedEventArgs e)
+        protected virtual void OnMaxPayloadConfirmed(MaxPayloadConfirmedEventArgs e)
         {
             this.eventSet.Raise(MaxPayloadConfirmedKey, this, e);
         }
@@ -432,7 +432,7 @@ namespace ZigBeeBridge
             this.OnMaxPayload(new ResponseReceivedEventArgs(data));
         }
 
-        public event EventHandler<TimerElapsedEventArgs> StatusQueried
+        public event EventHandler<StatusQueriedEventArgs> StatusQueried
         {
             add
             {
@@ -447,7 +447,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnStatusQueried(TimerElapsedEventArgs e)
+        protected virtual void OnStatusQueried(StatusQueriedEventArgs e)
         {
             this.eventSet.Raise(StatusQueriedKey, this, e);
         }
@@ -461,7 +461,7 @@ namespace ZigBeeBridge
             // The status query carries only one byte. Any other fields of StatusQueryData keep
             // their defaults.
             data.Status = cpMessage.GetParamValueAsByte("Status");
-            this.OnStatusQueried(new TimerElapsedEventArgs(data));
+            this.OnStatusQueried(new StatusQueriedEventArgs(data));
         }
 
         /// <summary>
@@ -484,7 +484,7 @@ namespace ZigBeeBridge
             {
                 data.ExternalMemorySupported = true;
             }
-            this.OnDeviceCapabilities(new FileOpenedEventArgs(data));
+            this.OnDeviceCapabilities(new DeviceCapabilitiesReceivedEventArgs(data));
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace ZigBeeBridge
             // values (0 and false).
             DeviceCapabilitiesData data = new DeviceCapabilitiesData();
             data.Status = ((MaxPayloadKind)(cpMessage.GetParamValueAsByte("MaxPayload")));
-            this.OnMaxPayloadNotified(new FileSavedEventArgs(data));
+            this.OnMaxPayloadNotified(new MaxPayloadNotifiedEventArgs(data));
         }
 
         /// <summary>
@@ -509,7 +509,7 @@ namespace ZigBeeBridge
             // the other fields keep their defaults. Only the event raised differs.
             DeviceCapabilitiesData data = new DeviceCapabilitiesData();
             data.Status = ((MaxPayloadKind)(cpMessage.GetParamValueAsByte("MaxPayload")));
-            this.OnMaxPayloadQueried(new FileDeletedEventArgs(data));
+            this.OnMaxPayloadQueried(new MaxPayloadQueriedEventArgs(data));
         }
 
         /// <summary>
@@ -521,10 +521,10 @@ namespace ZigBeeBridge
             // these three max payload packets apart for subscribers.
             DeviceCapabilitiesData data = new DeviceCapabilitiesData();
             data.Status = ((MaxPayloadKind)(cpMessage.GetParamValueAsByte("MaxPayload")));
-            this.OnMaxPayloadConfirmed(new FileRenamedEventArgs(data));
+            this.OnMaxPayloadConfirmed(new MaxPayloadConfirmedEventArgs(data));
         }
 
-        public event EventHandler<ProgressChangedEventArgs> StatusConfirmed
+        public event EventHandler<StatusConfirmedEventArgs> StatusConfirmed
         {
             add
             {
@@ -539,7 +539,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnStatusConfirmed(ProgressChangedEventArgs e)
+        protected virtual void OnStatusConfirmed(StatusConfirmedEventArgs e)
         {
             this.eventSet.Raise(StatusConfirmedKey, this, e);
         }
@@ -551,10 +551,10 @@ namespace ZigBeeBridge
         {
             ProgressInfo data = new ProgressInfo();
             data.Status = cpMessage.GetParamValueAsByte("Status");
-            this.OnStatusConfirmed(new ProgressChangedEventArgs(data));
+            this.OnStatusConfirmed(new StatusConfirmedEventArgs(data));
         }
 
-        public event EventHandler<WarningRaisedEventArgs> LinkStatusChanged
+        public event EventHandler<LinkStatusChangedEventArgs> LinkStatusChanged
         {
             add
             {
@@ -569,7 +569,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnLinkStatus(WarningRaisedEventArgs e)
+        protected virtual void OnLinkStatus(LinkStatusChangedEventArgs e)
         {
             this.eventSet.Raise(LinkStatusKey, this, e);
         }
@@ -583,7 +583,7 @@ namespace ZigBeeBridge
             // The cast to Byte repeats the type the getter already returns, so Status holds the
             // raw byte unchanged.
             data.Status = ((System.Byte)(cpMessage.GetParamValueAsByte("Status")));
-            this.OnLinkStatus(new WarningRaisedEventArgs(data));
+            this.OnLinkStatus(new LinkStatusChangedEventArgs(data));
         }
 
         /// <summary>
@@ -601,7 +601,7 @@ namespace ZigBeeBridge
             this.Framer.Send(((System.UInt16)(0x00A4)), ((System.UInt16)(0x0014)), s_packet.GetBytes());
         }
 
-        public event EventHandler<StateChangedEventArgs> NetworkConfigChanged
+        public event EventHandler<NetworkConfigChangedEventArgs> NetworkConfigChanged
         {
             add
             {
@@ -616,7 +616,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnNetworkConfig(StateChangedEventArgs e)
+        protected virtual void OnNetworkConfig(NetworkConfigChangedEventArgs e)
         {
             this.eventSet.Raise(NetworkConfigKey, this, e);
         }
@@ -631,7 +631,7 @@ namespace ZigBeeBridge
             // the byte cast in SendNetworkConfig.
             data.Status = ((NetworkStatus)(cpMessage.GetParamValueAsByte("Status")));
             data.PanId = cpMessage.GetParamValueAsUInt16("PanID");
-            this.OnNetworkConfig(new StateChangedEventArgs(data));
+            this.OnNetworkConfig(new NetworkConfigChangedEventArgs(data));
         }
 
         /// <summary>
@@ -646,7 +646,7 @@ namespace ZigBeeBridge
             this.Framer.Send(((System.UInt16)(0x00A4)), ((System.UInt16)(0x0015)), s_packet.GetBytes());
         }
         
-        public event EventHandler<ModeChangedEventArgs> StatusReportChanged
+        public event EventHandler<StatusReportChangedEventArgs> StatusReportChanged
         {
             add
             {
@@ -661,7 +661,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Event Handler
         /// </summary>
-        protected virtual void OnStatusReport(ModeChangedEventArgs e)
+        protected virtual void OnStatusReport(StatusReportChangedEventArgs e)
         {
             this.eventSet.Raise(StatusReportKey, this, e);
         }
@@ -675,7 +675,7 @@ namespace ZigBeeBridge
             // Unnamed byte values survive the cast to ReportStatus as plain numbers rather than
             // raising an error.
             data.Status = ((ReportStatus)(cpMessage.GetParamValueAsByte("Status")));
-            this.OnStatusReport(new ModeChangedEventArgs(data));
+            this.OnStatusReport(new StatusReportChangedEventArgs(data));
         }
 
         /// <summary>

@@ -45,12 +45,12 @@ namespace ZigBeeBridge {
 		/// Handlers are kept in eventSet under PublishPriceKey rather than in a field. Each event
 		/// needs its own key, or subscribers of one event would also get another event's args.
 		/// </summary>
-		public event EventHandler<Backup.BackupEventArgs> PublishPriceReceived {
+		public event EventHandler<PublishPriceReceivedEvents.PublishPriceReceivedEventArgs> PublishPriceReceived {
 			add { eventSet.Add(PublishPriceKey, value); }
 			remove { eventSet.Remove(PublishPriceKey, value); }
 		}
 		
-		protected virtual void RaisePublishPriceReceived(Backup.BackupEventArgs e) {
+		protected virtual void RaisePublishPriceReceived(PublishPriceReceivedEvents.PublishPriceReceivedEventArgs e) {
 			eventSet.Raise(PublishPriceKey, this, e);
 		}
 
@@ -80,7 +80,7 @@ namespace ZigBeeBridge {
 			args.GenerationPriceRatio = (byte)packet.GetParamValueAsByte("GenerationPriceRatio");
 
 			// Subscribers run inside this call, on whatever thread delivered the packet.
-			RaisePublishPriceReceived(new Backup.BackupEventArgs(args));
+			RaisePublishPriceReceived(new PublishPriceReceivedEvents.PublishPriceReceivedEventArgs(args));
 		}
 
 		/// <summary>
@@ -111,12 +111,12 @@ namespace ZigBeeBridge {
 			Framer.Send(112, 169, packet.GetBytes());
 		}
 		
-		public event EventHandler<Billing3.BillingEventArgs> PriceUpdateReceived {
+		public event EventHandler<PriceUpdateReceivedEvents.PriceUpdateReceivedEventArgs> PriceUpdateReceived {
 			add { eventSet.Add(PriceUpdateKey, value); }
 			remove { eventSet.Remove(PriceUpdateKey, value); }
 		}
 		
-		protected virtual void RaisePriceUpdateReceived(Billing3.BillingEventArgs e) {
+		protected virtual void RaisePriceUpdateReceived(PriceUpdateReceivedEvents.PriceUpdateReceivedEventArgs e) {
 			eventSet.Raise(PriceUpdateKey, this, e);
 		}
 
@@ -142,7 +142,7 @@ namespace ZigBeeBridge {
 			args.GenerationPrice = (uint)packet.GetParamValueAsUInt32("GenerationPrice");
 			args.GenerationPriceRatio = (byte)packet.GetParamValueAsByte("GenerationPriceRatio");
 
-			RaisePriceUpdateReceived(new Billing3.BillingEventArgs(args));
+			RaisePriceUpdateReceived(new PriceUpdateReceivedEvents.PriceUpdateReceivedEventArgs(args));
 		}
 
 		/// <summary>
@@ -164,12 +164,12 @@ namespace ZigBeeBridge {
 			Framer.Send(112, 171, packet.GetBytes());
 		}
 		
-		public event EventHandler<Catalog3.CatalogEventArgs> ApsCommandReceived {
+		public event EventHandler<ApsCommandReceivedEvents.ApsCommandReceivedEventArgs> ApsCommandReceived {
 			add { eventSet.Add(ApsCommandKey, value); }
 			remove { eventSet.Remove(ApsCommandKey, value); }
 		}
 		
-		protected virtual void RaiseApsCommandReceived(Catalog3.CatalogEventArgs e) {
+		protected virtual void RaiseApsCommandReceived(ApsCommandReceivedEvents.ApsCommandReceivedEventArgs e) {
 			eventSet.Raise(ApsCommandKey, this, e);
 		}
 
@@ -187,7 +187,7 @@ namespace ZigBeeBridge {
 			args.ZclTransactionId = (byte)packet.GetParamValueAsByte("ZclTransactionID");
 			args.CommandOptions = (byte)packet.GetParamValueAsByte("CommandOptions");
 
-			RaiseApsCommandReceived(new Catalog3.CatalogEventArgs(args));
+			RaiseApsCommandReceived(new ApsCommandReceivedEvents.ApsCommandReceivedEventArgs(args));
 		}
 
 		/// <summary>
@@ -331,12 +331,12 @@ namespace ZigBeeBridge {
 			Framer.Send(112, 142, packet.GetBytes());
 		}
 		
-		public event EventHandler<Feed.FeedEventArgs> InitiateKeyEstablishmentReceived {
+		public event EventHandler<InitiateKeyEstablishmentReceivedEvents.InitiateKeyEstablishmentReceivedEventArgs> InitiateKeyEstablishmentReceived {
 			add { eventSet.Add(InitiateKeyEstablishmentKey, value); }
 			remove { eventSet.Remove(InitiateKeyEstablishmentKey, value); }
 		}
 		
-		protected virtual void RaiseInitiateKeyEstablishmentReceived(Feed.FeedEventArgs e) {
+		protected virtual void RaiseInitiateKeyEstablishmentReceived(InitiateKeyEstablishmentReceivedEvents.InitiateKeyEstablishmentReceivedEventArgs e) {
 			eventSet.Raise(InitiateKeyEstablishmentKey, this, e);
 		}
 
@@ -359,7 +359,7 @@ namespace ZigBeeBridge {
 			args.ConfirmKeyGenerateTime = (byte)packet.GetParamValueAsByte("ConfirmKeyGenerateTime");
 			args.IdentityIdU = (byte[])packet.GetParamValueAsByteArray("IdentityIDU");
 
-			RaiseInitiateKeyEstablishmentReceived(new Feed.FeedEventArgs(args));
+			RaiseInitiateKeyEstablishmentReceived(new InitiateKeyEstablishmentReceivedEvents.InitiateKeyEstablishmentReceivedEventArgs(args));
 		}
 
 		/// <summary>
@@ -430,12 +430,12 @@ namespace ZigBeeBridge {
 		/// Subscribers are kept in eventSet under SecureMsgAuthCodeKey, the same way as the other
 		/// events.
 		/// </summary>
-		public event EventHandler<AddressedRequests.ImportEventArgs> SecureMsgAuthCodeReceived {
+		public event EventHandler<SecureMsgAuthCodeReceivedEvents.SecureMsgAuthCodeReceivedEventArgs> SecureMsgAuthCodeReceived {
 			add { eventSet.Add(SecureMsgAuthCodeKey, value); }
 			remove { eventSet.Remove(SecureMsgAuthCodeKey, value); }
 		}
 		
-		protected virtual void RaiseSecureMsgAuthCodeReceived(AddressedRequests.ImportEventArgs e) {
+		protected virtual void RaiseSecureMsgAuthCodeReceived(SecureMsgAuthCodeReceivedEvents.SecureMsgAuthCodeReceivedEventArgs e) {
 			eventSet.Raise(SecureMsgAuthCodeKey, this, e);
 		}
 	}

@@ -31,10 +31,10 @@ namespace ZigBeeBridge
         /// </summary>
         protected void ParseStatusPacket(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            Mdx8H3vbDvWN0Pnmb8g.ConfigLoadInfo info = new Mdx8H3vbDvWN0Pnmb8g.ConfigLoadInfo();
+            StatusAckMessages.ConfigLoadInfo info = new StatusAckMessages.ConfigLoadInfo();
             // The raw status byte is cast straight to the enum without a range check, so a byte
             // with no named member still reaches subscribers as a numeric enum value.
-            info.dhk = (hjJXcE4Viw2fVPUFkjL.DeviceStatus)packet.GetParamValueAsByte("Status");
+            info.dhk = (StatusAckDeviceStatuses.DeviceStatus)packet.GetParamValueAsByte("Status");
             OnStatusReceived(new App.Events.ConfigLoaded.ConfigLoadedEventArgs(info));
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace ZigBeeBridge
         /// are copied one to one into the packet parameters that ParseDataIndication reads back
         /// with the same names.
         /// </summary>
-        internal void SendDataRequest(vZCJPJvyafYuKJmp5lf.ConfigSaveInfo request)
+        internal void SendDataRequest(DataRequestMessages.ConfigSaveInfo request)
         {
             // Each send asks the catalog for a fresh packet, so no parameter value carries over
             // from an earlier request.
@@ -58,32 +58,32 @@ namespace ZigBeeBridge
             Framer.Send(164, 255, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.ConfigSaved.ConfigSavedEventArgs> DataIndicationReceived
+        public event EventHandler<DataIndicationReceivedEvents.DataIndicationReceivedEventArgs> DataIndicationReceived
         {
             add { eventSet.Add(DataIndicationEventKey, value); }
             remove { eventSet.Remove(DataIndicationEventKey, value); }
         }
 
-        protected virtual void OnDataIndicationReceived(App.Events.ConfigSaved.ConfigSavedEventArgs e)
+        protected virtual void OnDataIndicationReceived(DataIndicationReceivedEvents.DataIndicationReceivedEventArgs e)
         {
             eventSet.Raise(DataIndicationEventKey, this, e);
         }
 
         protected void ParseDataIndication(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            vZCJPJvyafYuKJmp5lf.ConfigSaveInfo request = new vZCJPJvyafYuKJmp5lf.ConfigSaveInfo();
+            DataRequestMessages.ConfigSaveInfo request = new DataRequestMessages.ConfigSaveInfo();
             request.MessageAddress = packet.GetParamValueAsUInt16("MessageAddress");
             request.Status = packet.GetParamValueAsByte("Status");
             request.OpcodeGroup = packet.GetParamValueAsByte("OpcodeGroup");
             request.OpcodeMessagetype = packet.GetParamValueAsByte("OpcodeMessagetype");
             request.Data = packet.GetParamValueAsByteArray("Data");
-            OnDataIndicationReceived(new App.Events.ConfigSaved.ConfigSavedEventArgs(request));
+            OnDataIndicationReceived(new DataIndicationReceivedEvents.DataIndicationReceivedEventArgs(request));
         }
         /// <summary>
         /// Sends only the device mode as a single Status byte, with opcode 0; the enum is narrowed
         /// to a byte, so its values must fit in 0 to 255.
         /// </summary>
-        internal void SendDeviceModeRequest(BFcag7vF2Ttakur7YWg.LoginInfo info)
+        internal void SendDeviceModeRequest(ModeChangedMessages.LoginInfo info)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().DeviceModeRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)info.Status);
@@ -103,8 +103,8 @@ namespace ZigBeeBridge
 
         protected void ParseModeChanged(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            BFcag7vF2Ttakur7YWg.LoginInfo info = new BFcag7vF2Ttakur7YWg.LoginInfo();
-            info.Status = (XAnm1q4dTC7CrsnHFCo.DeviceMode)packet.GetParamValueAsByte("Status");
+            ModeChangedMessages.LoginInfo info = new ModeChangedMessages.LoginInfo();
+            info.Status = (DeviceModes.DeviceMode)packet.GetParamValueAsByte("Status");
             OnModeChanged(new App.Events.UserLoggedIn.UserLoggedInEventArgs(info));
         }
         /// <summary>
@@ -112,7 +112,7 @@ namespace ZigBeeBridge
         /// each of ten service access points, with opcode 2. Each parameter name here must match
         /// the name ParseRadioConfig reads, or the round trip loses that field.
         /// </summary>
-        internal void SendRadioConfigRequest(RHOFRNvQ7p6s1R18yKg.LogoutInfo request)
+        internal void SendRadioConfigRequest(RadioConfigMessages.LogoutInfo request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().RadioConfigRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)request.Status);
@@ -132,13 +132,13 @@ namespace ZigBeeBridge
             Framer.Send(164, 2, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.UserLoggedOut.UserLoggedOutEventArgs> RadioConfigChanged
+        public event EventHandler<RadioConfigChangedEvents.RadioConfigChangedEventArgs> RadioConfigChanged
         {
             add { eventSet.Add(RadioConfigEventKey, value); }
             remove { eventSet.Remove(RadioConfigEventKey, value); }
         }
 
-        protected virtual void OnRadioConfigChanged(App.Events.UserLoggedOut.UserLoggedOutEventArgs e)
+        protected virtual void OnRadioConfigChanged(RadioConfigChangedEvents.RadioConfigChangedEventArgs e)
         {
             eventSet.Raise(RadioConfigEventKey, this, e);
         }
@@ -149,27 +149,27 @@ namespace ZigBeeBridge
         /// </summary>
         protected void ParseRadioConfig(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            RHOFRNvQ7p6s1R18yKg.LogoutInfo request = new RHOFRNvQ7p6s1R18yKg.LogoutInfo();
-            request.Status = (duf5j24ndx3DN6qpGMG.RadioStatus)packet.GetParamValueAsByte("Status");
+            RadioConfigMessages.LogoutInfo request = new RadioConfigMessages.LogoutInfo();
+            request.Status = (RadioStatuses.RadioStatus)packet.GetParamValueAsByte("Status");
             request.UARTTxBlocking = packet.GetParamValueAsByte("UARTTxBlocking");
             // Writes into the nested handler mode object on the new request, so this relies on
             // that object already existing once the request is built.
-            request.SAPHandlerModes.MCPS = (wuPJUp4N9Q85PPB0wCa.McpsHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesMCPS");
-            request.SAPHandlerModes.MLME = (dc.MlmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesMLME");
-            request.SAPHandlerModes.ASP = (Mm0QXG4cTPgXn9OJMIc.AspHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesASP");
-            request.SAPHandlerModes.NLDE = (bm.NldeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesNLDE");
-            request.SAPHandlerModes.NLME = (cwVPNc4vH4ilFqrkI50.NlmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesNLME");
-            request.SAPHandlerModes.APSDE = (T2abQI4bbtXAoV7yRd8.ApsdeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAPSDE");
-            request.SAPHandlerModes.APSME = (binSb14yVkv0VoVcUBN.ApsmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAPSME");
-            request.SAPHandlerModes.AFDE = (bz.AfdeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAFDE");
-            request.SAPHandlerModes.ZDP = (dbKVaO4QTuqvb03AnFS.ZdpHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesZDP");
-            request.SAPHandlerModes.Healthcare = (qVPlko4LXfPlg9IBUnb.HealthcareHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesHealthcare");
-            OnRadioConfigChanged(new App.Events.UserLoggedOut.UserLoggedOutEventArgs(request));
+            request.SAPHandlerModes.MCPS = (McpsHandlerModes.McpsHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesMCPS");
+            request.SAPHandlerModes.MLME = (MlmeHandlerModes.MlmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesMLME");
+            request.SAPHandlerModes.ASP = (AspHandlerModes.AspHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesASP");
+            request.SAPHandlerModes.NLDE = (NldeHandlerModes.NldeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesNLDE");
+            request.SAPHandlerModes.NLME = (NlmeHandlerModes.NlmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesNLME");
+            request.SAPHandlerModes.APSDE = (ApsdeHandlerModes.ApsdeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAPSDE");
+            request.SAPHandlerModes.APSME = (ApsmeHandlerModes.ApsmeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAPSME");
+            request.SAPHandlerModes.AFDE = (AfdeHandlerModes.AfdeHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesAFDE");
+            request.SAPHandlerModes.ZDP = (ZdpHandlerModes.ZdpHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesZDP");
+            request.SAPHandlerModes.Healthcare = (HealthcareHandlerModes.HealthcareHandlerMode)packet.GetParamValueAsByte("SAPHandlerModesHealthcare");
+            OnRadioConfigChanged(new RadioConfigChangedEvents.RadioConfigChangedEventArgs(request));
         }
         /// <summary>
         /// Sends the service access point status and its id, both narrowed to bytes, with opcode 4.
         /// </summary>
-        internal void SendSapIdRequest(QsPovMvL8mfZB4Ifxqn.DeviceAttachInfo request)
+        internal void SendSapIdRequest(SapIdMessages.DeviceAttachInfo request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().SapIdRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)request.Status);
@@ -177,101 +177,101 @@ namespace ZigBeeBridge
             Framer.Send(164, 4, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.DeviceAttached.DeviceAttachedEventArgs> SapIdChanged
+        public event EventHandler<SapIdChangedEvents.SapIdChangedEventArgs> SapIdChanged
         {
             add { eventSet.Add(SapIdEventKey, value); }
             remove { eventSet.Remove(SapIdEventKey, value); }
         }
 
-        protected virtual void OnSapIdChanged(App.Events.DeviceAttached.DeviceAttachedEventArgs e)
+        protected virtual void OnSapIdChanged(SapIdChangedEvents.SapIdChangedEventArgs e)
         {
             eventSet.Raise(SapIdEventKey, this, e);
         }
 
         protected void ParseSapId(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            QsPovMvL8mfZB4Ifxqn.DeviceAttachInfo request = new QsPovMvL8mfZB4Ifxqn.DeviceAttachInfo();
-            request.Status = (CHViRi4K1pbZyBreNkv.SapStatus)packet.GetParamValueAsByte("Status");
-            request.SapID = (Q5dvGd41kxIsOQ4Icrl.SapId)packet.GetParamValueAsByte("SapID");
-            OnSapIdChanged(new App.Events.DeviceAttached.DeviceAttachedEventArgs(request));
+            SapIdMessages.DeviceAttachInfo request = new SapIdMessages.DeviceAttachInfo();
+            request.Status = (SapStatuses.SapStatus)packet.GetParamValueAsByte("Status");
+            request.SapID = (SapIds.SapId)packet.GetParamValueAsByte("SapID");
+            OnSapIdChanged(new SapIdChangedEvents.SapIdChangedEventArgs(request));
         }
         /// <summary>
         /// The stack, network, node, power, permit join and link requests below each carry one
         /// status byte and differ only in catalog entry and opcode: 5, 6, 7, 10, 11 and 15.
         /// </summary>
-        internal void SendStackStatusRequest(dPJP1svKoGMZYraXQq6.DeviceDetachInfo request)
+        internal void SendStackStatusRequest(StackStatusMessages.DeviceDetachInfo request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().StackStatusRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", request.Status);
             Framer.Send(164, 5, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.DeviceDetached.DeviceDetachedEventArgs> StackStatusChanged
+        public event EventHandler<StackStatusChangedEvents.StackStatusChangedEventArgs> StackStatusChanged
         {
             add { eventSet.Add(StackStatusEventKey, value); }
             remove { eventSet.Remove(StackStatusEventKey, value); }
         }
 
-        protected virtual void OnStackStatusChanged(App.Events.DeviceDetached.DeviceDetachedEventArgs e)
+        protected virtual void OnStackStatusChanged(StackStatusChangedEvents.StackStatusChangedEventArgs e)
         {
             eventSet.Raise(StackStatusEventKey, this, e);
         }
 
         protected void ParseStackStatus(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            dPJP1svKoGMZYraXQq6.DeviceDetachInfo request = new dPJP1svKoGMZYraXQq6.DeviceDetachInfo();
+            StackStatusMessages.DeviceDetachInfo request = new StackStatusMessages.DeviceDetachInfo();
             request.Status = packet.GetParamValueAsByte("Status");
-            OnStackStatusChanged(new App.Events.DeviceDetached.DeviceDetachedEventArgs(request));
+            OnStackStatusChanged(new StackStatusChangedEvents.StackStatusChangedEventArgs(request));
         }
-        internal void SendNetworkStateRequest(lV65Qnv1aphO74cGwbF.NetworkStatePayload request)
+        internal void SendNetworkStateRequest(NetworkStateMessages.NetworkStatePayload request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().NetworkStateRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", request.Status);
             Framer.Send(164, 6, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.TaskQueued.TaskQueuedEventArgs> NetworkStateChanged2
+        public event EventHandler<NetworkStateChangedEvents.NetworkStateChangedEventArgs> NetworkStateChanged2
         {
             add { eventSet.Add(NetworkStateEventKey, value); }
             remove { eventSet.Remove(NetworkStateEventKey, value); }
         }
 
-        protected virtual void OnNetworkStateChanged(App.Events.TaskQueued.TaskQueuedEventArgs e)
+        protected virtual void OnNetworkStateChanged(NetworkStateChangedEvents.NetworkStateChangedEventArgs e)
         {
             eventSet.Raise(NetworkStateEventKey, this, e);
         }
 
         protected void ParseNetworkState(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            lV65Qnv1aphO74cGwbF.NetworkStatePayload request = new lV65Qnv1aphO74cGwbF.NetworkStatePayload();
+            NetworkStateMessages.NetworkStatePayload request = new NetworkStateMessages.NetworkStatePayload();
             request.Status = packet.GetParamValueAsByte("Status");
-            OnNetworkStateChanged(new App.Events.TaskQueued.TaskQueuedEventArgs(request));
+            OnNetworkStateChanged(new NetworkStateChangedEvents.NetworkStateChangedEventArgs(request));
         }
-        internal void SendNodeInfoRequest(L7bIonvrXGixxkn19Nk.FinishedTask request)
+        internal void SendNodeInfoRequest(NodeInfoMessages.FinishedTask request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().NodeInfoRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", request.Status);
             Framer.Send(164, 7, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.TaskFinished.TaskFinishedEventArgs> NodeInfoChanged
+        public event EventHandler<NodeInfoChangedEvents.NodeInfoChangedEventArgs> NodeInfoChanged
         {
             add { eventSet.Add(NodeInfoEventKey, value); }
             remove { eventSet.Remove(NodeInfoEventKey, value); }
         }
 
-        protected virtual void OnNodeInfoChanged(App.Events.TaskFinished.TaskFinishedEventArgs e)
+        protected virtual void OnNodeInfoChanged(NodeInfoChangedEvents.NodeInfoChangedEventArgs e)
         {
             eventSet.Raise(NodeInfoEventKey, this, e);
         }
 
         protected void ParseNodeInfo(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            L7bIonvrXGixxkn19Nk.FinishedTask request = new L7bIonvrXGixxkn19Nk.FinishedTask();
+            NodeInfoMessages.FinishedTask request = new NodeInfoMessages.FinishedTask();
             request.Status = packet.GetParamValueAsByte("Status");
-            OnNodeInfoChanged(new App.Events.TaskFinished.TaskFinishedEventArgs(request));
+            OnNodeInfoChanged(new NodeInfoChangedEvents.NodeInfoChangedEventArgs(request));
         }
-        internal void SendPowerRequest(SMHJTOv3YKJrgthjps2.CommandInfo request)
+        internal void SendPowerRequest(PowerMessages.CommandInfo request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().PowerRequestFrame.GetNewZtcPacket();
             // The power, permit join and link packets use a lowercase "status" parameter name
@@ -281,77 +281,77 @@ namespace ZigBeeBridge
             Framer.Send(164, 10, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.CommandExecuted.CommandExecutedEventArgs> PowerChanged
+        public event EventHandler<PowerChangedEvents.PowerChangedEventArgs> PowerChanged
         {
             add { eventSet.Add(PowerEventKey, value); }
             remove { eventSet.Remove(PowerEventKey, value); }
         }
 
-        protected virtual void OnPowerChanged(App.Events.CommandExecuted.CommandExecutedEventArgs e)
+        protected virtual void OnPowerChanged(PowerChangedEvents.PowerChangedEventArgs e)
         {
             eventSet.Raise(PowerEventKey, this, e);
         }
 
         protected void ParsePower(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            SMHJTOv3YKJrgthjps2.CommandInfo request = new SMHJTOv3YKJrgthjps2.CommandInfo();
+            PowerMessages.CommandInfo request = new PowerMessages.CommandInfo();
             request.Status = packet.GetParamValueAsByte("status");
-            OnPowerChanged(new App.Events.CommandExecuted.CommandExecutedEventArgs(request));
+            OnPowerChanged(new PowerChangedEvents.PowerChangedEventArgs(request));
         }
-        internal void SendPermitJoinRequest(KyBM6XvznEm7Rtxs6TS.PermitJoinPayload request)
+        internal void SendPermitJoinRequest(PermitJoinMessages.PermitJoinPayload request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().PermitJoinRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("status", request.Status);
             Framer.Send(164, 11, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.RecordLoaded.RecordLoadedEventArgs> PermitJoinChanged
+        public event EventHandler<PermitJoinChangedEvents.PermitJoinChangedEventArgs> PermitJoinChanged
         {
             add { eventSet.Add(PermitJoinEventKey, value); }
             remove { eventSet.Remove(PermitJoinEventKey, value); }
         }
 
-        protected virtual void OnPermitJoinChanged(App.Events.RecordLoaded.RecordLoadedEventArgs e)
+        protected virtual void OnPermitJoinChanged(PermitJoinChangedEvents.PermitJoinChangedEventArgs e)
         {
             eventSet.Raise(PermitJoinEventKey, this, e);
         }
 
         protected void ParsePermitJoin(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            KyBM6XvznEm7Rtxs6TS.PermitJoinPayload request = new KyBM6XvznEm7Rtxs6TS.PermitJoinPayload();
+            PermitJoinMessages.PermitJoinPayload request = new PermitJoinMessages.PermitJoinPayload();
             request.Status = packet.GetParamValueAsByte("status");
-            OnPermitJoinChanged(new App.Events.RecordLoaded.RecordLoadedEventArgs(request));
+            OnPermitJoinChanged(new PermitJoinChangedEvents.PermitJoinChangedEventArgs(request));
         }
-        internal void SendApsLinkRequest(mp5mTsMaLSWKtnEsZYX.ApsLinkPayload request)
+        internal void SendApsLinkRequest(ApsLinkMessages.ApsLinkPayload request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().ApsLinkRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("status", request.Status);
             Framer.Send(164, 15, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.RecordDeleted.RecordDeletedEventArgs> ApsLinkChanged
+        public event EventHandler<ApsLinkChangedEvents.ApsLinkChangedEventArgs> ApsLinkChanged
         {
             add { eventSet.Add(ApsLinkChangedKey, value); }
             remove { eventSet.Remove(ApsLinkChangedKey, value); }
         }
 
-        protected virtual void OnApsLinkChanged(App.Events.RecordDeleted.RecordDeletedEventArgs e)
+        protected virtual void OnApsLinkChanged(ApsLinkChangedEvents.ApsLinkChangedEventArgs e)
         {
             eventSet.Raise(ApsLinkChangedKey, this, e);
         }
 
         protected void ParseApsLink(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            mp5mTsMaLSWKtnEsZYX.ApsLinkPayload request = new mp5mTsMaLSWKtnEsZYX.ApsLinkPayload();
+            ApsLinkMessages.ApsLinkPayload request = new ApsLinkMessages.ApsLinkPayload();
             request.Status = packet.GetParamValueAsByte("status");
-            OnApsLinkChanged(new App.Events.RecordDeleted.RecordDeletedEventArgs(request));
+            OnApsLinkChanged(new ApsLinkChangedEvents.ApsLinkChangedEventArgs(request));
         }
         /// <summary>
         /// Sends the key settings for one device, with opcode 59: its 64-bit IEEE address, key
         /// type, incoming and outgoing frame counters, and the key bytes as an array of any length
         /// the packet accepts.
         /// </summary>
-        internal void SendApsKeyRequest(emwyYmMSPmptAuZjgBS.ApsKeyPayload request)
+        internal void SendApsKeyRequest(ApsKeyPayloads.ApsKeyPayload request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().ApsKeyRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsUInt64("DeviceIEEEAddress", request.DeviceIEEEAddress);
@@ -362,13 +362,13 @@ namespace ZigBeeBridge
             Framer.Send(164, 59, packet.GetBytes());
         }
 
-        public event EventHandler<App.Events.LayoutChanged.LayoutChangedEventArgs> ApsKeyChanged
+        public event EventHandler<ApsKeyChangedEvents.ApsKeyChangedEventArgs> ApsKeyChanged
         {
             add { eventSet.Add(ApsKeyChangedKey, value); }
             remove { eventSet.Remove(ApsKeyChangedKey, value); }
         }
 
-        protected virtual void OnApsKeyChanged(App.Events.LayoutChanged.LayoutChangedEventArgs e)
+        protected virtual void OnApsKeyChanged(ApsKeyChangedEvents.ApsKeyChangedEventArgs e)
         {
             eventSet.Raise(ApsKeyChangedKey, this, e);
         }
@@ -379,25 +379,25 @@ namespace ZigBeeBridge
         /// </summary>
         protected void ParseApsKey(ElteTec.Ztc.ZtcDataPacket packet)
         {
-            emwyYmMSPmptAuZjgBS.ApsKeyPayload request = new emwyYmMSPmptAuZjgBS.ApsKeyPayload();
+            ApsKeyPayloads.ApsKeyPayload request = new ApsKeyPayloads.ApsKeyPayload();
             request.DeviceIEEEAddress = packet.GetParamValueAsUInt64("DeviceIEEEAddress");
-            request.ApsKeyType = (ic.ApsKeyType)packet.GetParamValueAsByte("ApsKeyType");
+            request.ApsKeyType = (ApsKeyTypes.ApsKeyType)packet.GetParamValueAsByte("ApsKeyType");
             request.IncomingFrameCounter = packet.GetParamValueAsUInt32("IncomingFrameCounter");
             request.OutgoingFrameCounter = packet.GetParamValueAsUInt32("OutgoingFrameCounter");
             request.ApsDeviceKey = packet.GetParamValueAsByteArray("ApsDeviceKey");
-            OnApsKeyChanged(new App.Events.LayoutChanged.LayoutChangedEventArgs(request));
+            OnApsKeyChanged(new ApsKeyChangedEvents.ApsKeyChangedEventArgs(request));
         }
         /// <summary>
         /// Sends the set status byte with opcode 62.
         /// </summary>
-        internal void SendApsSetStatusRequest(XyuymIMJwT9hvMlh0KW.ApsSetStatusData request)
+        internal void SendApsSetStatusRequest(ApsSetStatusMessages.ApsSetStatusData request)
         {
             var  packet = FrameSpecs.FrameCatalog.GetInstance().ApsSetStatusRequestFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("ApsSetStatus", (byte)request.ApsSetStatus);
             Framer.Send(164, 62, packet.GetBytes());
         }
 
-        public event EventHandler<Orders3.OrderEventArgs> ApsSetStatusChanged
+        public event EventHandler<ApsSetStatusChangedEvents.ApsSetStatusChangedEventArgs> ApsSetStatusChanged
         {
             add { eventSet.Add(ApsSetStatusChangedKey, value); }
             remove { eventSet.Remove(ApsSetStatusChangedKey, value); }

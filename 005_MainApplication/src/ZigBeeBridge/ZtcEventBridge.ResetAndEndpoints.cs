@@ -13,7 +13,7 @@ namespace ZigBeeBridge
         /// before, or instead of, its delivery to subscribers.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseStartup(hm.ResultEventArgs a)
+        protected virtual void RaiseStartup(StartupEvents.StartupEventArgs a)
         {
             eventSet.Raise(CommandCompletedKey, this, a);
         }
@@ -25,8 +25,8 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleStartupPacket(ZtcDataPacket a)
         {
-            uS7mlWo9cKyd1EHXQQK.StartupResult value = new uS7mlWo9cKyd1EHXQQK.StartupResult();
-			RaiseStartup(new hm.ResultEventArgs(value));
+            StartupMessages.StartupResult value = new StartupMessages.StartupResult();
+			RaiseStartup(new StartupEvents.StartupEventArgs(value));
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace ZigBeeBridge
         /// reply.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendResetRequest(l.ResetRequest a)
+        internal void SendResetRequest(ResetRequestMessages.ResetRequest a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ResetRequestFrameA3_06.GetNewZtcPacket();
             // The reset type is narrowed to byte, so only its low 8 bits are sent.
@@ -48,7 +48,7 @@ namespace ZigBeeBridge
         /// remove and raise for one event must use the same key, or subscribers silently stop
         /// receiving it.
         /// </summary>
-        public event EventHandler<It4hA90hj49BbX3EK78.CommandEventArgs> ResetReceived
+        public event EventHandler<ResetReceivedEvents.ResetReceivedEventArgs> ResetReceived
         {
             // NoInlining keeps each accessor and method as a separate call, so the runtime never
             // folds it into its caller.
@@ -60,7 +60,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseResetReceived(It4hA90hj49BbX3EK78.CommandEventArgs a)
+        protected virtual void RaiseResetReceived(ResetReceivedEvents.ResetReceivedEventArgs a)
         {
             eventSet.Raise(ResetReceivedKey, this, a);
         }
@@ -72,21 +72,21 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleResetPacket(ZtcDataPacket a)
         {
-            l.ResetRequest value = new l.ResetRequest();
+            ResetRequestMessages.ResetRequest value = new ResetRequestMessages.ResetRequest();
             // The byte is cast to the reset-type enum without validation; an unknown code still
             // produces a value.
-            value.ResetType = (K5LxdJlkniDtxUunAEC.ResetTypeCode)a.GetParamValueAsByte("ResetType");
-            RaiseResetReceived(new It4hA90hj49BbX3EK78.CommandEventArgs(value));
+            value.ResetType = (ResetTypeCodes.ResetTypeCode)a.GetParamValueAsByte("ResetType");
+            RaiseResetReceived(new ResetReceivedEvents.ResetReceivedEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendDeviceReset(fl.DeviceResetInfo a)
+        internal void SendDeviceReset(DeviceResetMessages.DeviceResetInfo a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DeviceResetFrame.GetNewZtcPacket();
             Framer.Send(163, 8, packet.GetBytes());
         }
 
-        public event EventHandler<qPjxjj0VenicX2PEP9G.RouteEventArgs> DeviceReset
+        public event EventHandler<DeviceResetEvents.DeviceResetEventArgs> DeviceReset
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(DeviceResetKey, value); }
@@ -96,7 +96,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseDeviceReset(qPjxjj0VenicX2PEP9G.RouteEventArgs a)
+        protected virtual void RaiseDeviceReset(DeviceResetEvents.DeviceResetEventArgs a)
         {
             eventSet.Raise(DeviceResetKey, this, a);
         }
@@ -104,8 +104,8 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleDeviceResetPacket(ZtcDataPacket a)
         {
-            fl.DeviceResetInfo value = new fl.DeviceResetInfo();
-            RaiseDeviceReset(new qPjxjj0VenicX2PEP9G.RouteEventArgs(value));
+            DeviceResetMessages.DeviceResetInfo value = new DeviceResetMessages.DeviceResetInfo();
+            RaiseDeviceReset(new DeviceResetEvents.DeviceResetEventArgs(value));
         }
 
         /// <summary>
@@ -113,14 +113,14 @@ namespace ZigBeeBridge
         /// HandleEndPointConfigPacket.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendEndPointConfig(GHM5tOok0TrZX703Sgt.DeviceData a)
+        internal void SendEndPointConfig(EndPointConfigMessages.DeviceData a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().EndPointConfigFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("EPNumber", a.EPNumber);
             Framer.Send(163, 10, packet.GetBytes());
         }
 
-        public event EventHandler<yQ3iJr0dYuY7oq3Mv7Y.DeviceEventArgs> EndPointConfigured
+        public event EventHandler<EndPointConfiguredEvents.EndPointConfiguredEventArgs> EndPointConfigured
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(EndPointConfiguredKey, value); }
@@ -130,7 +130,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseEndPointConfigured(yQ3iJr0dYuY7oq3Mv7Y.DeviceEventArgs a)
+        protected virtual void RaiseEndPointConfigured(EndPointConfiguredEvents.EndPointConfiguredEventArgs a)
         {
             eventSet.Raise(EndPointConfiguredKey, this, a);
         }
@@ -141,20 +141,20 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleEndPointConfigPacket(ZtcDataPacket a)
         {
-            GHM5tOok0TrZX703Sgt.DeviceData value = new GHM5tOok0TrZX703Sgt.DeviceData();
+            EndPointConfigMessages.DeviceData value = new EndPointConfigMessages.DeviceData();
             value.EPNumber = a.GetParamValueAsByte("EPNumber");
-            RaiseEndPointConfigured(new yQ3iJr0dYuY7oq3Mv7Y.DeviceEventArgs(value));
+            RaiseEndPointConfigured(new EndPointConfiguredEvents.EndPointConfiguredEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendEndPointRemove(PObYb5oHipCJvDogIKR.EndPointRemoveInfo a)
+        internal void SendEndPointRemove(EndPointRemovedMessages.EndPointRemoveInfo a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().EndPointRemoveFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("EPNumber", a.EPNumber);
             Framer.Send(163, 9, packet.GetBytes());
         }
 
-        public event EventHandler<j1KKDQ0nEFSFTaKXlN7.LayerEventArgs> EndPointRemoved
+        public event EventHandler<EndPointRemovedEvents.EndPointRemovedEventArgs> EndPointRemoved
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(EndPointRemovedKey, value); }
@@ -164,7 +164,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseEndPointRemoved(j1KKDQ0nEFSFTaKXlN7.LayerEventArgs a)
+        protected virtual void RaiseEndPointRemoved(EndPointRemovedEvents.EndPointRemovedEventArgs a)
         {
             eventSet.Raise(EndPointRemovedKey, this, a);
         }
@@ -176,13 +176,13 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleEndPointRemovedPacket(ZtcDataPacket a)
         {
-            PObYb5oHipCJvDogIKR.EndPointRemoveInfo value = new PObYb5oHipCJvDogIKR.EndPointRemoveInfo();
+            EndPointRemovedMessages.EndPointRemoveInfo value = new EndPointRemovedMessages.EndPointRemoveInfo();
             value.EPNumber = a.GetParamValueAsByte("EPNumber");
-            RaiseEndPointRemoved(new j1KKDQ0nEFSFTaKXlN7.LayerEventArgs(value));
+            RaiseEndPointRemoved(new EndPointRemovedEvents.EndPointRemovedEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendStatusRequest(n7bum0o5Q1yC3YW9Ohn.StatusInfo a)
+        internal void SendStatusRequest(StatusReceivedMessages.StatusInfo a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().StatusRequestFrameA3_12.GetNewZtcPacket();
             Framer.Send(163, 18, packet.GetBytes());
@@ -191,7 +191,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Stored under StatusReceivedKey; HandleStatusPacket2 raises under that same key.
         /// </summary>
-        public event EventHandler<hd.UserEventArgs> StatusReceived3
+        public event EventHandler<StatusReceivedEvents.StatusReceivedEventArgs> StatusReceived3
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReceivedKey, value); }
@@ -201,7 +201,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseStatusReceived(hd.UserEventArgs a)
+        protected virtual void RaiseStatusReceived(StatusReceivedEvents.StatusReceivedEventArgs a)
         {
             eventSet.Raise(StatusReceivedKey, this, a);
         }
@@ -209,8 +209,8 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleStatusPacket2(ZtcDataPacket a)
         {
-            n7bum0o5Q1yC3YW9Ohn.StatusInfo value = new n7bum0o5Q1yC3YW9Ohn.StatusInfo();
-            RaiseStatusReceived(new hd.UserEventArgs(value));
+            StatusReceivedMessages.StatusInfo value = new StatusReceivedMessages.StatusInfo();
+            RaiseStatusReceived(new StatusReceivedEvents.StatusReceivedEventArgs(value));
         }
 
         /// <summary>
@@ -218,14 +218,14 @@ namespace ZigBeeBridge
         /// frames, so the names are not interchangeable.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendActiveEndPoint(iHRFFso8dGQ1Sba94yo.ActiveEndPointInfo a)
+        internal void SendActiveEndPoint(ActiveEndPointMessages.ActiveEndPointInfo a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ActiveEndPointFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("EndPoint", a.EndPoint);
             Framer.Send(163, 13, packet.GetBytes());
         }
 
-        public event EventHandler<wtMN6g0PBfPt5srNOoE.SensorEventArgs> ActiveEndPointChanged
+        public event EventHandler<ActiveEndPointChangedEvents.ActiveEndPointChangedEventArgs> ActiveEndPointChanged
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(ActiveEndPointKey, value); }
@@ -235,7 +235,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseActiveEndPointChanged(wtMN6g0PBfPt5srNOoE.SensorEventArgs a)
+        protected virtual void RaiseActiveEndPointChanged(ActiveEndPointChangedEvents.ActiveEndPointChangedEventArgs a)
         {
             eventSet.Raise(ActiveEndPointKey, this, a);
         }
@@ -243,19 +243,19 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleActiveEndPointPacket(ZtcDataPacket a)
         {
-            iHRFFso8dGQ1Sba94yo.ActiveEndPointInfo value = new iHRFFso8dGQ1Sba94yo.ActiveEndPointInfo();
+            ActiveEndPointMessages.ActiveEndPointInfo value = new ActiveEndPointMessages.ActiveEndPointInfo();
             value.EndPoint = a.GetParamValueAsByte("EndPoint");
-            RaiseActiveEndPointChanged(new wtMN6g0PBfPt5srNOoE.SensorEventArgs(value));
+            RaiseActiveEndPointChanged(new ActiveEndPointChangedEvents.ActiveEndPointChangedEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendNodeListRequest(RLidTkohoY86EUecEfD.HandlerData a)
+        internal void SendNodeListRequest(NodeListMessages.HandlerData a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NodeListRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 14, packet.GetBytes());
         }
 
-        public event EventHandler<bIRMNR0NtLMuhLjrolo.HandlerEventArgs> NodeListReceived
+        public event EventHandler<NodeListReceivedEvents.NodeListReceivedEventArgs> NodeListReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(NodeListReceivedKey, value); }
@@ -265,7 +265,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseNodeListReceived(bIRMNR0NtLMuhLjrolo.HandlerEventArgs a)
+        protected virtual void RaiseNodeListReceived(NodeListReceivedEvents.NodeListReceivedEventArgs a)
         {
             eventSet.Raise(NodeListReceivedKey, this, a);
         }
@@ -273,18 +273,18 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleNodeListPacket(ZtcDataPacket a)
         {
-            RLidTkohoY86EUecEfD.HandlerData value = new RLidTkohoY86EUecEfD.HandlerData();
-            RaiseNodeListReceived(new bIRMNR0NtLMuhLjrolo.HandlerEventArgs(value));
+            NodeListMessages.HandlerData value = new NodeListMessages.HandlerData();
+            RaiseNodeListReceived(new NodeListReceivedEvents.NodeListReceivedEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendConfigurationRequest(HPvYLxoVLXC1FrtCVAG.ConfigurationInfo a)
+        internal void SendConfigurationRequest(ConfigurationMessages.ConfigurationInfo a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ConfigurationRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 16, packet.GetBytes());
         }
 
-        public event EventHandler<yEm2VF0E7npR662ED3a.ScreenEventArgs> ConfigurationReceived
+        public event EventHandler<ConfigurationReceivedEvents.ConfigurationReceivedEventArgs> ConfigurationReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(ConfigurationReceivedKey, value); }
@@ -294,7 +294,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseConfigurationReceived(yEm2VF0E7npR662ED3a.ScreenEventArgs a)
+        protected virtual void RaiseConfigurationReceived(ConfigurationReceivedEvents.ConfigurationReceivedEventArgs a)
         {
             eventSet.Raise(ConfigurationReceivedKey, this, a);
         }
@@ -302,12 +302,12 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleConfigurationPacket(ZtcDataPacket a)
         {
-            HPvYLxoVLXC1FrtCVAG.ConfigurationInfo value = new HPvYLxoVLXC1FrtCVAG.ConfigurationInfo();
-            RaiseConfigurationReceived(new yEm2VF0E7npR662ED3a.ScreenEventArgs(value));
+            ConfigurationMessages.ConfigurationInfo value = new ConfigurationMessages.ConfigurationInfo();
+            RaiseConfigurationReceived(new ConfigurationReceivedEvents.ConfigurationReceivedEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendValueRequest(VmQOtModhItvLPCZQ1F.CursorData a)
+        internal void SendValueRequest(ValueRequestMessages.CursorData a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ValueRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 22, packet.GetBytes());
@@ -316,7 +316,7 @@ namespace ZigBeeBridge
         /// <summary>
         /// Stored under ValueReceivedKey2. Add, remove and raise must all keep using this key.
         /// </summary>
-        public event EventHandler<IBRFE60cqh14YWrcWfK.CursorEventArgs> ValueReceived
+        public event EventHandler<ValueReceivedEvents.ValueReceivedEventArgs> ValueReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(ValueReceivedKey2, value); }
@@ -326,7 +326,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseValueReceived(IBRFE60cqh14YWrcWfK.CursorEventArgs a)
+        protected virtual void RaiseValueReceived(ValueReceivedEvents.ValueReceivedEventArgs a)
         {
             eventSet.Raise(ValueReceivedKey2, this, a);
         }
@@ -334,18 +334,18 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleValuePacket(ZtcDataPacket a)
         {
-            VmQOtModhItvLPCZQ1F.CursorData value = new VmQOtModhItvLPCZQ1F.CursorData();
-            RaiseValueReceived(new IBRFE60cqh14YWrcWfK.CursorEventArgs(value));
+            ValueRequestMessages.CursorData value = new ValueRequestMessages.CursorData();
+            RaiseValueReceived(new ValueReceivedEvents.ValueReceivedEventArgs(value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendStateRequest(nU9ySfonpbhMZg3PakM.ClientData a)
+        internal void SendStateRequest(StateMessages.ClientData a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().StateRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 2, packet.GetBytes());
         }
 
-        public event EventHandler<RjLaLq0IwuYJ1xdcuM5.ClientEventArgs> StateReceived
+        public event EventHandler<StateReceivedEvents.StateReceivedEventArgs> StateReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StateReceivedKey, value); }
@@ -355,7 +355,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseStateReceived(RjLaLq0IwuYJ1xdcuM5.ClientEventArgs a)
+        protected virtual void RaiseStateReceived(StateReceivedEvents.StateReceivedEventArgs a)
         {
             eventSet.Raise(StateReceivedKey, this, a);
         }
@@ -363,8 +363,8 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleStatePacket(ZtcDataPacket a)
         {
-            nU9ySfonpbhMZg3PakM.ClientData value = new nU9ySfonpbhMZg3PakM.ClientData();
-            RaiseStateReceived(new RjLaLq0IwuYJ1xdcuM5.ClientEventArgs(value));
+            StateMessages.ClientData value = new StateMessages.ClientData();
+            RaiseStateReceived(new StateReceivedEvents.StateReceivedEventArgs(value));
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace ZigBeeBridge
         /// timeout and callback.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void RequestStateAsync(nU9ySfonpbhMZg3PakM.ClientData request, EventHandler<App.Events.UserLoggedOut.UserLoggedOutEventArgs> callback, int timeoutInMilliseconds)
+        internal void RequestStateAsync(StateMessages.ClientData request, EventHandler<RadioConfigChangedEvents.RadioConfigChangedEventArgs> callback, int timeoutInMilliseconds)
         {
             new StateRequestOperation(timeoutInMilliseconds, this, request, callback).Start();
         }
@@ -381,7 +381,7 @@ namespace ZigBeeBridge
         /// Stored under CounterReceivedKey. RaiseCounterReceived must keep using the same key, or
         /// subscribers will not be called.
         /// </summary>
-        public event EventHandler<r99TbC0v4uMxmL1pDri.ServerEventArgs> CounterReceived
+        public event EventHandler<CounterReceivedEvents.CounterReceivedEventArgs> CounterReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(CounterReceivedKey, value); }
@@ -391,7 +391,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseCounterReceived(r99TbC0v4uMxmL1pDri.ServerEventArgs a)
+        protected virtual void RaiseCounterReceived(CounterReceivedEvents.CounterReceivedEventArgs a)
         {
             eventSet.Raise(CounterReceivedKey, this, a);
         }
@@ -399,8 +399,8 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleCounterPacket(ZtcDataPacket a)
         {
-            DxZEqXouCY8xr2RNdiS.CounterInfo value = new DxZEqXouCY8xr2RNdiS.CounterInfo();
-            RaiseCounterReceived(new r99TbC0v4uMxmL1pDri.ServerEventArgs(value));
+            CounterMessages.CounterInfo value = new CounterMessages.CounterInfo();
+            RaiseCounterReceived(new CounterReceivedEvents.CounterReceivedEventArgs(value));
         }
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace ZigBeeBridge
         /// through HandleCounterPacket and CounterReceived.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendCounterRequest(DxZEqXouCY8xr2RNdiS.CounterInfo a)
+        internal void SendCounterRequest(CounterMessages.CounterInfo a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().CounterRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 12, packet.GetBytes());
@@ -420,7 +420,7 @@ namespace ZigBeeBridge
         /// must also be added there, or replies will lose it.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendStackConfig(VsLQ4boP4rOYR7Gh6hv.StackConfig a)
+        internal void SendStackConfig(StackConfigMessages.StackConfig a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().StackConfigFrame.GetNewZtcPacket();
             // Parameter names are matched as strings against the frame definition, so a renamed
@@ -441,7 +441,7 @@ namespace ZigBeeBridge
             Framer.Send(163, 0, packet.GetBytes());
         }
 
-        public event EventHandler<Billing.BillingEventArgs> StackConfigured
+        public event EventHandler<StackConfiguredEvents.StackConfiguredEventArgs> StackConfigured
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StackConfiguredKey, value); }
@@ -451,7 +451,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseStackConfigured(Billing.BillingEventArgs a)
+        protected virtual void RaiseStackConfigured(StackConfiguredEvents.StackConfiguredEventArgs a)
         {
             eventSet.Raise(StackConfiguredKey, this, a);
         }
@@ -464,21 +464,21 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleStackConfigPacket(ZtcDataPacket a)
         {
-            VsLQ4boP4rOYR7Gh6hv.StackConfig value = new VsLQ4boP4rOYR7Gh6hv.StackConfig();
+            StackConfigMessages.StackConfig value = new StackConfigMessages.StackConfig();
             value.UARTTxBlocking = a.GetParamValueAsByte("UARTTxBlocking");
             // The casts use the same parameter names as SendStackConfig; both sides must stay in
             // step with the frame catalog.
-            value.MCPS = (y5f48WlHf3xby1o22qM.McpsMode)a.GetParamValueAsByte("MCPS");
-            value.MLME = (PT5fMpl5AU39iIvDN5e.MlmeMode)a.GetParamValueAsByte("MLME");
-            value.ASP = (gx.AspMode)a.GetParamValueAsByte("ASP");
-            value.NLDE = (ibB0uHlhrUaiibIkLM4.NldeMode)a.GetParamValueAsByte("NLDE");
-            value.NLME = (xTsusjlV3RwPUS9sTSH.NlmeMode)a.GetParamValueAsByte("NLME");
-            value.APSDE = (llsx8sldnfi0VredwRD.ApsdeMode)a.GetParamValueAsByte("APSDE");
-            value.AFDE = (JhsRnclnnPel5qn5rco.AfdeMode)a.GetParamValueAsByte("AFDE");
-            value.APSME = (BeE6mJlu1GlNcxDjVhq.ApsmeMode)a.GetParamValueAsByte("APSME");
-            value.ZDP = (qKNNNUlPToQVmCg4fJ3.ZdpMode)a.GetParamValueAsByte("ZDP");
-            value.HealthCare = (KJOwnflNON5a13Twr4o.HealthCareMode)a.GetParamValueAsByte("HealthCare");
-            RaiseStackConfigured(new Billing.BillingEventArgs(value));
+            value.MCPS = (McpsModes.McpsMode)a.GetParamValueAsByte("MCPS");
+            value.MLME = (MlmeModes.MlmeMode)a.GetParamValueAsByte("MLME");
+            value.ASP = (AspModes.AspMode)a.GetParamValueAsByte("ASP");
+            value.NLDE = (NldeModes.NldeMode)a.GetParamValueAsByte("NLDE");
+            value.NLME = (NlmeModes.NlmeMode)a.GetParamValueAsByte("NLME");
+            value.APSDE = (ApsdeModes.ApsdeMode)a.GetParamValueAsByte("APSDE");
+            value.AFDE = (AfdeModes.AfdeMode)a.GetParamValueAsByte("AFDE");
+            value.APSME = (ApsmeModes.ApsmeMode)a.GetParamValueAsByte("APSME");
+            value.ZDP = (ZdpModes.ZdpMode)a.GetParamValueAsByte("ZDP");
+            value.HealthCare = (HealthCareModes.HealthCareMode)a.GetParamValueAsByte("HealthCare");
+            RaiseStackConfigured(new StackConfiguredEvents.StackConfiguredEventArgs(value));
         }
 
         /// <summary>
@@ -486,7 +486,7 @@ namespace ZigBeeBridge
         /// timeout, request and callback and no state is shared between overlapping calls.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void RequestStackConfigAsync(VsLQ4boP4rOYR7Gh6hv.StackConfig request, EventHandler<App.Events.UserLoggedIn.UserLoggedInEventArgs> callback, int timeoutInMilliseconds)
+        internal void RequestStackConfigAsync(StackConfigMessages.StackConfig request, EventHandler<App.Events.UserLoggedIn.UserLoggedInEventArgs> callback, int timeoutInMilliseconds)
         {
             // The operation gets this bridge as well as the request, so it can send through it and
             // listen for the reply on it; the bridge keeps no reference to the operation
@@ -499,13 +499,13 @@ namespace ZigBeeBridge
         /// requests, so they must not be renumbered into the low range used by the others.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void SendDiagnosticsRequest(yxmDCioNwDXpy7dldj1.DiagnosticsInfo a)
+        internal void SendDiagnosticsRequest(DiagnosticsMessages.DiagnosticsInfo a)
         {
             ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DiagnosticsRequestFrame.GetNewZtcPacket();
             Framer.Send(163, 229, packet.GetBytes());
         }
 
-        public event EventHandler<Shipping.ShippingEventArgs> DiagnosticsReceived
+        public event EventHandler<DiagnosticsReceivedEvents.DiagnosticsReceivedEventArgs> DiagnosticsReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(DiagnosticsReceivedKey, value); }
@@ -515,7 +515,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void RaiseDiagnosticsReceived(Shipping.ShippingEventArgs a)
+        protected virtual void RaiseDiagnosticsReceived(DiagnosticsReceivedEvents.DiagnosticsReceivedEventArgs a)
         {
             eventSet.Raise(DiagnosticsReceivedKey, this, a);
         }
@@ -523,8 +523,8 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void HandleDiagnosticsPacket(ZtcDataPacket a)
         {
-            yxmDCioNwDXpy7dldj1.DiagnosticsInfo value = new yxmDCioNwDXpy7dldj1.DiagnosticsInfo();
-            RaiseDiagnosticsReceived(new Shipping.ShippingEventArgs(value));
+            DiagnosticsMessages.DiagnosticsInfo value = new DiagnosticsMessages.DiagnosticsInfo();
+            RaiseDiagnosticsReceived(new DiagnosticsReceivedEvents.DiagnosticsReceivedEventArgs(value));
         }
 
         /// <summary>
@@ -532,7 +532,7 @@ namespace ZigBeeBridge
         /// timeout and callback.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void RequestDiagnosticsAsync(yxmDCioNwDXpy7dldj1.DiagnosticsInfo request, EventHandler<Reviews.ReviewEventArgs> callback, int timeoutInMilliseconds)
+        internal void RequestDiagnosticsAsync(DiagnosticsMessages.DiagnosticsInfo request, EventHandler<SizeAndIdChangedEvents.SizeAndIdChangedEventArgs> callback, int timeoutInMilliseconds)
         {
             new DiagnosticsRequestOperation(timeoutInMilliseconds, this, request, callback).Start();
         }

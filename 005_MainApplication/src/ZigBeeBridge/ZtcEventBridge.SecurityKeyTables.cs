@@ -16,10 +16,10 @@ namespace ZigBeeBridge
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseSecurityKeyTable(ElteTec.Ztc.ZtcDataPacket packet)
     {
-x9CjjGENyowh1xJ5oi6.Payload29 e = new x9CjjGENyowh1xJ5oi6.Payload29();
+SecurityKeyTableMessages.Payload29 e = new SecurityKeyTableMessages.Payload29();
     // The byte is cast to the enum without a range check. A value outside the defined members
     // reaches handlers as an unnamed enum value rather than failing here.
-    e.KeyType = (OIuT1HS5rXfoE0nDfYh.SecurityKeyType) packet.GetParamValueAsByte ("KeyType") ;
+    e.KeyType = (SecurityKeyTypes.SecurityKeyType) packet.GetParamValueAsByte ("KeyType") ;
     e.KeyData.TrustCenterMasterKey.DestAddress = packet.GetParamValueAsUInt64 ("TrustcentermasterKeyDestAddress") ;
     e.KeyData.TrustCenterMasterKey.ParentAddr = packet.GetParamValueAsUInt64 ("TrustcentermasterKeyaParentAddr") ;
     // Byte-array fields come back at whatever length the packet parameter has. Nothing here checks
@@ -51,7 +51,7 @@ x9CjjGENyowh1xJ5oi6.Payload29 e = new x9CjjGENyowh1xJ5oi6.Payload29();
         /// spelled exactly as the catalog has them, or the value is not placed in the frame.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SendParentChild(cKHXl3EEnYtECB5u4fS.ParentChildAddresses info)
+    internal void SendParentChild(ParentChildMessages.ParentChildAddresses info)
     {
     ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ParentChildFrame.GetNewZtcPacket();
     packet.SetParamValueAsUInt64 ("ParentAddress", info.ParentAddress) ;
@@ -86,14 +86,14 @@ x9CjjGENyowh1xJ5oi6.Payload29 e = new x9CjjGENyowh1xJ5oi6.Payload29();
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseParentChild(ElteTec.Ztc.ZtcDataPacket packet)
     {
-cKHXl3EEnYtECB5u4fS.ParentChildAddresses e = new cKHXl3EEnYtECB5u4fS.ParentChildAddresses();
+ParentChildMessages.ParentChildAddresses e = new ParentChildMessages.ParentChildAddresses();
     e.ParentAddress = packet.GetParamValueAsUInt64 ("ParentAddress") ;
     e.ChildAddress = packet.GetParamValueAsUInt64 ("ChildAddress") ;
       OnParentChildUpdated(new App.Events.Group30.PayloadEventArgs30(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SendChallenge(ZvIwTDEcGErbSSaLXgq.ChallengeRequest info)
+    internal void SendChallenge(ChallengeRequestMessages.ChallengeRequest info)
     {
     ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ChallengeFrame.GetNewZtcPacket();
     // This key string must stay byte-for-byte identical to the one ParseChallenge2 reads.
@@ -122,17 +122,17 @@ cKHXl3EEnYtECB5u4fS.ParentChildAddresses e = new cKHXl3EEnYtECB5u4fS.ParentChild
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseChallenge2(ElteTec.Ztc.ZtcDataPacket packet)
     {
-ZvIwTDEcGErbSSaLXgq.ChallengeRequest e = new ZvIwTDEcGErbSSaLXgq.ChallengeRequest();
+ChallengeRequestMessages.ChallengeRequest e = new ChallengeRequestMessages.ChallengeRequest();
     e.ParnerAddress = packet.GetParamValueAsUInt64 ("ParnerAddress") ;
     // The byte is cast to the action enum without validation, so undefined values pass through to
     // handlers.
-    e.Action = (hoX38TS83agmGbyuQMI.ChallengeAction) packet.GetParamValueAsByte ("Action") ;
+    e.Action = (ChallengeActions.ChallengeAction) packet.GetParamValueAsByte ("Action") ;
     e.RandomChallenge = packet.GetParamValueAsByteArray ("RandomChallenge") ;
       OnChallengeReceived(new App.Events.Group31.PayloadEventArgs31(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SendKeyRequest(LubwxLEIuNXJH8EQZyx.KeyRequestInfo info)
+    internal void SendKeyRequest(KeyRequestMessages.KeyRequestInfo info)
     {
     ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().KeyRequestFrame99_D3.GetNewZtcPacket();
     packet.SetParamValueAsUInt64 ("DestAddress", info.DestAddress) ;
@@ -159,15 +159,15 @@ ZvIwTDEcGErbSSaLXgq.ChallengeRequest e = new ZvIwTDEcGErbSSaLXgq.ChallengeReques
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseKeyRequest(ElteTec.Ztc.ZtcDataPacket packet)
     {
-LubwxLEIuNXJH8EQZyx.KeyRequestInfo e = new LubwxLEIuNXJH8EQZyx.KeyRequestInfo();
+KeyRequestMessages.KeyRequestInfo e = new KeyRequestMessages.KeyRequestInfo();
     e.DestAddress = packet.GetParamValueAsUInt64 ("DestAddress") ;
-    e.KeyType = (k.KeyRequestType) packet.GetParamValueAsByte ("KeyType") ;
+    e.KeyType = (KeyRequestTypes.KeyRequestType) packet.GetParamValueAsByte ("KeyType") ;
     e.PartnerAddress = packet.GetParamValueAsUInt64 ("PartnerAddress") ;
       OnKeyRequested(new App.Events.Group32.PayloadEventArgs32(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SendKeySequence(cp.KeySequenceInfo info)
+    internal void SendKeySequence(KeySequenceMessages.KeySequenceInfo info)
     {
     ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().KeySequenceFrame.GetNewZtcPacket();
     packet.SetParamValueAsUInt64 ("DestAddress", info.DestAddress) ;
@@ -192,14 +192,14 @@ LubwxLEIuNXJH8EQZyx.KeyRequestInfo e = new LubwxLEIuNXJH8EQZyx.KeyRequestInfo();
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseKeySequence(ElteTec.Ztc.ZtcDataPacket packet)
     {
-cp.KeySequenceInfo e = new cp.KeySequenceInfo();
+KeySequenceMessages.KeySequenceInfo e = new KeySequenceMessages.KeySequenceInfo();
     e.DestAddress = packet.GetParamValueAsUInt64 ("DestAddress") ;
     e.KeySeqNumber = packet.GetParamValueAsByte ("KeySeqNumber") ;
       OnKeySequenceUpdated(new App.Events.Group33.PayloadEventArgs33(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SendAcceptance(RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo info)
+    internal void SendAcceptance(AcceptanceMessages.AcceptanceInfo info)
     {
     ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().AcceptanceFrame.GetNewZtcPacket();
     packet.SetParamValueAsUInt64 ("InitiatorAddress", info.InitiatorAddress) ;
@@ -207,7 +207,7 @@ cp.KeySequenceInfo e = new cp.KeySequenceInfo();
     Framer.Send(153,208, packet.GetBytes());
     }
 
-		public event System.EventHandler<App.ItemChanged.ItemChangedArgs> AcceptanceReceived
+		public event System.EventHandler<AcceptanceReceivedEvents.AcceptanceReceivedEventArgs> AcceptanceReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(AcceptanceReceivedKey, value); }
@@ -216,19 +216,19 @@ cp.KeySequenceInfo e = new cp.KeySequenceInfo();
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void OnAcceptanceReceived(App.ItemChanged.ItemChangedArgs args)
+		protected virtual void OnAcceptanceReceived(AcceptanceReceivedEvents.AcceptanceReceivedEventArgs args)
 		{
 			eventSet.Raise(AcceptanceReceivedKey, this, args);
 		}
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseAcceptance(ElteTec.Ztc.ZtcDataPacket packet)
     {
-RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo e = new RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo();
+AcceptanceMessages.AcceptanceInfo e = new AcceptanceMessages.AcceptanceInfo();
     e.InitiatorAddress = packet.GetParamValueAsUInt64 ("InitiatorAddress") ;
     e.Accept = packet.GetParamValueAsByte ("Accept") ;
       // The acceptance record is wrapped in the generic item-changed argument type. Handlers must
       // cast it back to AcceptanceInfo to read the initiator address and accept flag.
-      OnAcceptanceReceived(new App.ItemChanged.ItemChangedArgs(e));
+      OnAcceptanceReceived(new AcceptanceReceivedEvents.AcceptanceReceivedEventArgs(e));
     }
 
         /// <summary>
@@ -237,7 +237,7 @@ RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo e = new RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo();
         /// entries 4 to 6, or 48 bytes of entry data.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SendTableEntryPage(JvHHlhEyh2CaeR8INq3.TableEntryPageInfo info)
+    internal void SendTableEntryPage(TableEntryPageMessages.TableEntryPageInfo info)
     {
     ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().TableEntryPageFrame.GetNewZtcPacket();
     packet.SetParamValueAsByte ("iId", (byte) info.IId) ;
@@ -249,7 +249,7 @@ RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo e = new RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo();
     Framer.Send(163,32, packet.GetBytes());
     }
 
-		public event System.EventHandler<App.ItemAdded.ItemAddedArgs> TableEntryPageReceived
+		public event System.EventHandler<TableEntryPageReceivedEvents.TableEntryPageReceivedEventArgs> TableEntryPageReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(TableEntryPageKey, value); }
@@ -258,19 +258,19 @@ RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo e = new RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo();
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void OnTableEntryPageReceived(App.ItemAdded.ItemAddedArgs args)
+		protected virtual void OnTableEntryPageReceived(TableEntryPageReceivedEvents.TableEntryPageReceivedEventArgs args)
 		{
 			eventSet.Raise(TableEntryPageKey, this, args);
 		}
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseTableEntryPage(ElteTec.Ztc.ZtcDataPacket packet)
     {
-JvHHlhEyh2CaeR8INq3.TableEntryPageInfo e = new JvHHlhEyh2CaeR8INq3.TableEntryPageInfo();
-    e.IId = (ytXOmXSV6lMrs8Rm3El.TableEntryIdType) packet.GetParamValueAsByte ("iId") ;
+TableEntryPageMessages.TableEntryPageInfo e = new TableEntryPageMessages.TableEntryPageInfo();
+    e.IId = (TableEntryIdTypes.TableEntryIdType) packet.GetParamValueAsByte ("iId") ;
     e.Index = packet.GetParamValueAsByte ("iIndex") ;
     e.Entries = packet.GetParamValueAsByte ("iEntries") ;
     e.EntrySize = packet.GetParamValueAsByte ("iEntrySize") ;
-      OnTableEntryPageReceived(new App.ItemAdded.ItemAddedArgs(e));
+      OnTableEntryPageReceived(new TableEntryPageReceivedEvents.TableEntryPageReceivedEventArgs(e));
     }
 
         /// <summary>
@@ -279,7 +279,7 @@ JvHHlhEyh2CaeR8INq3.TableEntryPageInfo e = new JvHHlhEyh2CaeR8INq3.TableEntryPag
         /// example UInt32 for the frame counters and UInt16 for the network address and group id.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SendSecurityTable(UQW3bIEFJApljgUn9e1.SecurityTableInfo info)
+    internal void SendSecurityTable(SecurityTableMessages.SecurityTableInfo info)
     {
     ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().SecurityTableFrame.GetNewZtcPacket();
     packet.SetParamValueAsByte ("iId", (byte) info.IId) ;
@@ -322,7 +322,7 @@ JvHHlhEyh2CaeR8INq3.TableEntryPageInfo e = new JvHHlhEyh2CaeR8INq3.TableEntryPag
     Framer.Send(163,33, packet.GetBytes());
     }
 
-		public event System.EventHandler<App.ItemRemoved.ItemRemovedArgs> SecurityTableReceived
+		public event System.EventHandler<SecurityTableReceivedEvents.SecurityTableReceivedEventArgs> SecurityTableReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(SecurityTableKey, value); }
@@ -331,7 +331,7 @@ JvHHlhEyh2CaeR8INq3.TableEntryPageInfo e = new JvHHlhEyh2CaeR8INq3.TableEntryPag
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void OnSecurityTableReceived(App.ItemRemoved.ItemRemovedArgs args)
+		protected virtual void OnSecurityTableReceived(SecurityTableReceivedEvents.SecurityTableReceivedEventArgs args)
 		{
 			eventSet.Raise(SecurityTableKey, this, args);
 		}
@@ -343,8 +343,8 @@ JvHHlhEyh2CaeR8INq3.TableEntryPageInfo e = new JvHHlhEyh2CaeR8INq3.TableEntryPag
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseSecurityTable(ElteTec.Ztc.ZtcDataPacket packet)
     {
-UQW3bIEFJApljgUn9e1.SecurityTableInfo e = new UQW3bIEFJApljgUn9e1.SecurityTableInfo();
-    e.IId = (Wn93rFSdyI9lYspQteq.SecurityTableId) packet.GetParamValueAsByte ("iId") ;
+SecurityTableMessages.SecurityTableInfo e = new SecurityTableMessages.SecurityTableInfo();
+    e.IId = (SecurityTableIds.SecurityTableId) packet.GetParamValueAsByte ("iId") ;
     e.Index = packet.GetParamValueAsByte ("iIndex") ;
     e.Entries = packet.GetParamValueAsByte ("iEntries") ;
     e.EntrySize = packet.GetParamValueAsByte ("iEntrySize") ;
@@ -353,7 +353,7 @@ UQW3bIEFJApljgUn9e1.SecurityTableInfo e = new UQW3bIEFJApljgUn9e1.SecurityTableI
     e.Data.ApsDeviceKeyPairSet.DeviceAddressIndex = packet.GetParamValueAsByte ("apsDeviceKeyPairSetaDeviceAddressIndex") ;
     e.Data.ApsDeviceKeyPairSet.Key = packet.GetParamValueAsByteArray ("apsDeviceKeyPairSetaKey") ;
     // The key type is cast to the enum without a range check.
-    e.Data.ApsDeviceKeyPairSet.KeyType = (s1LqGuSn0WPU2iul7cM.DeviceKeyType) packet.GetParamValueAsByte ("apsDeviceKeyPairSetKeyType") ;
+    e.Data.ApsDeviceKeyPairSet.KeyType = (DeviceKeyTypes.DeviceKeyType) packet.GetParamValueAsByte ("apsDeviceKeyPairSetKeyType") ;
     e.Data.ApsDeviceKeyPairSet.OutgoingFrameCounter = packet.GetParamValueAsUInt32 ("apsDeviceKeyPairSetaOutgoingFrameCounter") ;
     e.Data.ApsDeviceKeyPairSet.IncomingFrameCounter = packet.GetParamValueAsUInt32 ("apsDeviceKeyPairSetaIncomingFrameCounter") ;
     e.Data.ApsTrustCenterAddress = packet.GetParamValueAsUInt64 ("DataapsTrustCenterAddress") ;
@@ -376,11 +376,11 @@ UQW3bIEFJApljgUn9e1.SecurityTableInfo e = new UQW3bIEFJApljgUn9e1.SecurityTableI
     e.Data.ApsUseInsecureJoin = packet.GetParamValueAsByte ("DataapsUseInsecureJoin") ;
     e.Data.ApsInterframeDelay = packet.GetParamValueAsByte ("DataapsInterframeDelay") ;
     e.Data.ApsMaxWindowSize = packet.GetParamValueAsByte ("DataapsMaxWindowSize") ;
-      OnSecurityTableReceived(new App.ItemRemoved.ItemRemovedArgs(e));
+      OnSecurityTableReceived(new SecurityTableReceivedEvents.SecurityTableReceivedEventArgs(e));
     }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SendReset(v0skkvEQOWD1qJjMTA3.ResetInfo info)
+    internal void SendReset(ResetMessages.ResetInfo info)
     {
     ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ResetFrame.GetNewZtcPacket();
     packet.SetParamValueAsByte ("ResetType", (byte) info.ResetType) ;
@@ -389,7 +389,7 @@ UQW3bIEFJApljgUn9e1.SecurityTableInfo e = new UQW3bIEFJApljgUn9e1.SecurityTableI
     Framer.Send(153,11, packet.GetBytes());
     }
 
-		public event System.EventHandler<App.StatusChanged.StatusChangedArgs> ResetRequested
+		public event System.EventHandler<ResetRequestedEvents.ResetRequestedEventArgs> ResetRequested
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(ResetKey, value); }
@@ -398,16 +398,16 @@ UQW3bIEFJApljgUn9e1.SecurityTableInfo e = new UQW3bIEFJApljgUn9e1.SecurityTableI
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void OnResetRequested(App.StatusChanged.StatusChangedArgs args)
+		protected virtual void OnResetRequested(ResetRequestedEvents.ResetRequestedEventArgs args)
 		{
 			eventSet.Raise(ResetKey, this, args);
 		}
         [MethodImpl(MethodImplOptions.NoInlining)]
     protected void ParseReset(ElteTec.Ztc.ZtcDataPacket packet)
     {
-v0skkvEQOWD1qJjMTA3.ResetInfo e = new v0skkvEQOWD1qJjMTA3.ResetInfo();
-    e.ResetType = (E1QR3rSuhiNAhUnT5kW.ResetType) packet.GetParamValueAsByte ("ResetType") ;
-      OnResetRequested(new App.StatusChanged.StatusChangedArgs(e));
+ResetMessages.ResetInfo e = new ResetMessages.ResetInfo();
+    e.ResetType = (ResetTypes.ResetType) packet.GetParamValueAsByte ("ResetType") ;
+      OnResetRequested(new ResetRequestedEvents.ResetRequestedEventArgs(e));
     }
 
         /// <summary>
@@ -415,13 +415,13 @@ v0skkvEQOWD1qJjMTA3.ResetInfo e = new v0skkvEQOWD1qJjMTA3.ResetInfo();
         /// 16.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal void SendPlainRequest(wNdcppELt4hj5KHsBjN.PlainRequestInfo info)
+    internal void SendPlainRequest(PlainRequestMessages.PlainRequestInfo info)
     {
     ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().PlainRequestFrame00_10.GetNewZtcPacket();
     Framer.Send(0,16, packet.GetBytes());
     }
 
-		public event System.EventHandler<App.ProgressUpdated.ProgressUpdatedArgs> PlainRequestReceived
+		public event System.EventHandler<PlainRequestReceivedEvents.PlainRequestReceivedEventArgs> PlainRequestReceived
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
 			add { eventSet.Add(PlainRequestKey, value); }
@@ -430,7 +430,7 @@ v0skkvEQOWD1qJjMTA3.ResetInfo e = new v0skkvEQOWD1qJjMTA3.ResetInfo();
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void OnPlainRequestReceived(App.ProgressUpdated.ProgressUpdatedArgs args)
+		protected virtual void OnPlainRequestReceived(PlainRequestReceivedEvents.PlainRequestReceivedEventArgs args)
 		{
 			eventSet.Raise(PlainRequestKey, this, args);
 		}
@@ -439,8 +439,8 @@ v0skkvEQOWD1qJjMTA3.ResetInfo e = new v0skkvEQOWD1qJjMTA3.ResetInfo();
     {
 // No fields are read because the frame defines none. Handlers receive an empty record as a signal
 // only.
-wNdcppELt4hj5KHsBjN.PlainRequestInfo e = new wNdcppELt4hj5KHsBjN.PlainRequestInfo();
-      OnPlainRequestReceived(new App.ProgressUpdated.ProgressUpdatedArgs(e));
+PlainRequestMessages.PlainRequestInfo e = new PlainRequestMessages.PlainRequestInfo();
+      OnPlainRequestReceived(new PlainRequestReceivedEvents.PlainRequestReceivedEventArgs(e));
     }
     }
 }

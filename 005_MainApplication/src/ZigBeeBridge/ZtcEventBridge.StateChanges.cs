@@ -9,7 +9,7 @@ namespace ZigBeeBridge
         /// it into its callers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnDeviceStatusChanged(App.Policies.PolicyEventArgs e)
+        protected virtual void OnDeviceStatusChanged(NetworkStatusEvents.NetworkStatusEventArgs e)
             =>eventSet.Raise(DeviceStatusKey3, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -17,16 +17,16 @@ namespace ZigBeeBridge
         {
             // A new payload is built for every incoming frame, so each listener call gets its own
             // object. No state is kept between frames.
-            var payload = new LVq3jA60LoVqmew2gNC.DeviceStatusPayload();
+            var payload = new DeviceStatusPayloads.DeviceStatusPayload();
             // The byte is cast straight to the enum with no range check. A status byte the enum
             // does not define still comes through as a numeric enum value, so listeners must
             // handle undefined codes.
-            payload.Value = (JUepjACc29s5GDKy7tE.DeviceStatusCode)packet.GetParamValueAsByte("Status");
-            OnDeviceStatusChanged(new App.Policies.PolicyEventArgs(payload));
+            payload.Value = (DeviceStatusCodes.DeviceStatusCode)packet.GetParamValueAsByte("Status");
+            OnDeviceStatusChanged(new NetworkStatusEvents.NetworkStatusEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendPowerState(kXXZmL6kZF2PAuvHhD8.LinkValue payload)
+        internal void SendPowerState(PowerStateMessages.LinkValue payload)
         {
             // Each call builds a fresh packet from the shared catalog entry. Parameter values
             // therefore never carry over between sends.
@@ -43,7 +43,7 @@ namespace ZigBeeBridge
         /// Handlers are stored in eventSet under one key per event. Add, Remove and Raise must all
         /// use the same key, or a handler would never fire or never come off.
         /// </summary>
-        public event System.EventHandler<App.Links.LinkEventArgs> PowerStateChanged
+        public event System.EventHandler<PowerStateChangedEvents.PowerStateChangedEventArgs> PowerStateChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(PowerStateKey, value);
@@ -52,26 +52,26 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnPowerStateChanged(App.Links.LinkEventArgs e)
+        protected virtual void OnPowerStateChanged(PowerStateChangedEvents.PowerStateChangedEventArgs e)
             =>eventSet.Raise(PowerStateKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceivePowerState(ZtcDataPacket packet)
         {
-            var payload = new kXXZmL6kZF2PAuvHhD8.LinkValue();
-            payload.Value = (HC312oCI5GWZcf0W3ST.PowerStateCode)packet.GetParamValueAsByte("Status");
-            OnPowerStateChanged(new App.Links.LinkEventArgs(payload));
+            var payload = new PowerStateMessages.LinkValue();
+            payload.Value = (PowerStateCodes.PowerStateCode)packet.GetParamValueAsByte("Status");
+            OnPowerStateChanged(new PowerStateChangedEvents.PowerStateChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendScanState(rWvY446H8RHx7iqgkGJ.RouteValue payload)
+        internal void SendScanState(ScanStateMessages.RouteValue payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().ScanStateFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)payload.Value);
             Framer.Send(148, 15, packet.GetBytes());
         }
 
-        public event System.EventHandler<App.Routes.RouteEventArgs> ScanStateChanged
+        public event System.EventHandler<ScanStateChangedEvents.ScanStateChangedEventArgs> ScanStateChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(ScanStateKey, value);
@@ -80,19 +80,19 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnScanStateChanged(App.Routes.RouteEventArgs e)
+        protected virtual void OnScanStateChanged(ScanStateChangedEvents.ScanStateChangedEventArgs e)
             =>eventSet.Raise(ScanStateKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveScanState(ZtcDataPacket packet)
         {
-            var payload = new rWvY446H8RHx7iqgkGJ.RouteValue();
-            payload.Value = (ITIrbbCv8Xf4JcZA6SA.ScanStateCode)packet.GetParamValueAsByte("Status");
-            OnScanStateChanged(new App.Routes.RouteEventArgs(payload));
+            var payload = new ScanStateMessages.RouteValue();
+            payload.Value = (ScanStateCodes.ScanStateCode)packet.GetParamValueAsByte("Status");
+            OnScanStateChanged(new ScanStateChangedEvents.ScanStateChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendLevelValue(lUU6UV65cmqUwW7HQrx.AlertRecord payload)
+        internal void SendLevelValue(LevelValueMessages.AlertRecord payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().LevelValueFrame.GetNewZtcPacket();
             // Value is written without a cast, so it must already be a byte. Unlike the status
@@ -101,7 +101,7 @@ namespace ZigBeeBridge
             Framer.Send(148, 31, packet.GetBytes());
         }
 
-        public event System.EventHandler<Alerts2.AlertArgs> LevelValueChanged
+        public event System.EventHandler<LevelValueChangedEvents.LevelValueChangedEventArgs> LevelValueChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(LevelValueKey, value);
@@ -110,26 +110,26 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnLevelValueChanged(Alerts2.AlertArgs e)
+        protected virtual void OnLevelValueChanged(LevelValueChangedEvents.LevelValueChangedEventArgs e)
             =>eventSet.Raise(LevelValueKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveLevelValue(ZtcDataPacket packet)
         {
-            var payload = new lUU6UV65cmqUwW7HQrx.AlertRecord();
+            var payload = new LevelValueMessages.AlertRecord();
             payload.Value = packet.GetParamValueAsByte("Value");
-            OnLevelValueChanged(new Alerts2.AlertArgs(payload));
+            OnLevelValueChanged(new LevelValueChangedEvents.LevelValueChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendJoinState(PsBAZs68enXUFdw2kFr.BillingRecord payload)
+        internal void SendJoinState(JoinStateMessages.BillingRecord payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().JoinStateFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)payload.Value);
             Framer.Send(148, 16, packet.GetBytes());
         }
 
-        public event System.EventHandler<Billing2.BillingArgs> JoinStateChanged
+        public event System.EventHandler<JoinStateChangedEvents.JoinStateChangedEventArgs> JoinStateChanged
         {
             // This event uses its own key field. It must stay distinct from every other event's
             // key, or listeners of different events would get each other's arguments.
@@ -140,26 +140,26 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnJoinStateChanged(Billing2.BillingArgs e)
+        protected virtual void OnJoinStateChanged(JoinStateChangedEvents.JoinStateChangedEventArgs e)
             =>eventSet.Raise(JoinStateChangedKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveJoinState(ZtcDataPacket packet)
         {
-            var payload = new PsBAZs68enXUFdw2kFr.BillingRecord();
-            payload.Value = (ez.JoinStateCode)packet.GetParamValueAsByte("Status");
-            OnJoinStateChanged(new Billing2.BillingArgs(payload));
+            var payload = new JoinStateMessages.BillingRecord();
+            payload.Value = (JoinStateCodes.JoinStateCode)packet.GetParamValueAsByte("Status");
+            OnJoinStateChanged(new JoinStateChangedEvents.JoinStateChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendLeaveState(RR2vZ96hHoEe3Ihr8yD.CatalogRecord payload)
+        internal void SendLeaveState(LeaveStateMessages.CatalogRecord payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().LeaveStateFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)payload.Value);
             Framer.Send(148, 17, packet.GetBytes());
         }
 
-        public event System.EventHandler<Catalog.CatalogArgs> LeaveStateChanged
+        public event System.EventHandler<LeaveStateChangedEvents.LeaveStateChangedEventArgs> LeaveStateChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(LeaveStateKey, value);
@@ -168,19 +168,19 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnLeaveStateChanged(Catalog.CatalogArgs e)
+        protected virtual void OnLeaveStateChanged(LeaveStateChangedEvents.LeaveStateChangedEventArgs e)
             =>eventSet.Raise(LeaveStateKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveLeaveState(ZtcDataPacket packet)
         {
-            var payload = new RR2vZ96hHoEe3Ihr8yD.CatalogRecord();
-            payload.Value = (EwtF4HCy68vunpbCJhR.LeaveStateCode)packet.GetParamValueAsByte("Status");
-            OnLeaveStateChanged(new Catalog.CatalogArgs(payload));
+            var payload = new LeaveStateMessages.CatalogRecord();
+            payload.Value = (LeaveStateCodes.LeaveStateCode)packet.GetParamValueAsByte("Status");
+            OnLeaveStateChanged(new LeaveStateChangedEvents.LeaveStateChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendResetState(sPG1TH6V1UhAnuEQhvH.ResetStatePayload payload)
+        internal void SendResetState(ResetStateMessages.ResetStatePayload payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().ResetStateFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)payload.Value);
@@ -202,13 +202,13 @@ namespace ZigBeeBridge
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveResetState(ZtcDataPacket packet)
         {
-            var payload = new sPG1TH6V1UhAnuEQhvH.ResetStatePayload();
-            payload.Value = (lO3iLNCFF3gW2w7fKqv.ResetStateCode)packet.GetParamValueAsByte("Status");
+            var payload = new ResetStateMessages.ResetStatePayload();
+            payload.Value = (ResetStateCodes.ResetStateCode)packet.GetParamValueAsByte("Status");
             OnResetStateChanged(new Sessions.SessionArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendCountdownTimer(fbN4Pe6dukiy3QW8UDJ.CountdownTimerPayload payload)
+        internal void SendCountdownTimer(CountdownTimerMessages.CountdownTimerPayload payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().CountdownTimerFrame.GetNewZtcPacket();
             // The byte array is handed to the packet as is, with no length check here. The frame
@@ -218,7 +218,7 @@ namespace ZigBeeBridge
             Framer.Send(148, 2, packet.GetBytes());
         }
 
-        public event System.EventHandler<Shipping2.ShippingArgs> CountdownTimerChanged
+        public event System.EventHandler<CountdownTimerChangedEvents.CountdownTimerChangedEventArgs> CountdownTimerChanged
         {
             // The countdown timer event shares nothing with the countdown period event except the
             // payload layout. Each has its own key so their listeners stay apart.
@@ -229,21 +229,21 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnCountdownTimerChanged(Shipping2.ShippingArgs e)
+        protected virtual void OnCountdownTimerChanged(CountdownTimerChangedEvents.CountdownTimerChangedEventArgs e)
             =>eventSet.Raise(CountdownTimerChangedKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveCountdownTimer(ZtcDataPacket packet)
         {
-            var payload = new fbN4Pe6dukiy3QW8UDJ.CountdownTimerPayload();
+            var payload = new CountdownTimerMessages.CountdownTimerPayload();
             // The array comes back exactly as the packet holds it and is not decoded into a
             // number. Listeners must read the byte order and width themselves.
             payload.Value = packet.GetParamValueAsByteArray("timeRemaining");
-            OnCountdownTimerChanged(new Shipping2.ShippingArgs(payload));
+            OnCountdownTimerChanged(new CountdownTimerChangedEvents.CountdownTimerChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendCountdownPeriod(q7mX826ndvShQoxPPMh.CountdownPeriodPayload payload)
+        internal void SendCountdownPeriod(CountdownPeriodMessages.CountdownPeriodPayload payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().CountdownPeriodFrame.GetNewZtcPacket();
             // This frame uses the same "timeRemaining" parameter name as the countdown timer
@@ -252,7 +252,7 @@ namespace ZigBeeBridge
             Framer.Send(148, 3, packet.GetBytes());
         }
 
-        public event System.EventHandler<Invoices2.InvoiceArgs> CountdownPeriodChanged
+        public event System.EventHandler<CountdownPeriodChangedEvents.CountdownPeriodChangedEventArgs> CountdownPeriodChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(CountdownPeriodKey, value);
@@ -261,26 +261,26 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnCountdownPeriodChanged(Invoices2.InvoiceArgs e)
+        protected virtual void OnCountdownPeriodChanged(CountdownPeriodChangedEvents.CountdownPeriodChangedEventArgs e)
             =>eventSet.Raise(CountdownPeriodKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveCountdownPeriod(ZtcDataPacket packet)
         {
-            var payload = new q7mX826ndvShQoxPPMh.CountdownPeriodPayload();
+            var payload = new CountdownPeriodMessages.CountdownPeriodPayload();
             payload.Value = packet.GetParamValueAsByteArray("timeRemaining");
-            OnCountdownPeriodChanged(new Invoices2.InvoiceArgs(payload));
+            OnCountdownPeriodChanged(new CountdownPeriodChangedEvents.CountdownPeriodChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendConnectionHandle(CjspBi6unlSbiYgVqfa.ConnectionHandlePayload payload)
+        internal void SendConnectionHandle(ConnectionHandleMessages.ConnectionHandlePayload payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().ConnectionHandleFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("handle", payload.Value);
             Framer.Send(148, 4, packet.GetBytes());
         }
 
-        public event System.EventHandler<Reports2.ReportArgs> ConnectionHandleChanged
+        public event System.EventHandler<ConnectionHandleChangedEvents.ConnectionHandleChangedEventArgs> ConnectionHandleChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(ConnectionHandleKey, value);
@@ -289,26 +289,26 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnConnectionHandleChanged(Reports2.ReportArgs e)
+        protected virtual void OnConnectionHandleChanged(ConnectionHandleChangedEvents.ConnectionHandleChangedEventArgs e)
             =>eventSet.Raise(ConnectionHandleKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveConnectionHandle(ZtcDataPacket packet)
         {
-            var payload = new CjspBi6unlSbiYgVqfa.ConnectionHandlePayload();
+            var payload = new ConnectionHandleMessages.ConnectionHandlePayload();
             payload.Value = packet.GetParamValueAsByte("handle");
-            OnConnectionHandleChanged(new Reports2.ReportArgs(payload));
+            OnConnectionHandleChanged(new ConnectionHandleChangedEvents.ConnectionHandleChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendConnectionState(fp.ConnectionStatePayload payload)
+        internal void SendConnectionState(ConnectionStateMessages.ConnectionStatePayload payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().ConnectionStateFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)payload.Value);
             Framer.Send(148, 160, packet.GetBytes());
         }
 
-        public event System.EventHandler<Notifications2.NotificationArgs> ConnectionStateChanged
+        public event System.EventHandler<ConnectionStateChangedEvents.ConnectionStateChangedEventArgs> ConnectionStateChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(ConnectionStateKey, value);
@@ -317,21 +317,21 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnConnectionStateChanged(Notifications2.NotificationArgs e)
+        protected virtual void OnConnectionStateChanged(ConnectionStateChangedEvents.ConnectionStateChangedEventArgs e)
             =>eventSet.Raise(ConnectionStateKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveConnectionState(ZtcDataPacket packet)
         {
-            var payload = new fp.ConnectionStatePayload();
+            var payload = new ConnectionStateMessages.ConnectionStatePayload();
             // This is the same unchecked byte-to-enum cast used for every status code. The
             // received byte is kept even when it names no defined member.
-            payload.Value = (ce.ConnectionStateCode)packet.GetParamValueAsByte("Status");
-            OnConnectionStateChanged(new Notifications2.NotificationArgs(payload));
+            payload.Value = (ConnectionStateCodes.ConnectionStateCode)packet.GetParamValueAsByte("Status");
+            OnConnectionStateChanged(new ConnectionStateChangedEvents.ConnectionStateChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendBrightnessLevel(hc.BrightnessLevelPayload payload)
+        internal void SendBrightnessLevel(BrightnessLevelMessages.BrightnessLevelPayload payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().BrightnessLevelFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("level", payload.Value);
@@ -340,7 +340,7 @@ namespace ZigBeeBridge
             Framer.Send(148, 161, packet.GetBytes());
         }
 
-        public event System.EventHandler<Profiles2.ProfileArgs> BrightnessLevelChanged
+        public event System.EventHandler<BrightnessLevelChangedEvents.BrightnessLevelChangedEventArgs> BrightnessLevelChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(BrightnessLevelChangedKey, value);
@@ -349,19 +349,19 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnBrightnessLevelChanged(Profiles2.ProfileArgs e)
+        protected virtual void OnBrightnessLevelChanged(BrightnessLevelChangedEvents.BrightnessLevelChangedEventArgs e)
             =>eventSet.Raise(BrightnessLevelChangedKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveBrightnessLevel(ZtcDataPacket packet)
         {
-            var payload = new hc.BrightnessLevelPayload();
+            var payload = new BrightnessLevelMessages.BrightnessLevelPayload();
             payload.Value = packet.GetParamValueAsByte("level");
-            OnBrightnessLevelChanged(new Profiles2.ProfileArgs(payload));
+            OnBrightnessLevelChanged(new BrightnessLevelChangedEvents.BrightnessLevelChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendNetworkDirectory(yByyd86ETN8v6sDIg93.NetworkDirectoryPayload payload)
+        internal void SendNetworkDirectory(NetworkDirectoryMessages.NetworkDirectoryPayload payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().NetworkDirectoryFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("NetworkCount", payload.Value);
@@ -376,7 +376,7 @@ namespace ZigBeeBridge
             Framer.Send(151, 65, packet.GetBytes());
         }
 
-        public event System.EventHandler<Orders.OrderArgs> NetworkDirectoryChanged
+        public event System.EventHandler<NetworkDirectoryChangedEvents.NetworkDirectoryChangedEventArgs> NetworkDirectoryChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(NetworkDirectoryKey, value);
@@ -385,13 +385,13 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnNetworkDirectoryChanged(Orders.OrderArgs e)
+        protected virtual void OnNetworkDirectoryChanged(NetworkDirectoryChangedEvents.NetworkDirectoryChangedEventArgs e)
             =>eventSet.Raise(NetworkDirectoryKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveNetworkDirectory(ZtcDataPacket packet)
         {
-            var payload = new yByyd86ETN8v6sDIg93.NetworkDirectoryPayload();
+            var payload = new NetworkDirectoryMessages.NetworkDirectoryPayload();
             // The count, descriptors and status are each read as their own parameter. A count that
             // disagrees with the number of descriptors is passed on unchanged, so listeners should
             // not index Descriptors by Value alone.
@@ -399,12 +399,12 @@ namespace ZigBeeBridge
             payload.Descriptors = packet.GetParamValueAsByteArrayArray("NetworkDescriptor");
             // The status byte is cast with no range check, like the other status frames. An
             // undefined code reaches listeners as a plain number.
-            payload.Status = (w8jXP9CLQHG0yPdS2o3.NetworkDirectoryCode)packet.GetParamValueAsByte("Status");
-            OnNetworkDirectoryChanged(new Orders.OrderArgs(payload));
+            payload.Status = (NetworkDirectoryCodes.NetworkDirectoryCode)packet.GetParamValueAsByte("Status");
+            OnNetworkDirectoryChanged(new NetworkDirectoryChangedEvents.NetworkDirectoryChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendPairingState(hrjajJ6cKJ1WLBByM9h.InventoryRecord payload)
+        internal void SendPairingState(PairingStateMessages.InventoryRecord payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().PairingStateFrame.GetNewZtcPacket();
             // These frames put their code in Status rather than Value. The parameter name is still
@@ -413,7 +413,7 @@ namespace ZigBeeBridge
             Framer.Send(151, 66, packet.GetBytes());
         }
 
-        public event System.EventHandler<Inventory3.InventoryArgs> PairingStateChanged
+        public event System.EventHandler<PairingStateChangedEvents.PairingStateChangedEventArgs> PairingStateChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(PairingStateKey, value);
@@ -422,28 +422,28 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnPairingStateChanged(Inventory3.InventoryArgs e)
+        protected virtual void OnPairingStateChanged(PairingStateChangedEvents.PairingStateChangedEventArgs e)
             =>eventSet.Raise(PairingStateKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceivePairingState(ZtcDataPacket packet)
         {
-            var payload = new hrjajJ6cKJ1WLBByM9h.InventoryRecord();
+            var payload = new PairingStateMessages.InventoryRecord();
             // Only the status is read for pairing. InventoryRecord gets no other field from this
             // frame.
-            payload.Status = (ek.PairingStateCode)packet.GetParamValueAsByte("Status");
-            OnPairingStateChanged(new Inventory3.InventoryArgs(payload));
+            payload.Status = (PairingStateCodes.PairingStateCode)packet.GetParamValueAsByte("Status");
+            OnPairingStateChanged(new PairingStateChangedEvents.PairingStateChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendBindingState(cw.BindingStatePayload payload)
+        internal void SendBindingState(BindingStateMessages.BindingStatePayload payload)
         {
             var packet = FrameSpecs.FrameCatalog.GetInstance().BindingStateFrame.GetNewZtcPacket();
             packet.SetParamValueAsByte("Status", (byte)payload.Status);
             Framer.Send(151, 67, packet.GetBytes());
         }
 
-        public event System.EventHandler<Payments.PaymentArgs> BindingStateChanged
+        public event System.EventHandler<BindingStateChangedEvents.BindingStateChangedEventArgs> BindingStateChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add => eventSet.Add(BindingStateKey, value);
@@ -452,19 +452,19 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnBindingStateChanged(Payments.PaymentArgs e)
+        protected virtual void OnBindingStateChanged(BindingStateChangedEvents.BindingStateChangedEventArgs e)
             =>eventSet.Raise(BindingStateKey, this, e);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void ReceiveBindingState(ZtcDataPacket packet)
         {
-            var payload = new cw.BindingStatePayload();
-            payload.Status = (n556n2C1MNUJqUwFrwp.BindingStateCode)packet.GetParamValueAsByte("Status");
-            OnBindingStateChanged(new Payments.PaymentArgs(payload));
+            var payload = new BindingStateMessages.BindingStatePayload();
+            payload.Status = (BindingStateCodes.BindingStateCode)packet.GetParamValueAsByte("Status");
+            OnBindingStateChanged(new BindingStateChangedEvents.BindingStateChangedEventArgs(payload));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void SendResetRequest(Zs4BQK6vmunAJ7ckvxX.RefundRecord payload)
+        internal void SendResetRequest(ResetRequestPayloads.RefundRecord payload)
         {
             // The reset request carries only a status byte, sent as opcode 68 in group 151.
             var packet = FrameSpecs.FrameCatalog.GetInstance().ResetRequestFrame97_44.GetNewZtcPacket();

@@ -11,7 +11,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks a frame carrying a single Status byte and hands it on through
-        /// OnStatus168Changed with DeviceEventArgs.
+        /// OnStatus168Changed with Status168ChangedEventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveLegacyStatus(ElteTec.Ztc.ZtcDataPacket packet)
@@ -26,7 +26,7 @@ namespace ZigBeeBridge
 
             // The event is raised only after the Status field is filled. Handlers therefore always
             // see the decoded value.
-            OnStatus168Changed(new Events.Device.DeviceEventArgs(info));
+            OnStatus168Changed(new Status168ChangedEvents.Status168ChangedEventArgs(info));
         }
 
 
@@ -56,7 +56,7 @@ namespace ZigBeeBridge
         /// field-backed delegate. Each report gets its own key, so subscribers to one report never
         /// see another's.
         /// </summary>
-        public event System.EventHandler<Events.Sensor.SensorEventArgs> StatusReport170
+        public event System.EventHandler<StatusReport170Events.StatusReport170EventArgs> StatusReport170
         {
             // Adding and removing go through the same key. A handler removed with a different key
             // would stay attached.
@@ -72,7 +72,7 @@ namespace ZigBeeBridge
         /// get them. An override that skips the base call stops the event.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport170(Events.Sensor.SensorEventArgs e)
+        protected virtual void OnStatusReport170(StatusReport170Events.StatusReport170EventArgs e)
         {
             // Raise passes this bridge as the sender. Subscribers can tell which bridge instance
             // the report came from.
@@ -82,7 +82,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 170 frame and raises StatusReport170 with
-        /// SensorEventArgs wrapping the info.
+        /// StatusReport170EventArgs wrapping the info.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport170(ElteTec.Ztc.ZtcDataPacket packet)
@@ -92,7 +92,7 @@ namespace ZigBeeBridge
             // Only the one Status byte is read, and no other field of the packet is used.
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport170(new Events.Sensor.SensorEventArgs(info));
+            OnStatusReport170(new StatusReport170Events.StatusReport170EventArgs(info));
         }
 
 
@@ -109,7 +109,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Reading.ReadingEventArgs> StatusReport169
+        public event System.EventHandler<StatusReport169Events.StatusReport169EventArgs> StatusReport169
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport169Key, value); }
@@ -119,7 +119,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport169(Events.Reading.ReadingEventArgs e)
+        protected virtual void OnStatusReport169(StatusReport169Events.StatusReport169EventArgs e)
         {
             eventSet.Raise(StatusReport169Key, this, e);
         }
@@ -127,7 +127,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 169 frame and raises StatusReport169 with
-        /// ReadingEventArgs.
+        /// StatusReport169EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport169(ElteTec.Ztc.ZtcDataPacket packet)
@@ -136,7 +136,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport169(new Events.Reading.ReadingEventArgs(info));
+            OnStatusReport169(new StatusReport169Events.StatusReport169EventArgs(info));
         }
 
 
@@ -152,7 +152,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Transaction.TransactionEventArgs> StatusReport171
+        public event System.EventHandler<StatusReport171Events.StatusReport171EventArgs> StatusReport171
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport171Key, value); }
@@ -162,7 +162,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport171(Events.Transaction.TransactionEventArgs e)
+        protected virtual void OnStatusReport171(StatusReport171Events.StatusReport171EventArgs e)
         {
             eventSet.Raise(StatusReport171Key, this, e);
         }
@@ -170,7 +170,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 171 frame and raises StatusReport171 with
-        /// TransactionEventArgs.
+        /// StatusReport171EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport171(ElteTec.Ztc.ZtcDataPacket packet)
@@ -179,7 +179,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport171(new Events.Transaction.TransactionEventArgs(info));
+            OnStatusReport171(new StatusReport171Events.StatusReport171EventArgs(info));
         }
 
 
@@ -195,7 +195,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Shipment.ShipmentEventArgs> StatusReport172
+        public event System.EventHandler<StatusReport172Events.StatusReport172EventArgs> StatusReport172
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport172Key, value); }
@@ -205,7 +205,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport172(Events.Shipment.ShipmentEventArgs e)
+        protected virtual void OnStatusReport172(StatusReport172Events.StatusReport172EventArgs e)
         {
             eventSet.Raise(StatusReport172Key, this, e);
         }
@@ -213,7 +213,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 172 frame and raises StatusReport172 with
-        /// ShipmentEventArgs.
+        /// StatusReport172EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport172(ElteTec.Ztc.ZtcDataPacket packet)
@@ -222,7 +222,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport172(new Events.Shipment.ShipmentEventArgs(info));
+            OnStatusReport172(new StatusReport172Events.StatusReport172EventArgs(info));
         }
 
 
@@ -238,7 +238,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Ticket.TicketEventArgs> StatusReport173
+        public event System.EventHandler<StatusReport173Events.StatusReport173EventArgs> StatusReport173
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport173Key, value); }
@@ -248,7 +248,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport173(Events.Ticket.TicketEventArgs e)
+        protected virtual void OnStatusReport173(StatusReport173Events.StatusReport173EventArgs e)
         {
             eventSet.Raise(StatusReport173Key, this, e);
         }
@@ -256,7 +256,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 173 frame and raises StatusReport173 with
-        /// TicketEventArgs.
+        /// StatusReport173EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport173(ElteTec.Ztc.ZtcDataPacket packet)
@@ -265,7 +265,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport173(new Events.Ticket.TicketEventArgs(info));
+            OnStatusReport173(new StatusReport173Events.StatusReport173EventArgs(info));
         }
 
 
@@ -282,7 +282,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Job.JobEventArgs> StatusReport142
+        public event System.EventHandler<StatusReport142Events.StatusReport142EventArgs> StatusReport142
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport142Key, value); }
@@ -292,14 +292,14 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport142(Events.Job.JobEventArgs e)
+        protected virtual void OnStatusReport142(StatusReport142Events.StatusReport142EventArgs e)
         {
             eventSet.Raise(StatusReport142Key, this, e);
         }
 
 
         /// <summary>
-        /// This unpacks an incoming status 142 frame and raises StatusReport142 with JobEventArgs.
+        /// This unpacks an incoming status 142 frame and raises StatusReport142 with StatusReport142EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport142(ElteTec.Ztc.ZtcDataPacket packet)
@@ -308,7 +308,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport142(new Events.Job.JobEventArgs(info));
+            OnStatusReport142(new StatusReport142Events.StatusReport142EventArgs(info));
         }
 
 
@@ -324,7 +324,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Alert.AlertEventArgs> StatusReport143
+        public event System.EventHandler<StatusReport143Events.StatusReport143EventArgs> StatusReport143
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport143Key, value); }
@@ -334,7 +334,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport143(Events.Alert.AlertEventArgs e)
+        protected virtual void OnStatusReport143(StatusReport143Events.StatusReport143EventArgs e)
         {
             eventSet.Raise(StatusReport143Key, this, e);
         }
@@ -342,7 +342,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 143 frame and raises StatusReport143 with
-        /// AlertEventArgs.
+        /// StatusReport143EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport143(ElteTec.Ztc.ZtcDataPacket packet)
@@ -351,7 +351,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport143(new Events.Alert.AlertEventArgs(info));
+            OnStatusReport143(new StatusReport143Events.StatusReport143EventArgs(info));
         }
 
 
@@ -367,7 +367,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Notice.NoticeEventArgs> StatusReport144
+        public event System.EventHandler<StatusReport144Events.StatusReport144EventArgs> StatusReport144
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport144Key, value); }
@@ -377,7 +377,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport144(Events.Notice.NoticeEventArgs e)
+        protected virtual void OnStatusReport144(StatusReport144Events.StatusReport144EventArgs e)
         {
             eventSet.Raise(StatusReport144Key, this, e);
         }
@@ -385,7 +385,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 144 frame and raises StatusReport144 with
-        /// NoticeEventArgs.
+        /// StatusReport144EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport144(ElteTec.Ztc.ZtcDataPacket packet)
@@ -394,7 +394,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport144(new Events.Notice.NoticeEventArgs(info));
+            OnStatusReport144(new StatusReport144Events.StatusReport144EventArgs(info));
         }
 
 
@@ -410,7 +410,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Subscription.SubscriptionEventArgs> StatusReport145
+        public event System.EventHandler<StatusReport145Events.StatusReport145EventArgs> StatusReport145
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport145Key, value); }
@@ -420,7 +420,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport145(Events.Subscription.SubscriptionEventArgs e)
+        protected virtual void OnStatusReport145(StatusReport145Events.StatusReport145EventArgs e)
         {
             eventSet.Raise(StatusReport145Key, this, e);
         }
@@ -428,7 +428,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 145 frame and raises StatusReport145 with
-        /// SubscriptionEventArgs.
+        /// StatusReport145EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport145(ElteTec.Ztc.ZtcDataPacket packet)
@@ -437,7 +437,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport145(new Events.Subscription.SubscriptionEventArgs(info));
+            OnStatusReport145(new StatusReport145Events.StatusReport145EventArgs(info));
         }
 
 
@@ -453,7 +453,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Payment.PaymentEventArgs> StatusReport146
+        public event System.EventHandler<StatusReport146Events.StatusReport146EventArgs> StatusReport146
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport146Key, value); }
@@ -463,7 +463,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport146(Events.Payment.PaymentEventArgs e)
+        protected virtual void OnStatusReport146(StatusReport146Events.StatusReport146EventArgs e)
         {
             eventSet.Raise(StatusReport146Key, this, e);
         }
@@ -471,7 +471,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 146 frame and raises StatusReport146 with
-        /// PaymentEventArgs.
+        /// StatusReport146EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport146(ElteTec.Ztc.ZtcDataPacket packet)
@@ -480,7 +480,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport146(new Events.Payment.PaymentEventArgs(info));
+            OnStatusReport146(new StatusReport146Events.StatusReport146EventArgs(info));
         }
 
 
@@ -496,7 +496,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Refund.RefundEventArgs> StatusReport147
+        public event System.EventHandler<StatusReport147Events.StatusReport147EventArgs> StatusReport147
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport147Key, value); }
@@ -506,7 +506,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport147(Events.Refund.RefundEventArgs e)
+        protected virtual void OnStatusReport147(StatusReport147Events.StatusReport147EventArgs e)
         {
             eventSet.Raise(StatusReport147Key, this, e);
         }
@@ -514,7 +514,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 147 frame and raises StatusReport147 with
-        /// RefundEventArgs.
+        /// StatusReport147EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport147(ElteTec.Ztc.ZtcDataPacket packet)
@@ -523,7 +523,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport147(new Events.Refund.RefundEventArgs(info));
+            OnStatusReport147(new StatusReport147Events.StatusReport147EventArgs(info));
         }
 
 
@@ -539,7 +539,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Address.AddressEventArgs> StatusReport148
+        public event System.EventHandler<StatusReport148Events.StatusReport148EventArgs> StatusReport148
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport148Key, value); }
@@ -549,7 +549,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport148(Events.Address.AddressEventArgs e)
+        protected virtual void OnStatusReport148(StatusReport148Events.StatusReport148EventArgs e)
         {
             eventSet.Raise(StatusReport148Key, this, e);
         }
@@ -557,7 +557,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 148 frame and raises StatusReport148 with
-        /// AddressEventArgs.
+        /// StatusReport148EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport148(ElteTec.Ztc.ZtcDataPacket packet)
@@ -566,7 +566,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport148(new Events.Address.AddressEventArgs(info));
+            OnStatusReport148(new StatusReport148Events.StatusReport148EventArgs(info));
         }
 
 
@@ -582,7 +582,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Contract.ContractEventArgs> StatusReport149
+        public event System.EventHandler<StatusReport149Events.StatusReport149EventArgs> StatusReport149
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport149Key, value); }
@@ -592,7 +592,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport149(Events.Contract.ContractEventArgs e)
+        protected virtual void OnStatusReport149(StatusReport149Events.StatusReport149EventArgs e)
         {
             eventSet.Raise(StatusReport149Key, this, e);
         }
@@ -600,7 +600,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 149 frame and raises StatusReport149 with
-        /// ContractEventArgs.
+        /// StatusReport149EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport149(ElteTec.Ztc.ZtcDataPacket packet)
@@ -609,7 +609,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport149(new Events.Contract.ContractEventArgs(info));
+            OnStatusReport149(new StatusReport149Events.StatusReport149EventArgs(info));
         }
 
 
@@ -625,7 +625,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event System.EventHandler<Events.Workspace.WorkspaceEventArgs> StatusReport174
+        public event System.EventHandler<StatusReport174Events.StatusReport174EventArgs> StatusReport174
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport174Key, value); }
@@ -635,7 +635,7 @@ namespace ZigBeeBridge
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport174(Events.Workspace.WorkspaceEventArgs e)
+        protected virtual void OnStatusReport174(StatusReport174Events.StatusReport174EventArgs e)
         {
             eventSet.Raise(StatusReport174Key, this, e);
         }
@@ -643,7 +643,7 @@ namespace ZigBeeBridge
 
         /// <summary>
         /// This unpacks an incoming status 174 frame and raises StatusReport174 with
-        /// WorkspaceEventArgs.
+        /// StatusReport174EventArgs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ReceiveStatusReport174(ElteTec.Ztc.ZtcDataPacket packet)
@@ -652,7 +652,7 @@ namespace ZigBeeBridge
 
             info.Status = packet.GetParamValueAsByte("Status");
 
-            OnStatusReport174(new Events.Workspace.WorkspaceEventArgs(info));
+            OnStatusReport174(new StatusReport174Events.StatusReport174EventArgs(info));
         }
 
 
@@ -673,7 +673,7 @@ namespace ZigBeeBridge
         /// Subscribers attach under StatusReport175Key, so they are kept apart from the other
         /// reports in eventSet.
         /// </summary>
-        public event System.EventHandler<Events.Dataset.DatasetEventArgs> StatusReport175
+        public event System.EventHandler<StatusReport175Events.StatusReport175EventArgs> StatusReport175
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusReport175Key, value); }
@@ -687,7 +687,7 @@ namespace ZigBeeBridge
         /// On methods.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusReport175(Events.Dataset.DatasetEventArgs e)
+        protected virtual void OnStatusReport175(StatusReport175Events.StatusReport175EventArgs e)
         {
             eventSet.Raise(StatusReport175Key, this, e);
         }

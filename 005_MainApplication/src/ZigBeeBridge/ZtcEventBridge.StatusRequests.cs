@@ -135,7 +135,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)162, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Request.RequestEventArgs> Status162Changed
+        public event System.EventHandler<Status162ChangedEvents.Status162ChangedEventArgs> Status162Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -151,7 +151,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus162Changed(Events.Request.RequestEventArgs a)
+        protected virtual void OnStatus162Changed(Status162ChangedEvents.Status162ChangedEventArgs a)
         {
             // Overrides should call this base method, or subscribers to Status162Changed are
             // skipped.
@@ -165,7 +165,7 @@ namespace ZigBeeBridge
             Status162Payload b = new Status162Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus162Changed(new Events.Request.RequestEventArgs(b));
+            OnStatus162Changed(new Status162ChangedEvents.Status162ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)163, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Response.ResponseEventArgs> Status163Changed
+        public event System.EventHandler<Status163ChangedEvents.Status163ChangedEventArgs> Status163Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -197,7 +197,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus163Changed(Events.Response.ResponseEventArgs a)
+        protected virtual void OnStatus163Changed(Status163ChangedEvents.Status163ChangedEventArgs a)
         {
             eventSet.Raise(Status163EventKey, this, a);
         }
@@ -209,7 +209,7 @@ namespace ZigBeeBridge
             Status163Payload b = new Status163Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus163Changed(new Events.Response.ResponseEventArgs(b));
+            OnStatus163Changed(new Status163ChangedEvents.Status163ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)164, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Session.SessionEventArgs> Status164Changed
+        public event System.EventHandler<Status164ChangedEvents.Status164ChangedEventArgs> Status164Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -241,7 +241,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus164Changed(Events.Session.SessionEventArgs a)
+        protected virtual void OnStatus164Changed(Status164ChangedEvents.Status164ChangedEventArgs a)
         {
             eventSet.Raise(Status164EventKey, this, a);
         }
@@ -254,7 +254,7 @@ namespace ZigBeeBridge
             Status164Payload b = new Status164Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus164Changed(new Events.Session.SessionEventArgs(b));
+            OnStatus164Changed(new Status164ChangedEvents.Status164ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)133, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Account.AccountEventArgs> Status133Changed
+        public event System.EventHandler<Status133ChangedEvents.Status133ChangedEventArgs> Status133Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -287,7 +287,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus133Changed(Events.Account.AccountEventArgs a)
+        protected virtual void OnStatus133Changed(Status133ChangedEvents.Status133ChangedEventArgs a)
         {
             eventSet.Raise(Status133EventKey, this, a);
         }
@@ -299,7 +299,7 @@ namespace ZigBeeBridge
             Status133Payload b = new Status133Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus133Changed(new Events.Account.AccountEventArgs(b));
+            OnStatus133Changed(new Status133ChangedEvents.Status133ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)134, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Order.OrderEventArgs> Status134Changed
+        public event System.EventHandler<Status134ChangedEvents.Status134ChangedEventArgs> Status134Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -331,7 +331,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus134Changed(Events.Order.OrderEventArgs a)
+        protected virtual void OnStatus134Changed(Status134ChangedEvents.Status134ChangedEventArgs a)
         {
             eventSet.Raise(Status134EventKey, this, a);
         }
@@ -343,7 +343,7 @@ namespace ZigBeeBridge
             Status134Payload b = new Status134Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus134Changed(new Events.Order.OrderEventArgs(b));
+            OnStatus134Changed(new Status134ChangedEvents.Status134ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -403,7 +403,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)136, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Customer.CustomerEventArgs> Status136Changed
+        public event System.EventHandler<Status136ChangedEvents.Status136ChangedEventArgs> Status136Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -419,7 +419,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus136Changed(Events.Customer.CustomerEventArgs a)
+        protected virtual void OnStatus136Changed(Status136ChangedEvents.Status136ChangedEventArgs a)
         {
             eventSet.Raise(Status136EventKey, this, a);
         }
@@ -431,7 +431,7 @@ namespace ZigBeeBridge
             Status136Payload b = new Status136Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus136Changed(new Events.Customer.CustomerEventArgs(b));
+            OnStatus136Changed(new Status136ChangedEvents.Status136ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)137, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Product.ProductEventArgs> Status137Changed
+        public event System.EventHandler<Status137ChangedEvents.Status137ChangedEventArgs> Status137Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -463,7 +463,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus137Changed(Events.Product.ProductEventArgs a)
+        protected virtual void OnStatus137Changed(Status137ChangedEvents.Status137ChangedEventArgs a)
         {
             eventSet.Raise(Status137EventKey, this, a);
         }
@@ -475,7 +475,7 @@ namespace ZigBeeBridge
             Status137Payload b = new Status137Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus137Changed(new Events.Product.ProductEventArgs(b));
+            OnStatus137Changed(new Status137ChangedEvents.Status137ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -492,10 +492,10 @@ namespace ZigBeeBridge
         }
 
         /// <summary>
-        /// The argument type sits in the Cm9ntkuE0eijDh30UXP namespace and not under Events, unlike
+        /// The argument type sits in the Status138Events namespace and not under Events, unlike
         /// the other messages. Its constructor must still accept Status138Payload.
         /// </summary>
-        public event System.EventHandler<Cm9ntkuE0eijDh30UXP.Status138EventArgs> Status138Changed
+        public event System.EventHandler<Status138Events.Status138EventArgs> Status138Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -511,7 +511,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus138Changed(Cm9ntkuE0eijDh30UXP.Status138EventArgs a)
+        protected virtual void OnStatus138Changed(Status138Events.Status138EventArgs a)
         {
             eventSet.Raise(Status138EventKey, this, a);
         }
@@ -523,7 +523,7 @@ namespace ZigBeeBridge
             Status138Payload b = new Status138Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus138Changed(new Cm9ntkuE0eijDh30UXP.Status138EventArgs(b));
+            OnStatus138Changed(new Status138Events.Status138EventArgs(b));
         }
 
         /// <summary>
@@ -539,7 +539,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)139, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Document.DocumentEventArgs> Status139Changed
+        public event System.EventHandler<Status139ChangedEvents.Status139ChangedEventArgs> Status139Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -555,7 +555,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus139Changed(Events.Document.DocumentEventArgs a)
+        protected virtual void OnStatus139Changed(Status139ChangedEvents.Status139ChangedEventArgs a)
         {
             eventSet.Raise(Status139EventKey, this, a);
         }
@@ -567,7 +567,7 @@ namespace ZigBeeBridge
             Status139Payload b = new Status139Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus139Changed(new Events.Document.DocumentEventArgs(b));
+            OnStatus139Changed(new Status139ChangedEvents.Status139ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -583,7 +583,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)140, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Report.ReportEventArgs> Status140Changed
+        public event System.EventHandler<Status140ChangedEvents.Status140ChangedEventArgs> Status140Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -599,7 +599,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus140Changed(Events.Report.ReportEventArgs a)
+        protected virtual void OnStatus140Changed(Status140ChangedEvents.Status140ChangedEventArgs a)
         {
             eventSet.Raise(Status140EventKey, this, a);
         }
@@ -611,7 +611,7 @@ namespace ZigBeeBridge
             Status140Payload b = new Status140Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus140Changed(new Events.Report.ReportEventArgs(b));
+            OnStatus140Changed(new Status140ChangedEvents.Status140ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -627,7 +627,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)141, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Profile.ProfileEventArgs> Status141Changed
+        public event System.EventHandler<Status141ChangedEvents.Status141ChangedEventArgs> Status141Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -643,7 +643,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus141Changed(Events.Profile.ProfileEventArgs a)
+        protected virtual void OnStatus141Changed(Status141ChangedEvents.Status141ChangedEventArgs a)
         {
             eventSet.Raise(Status141EventKey, this, a);
         }
@@ -655,7 +655,7 @@ namespace ZigBeeBridge
             Status141Payload b = new Status141Payload();
             b.Status = a.GetParamValueAsByte("Status");
 
-            OnStatus141Changed(new Events.Profile.ProfileEventArgs(b));
+            OnStatus141Changed(new Status141ChangedEvents.Status141ChangedEventArgs(b));
         }
 
         /// <summary>
@@ -672,7 +672,7 @@ namespace ZigBeeBridge
             Framer.Send((ushort)112, (ushort)168, b.GetBytes());
         }
 
-        public event System.EventHandler<Events.Device.DeviceEventArgs> Status168Changed
+        public event System.EventHandler<Status168ChangedEvents.Status168ChangedEventArgs> Status168Changed
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
@@ -689,7 +689,7 @@ namespace ZigBeeBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnStatus168Changed(Events.Device.DeviceEventArgs a)
+        protected virtual void OnStatus168Changed(Status168ChangedEvents.Status168ChangedEventArgs a)
         {
             // The sender is this bridge. Overrides should call this base method so that
             // subscribers still run.

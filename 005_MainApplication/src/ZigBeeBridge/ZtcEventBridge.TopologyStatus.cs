@@ -4,7 +4,7 @@ namespace ZigBeeBridge
 {
     internal partial class ZtcEventBridge
     {
-		protected virtual void OnSourceAddressInfo(App.Modules.ModuleEventArgs args)
+		protected virtual void OnSourceAddressInfo(SourceAddressingReceivedEvents.SourceAddressingReceivedEventArgs args)
 		{
 			// Raising goes through eventSet, so with no subscribers for this key the call depends
 			// on how eventSet handles a missing entry.
@@ -17,20 +17,20 @@ namespace ZigBeeBridge
 		/// </summary>
 		protected void HandleSourceAddressInfo(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			AjoM0hbyC4g2bOueNmM.ModuleValue data = new AjoM0hbyC4g2bOueNmM.ModuleValue();
+			SourceAddressInfoMessages.ModuleValue data = new SourceAddressInfoMessages.ModuleValue();
 
 			// The same unchecked cast applies to the address mode; SrcAddr is always read as 64
 			// bits whatever the mode says, so a short address arrives in the low bits of the
 			// UInt64.
-			data.SrcAddrMode = (LxJaldCkqu7Z377XBRB.AddressMode)packet.GetParamValueAsByte("SrcAddrMode");
+			data.SrcAddrMode = (SourceAddressModes.AddressMode)packet.GetParamValueAsByte("SrcAddrMode");
 			data.SrcAddr = packet.GetParamValueAsUInt64("SrcAddr");
 			// The parameter name is "PANId", with this exact casing; it must match the frame
 			// spec's field name.
 			data.PanId = packet.GetParamValueAsUInt16("PANId");
-			OnSourceAddressInfo(new App.Modules.ModuleEventArgs(data));
+			OnSourceAddressInfo(new SourceAddressingReceivedEvents.SourceAddressingReceivedEventArgs(data));
 		}
 
-		internal void SendDeviceStatusTime(gg.DeviceStatusTimeData data)
+		internal void SendDeviceStatusTime(DeviceStatusTimeMessages.DeviceStatusTimeData data)
 		{
 			// Each send takes a fresh packet from the frame's template, so no field values leak
 			// between calls; fields not set here keep the template's values.
@@ -50,7 +50,7 @@ namespace ZigBeeBridge
 		/// Handlers are kept in the shared eventSet keyed per event rather than in a field per
 		/// event; removing a handler that was never added goes through eventSet.Remove.
 		/// </summary>
-		public event EventHandler<App.Schemas.SchemaEventArgs> DeviceStatusTime
+		public event EventHandler<DeviceStatusTimeEvents.DeviceStatusTimeEventArgs> DeviceStatusTime
 		{
 			add
 			{
@@ -67,7 +67,7 @@ namespace ZigBeeBridge
 		/// Overrides should call the base method, or DeviceStatusTime subscribers stop being
 		/// notified.
 		/// </summary>
-		protected virtual void OnDeviceStatusTime(App.Schemas.SchemaEventArgs args)
+		protected virtual void OnDeviceStatusTime(DeviceStatusTimeEvents.DeviceStatusTimeEventArgs args)
 		{
 			eventSet.Raise(DeviceStatusTimeKey, this, args);
 		}
@@ -78,16 +78,16 @@ namespace ZigBeeBridge
 		/// </summary>
 		protected void HandleDeviceStatusTime(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			gg.DeviceStatusTimeData data = new gg.DeviceStatusTimeData();
+			DeviceStatusTimeMessages.DeviceStatusTimeData data = new DeviceStatusTimeMessages.DeviceStatusTimeData();
 
 			// The incoming frame uses lowercase "status" while the other status frames use
 			// "Status"; names must match each frame's own spec, not each other.
 			data.Status = packet.GetParamValueAsByte("status");
 			data.Time = packet.GetParamValueAsByteArray("time"); // 4 bytes in size
-			OnDeviceStatusTime(new App.Schemas.SchemaEventArgs(data));
+			OnDeviceStatusTime(new DeviceStatusTimeEvents.DeviceStatusTimeEventArgs(data));
 		}
 
-		internal void SendScheduledStatusTime(Us8KYRbQCDJWfvjE5XD.ReportValue data)
+		internal void SendScheduledStatusTime(ScheduledStatusTimeMessages.ReportValue data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ScheduledStatusTimeFrame.GetNewZtcPacket();
 			// Status is an enum; the cast through int keeps only its low byte, so enum values
@@ -97,7 +97,7 @@ namespace ZigBeeBridge
 			Framer.Send(148, 18, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Reports.ReportEventArgs> ScheduledStatusTime
+		public event EventHandler<ScheduledStatusTimeEvents.ScheduledStatusTimeEventArgs> ScheduledStatusTime
 		{
 			add
 			{
@@ -110,7 +110,7 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnScheduledStatusTime(App.Reports.ReportEventArgs args)
+		protected virtual void OnScheduledStatusTime(ScheduledStatusTimeEvents.ScheduledStatusTimeEventArgs args)
 		{
 			eventSet.Raise(ScheduledStatusTimeKey, this, args);
 		}
@@ -121,17 +121,17 @@ namespace ZigBeeBridge
 		/// </summary>
 		protected void HandleScheduledStatusTime(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			Us8KYRbQCDJWfvjE5XD.ReportValue data = new Us8KYRbQCDJWfvjE5XD.ReportValue();
+			ScheduledStatusTimeMessages.ReportValue data = new ScheduledStatusTimeMessages.ReportValue();
 
 			// The raw byte is cast without range checking, so a device value outside the
 			// ScheduledStatusCode members still arrives as an unnamed enum value; subscribers
 			// should not assume it is a defined member.
-			data.Status = (jh3TXeCHpMbhlxLFb6r.ScheduledStatusCode)packet.GetParamValueAsByte("Status");
+			data.Status = (ScheduledStatusCodes.ScheduledStatusCode)packet.GetParamValueAsByte("Status");
 			data.Time = packet.GetParamValueAsByteArray("time"); // 4 bytes in size
-			OnScheduledStatusTime(new App.Reports.ReportEventArgs(data));
+			OnScheduledStatusTime(new ScheduledStatusTimeEvents.ScheduledStatusTimeEventArgs(data));
 		}
 
-		internal void SendSimpleStatus(p4Vp6vbLhd8SXxVPUyQ.MetricValue data)
+		internal void SendSimpleStatus(SimpleStatusMessages.MetricValue data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().SimpleStatusFrame.GetNewZtcPacket();
 			// MetricValue.Status is already a byte, so it is written without the enum cast used by
@@ -140,7 +140,7 @@ namespace ZigBeeBridge
 			Framer.Send(148, 19, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Metrics.MetricEventArgs> SimpleStatus
+		public event EventHandler<SimpleStatusEvents.SimpleStatusEventArgs> SimpleStatus
 		{
 			add
 			{
@@ -153,20 +153,20 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnSimpleStatus(App.Metrics.MetricEventArgs args)
+		protected virtual void OnSimpleStatus(SimpleStatusEvents.SimpleStatusEventArgs args)
 		{
 			eventSet.Raise(SimpleStatusKey, this, args);
 		}
 
 		protected void HandleSimpleStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			p4Vp6vbLhd8SXxVPUyQ.MetricValue data = new p4Vp6vbLhd8SXxVPUyQ.MetricValue();
+			SimpleStatusMessages.MetricValue data = new SimpleStatusMessages.MetricValue();
 
 			data.Status = packet.GetParamValueAsByte("Status");
-			OnSimpleStatus(new App.Metrics.MetricEventArgs(data));
+			OnSimpleStatus(new SimpleStatusEvents.SimpleStatusEventArgs(data));
 		}
 
-		internal void SendDozeDuration(mdlyFsbKkfgxsFtnRUb.DozeDurationData data)
+		internal void SendDozeDuration(DozeDurationMessages.DozeDurationData data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().DozeDurationFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
@@ -176,7 +176,7 @@ namespace ZigBeeBridge
 			Framer.Send(148, 20, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Parsers.ParserEventArgs> DozeDuration
+		public event EventHandler<DozeDurationEvents.DozeDurationEventArgs> DozeDuration
 		{
 			add
 			{
@@ -189,30 +189,30 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnDozeDuration(App.Parsers.ParserEventArgs args)
+		protected virtual void OnDozeDuration(DozeDurationEvents.DozeDurationEventArgs args)
 		{
 			eventSet.Raise(DozeDurationKey, this, args);
 		}
 
 		protected void HandleDozeDuration(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			mdlyFsbKkfgxsFtnRUb.DozeDurationData data = new mdlyFsbKkfgxsFtnRUb.DozeDurationData();
+			DozeDurationMessages.DozeDurationData data = new DozeDurationMessages.DozeDurationData();
 			// Status is cast straight from the byte, as in the other handlers, with no validation.
-			data.Status = (ip.DozeStatus)packet.GetParamValueAsByte("Status");
+			data.Status = (DozeStatuses.DozeStatus)packet.GetParamValueAsByte("Status");
 			// The returned array is stored as is, so its length comes from the received frame
 			// rather than from a fixed size.
 			data.DozeDuration = packet.GetParamValueAsByteArray("actualDozeDuration");
-			OnDozeDuration(new App.Parsers.ParserEventArgs(data));
+			OnDozeDuration(new DozeDurationEvents.DozeDurationEventArgs(data));
 		}
 
-		internal void SendPowerStatus(y4r62cb1sHlx2ilsq4v.LoggerValue data)
+		internal void SendPowerStatus(PowerStatusMessages.LoggerValue data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().PowerStatusFrame94_15.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 21, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Loggers.LoggerEventArgs> PowerStatus
+		public event EventHandler<PowerStatusEvents.PowerStatusEventArgs> PowerStatus
 		{
 			add
 			{
@@ -227,27 +227,27 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnPowerStatus(App.Loggers.LoggerEventArgs args)
+		protected virtual void OnPowerStatus(PowerStatusEvents.PowerStatusEventArgs args)
 		{
 			eventSet.Raise(PowerStatusKey2, this, args);
 		}
 
 		protected void HandlePowerStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			y4r62cb1sHlx2ilsq4v.LoggerValue data = new y4r62cb1sHlx2ilsq4v.LoggerValue();
+			PowerStatusMessages.LoggerValue data = new PowerStatusMessages.LoggerValue();
 
-			data.Status = (pL3A50C8cP05hYXaUro.PowerState)packet.GetParamValueAsByte("Status");
-			OnPowerStatus(new App.Loggers.LoggerEventArgs(data));
+			data.Status = (PowerStatusStates.PowerState)packet.GetParamValueAsByte("Status");
+			OnPowerStatus(new PowerStatusEvents.PowerStatusEventArgs(data));
 		}
 
-		internal void SendChildStatus(iBS6MmbrDIL1HpIErHZ.ChildStatusData data)
+		internal void SendChildStatus(ChildStatusMessages.ChildStatusData data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ChildStatusFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 6, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Cursors2.CursorEventArgs> ChildStatus
+		public event EventHandler<ChildStatusEvents.ChildStatusEventArgs> ChildStatus
 		{
 			add
 			{
@@ -260,27 +260,27 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnChildStatus(App.Cursors2.CursorEventArgs args)
+		protected virtual void OnChildStatus(ChildStatusEvents.ChildStatusEventArgs args)
 		{
 			eventSet.Raise(ChildStatusKey, this, args);
 		}
 
 		protected void HandleChildStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			iBS6MmbrDIL1HpIErHZ.ChildStatusData data = new iBS6MmbrDIL1HpIErHZ.ChildStatusData();
+			ChildStatusMessages.ChildStatusData data = new ChildStatusMessages.ChildStatusData();
 
-			data.Status = (dp9Xr3ChP8Fs34ndwln.ChildState)packet.GetParamValueAsByte("Status");
-			OnChildStatus(new App.Cursors2.CursorEventArgs(data));
+			data.Status = (ChildStates.ChildState)packet.GetParamValueAsByte("Status");
+			OnChildStatus(new ChildStatusEvents.ChildStatusEventArgs(data));
 		}
 
-		internal void SendParentStatus(JDYHDSb3YXcEGGY7NXq.ParentStatusData data)
+		internal void SendParentStatus(ParentStatusMessages.ParentStatusData data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ParentStatusFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 7, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Receipts.ReceiptEventArgs> ParentStatus
+		public event EventHandler<ParentStatusEvents.ParentStatusEventArgs> ParentStatus
 		{
 			add
 			{
@@ -295,27 +295,27 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnParentStatus(App.Receipts.ReceiptEventArgs args)
+		protected virtual void OnParentStatus(ParentStatusEvents.ParentStatusEventArgs args)
 		{
 			eventSet.Raise(ParentStatusKey, this, args);
 		}
 
 		protected void HandleParentStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			JDYHDSb3YXcEGGY7NXq.ParentStatusData data = new JDYHDSb3YXcEGGY7NXq.ParentStatusData();
+			ParentStatusMessages.ParentStatusData data = new ParentStatusMessages.ParentStatusData();
 
-			data.Status = (KG5iryCV3PBi2UVoXKp.ParentState)packet.GetParamValueAsByte("Status");
-			OnParentStatus(new App.Receipts.ReceiptEventArgs(data));
+			data.Status = (ParentStates.ParentState)packet.GetParamValueAsByte("Status");
+			OnParentStatus(new ParentStatusEvents.ParentStatusEventArgs(data));
 		}
 
-		internal void SendNeighborStatus(x0TJsTbzNZBOgtIxo18.ChangeValue data)
+		internal void SendNeighborStatus(NeighborStatusMessages.ChangeValue data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NeighborStatusFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 8, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Changes.ChangeEventArgs> NeighborStatus
+		public event EventHandler<NeighborStatusEvents.NeighborStatusEventArgs> NeighborStatus
 		{
 			add
 			{
@@ -329,27 +329,27 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnNeighborStatus(App.Changes.ChangeEventArgs args)
+		protected virtual void OnNeighborStatus(NeighborStatusEvents.NeighborStatusEventArgs args)
 		{
 			eventSet.Raise(NeighborStatusKey, this, args);
 		}
 
 		protected void HandleNeighborStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			x0TJsTbzNZBOgtIxo18.ChangeValue data = new x0TJsTbzNZBOgtIxo18.ChangeValue();
+			NeighborStatusMessages.ChangeValue data = new NeighborStatusMessages.ChangeValue();
 
-			data.Status = (tnxmLNCd1Q6kEUCZ50q.NeighborState)packet.GetParamValueAsByte("Status");
-			OnNeighborStatus(new App.Changes.ChangeEventArgs(data));
+			data.Status = (NeighborStates.NeighborState)packet.GetParamValueAsByte("Status");
+			OnNeighborStatus(new NeighborStatusEvents.NeighborStatusEventArgs(data));
 		}
 
-		internal void SendRouteStatus(r8l5BS6aAWur78dHlZU.NoticeValue data)
+		internal void SendRouteStatus(RouteStatusMessages.NoticeValue data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().RouteStatusFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 10, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Notices.NoticeEventArgs> RouteStatus
+		public event EventHandler<RouteStatusEvents.RouteStatusEventArgs> RouteStatus
 		{
 			add
 			{
@@ -362,27 +362,27 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnRouteStatus(App.Notices.NoticeEventArgs args)
+		protected virtual void OnRouteStatus(RouteStatusEvents.RouteStatusEventArgs args)
 		{
 			eventSet.Raise(RouteStatusKey, this, args);
 		}
 
 		protected void HandleRouteStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			r8l5BS6aAWur78dHlZU.NoticeValue data = new r8l5BS6aAWur78dHlZU.NoticeValue();
+			RouteStatusMessages.NoticeValue data = new RouteStatusMessages.NoticeValue();
 
-			data.Status = (D8qtPRCnTgH0wMFRL3y.RouteState)packet.GetParamValueAsByte("Status");
-			OnRouteStatus(new App.Notices.NoticeEventArgs(data));
+			data.Status = (RouteStates.RouteState)packet.GetParamValueAsByte("Status");
+			OnRouteStatus(new RouteStatusEvents.RouteStatusEventArgs(data));
 		}
 
-		internal void SendBindingStatus(gLnJkd6SoUqYA8w6D08.BindingStatusData data)
+		internal void SendBindingStatus(BindingStatusMessages.BindingStatusData data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().BindingStatusFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 11, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Packets.PacketEventArgs> BindingStatus
+		public event EventHandler<BindingStatusEvents.BindingStatusEventArgs> BindingStatus
 		{
 			add
 			{
@@ -395,20 +395,20 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnBindingStatus(App.Packets.PacketEventArgs args)
+		protected virtual void OnBindingStatus(BindingStatusEvents.BindingStatusEventArgs args)
 		{
 			eventSet.Raise(BindingStatusKey, this, args);
 		}
 
 		protected void HandleBindingStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			gLnJkd6SoUqYA8w6D08.BindingStatusData data = new gLnJkd6SoUqYA8w6D08.BindingStatusData();
+			BindingStatusMessages.BindingStatusData data = new BindingStatusMessages.BindingStatusData();
 
-			data.Status = (ds4t8LCuWFqsiDGLZLS.BindingState)packet.GetParamValueAsByte("Status");
-			OnBindingStatus(new App.Packets.PacketEventArgs(data));
+			data.Status = (BindingStates.BindingState)packet.GetParamValueAsByte("Status");
+			OnBindingStatus(new BindingStatusEvents.BindingStatusEventArgs(data));
 		}
 
-		internal void SendPortStatus(fh.PortStatusData data)
+		internal void SendPortStatus(PortStatusMessages.PortStatusData data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().PortStatusFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
@@ -418,7 +418,7 @@ namespace ZigBeeBridge
 			Framer.Send(148, 12, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Records.RecordEventArgs> PortStatus
+		public event EventHandler<PortStatusEvents.PortStatusEventArgs> PortStatus
 		{
 			add
 			{
@@ -431,28 +431,28 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnPortStatus(App.Records.RecordEventArgs args)
+		protected virtual void OnPortStatus(PortStatusEvents.PortStatusEventArgs args)
 		{
 			eventSet.Raise(PortStatusKey, this, args);
 		}
 
 		protected void HandlePortStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			fh.PortStatusData data = new fh.PortStatusData();
+			PortStatusMessages.PortStatusData data = new PortStatusMessages.PortStatusData();
 
-			data.Status = (VT3AQYCP08DPERBp255.PortState)packet.GetParamValueAsByte("Status");
+			data.Status = (PortStates.PortState)packet.GetParamValueAsByte("Status");
 			data.PortResult = packet.GetParamValueAsByte("portResult");
-			OnPortStatus(new App.Records.RecordEventArgs(data));
+			OnPortStatus(new PortStatusEvents.PortStatusEventArgs(data));
 		}
 
-		internal void SendChannelStatus(W8DrTk69cd3upfm10Mf.ActionValue data)
+		internal void SendChannelStatus(ChannelStatusMessages.ActionValue data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ChannelStatusFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 9, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Actions.ActionEventArgs> ChannelStatus
+		public event EventHandler<ChannelStatusEvents.ChannelStatusEventArgs> ChannelStatus
 		{
 			add
 			{
@@ -465,27 +465,27 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnChannelStatus(App.Actions.ActionEventArgs args)
+		protected virtual void OnChannelStatus(ChannelStatusEvents.ChannelStatusEventArgs args)
 		{
 			eventSet.Raise(ChannelStatusKey, this, args);
 		}
 
 		protected void HandleChannelStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			W8DrTk69cd3upfm10Mf.ActionValue data = new W8DrTk69cd3upfm10Mf.ActionValue();
+			ChannelStatusMessages.ActionValue data = new ChannelStatusMessages.ActionValue();
 
-			data.Status = (owmVQwCNjRXABERf6CO.ChannelState)packet.GetParamValueAsByte("Status");
-			OnChannelStatus(new App.Actions.ActionEventArgs(data));
+			data.Status = (ChannelStates.ChannelState)packet.GetParamValueAsByte("Status");
+			OnChannelStatus(new ChannelStatusEvents.ChannelStatusEventArgs(data));
 		}
 
-		internal void SendScanStatus(mwwto66AGRKNFmRcV9X.PayloadValue data)
+		internal void SendScanStatus(ScanStatusMessages.PayloadValue data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().ScanStatusFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 13, packet.GetBytes());
 		}
 
-		public event EventHandler<App.EventPayloads.PayloadEventArgs> ScanStatus
+		public event EventHandler<ScanStatusEvents.ScanStatusEventArgs> ScanStatus
 		{
 			add
 			{
@@ -498,27 +498,27 @@ namespace ZigBeeBridge
 			}
 		}
 
-		protected virtual void OnScanStatus(App.EventPayloads.PayloadEventArgs args)
+		protected virtual void OnScanStatus(ScanStatusEvents.ScanStatusEventArgs args)
 		{
 			eventSet.Raise(ScanStatusKey, this, args);
 		}
 
 		protected void HandleScanStatus(ElteTec.Ztc.ZtcDataPacket packet)
 		{
-			mwwto66AGRKNFmRcV9X.PayloadValue data = new mwwto66AGRKNFmRcV9X.PayloadValue();
+			ScanStatusMessages.PayloadValue data = new ScanStatusMessages.PayloadValue();
 
-			data.Status = (RuHNVDCE34wmqSvkhFH.ScanState)packet.GetParamValueAsByte("Status");
-			OnScanStatus(new App.EventPayloads.PayloadEventArgs(data));
+			data.Status = (ScanStatusStates.ScanState)packet.GetParamValueAsByte("Status");
+			OnScanStatus(new ScanStatusEvents.ScanStatusEventArgs(data));
 		}
 
-		internal void SendNetworkStatus(LVq3jA60LoVqmew2gNC.DeviceStatusPayload data)
+		internal void SendNetworkStatus(DeviceStatusPayloads.DeviceStatusPayload data)
 		{
 			ElteTec.Ztc.ZtcDataPacket packet = FrameSpecs.FrameCatalog.GetInstance().NetworkStatusFrame.GetNewZtcPacket();
 			packet.SetParamValueAsByte("Status", (byte)(int)data.Status);
 			Framer.Send(148, 5, packet.GetBytes());
 		}
 
-		public event EventHandler<App.Policies.PolicyEventArgs> NetworkStatus
+		public event EventHandler<NetworkStatusEvents.NetworkStatusEventArgs> NetworkStatus
 		{
 			add
 			{

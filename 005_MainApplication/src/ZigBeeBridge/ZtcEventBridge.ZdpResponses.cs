@@ -67,7 +67,7 @@ namespace ZigBeeBridge
         /// The add, remove and raise members share one key in eventSet. Changing the key in only
         /// one of them leaves handlers that are never called.
         /// </summary>
-        public event EventHandler<Events.Group05.Payload05EventArgs> IeeeAddrResponse
+        public event EventHandler<IeeeAddrResponseEvents.IeeeAddrResponseEventArgs> IeeeAddrResponse
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(IeeeAddrResponseKey, value); }
@@ -76,7 +76,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnIeeeAddrResponse(Events.Group05.Payload05EventArgs e)
+        protected virtual void OnIeeeAddrResponse(IeeeAddrResponseEvents.IeeeAddrResponseEventArgs e)
         {
             // Raises through eventSet with this bridge as the sender, so handlers see the bridge
             // rather than the packet source.
@@ -111,7 +111,7 @@ namespace ZigBeeBridge
             data.ListOfShortAddress = packet.GetParamValueAsUInt16Array("ListOfShortAddress"); /* list of short address */
 
             //Send the event
-            OnIeeeAddrResponse(new Events.Group05.Payload05EventArgs(data));
+            OnIeeeAddrResponse(new IeeeAddrResponseEvents.IeeeAddrResponseEventArgs(data));
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event EventHandler<Events.Group06.Payload06EventArgs> StatusResponse
+        public event EventHandler<StatusResponseEvents.StatusResponseEventArgs> StatusResponse
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(StatusResponseKey, value); }
@@ -142,7 +142,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnStatusResponse(Events.Group06.Payload06EventArgs e)
+        protected virtual void OnStatusResponse(StatusResponseEvents.StatusResponseEventArgs e)
         {
             eventSet.Raise(StatusResponseKey, this, e);
         }
@@ -164,7 +164,7 @@ namespace ZigBeeBridge
             data.Status = (StatusCode)packet.GetParamValueAsByte("Status"); /* status */
 
             //Send the event
-            OnStatusResponse(new Events.Group06.Payload06EventArgs(data));
+            OnStatusResponse(new StatusResponseEvents.StatusResponseEventArgs(data));
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event EventHandler<Events.Group07.Payload07EventArgs> UserDescriptorResponse
+        public event EventHandler<UserDescriptorResponseEvents.UserDescriptorResponseEventArgs> UserDescriptorResponse
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(UserDescriptorResponseKey, value); }
@@ -202,7 +202,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnUserDescriptorResponse(Events.Group07.Payload07EventArgs e)
+        protected virtual void OnUserDescriptorResponse(UserDescriptorResponseEvents.UserDescriptorResponseEventArgs e)
         {
             eventSet.Raise(UserDescriptorResponseKey, this, e);
         }
@@ -230,7 +230,7 @@ namespace ZigBeeBridge
             data.UserDescriptor = packet.GetParamValueAsByteArray("UserDescriptor"); /* User Desc */
 
             //Send the event
-            OnUserDescriptorResponse(new Events.Group07.Payload07EventArgs(data));
+            OnUserDescriptorResponse(new UserDescriptorResponseEvents.UserDescriptorResponseEventArgs(data));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -249,7 +249,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event EventHandler<Events.Group08.Payload08EventArgs> NodeOfInterestResponse
+        public event EventHandler<NodeOfInterestResponseEvents.NodeOfInterestResponseEventArgs> NodeOfInterestResponse
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(NodeOfInterestResponseKey, value); }
@@ -258,7 +258,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnNodeOfInterestResponse(Events.Group08.Payload08EventArgs e)
+        protected virtual void OnNodeOfInterestResponse(NodeOfInterestResponseEvents.NodeOfInterestResponseEventArgs e)
         {
             eventSet.Raise(NodeOfInterestResponseKey, this, e);
         }
@@ -280,7 +280,7 @@ namespace ZigBeeBridge
             data.NwkAddrOfInterest = packet.GetParamValueAsUInt16("NwkAddrOfInterest"); /* NwkAddrOfInterest */
 
             //Send the event
-            OnNodeOfInterestResponse(new Events.Group08.Payload08EventArgs(data));
+            OnNodeOfInterestResponse(new NodeOfInterestResponseEvents.NodeOfInterestResponseEventArgs(data));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -303,7 +303,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event EventHandler<Events.Group09.Payload09EventArgs> ActiveEndpointsResponse
+        public event EventHandler<ActiveEndpointsResponseEvents.ActiveEndpointsResponseEventArgs> ActiveEndpointsResponse
         {
             // This event uses the key ActiveEndpointsResponseKey2, and OnActiveEndpointsResponse
             // raises with that same key.
@@ -314,7 +314,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnActiveEndpointsResponse(Events.Group09.Payload09EventArgs e)
+        protected virtual void OnActiveEndpointsResponse(ActiveEndpointsResponseEvents.ActiveEndpointsResponseEventArgs e)
         {
             eventSet.Raise(ActiveEndpointsResponseKey2, this, e);
         }
@@ -338,7 +338,7 @@ namespace ZigBeeBridge
             data.ActiveEPList = packet.GetParamValueAsByteArray("ActiveEPList"); /* ActiveEPList */
 
             //Send the event
-            OnActiveEndpointsResponse(new Events.Group09.Payload09EventArgs(data));
+            OnActiveEndpointsResponse(new ActiveEndpointsResponseEvents.ActiveEndpointsResponseEventArgs(data));
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event EventHandler<Events.Group10.Payload10EventArgs> SimpleDescriptorResponse
+        public event EventHandler<SimpleDescriptorResponseEvents.SimpleDescriptorResponseEventArgs> SimpleDescriptorResponse
         {
             // The key is SimpleDescriptorResponseKey2, and it is shared with
             // OnSimpleDescriptorResponse.
@@ -376,7 +376,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnSimpleDescriptorResponse(Events.Group10.Payload10EventArgs e)
+        protected virtual void OnSimpleDescriptorResponse(SimpleDescriptorResponseEvents.SimpleDescriptorResponseEventArgs e)
         {
             eventSet.Raise(SimpleDescriptorResponseKey2, this, e);
         }
@@ -403,7 +403,7 @@ namespace ZigBeeBridge
             data.ActiveEPList = packet.GetParamValueAsByteArray("ActiveEPList"); /* ActiveEPList */
 
             //Send the event
-            OnSimpleDescriptorResponse(new Events.Group10.Payload10EventArgs(data));
+            OnSimpleDescriptorResponse(new SimpleDescriptorResponseEvents.SimpleDescriptorResponseEventArgs(data));
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event EventHandler<Events.Group11.Payload11EventArgs> ComplexDescriptorResponse
+        public event EventHandler<ComplexDescriptorResponseEvents.ComplexDescriptorResponseEventArgs> ComplexDescriptorResponse
         {
             // The key ComplexDescriptorResponseKey is shared by add, remove and OnComplexDescriptorResponse.
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -436,7 +436,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnComplexDescriptorResponse(Events.Group11.Payload11EventArgs e)
+        protected virtual void OnComplexDescriptorResponse(ComplexDescriptorResponseEvents.ComplexDescriptorResponseEventArgs e)
         {
             eventSet.Raise(ComplexDescriptorResponseKey, this, e);
         }
@@ -459,7 +459,7 @@ namespace ZigBeeBridge
             data.ComplexDescriptor = packet.GetParamValueAsByteArray("ComplexDescriptor"); /* Complex Desc */
 
             //Send the event
-            OnComplexDescriptorResponse(new Events.Group11.Payload11EventArgs(data));
+            OnComplexDescriptorResponse(new ComplexDescriptorResponseEvents.ComplexDescriptorResponseEventArgs(data));
         }
 
         /// <summary>
@@ -484,7 +484,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event EventHandler<Events.Group12.Payload12EventArgs> MatchDescriptorResponse
+        public event EventHandler<MatchDescriptorResponseEvents.MatchDescriptorResponseEventArgs> MatchDescriptorResponse
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(MatchDescriptorResponseKey, value); }
@@ -493,7 +493,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnMatchDescriptorResponse(Events.Group12.Payload12EventArgs e)
+        protected virtual void OnMatchDescriptorResponse(MatchDescriptorResponseEvents.MatchDescriptorResponseEventArgs e)
         {
             eventSet.Raise(MatchDescriptorResponseKey, this, e);
         }
@@ -515,7 +515,7 @@ namespace ZigBeeBridge
             data.MatchList = packet.GetParamValueAsByteArray("MatchList"); /* MatchList */
 
             //Send the event
-            OnMatchDescriptorResponse(new Events.Group12.Payload12EventArgs(data));
+            OnMatchDescriptorResponse(new MatchDescriptorResponseEvents.MatchDescriptorResponseEventArgs(data));
         }
 
         /// <summary>
@@ -539,7 +539,7 @@ namespace ZigBeeBridge
             data.NetworkList = packet.GetParamValueAsByteArrayArray("NetworkList"); /* NetworkList */
 
             //Send the event
-            OnNetworkListResponse(new Events.Group13.Payload13EventArgs(data));
+            OnNetworkListResponse(new NetworkListResponseEvents.NetworkListResponseEventArgs(data));
         }
 
         /// <summary>
@@ -563,7 +563,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event EventHandler<Events.Group13.Payload13EventArgs> NetworkListResponse
+        public event EventHandler<NetworkListResponseEvents.NetworkListResponseEventArgs> NetworkListResponse
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add { eventSet.Add(NetworkListResponseKey, value); }
@@ -572,7 +572,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnNetworkListResponse(Events.Group13.Payload13EventArgs e)
+        protected virtual void OnNetworkListResponse(NetworkListResponseEvents.NetworkListResponseEventArgs e)
         {
             eventSet.Raise(NetworkListResponseKey, this, e);
         }
@@ -661,7 +661,7 @@ namespace ZigBeeBridge
             data.RoutingTableList = packet.GetParamValueAsByteArrayArray("RoutingTableList"); /* RoutingTableList */
 
             //Send the event
-            OnRoutingTableResponse(new Events.Group15.Payload15EventArgs(data));
+            OnRoutingTableResponse(new RoutingTableResponseEvents.RoutingTableResponseEventArgs(data));
         }
 
         /// <summary>
@@ -687,7 +687,7 @@ namespace ZigBeeBridge
         }
 
 
-        public event EventHandler<Events.Group15.Payload15EventArgs> RoutingTableResponse
+        public event EventHandler<RoutingTableResponseEvents.RoutingTableResponseEventArgs> RoutingTableResponse
         {
             // The key RoutingTableResponseKey is shared by add, remove and OnRoutingTableResponse.
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -697,7 +697,7 @@ namespace ZigBeeBridge
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void OnRoutingTableResponse(Events.Group15.Payload15EventArgs e)
+        protected virtual void OnRoutingTableResponse(RoutingTableResponseEvents.RoutingTableResponseEventArgs e)
         {
             eventSet.Raise(RoutingTableResponseKey, this, e);
         }

@@ -1,9 +1,9 @@
 // Payload, event-args and enum types ZtcEventBridge.ApduTransfer uses, with the members it reads and writes.
 using System;
 
-namespace Audit
+namespace AttributeRequestedEvents
 {
-    public class AuditEventArgs : EventArgs { public readonly global::ZigBeeBridge.AttributeRequestArgs Payload; public AuditEventArgs(global::ZigBeeBridge.AttributeRequestArgs payload) { Payload = payload; } }
+    public class AttributeRequestedEventArgs : EventArgs { public readonly global::ZigBeeBridge.AttributeRequestArgs Payload; public AttributeRequestedEventArgs(global::ZigBeeBridge.AttributeRequestArgs payload) { Payload = payload; } }
 }
 
 namespace Checkout
@@ -11,14 +11,14 @@ namespace Checkout
     public class CheckoutEventArgs : EventArgs { public readonly global::ZigBeeBridge.AttributeValueArgs Payload; public CheckoutEventArgs(global::ZigBeeBridge.AttributeValueArgs payload) { Payload = payload; } }
 }
 
-namespace Dispatch
+namespace EnabledChangedEvents
 {
-    public class DispatchEventArgs : EventArgs { public readonly global::ZigBeeBridge.AttributeControlData Payload; public DispatchEventArgs(global::ZigBeeBridge.AttributeControlData payload) { Payload = payload; } }
+    public class EnabledChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.AttributeControlData Payload; public EnabledChangedEventArgs(global::ZigBeeBridge.AttributeControlData payload) { Payload = payload; } }
 }
 
-namespace Shipping3
+namespace DataRequestedEvents
 {
-    public class ShippingEventArgs : EventArgs { public readonly global::ZigBeeBridge.DataRequestArgs Payload; public ShippingEventArgs(global::ZigBeeBridge.DataRequestArgs payload) { Payload = payload; } }
+    public class DataRequestedEventArgs : EventArgs { public readonly global::ZigBeeBridge.DataRequestArgs Payload; public DataRequestedEventArgs(global::ZigBeeBridge.DataRequestArgs payload) { Payload = payload; } }
 }
 
 namespace Storage
@@ -26,14 +26,14 @@ namespace Storage
     public class StorageEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusNotificationArgs Payload; public StorageEventArgs(global::ZigBeeBridge.StatusNotificationArgs payload) { Payload = payload; } }
 }
 
-namespace Tickets4
+namespace ConnectControlUpdatedEvents
 {
-    public class TicketEventArgs : EventArgs { public readonly global::ZigBeeBridge.ConnectControlUpdateArgs Payload; public TicketEventArgs(global::ZigBeeBridge.ConnectControlUpdateArgs payload) { Payload = payload; } }
+    public class ConnectControlUpdatedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ConnectControlUpdateArgs Payload; public ConnectControlUpdatedEventArgs(global::ZigBeeBridge.ConnectControlUpdateArgs payload) { Payload = payload; } }
 }
 
-namespace Tracking
+namespace ManagerAddressChangedEvents
 {
-    public class TrackingEventArgs : EventArgs { public readonly global::ZigBeeBridge.ManagerAddressArgs Payload; public TrackingEventArgs(global::ZigBeeBridge.ManagerAddressArgs payload) { Payload = payload; } }
+    public class ManagerAddressChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ManagerAddressArgs Payload; public ManagerAddressChangedEventArgs(global::ZigBeeBridge.ManagerAddressArgs payload) { Payload = payload; } }
 }
 
 namespace Uploads3
@@ -41,19 +41,19 @@ namespace Uploads3
     public class UploadEventArgs2 : EventArgs { public readonly global::ZigBeeBridge.PartitionThresholdArgs Payload; public UploadEventArgs2(global::ZigBeeBridge.PartitionThresholdArgs payload) { Payload = payload; } }
 }
 
-namespace Vault
+namespace FragmentPresenceChangedEvents
 {
-    public class VaultEventArgs : EventArgs { public readonly global::ZigBeeBridge.FragmentPresenceArgs Payload; public VaultEventArgs(global::ZigBeeBridge.FragmentPresenceArgs payload) { Payload = payload; } }
+    public class FragmentPresenceChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.FragmentPresenceArgs Payload; public FragmentPresenceChangedEventArgs(global::ZigBeeBridge.FragmentPresenceArgs payload) { Payload = payload; } }
 }
 
-namespace Wallet
+namespace HandleChangedEvents
 {
-    public class WalletEventArgs : EventArgs { public readonly global::ZigBeeBridge.Balance Payload; public WalletEventArgs(global::ZigBeeBridge.Balance payload) { Payload = payload; } }
+    public class HandleChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Balance Payload; public HandleChangedEventArgs(global::ZigBeeBridge.Balance payload) { Payload = payload; } }
 }
 
-namespace Warehouse2
+namespace ObjectHandleChangedEvents
 {
-    public class WarehouseEventArgs : EventArgs { public readonly global::ZigBeeBridge.ObjectHandleArgs Payload; public WarehouseEventArgs(global::ZigBeeBridge.ObjectHandleArgs payload) { Payload = payload; } }
+    public class ObjectHandleChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ObjectHandleArgs Payload; public ObjectHandleChangedEventArgs(global::ZigBeeBridge.ObjectHandleArgs payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge

@@ -1,7 +1,7 @@
 // Payload, event-args and enum types ZtcEventBridge.Association uses, with the members it reads and writes.
 using System;
 
-namespace E4oBa7YyB4gSZ3FLItn
+namespace AssociationConfirmMessages
 {
     public class AssociationConfirmData
     {
@@ -16,7 +16,7 @@ namespace E4oBa7YyB4gSZ3FLItn
     }
 }
 
-namespace GUxJZYYQ323wDNBWZJ2
+namespace FragmentConfirmMessages
 {
     public class FragmentConfirmData
     {
@@ -25,7 +25,7 @@ namespace GUxJZYYQ323wDNBWZJ2
     }
 }
 
-namespace HVRLkeLHdSZVQ6L6krB
+namespace AssociationVersionMessages
 {
     public class AssociationVersionData
     {
@@ -40,7 +40,7 @@ namespace HVRLkeLHdSZVQ6L6krB
     }
 }
 
-namespace RaBo57YL5Ww5krdpscC
+namespace RorsConfirmMessages
 {
     public class RorsConfirmData
     {
@@ -57,12 +57,12 @@ namespace RaBo57YL5Ww5krdpscC
     }
 }
 
-namespace Tv1cwwYv74JbiqtBbpf
+namespace RorsIndicationEvents
 {
-    public class RorsIndicationEventArgs : EventArgs { public readonly global::hi.RorsIndicationData Payload; public RorsIndicationEventArgs(global::hi.RorsIndicationData payload) { Payload = payload; } }
+    public class RorsIndicationEventArgs : EventArgs { public readonly global::RorsIndicationMessages.RorsIndicationData Payload; public RorsIndicationEventArgs(global::RorsIndicationMessages.RorsIndicationData payload) { Payload = payload; } }
 }
 
-namespace U0YqT2L8X5sfqwVe57f
+namespace FragmentMessages
 {
     public class FragmentData
     {
@@ -103,12 +103,12 @@ namespace ZigBeeBridge
     public class IActionCommandEventArgs : EventArgs { public readonly ActionCommandData Payload; public IActionCommandEventArgs(ActionCommandData payload) { Payload = payload; } }
 }
 
-namespace bo
+namespace RorsConfirmEvents
 {
-    public class RorsConfirmEventArgs : EventArgs { public readonly global::RaBo57YL5Ww5krdpscC.RorsConfirmData Payload; public RorsConfirmEventArgs(global::RaBo57YL5Ww5krdpscC.RorsConfirmData payload) { Payload = payload; } }
+    public class RorsConfirmEventArgs : EventArgs { public readonly global::RorsConfirmMessages.RorsConfirmData Payload; public RorsConfirmEventArgs(global::RorsConfirmMessages.RorsConfirmData payload) { Payload = payload; } }
 }
 
-namespace cXKaPBYFUmNVbFtPydP
+namespace ObjectInvokeRequestMessages
 {
     public class ObjectInvokeRequestData
     {
@@ -125,17 +125,17 @@ namespace cXKaPBYFUmNVbFtPydP
     }
 }
 
-namespace cc
+namespace ObjectInvokeResponseEvents
 {
-    public class ObjectInvokeResponseEventArgs : EventArgs { public readonly global::t05iPJL56cTgpHnonSD.ObjectInvokeResponseData Payload; public ObjectInvokeResponseEventArgs(global::t05iPJL56cTgpHnonSD.ObjectInvokeResponseData payload) { Payload = payload; } }
+    public class ObjectInvokeResponseEventArgs : EventArgs { public readonly global::ObjectInvokeResponseMessages.ObjectInvokeResponseData Payload; public ObjectInvokeResponseEventArgs(global::ObjectInvokeResponseMessages.ObjectInvokeResponseData payload) { Payload = payload; } }
 }
 
-namespace he
+namespace AssociationResponseEvents
 {
-    public class AssociationResponseEventArgs : EventArgs { public readonly global::hu.AssociationResponseData Payload; public AssociationResponseEventArgs(global::hu.AssociationResponseData payload) { Payload = payload; } }
+    public class AssociationResponseEventArgs : EventArgs { public readonly global::AssociationResponseMessages.AssociationResponseData Payload; public AssociationResponseEventArgs(global::AssociationResponseMessages.AssociationResponseData payload) { Payload = payload; } }
 }
 
-namespace hi
+namespace RorsIndicationMessages
 {
     public class RorsIndicationData
     {
@@ -152,7 +152,7 @@ namespace hi
     }
 }
 
-namespace hu
+namespace AssociationResponseMessages
 {
     public class AssociationResponseData
     {
@@ -167,17 +167,17 @@ namespace hu
     }
 }
 
-namespace i3xN4xYEJu4snUFxZeU
+namespace AssociationVersionEvents
 {
-    public class AssociationVersionEventArgs : EventArgs { public readonly global::HVRLkeLHdSZVQ6L6krB.AssociationVersionData Payload; public AssociationVersionEventArgs(global::HVRLkeLHdSZVQ6L6krB.AssociationVersionData payload) { Payload = payload; } }
+    public class AssociationVersionEventArgs : EventArgs { public readonly global::AssociationVersionMessages.AssociationVersionData Payload; public AssociationVersionEventArgs(global::AssociationVersionMessages.AssociationVersionData payload) { Payload = payload; } }
 }
 
-namespace rI2DktL9lyGgDTapZN2
+namespace AssociationConfirmEvents
 {
-    public class AssociationConfirmEventArgs : EventArgs { public readonly global::E4oBa7YyB4gSZ3FLItn.AssociationConfirmData Payload; public AssociationConfirmEventArgs(global::E4oBa7YyB4gSZ3FLItn.AssociationConfirmData payload) { Payload = payload; } }
+    public class AssociationConfirmEventArgs : EventArgs { public readonly global::AssociationConfirmMessages.AssociationConfirmData Payload; public AssociationConfirmEventArgs(global::AssociationConfirmMessages.AssociationConfirmData payload) { Payload = payload; } }
 }
 
-namespace t05iPJL56cTgpHnonSD
+namespace ObjectInvokeResponseMessages
 {
     public class ObjectInvokeResponseData
     {
@@ -194,17 +194,17 @@ namespace t05iPJL56cTgpHnonSD
     }
 }
 
-namespace trMFYKLAPP0ZUmj21gT
+namespace ObjectInvokeRequestEvents
 {
-    public class ObjectInvokeRequestEventArgs : EventArgs { public readonly global::cXKaPBYFUmNVbFtPydP.ObjectInvokeRequestData Payload; public ObjectInvokeRequestEventArgs(global::cXKaPBYFUmNVbFtPydP.ObjectInvokeRequestData payload) { Payload = payload; } }
+    public class ObjectInvokeRequestEventArgs : EventArgs { public readonly global::ObjectInvokeRequestMessages.ObjectInvokeRequestData Payload; public ObjectInvokeRequestEventArgs(global::ObjectInvokeRequestMessages.ObjectInvokeRequestData payload) { Payload = payload; } }
 }
 
-namespace waJnEoYIeIYDTgEIKg8
+namespace FragmentIndicationEvents
 {
-    public class FragmentIndicationEventArgs : EventArgs { public readonly global::U0YqT2L8X5sfqwVe57f.FragmentData Payload; public FragmentIndicationEventArgs(global::U0YqT2L8X5sfqwVe57f.FragmentData payload) { Payload = payload; } }
+    public class FragmentIndicationEventArgs : EventArgs { public readonly global::FragmentMessages.FragmentData Payload; public FragmentIndicationEventArgs(global::FragmentMessages.FragmentData payload) { Payload = payload; } }
 }
 
-namespace yhxjCOL01PEgqg9DbFv
+namespace FragmentConfirmEvents
 {
-    public class FragmentConfirmEventArgs : EventArgs { public readonly global::GUxJZYYQ323wDNBWZJ2.FragmentConfirmData Payload; public FragmentConfirmEventArgs(global::GUxJZYYQ323wDNBWZJ2.FragmentConfirmData payload) { Payload = payload; } }
+    public class FragmentConfirmEventArgs : EventArgs { public readonly global::FragmentConfirmMessages.FragmentConfirmData Payload; public FragmentConfirmEventArgs(global::FragmentConfirmMessages.FragmentConfirmData payload) { Payload = payload; } }
 }

@@ -3,75 +3,75 @@ using System;
 
 namespace App.Events.Group18
 {
-    public class PayloadEventArgs18 { public readonly global::JrPxNPE04NE31eT9D7P.FragAckMaskPayload Payload; public PayloadEventArgs18(global::JrPxNPE04NE31eT9D7P.FragAckMaskPayload payload) { Payload = payload; } }
+    public class PayloadEventArgs18 { public readonly global::FragAckMaskMessages.FragAckMaskPayload Payload; public PayloadEventArgs18(global::FragAckMaskMessages.FragAckMaskPayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group19
 {
-    public class PayloadEventArgs19 : EventArgs { public readonly global::IpV93gEkPxeTk6n7DBI.MaxLenPayload Payload; public PayloadEventArgs19(global::IpV93gEkPxeTk6n7DBI.MaxLenPayload payload) { Payload = payload; } }
+    public class PayloadEventArgs19 : EventArgs { public readonly global::MaxLenMessages.MaxLenPayload Payload; public PayloadEventArgs19(global::MaxLenMessages.MaxLenPayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group20
 {
-    public class PayloadEventArgs20 : EventArgs { public readonly global::mYoLXREHvQgDahtmMxZ.Payload20 Payload; public PayloadEventArgs20(global::mYoLXREHvQgDahtmMxZ.Payload20 payload) { Payload = payload; } }
+    public class PayloadEventArgs20 : EventArgs { public readonly global::WindowSizePayloads.Payload20 Payload; public PayloadEventArgs20(global::WindowSizePayloads.Payload20 payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group21
 {
-    public class PayloadEventArgs21 : EventArgs { public readonly global::qESxq3E5HYgVEGyfW8K.InterframeDelayPayload Payload; public PayloadEventArgs21(global::qESxq3E5HYgVEGyfW8K.InterframeDelayPayload payload) { Payload = payload; } }
+    public class PayloadEventArgs21 : EventArgs { public readonly global::InterframeDelayMessages.InterframeDelayPayload Payload; public PayloadEventArgs21(global::InterframeDelayMessages.InterframeDelayPayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group22
 {
-    public class PayloadEventArgs22 : EventArgs { public readonly global::KiSKkiE8HRbKqdBvuLQ.BindingPayload Payload; public PayloadEventArgs22(global::KiSKkiE8HRbKqdBvuLQ.BindingPayload payload) { Payload = payload; } }
+    public class PayloadEventArgs22 : EventArgs { public readonly global::BindingMessages.BindingPayload Payload; public PayloadEventArgs22(global::BindingMessages.BindingPayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group23
 {
-    public class PayloadEventArgs23 : EventArgs { public readonly global::it.Payload23 Payload; public PayloadEventArgs23(global::it.Payload23 payload) { Payload = payload; } }
+    public class PayloadEventArgs23 : EventArgs { public readonly global::BindingRemovedMessages.Payload23 Payload; public PayloadEventArgs23(global::BindingRemovedMessages.Payload23 payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group24
 {
-    public class PayloadEventArgs24 : EventArgs { public readonly global::Rq488QEVRjmb9dH2cRD.GroupAddPayload Payload; public PayloadEventArgs24(global::Rq488QEVRjmb9dH2cRD.GroupAddPayload payload) { Payload = payload; } }
+    public class PayloadEventArgs24 : EventArgs { public readonly global::GroupAddedMessages.GroupAddPayload Payload; public PayloadEventArgs24(global::GroupAddedMessages.GroupAddPayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group25
 {
-    public class PayloadEventArgs25 : EventArgs { public readonly global::iY6qscEdMXEuwIqU6q6.GroupRemovePayload Payload; public PayloadEventArgs25(global::iY6qscEdMXEuwIqU6q6.GroupRemovePayload payload) { Payload = payload; } }
+    public class PayloadEventArgs25 : EventArgs { public readonly global::GroupRemovedMessages.GroupRemovePayload Payload; public PayloadEventArgs25(global::GroupRemovedMessages.GroupRemovePayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group26
 {
-    public class PayloadEventArgs26 : EventArgs { public readonly global::bTuPIMEnULWAQRVA4DE.EndPointPayload Payload; public PayloadEventArgs26(global::bTuPIMEnULWAQRVA4DE.EndPointPayload payload) { Payload = payload; } }
+    public class PayloadEventArgs26 : EventArgs { public readonly global::EndPointPayloads.EndPointPayload Payload; public PayloadEventArgs26(global::EndPointPayloads.EndPointPayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group27
 {
-    public class PayloadEventArgs27 : EventArgs { public readonly global::ZyksDLEu8pQ2UblEKj3.KeyEstablishmentPayload Payload; public PayloadEventArgs27(global::ZyksDLEu8pQ2UblEKj3.KeyEstablishmentPayload payload) { Payload = payload; } }
+    public class PayloadEventArgs27 : EventArgs { public readonly global::KeyEstablishmentPayloads.KeyEstablishmentPayload Payload; public PayloadEventArgs27(global::KeyEstablishmentPayloads.KeyEstablishmentPayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group28
 {
-    public class PayloadEventArgs28 : EventArgs { public readonly global::PRAfkqEP4pQerRX8mfA.DeviceAnnouncePayload Payload; public PayloadEventArgs28(global::PRAfkqEP4pQerRX8mfA.DeviceAnnouncePayload payload) { Payload = payload; } }
+    public class PayloadEventArgs28 : EventArgs { public readonly global::DeviceAnnouncePayloads.DeviceAnnouncePayload Payload; public PayloadEventArgs28(global::DeviceAnnouncePayloads.DeviceAnnouncePayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group29
 {
-    public class PayloadEventArgs29 : EventArgs { public readonly global::x9CjjGENyowh1xJ5oi6.Payload29 Payload; public PayloadEventArgs29(global::x9CjjGENyowh1xJ5oi6.Payload29 payload) { Payload = payload; } }
+    public class PayloadEventArgs29 : EventArgs { public readonly global::SecurityKeyTableMessages.Payload29 Payload; public PayloadEventArgs29(global::SecurityKeyTableMessages.Payload29 payload) { Payload = payload; } }
 }
 
-namespace IpV93gEkPxeTk6n7DBI
+namespace MaxLenMessages
 {
     public class MaxLenPayload { public byte MaxLen; }
 }
 
-namespace JrPxNPE04NE31eT9D7P
+namespace FragAckMaskMessages
 {
     public class FragAckMaskPayload { public byte FragAckMask; }
 }
 
-namespace KiSKkiE8HRbKqdBvuLQ
+namespace BindingMessages
 {
     public class BindingPayload
     {
@@ -84,28 +84,28 @@ namespace KiSKkiE8HRbKqdBvuLQ
     }
 }
 
-namespace Nnai3jSHHQmRVMQjLn0
+namespace AnnouncedDeviceStatuses
 {
     public enum DeviceStatus { }
 }
 
-namespace PDZTiESkXW3AZdJcJu7
+namespace KeyEstablishmentMethods
 {
     public enum KeyEstablishmentMethod { }
 }
 
-namespace PRAfkqEP4pQerRX8mfA
+namespace DeviceAnnouncePayloads
 {
     public class DeviceAnnouncePayload
     {
         public ulong DestAddress;
         public ulong DeviceAddress;
         public ushort DeviceShortAddress;
-        public global::Nnai3jSHHQmRVMQjLn0.DeviceStatus Status;
+        public global::AnnouncedDeviceStatuses.DeviceStatus Status;
     }
 }
 
-namespace Rq488QEVRjmb9dH2cRD
+namespace GroupAddedMessages
 {
     public class GroupAddPayload
     {
@@ -114,23 +114,23 @@ namespace Rq488QEVRjmb9dH2cRD
     }
 }
 
-namespace ZyksDLEu8pQ2UblEKj3
+namespace KeyEstablishmentPayloads
 {
     public class KeyEstablishmentPayload
     {
         public ulong ResponderAddress;
-        public global::ik.UseParentFlag UseParent;
+        public global::UseParentFlags.UseParentFlag UseParent;
         public ulong ResponderParentAddress;
-        public global::PDZTiESkXW3AZdJcJu7.KeyEstablishmentMethod KeyEstablishmentMethod;
+        public global::KeyEstablishmentMethods.KeyEstablishmentMethod KeyEstablishmentMethod;
     }
 }
 
-namespace bTuPIMEnULWAQRVA4DE
+namespace EndPointPayloads
 {
     public class EndPointPayload { public byte EndPoint; }
 }
 
-namespace iY6qscEdMXEuwIqU6q6
+namespace GroupRemovedMessages
 {
     public class GroupRemovePayload
     {
@@ -139,12 +139,12 @@ namespace iY6qscEdMXEuwIqU6q6
     }
 }
 
-namespace ik
+namespace UseParentFlags
 {
     public enum UseParentFlag { }
 }
 
-namespace it
+namespace BindingRemovedMessages
 {
     public class Payload23
     {
@@ -157,21 +157,21 @@ namespace it
     }
 }
 
-namespace mYoLXREHvQgDahtmMxZ
+namespace WindowSizePayloads
 {
     public class Payload20 { public byte WindowSize; }
 }
 
-namespace qESxq3E5HYgVEGyfW8K
+namespace InterframeDelayMessages
 {
     public class InterframeDelayPayload { public byte InterframeDelay; }
 }
 
-namespace x9CjjGENyowh1xJ5oi6
+namespace SecurityKeyTableMessages
 {
     public class Payload29
     {
-        public global::OIuT1HS5rXfoE0nDfYh.SecurityKeyType KeyType;
+        public global::SecurityKeyTypes.SecurityKeyType KeyType;
         public KeyDataPart KeyData = new KeyDataPart();
         public class KeyDataPart
         {

@@ -36,9 +36,9 @@ namespace Errors
     public class ErrorEventArgs : EventArgs { public readonly global::ZigBeeBridge.ErrorData Payload; public ErrorEventArgs(global::ZigBeeBridge.ErrorData payload) { Payload = payload; } }
 }
 
-namespace Requests2
+namespace RequestReceivedEvents
 {
-    public class RequestEventArgs : EventArgs { public readonly global::ZigBeeBridge.RequestData Payload; public RequestEventArgs(global::ZigBeeBridge.RequestData payload) { Payload = payload; } }
+    public class RequestReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.RequestData Payload; public RequestReceivedEventArgs(global::ZigBeeBridge.RequestData payload) { Payload = payload; } }
 }
 
 namespace Responses
@@ -46,9 +46,9 @@ namespace Responses
     public class ResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.ResponseData Payload; public ResponseEventArgs(global::ZigBeeBridge.ResponseData payload) { Payload = payload; } }
 }
 
-namespace Sessions4
+namespace SessionReceivedEvents
 {
-    public class SessionEventArgs : EventArgs { public readonly global::ZigBeeBridge.SessionData Payload; public SessionEventArgs(global::ZigBeeBridge.SessionData payload) { Payload = payload; } }
+    public class SessionReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.SessionData Payload; public SessionReceivedEventArgs(global::ZigBeeBridge.SessionData payload) { Payload = payload; } }
 }
 
 namespace Status
@@ -56,9 +56,9 @@ namespace Status
     public class StatusEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusData Payload; public StatusEventArgs(global::ZigBeeBridge.StatusData payload) { Payload = payload; } }
 }
 
-namespace Tokens2
+namespace TokenReceivedEvents
 {
-    public class TokenEventArgs : EventArgs { public readonly global::ZigBeeBridge.TokenData Payload; public TokenEventArgs(global::ZigBeeBridge.TokenData payload) { Payload = payload; } }
+    public class TokenReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.TokenData Payload; public TokenReceivedEventArgs(global::ZigBeeBridge.TokenData payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge

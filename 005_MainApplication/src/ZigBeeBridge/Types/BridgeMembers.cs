@@ -79,7 +79,7 @@ namespace ZigBeeBridge
         protected static readonly EventKey AssociationReceivedKey = new EventKey();
         private EventSet EventHandlers { get { return eventSet; } }
         private EventHandler<ElteTec.RenvoBex.ZTC.ZtcSerialLogEntryEventArgs> logEntryReceived;
-        protected virtual void OnEstablishmentRequest(global::Events.Group29.Payload29EventArgs e) { eventSet.Raise(EstablishmentRequestKey, this, e); }
+        protected virtual void OnEstablishmentRequest(global::EstablishmentRequestEvents.EstablishmentRequestEventArgs e) { eventSet.Raise(EstablishmentRequestKey, this, e); }
         // The receive tables, by op group then op code: each handler with the layout whose fields it reads.
         private void BuildReceiveTables()
         {
@@ -522,11 +522,11 @@ namespace ZigBeeBridge
             protected override void Send() { Bridge.SendExtendedAddress(Request); }
             protected override void Listen(EventHandler<global::Coupons.CouponEventArgs> handler, bool on) { if (on) Bridge.NodeStatusChanged += handler; else Bridge.NodeStatusChanged -= handler; }
         }
-        internal class AssociateOperation : BridgeOperation<global::ZigBeeBridge.AssociateArgs, global::Rewards.RewardEventArgs>
+        internal class AssociateOperation : BridgeOperation<global::ZigBeeBridge.AssociateArgs, global::AssociateConfirmEvents.AssociateConfirmEventArgs>
         {
-            public AssociateOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.AssociateArgs request, EventHandler<global::Rewards.RewardEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public AssociateOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.AssociateArgs request, EventHandler<global::AssociateConfirmEvents.AssociateConfirmEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendAssociateRequest(Request); }
-            protected override void Listen(EventHandler<global::Rewards.RewardEventArgs> handler, bool on) { if (on) Bridge.AssociateConfirm += handler; else Bridge.AssociateConfirm -= handler; }
+            protected override void Listen(EventHandler<global::AssociateConfirmEvents.AssociateConfirmEventArgs> handler, bool on) { if (on) Bridge.AssociateConfirm += handler; else Bridge.AssociateConfirm -= handler; }
         }
         internal class DataRequestOperation : BridgeOperation<global::ZigBeeBridge.MacDataRequestArgs, global::App.Buffers2.BufferEventArgs>
         {
@@ -541,49 +541,49 @@ namespace ZigBeeBridge
             protected override void Listen(EventHandler<global::Carts3.CartEventArgs> handler, bool on) { if (on) Bridge.DeviceStatusChanged += handler; else Bridge.DeviceStatusChanged -= handler; }
             public void Start() { Run(); }
         }
-        internal class DiagnosticsRequestOperation : BridgeOperation<global::yxmDCioNwDXpy7dldj1.DiagnosticsInfo, global::Reviews.ReviewEventArgs>
+        internal class DiagnosticsRequestOperation : BridgeOperation<global::DiagnosticsMessages.DiagnosticsInfo, global::SizeAndIdChangedEvents.SizeAndIdChangedEventArgs>
         {
-            public DiagnosticsRequestOperation(int timeout, ZtcEventBridge bridge, global::yxmDCioNwDXpy7dldj1.DiagnosticsInfo request, EventHandler<global::Reviews.ReviewEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public DiagnosticsRequestOperation(int timeout, ZtcEventBridge bridge, global::DiagnosticsMessages.DiagnosticsInfo request, EventHandler<global::SizeAndIdChangedEvents.SizeAndIdChangedEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendDiagnosticsRequest(Request); }
-            protected override void Listen(EventHandler<global::Reviews.ReviewEventArgs> handler, bool on) { if (on) Bridge.SizeAndIdChanged += handler; else Bridge.SizeAndIdChanged -= handler; }
+            protected override void Listen(EventHandler<global::SizeAndIdChangedEvents.SizeAndIdChangedEventArgs> handler, bool on) { if (on) Bridge.SizeAndIdChanged += handler; else Bridge.SizeAndIdChanged -= handler; }
             public void Start() { Run(); }
         }
-        internal class DisassociateOperation : BridgeOperation<global::ZigBeeBridge.SourceDescriptor, global::Bundles.BundleEventArgs>
+        internal class DisassociateOperation : BridgeOperation<global::ZigBeeBridge.SourceDescriptor, global::SyncLossIndicationEvents.SyncLossIndicationEventArgs>
         {
-            public DisassociateOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.SourceDescriptor request, EventHandler<global::Bundles.BundleEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public DisassociateOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.SourceDescriptor request, EventHandler<global::SyncLossIndicationEvents.SyncLossIndicationEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendDisassociateRequest(Request); }
-            protected override void Listen(EventHandler<global::Bundles.BundleEventArgs> handler, bool on) { if (on) Bridge.SyncLossIndication += handler; else Bridge.SyncLossIndication -= handler; }
+            protected override void Listen(EventHandler<global::SyncLossIndicationEvents.SyncLossIndicationEventArgs> handler, bool on) { if (on) Bridge.SyncLossIndication += handler; else Bridge.SyncLossIndication -= handler; }
         }
-        internal class GetPibOperation : BridgeOperation<global::ZigBeeBridge.GetPibArgs, global::App.Results.ResultEventArgs>
+        internal class GetPibOperation : BridgeOperation<global::ZigBeeBridge.GetPibArgs, global::PibAttributeConfirmEvents.PibAttributeConfirmEventArgs>
         {
-            public GetPibOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.GetPibArgs request, EventHandler<global::App.Results.ResultEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public GetPibOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.GetPibArgs request, EventHandler<global::PibAttributeConfirmEvents.PibAttributeConfirmEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendGetPibRequest(Request); }
-            protected override void Listen(EventHandler<global::App.Results.ResultEventArgs> handler, bool on) { if (on) Bridge.PibAttributeConfirm += handler; else Bridge.PibAttributeConfirm -= handler; }
+            protected override void Listen(EventHandler<global::PibAttributeConfirmEvents.PibAttributeConfirmEventArgs> handler, bool on) { if (on) Bridge.PibAttributeConfirm += handler; else Bridge.PibAttributeConfirm -= handler; }
         }
-        internal class PurgeOperation : BridgeOperation<global::ZigBeeBridge.PurgeArgs, global::App.Signals.SignalEventArgs>
+        internal class PurgeOperation : BridgeOperation<global::ZigBeeBridge.PurgeArgs, global::PurgeConfirmedEvents.PurgeConfirmedEventArgs>
         {
-            public PurgeOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.PurgeArgs request, EventHandler<global::App.Signals.SignalEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public PurgeOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.PurgeArgs request, EventHandler<global::PurgeConfirmedEvents.PurgeConfirmedEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendPurgeRequest(Request); }
-            protected override void Listen(EventHandler<global::App.Signals.SignalEventArgs> handler, bool on) { if (on) Bridge.PurgeConfirmed += handler; else Bridge.PurgeConfirmed -= handler; }
+            protected override void Listen(EventHandler<global::PurgeConfirmedEvents.PurgeConfirmedEventArgs> handler, bool on) { if (on) Bridge.PurgeConfirmed += handler; else Bridge.PurgeConfirmed -= handler; }
         }
-        internal class RejoinWaiter : BridgeOperation<global::RejoinMessages.RejoinMessage, global::Refunds3.RefundEventArgs>
+        internal class RejoinWaiter : BridgeOperation<global::RejoinMessages.RejoinMessage, global::DeviceAddressChangedEvents.DeviceAddressChangedEventArgs>
         {
-            public RejoinWaiter(int timeout, ZtcEventBridge bridge, global::RejoinMessages.RejoinMessage request, EventHandler<global::Refunds3.RefundEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public RejoinWaiter(int timeout, ZtcEventBridge bridge, global::RejoinMessages.RejoinMessage request, EventHandler<global::DeviceAddressChangedEvents.DeviceAddressChangedEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendRejoin(Request); }
-            protected override void Listen(EventHandler<global::Refunds3.RefundEventArgs> handler, bool on) { if (on) Bridge.DeviceAddressChanged += handler; else Bridge.DeviceAddressChanged -= handler; }
+            protected override void Listen(EventHandler<global::DeviceAddressChangedEvents.DeviceAddressChangedEventArgs> handler, bool on) { if (on) Bridge.DeviceAddressChanged += handler; else Bridge.DeviceAddressChanged -= handler; }
             public void Start() { Run(); }
         }
-        internal class RxEnableOperation : BridgeOperation<global::ZigBeeBridge.ChannelInfo, global::App.Statuses.StatusEventArgs>
+        internal class RxEnableOperation : BridgeOperation<global::ZigBeeBridge.ChannelInfo, global::RxEnableConfirmEvents.RxEnableConfirmEventArgs>
         {
-            public RxEnableOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.ChannelInfo request, EventHandler<global::App.Statuses.StatusEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public RxEnableOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.ChannelInfo request, EventHandler<global::RxEnableConfirmEvents.RxEnableConfirmEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendRxEnableRequest(Request); }
-            protected override void Listen(EventHandler<global::App.Statuses.StatusEventArgs> handler, bool on) { if (on) Bridge.RxEnableConfirm += handler; else Bridge.RxEnableConfirm -= handler; }
+            protected override void Listen(EventHandler<global::RxEnableConfirmEvents.RxEnableConfirmEventArgs> handler, bool on) { if (on) Bridge.RxEnableConfirm += handler; else Bridge.RxEnableConfirm -= handler; }
         }
-        internal class ScanOperation : BridgeOperation<global::ZigBeeBridge.ProfileData, global::App.Errors.ErrorEventArgs>
+        internal class ScanOperation : BridgeOperation<global::ZigBeeBridge.ProfileData, global::ScanConfirmedEvents.ScanConfirmedEventArgs>
         {
-            public ScanOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.ProfileData request, EventHandler<global::App.Errors.ErrorEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public ScanOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.ProfileData request, EventHandler<global::ScanConfirmedEvents.ScanConfirmedEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendScanRequest(Request); }
-            protected override void Listen(EventHandler<global::App.Errors.ErrorEventArgs> handler, bool on) { if (on) Bridge.ScanConfirmed += handler; else Bridge.ScanConfirmed -= handler; }
+            protected override void Listen(EventHandler<global::ScanConfirmedEvents.ScanConfirmedEventArgs> handler, bool on) { if (on) Bridge.ScanConfirmed += handler; else Bridge.ScanConfirmed -= handler; }
         }
         internal class SendCallbackRequest : BridgeOperation<global::ZigBeeBridge.ChannelData, global::App.Events.RequestCompleted.RequestCompletedEventArgs>
         {
@@ -592,43 +592,43 @@ namespace ZigBeeBridge
             protected override void Listen(EventHandler<global::App.Events.RequestCompleted.RequestCompletedEventArgs> handler, bool on) { if (on) Bridge.BufferSizesReceived += handler; else Bridge.BufferSizesReceived -= handler; }
             public void Start() { Run(); }
         }
-        internal class SetDefaultPibOperation : BridgeOperation<global::ZigBeeBridge.OptionSet, global::App.Responses.ResponseEventArgs>
+        internal class SetDefaultPibOperation : BridgeOperation<global::ZigBeeBridge.OptionSet, global::PollConfirmEvents.PollConfirmEventArgs>
         {
-            public SetDefaultPibOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.OptionSet request, EventHandler<global::App.Responses.ResponseEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public SetDefaultPibOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.OptionSet request, EventHandler<global::PollConfirmEvents.PollConfirmEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendSetDefaultPibRequest(Request); }
-            protected override void Listen(EventHandler<global::App.Responses.ResponseEventArgs> handler, bool on) { if (on) Bridge.PollConfirm += handler; else Bridge.PollConfirm -= handler; }
+            protected override void Listen(EventHandler<global::PollConfirmEvents.PollConfirmEventArgs> handler, bool on) { if (on) Bridge.PollConfirm += handler; else Bridge.PollConfirm -= handler; }
         }
-        internal class SetPibOperation : BridgeOperation<global::ZigBeeBridge.ValueKey, global::App.Profiles.ProfileEventArgs>
+        internal class SetPibOperation : BridgeOperation<global::ZigBeeBridge.ValueKey, global::PibAttributeReceivedEvents.PibAttributeReceivedEventArgs>
         {
-            public SetPibOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.ValueKey request, EventHandler<global::App.Profiles.ProfileEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public SetPibOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.ValueKey request, EventHandler<global::PibAttributeReceivedEvents.PibAttributeReceivedEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendSetPibRequest(Request); }
-            protected override void Listen(EventHandler<global::App.Profiles.ProfileEventArgs> handler, bool on) { if (on) Bridge.PibAttributeReceived += handler; else Bridge.PibAttributeReceived -= handler; }
+            protected override void Listen(EventHandler<global::PibAttributeReceivedEvents.PibAttributeReceivedEventArgs> handler, bool on) { if (on) Bridge.PibAttributeReceived += handler; else Bridge.PibAttributeReceived -= handler; }
         }
-        internal class StackConfigRequestOperation : BridgeOperation<global::VsLQ4boP4rOYR7Gh6hv.StackConfig, global::App.Events.UserLoggedIn.UserLoggedInEventArgs>
+        internal class StackConfigRequestOperation : BridgeOperation<global::StackConfigMessages.StackConfig, global::App.Events.UserLoggedIn.UserLoggedInEventArgs>
         {
-            public StackConfigRequestOperation(int timeout, ZtcEventBridge bridge, global::VsLQ4boP4rOYR7Gh6hv.StackConfig request, EventHandler<global::App.Events.UserLoggedIn.UserLoggedInEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public StackConfigRequestOperation(int timeout, ZtcEventBridge bridge, global::StackConfigMessages.StackConfig request, EventHandler<global::App.Events.UserLoggedIn.UserLoggedInEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendStackConfig(Request); }
             protected override void Listen(EventHandler<global::App.Events.UserLoggedIn.UserLoggedInEventArgs> handler, bool on) { if (on) Bridge.ModeChanged += handler; else Bridge.ModeChanged -= handler; }
             public void Start() { Run(); }
         }
-        internal class StackStartWaiter : BridgeOperation<global::StackMessages.AuxiliaryInfo, global::Returns2.ReturnEventArgs>
+        internal class StackStartWaiter : BridgeOperation<global::StackMessages.AuxiliaryInfo, global::HeadersReceivedEvents.HeadersReceivedEventArgs>
         {
-            public StackStartWaiter(int timeout, ZtcEventBridge bridge, global::StackMessages.AuxiliaryInfo request, EventHandler<global::Returns2.ReturnEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public StackStartWaiter(int timeout, ZtcEventBridge bridge, global::StackMessages.AuxiliaryInfo request, EventHandler<global::HeadersReceivedEvents.HeadersReceivedEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendAuxiliaryRequest(Request); }
-            protected override void Listen(EventHandler<global::Returns2.ReturnEventArgs> handler, bool on) { if (on) Bridge.HeadersReceived += handler; else Bridge.HeadersReceived -= handler; }
+            protected override void Listen(EventHandler<global::HeadersReceivedEvents.HeadersReceivedEventArgs> handler, bool on) { if (on) Bridge.HeadersReceived += handler; else Bridge.HeadersReceived -= handler; }
             public void Start() { Run(); }
         }
-        internal class StartOperation : BridgeOperation<global::ZigBeeBridge.SessionToken, global::App.Contexts.ContextEventArgs>
+        internal class StartOperation : BridgeOperation<global::ZigBeeBridge.SessionToken, global::StatusIndicatedEvents.StatusIndicatedEventArgs>
         {
-            public StartOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.SessionToken request, EventHandler<global::App.Contexts.ContextEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public StartOperation(int timeout, ZtcEventBridge bridge, global::ZigBeeBridge.SessionToken request, EventHandler<global::StatusIndicatedEvents.StatusIndicatedEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendStartRequest(Request); }
-            protected override void Listen(EventHandler<global::App.Contexts.ContextEventArgs> handler, bool on) { if (on) Bridge.StatusIndicated += handler; else Bridge.StatusIndicated -= handler; }
+            protected override void Listen(EventHandler<global::StatusIndicatedEvents.StatusIndicatedEventArgs> handler, bool on) { if (on) Bridge.StatusIndicated += handler; else Bridge.StatusIndicated -= handler; }
         }
-        internal class StateRequestOperation : BridgeOperation<global::nU9ySfonpbhMZg3PakM.ClientData, global::App.Events.UserLoggedOut.UserLoggedOutEventArgs>
+        internal class StateRequestOperation : BridgeOperation<global::StateMessages.ClientData, global::RadioConfigChangedEvents.RadioConfigChangedEventArgs>
         {
-            public StateRequestOperation(int timeout, ZtcEventBridge bridge, global::nU9ySfonpbhMZg3PakM.ClientData request, EventHandler<global::App.Events.UserLoggedOut.UserLoggedOutEventArgs> callback) : base(timeout, bridge, request, callback) { }
+            public StateRequestOperation(int timeout, ZtcEventBridge bridge, global::StateMessages.ClientData request, EventHandler<global::RadioConfigChangedEvents.RadioConfigChangedEventArgs> callback) : base(timeout, bridge, request, callback) { }
             protected override void Send() { Bridge.SendStateRequest(Request); }
-            protected override void Listen(EventHandler<global::App.Events.UserLoggedOut.UserLoggedOutEventArgs> handler, bool on) { if (on) Bridge.RadioConfigChanged += handler; else Bridge.RadioConfigChanged -= handler; }
+            protected override void Listen(EventHandler<global::RadioConfigChangedEvents.RadioConfigChangedEventArgs> handler, bool on) { if (on) Bridge.RadioConfigChanged += handler; else Bridge.RadioConfigChanged -= handler; }
             public void Start() { Run(); }
         }
     }

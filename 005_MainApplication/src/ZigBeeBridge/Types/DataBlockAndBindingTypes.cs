@@ -1,120 +1,120 @@
 // Payload, event-args and enum types ZtcEventBridge.DataBlockAndBinding uses, with the members it reads and writes.
 using System;
 
-namespace App.Batches
+namespace EndpointStatusEvents
 {
-    public class BatchEventArgs : EventArgs { public readonly global::CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage Payload; public BatchEventArgs(global::CCZ75SyKEcnaMqdtoAh.EndpointStatusMessage payload) { Payload = payload; } }
+    public class EndpointStatusEventArgs : EventArgs { public readonly global::EndpointStatusMessages.EndpointStatusMessage Payload; public EndpointStatusEventArgs(global::EndpointStatusMessages.EndpointStatusMessage payload) { Payload = payload; } }
 }
 
-namespace App.Frames2
+namespace DataBlockEvents
 {
-    public class FrameEventArgs : EventArgs { public readonly global::dv.DataBlockMessage Payload; public FrameEventArgs(global::dv.DataBlockMessage payload) { Payload = payload; } }
+    public class DataBlockEventArgs : EventArgs { public readonly global::DataBlockMessages.DataBlockMessage Payload; public DataBlockEventArgs(global::DataBlockMessages.DataBlockMessage payload) { Payload = payload; } }
 }
 
-namespace App.Messages
+namespace ModeEvents
 {
-    public class MessageEventArgs : EventArgs { public readonly global::T8YdaIyI1GVuorSP3w5.MessageBody Payload; public MessageEventArgs(global::T8YdaIyI1GVuorSP3w5.MessageBody payload) { Payload = payload; } }
+    public class ModeEventArgs : EventArgs { public readonly global::ModeMessages.MessageBody Payload; public ModeEventArgs(global::ModeMessages.MessageBody payload) { Payload = payload; } }
 }
 
-namespace App.Metrics2
+namespace GroupAddEvents
 {
-    public class MetricEventArgs : EventArgs { public readonly global::kKyVtFyQg04e2CVdiAM.GroupAddMessage Payload; public MetricEventArgs(global::kKyVtFyQg04e2CVdiAM.GroupAddMessage payload) { Payload = payload; } }
+    public class GroupAddEventArgs : EventArgs { public readonly global::GroupAddMessages.GroupAddMessage Payload; public GroupAddEventArgs(global::GroupAddMessages.GroupAddMessage payload) { Payload = payload; } }
 }
 
-namespace App.Packets2
+namespace DeviceStatusEvents
 {
-    public class PacketEventArgs : EventArgs { public readonly global::Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage Payload; public PacketEventArgs(global::Wa3D9kyN5VJUQBefjL7.DeviceStatusMessage payload) { Payload = payload; } }
+    public class DeviceStatusEventArgs : EventArgs { public readonly global::DeviceStatusMessages.DeviceStatusMessage Payload; public DeviceStatusEventArgs(global::DeviceStatusMessages.DeviceStatusMessage payload) { Payload = payload; } }
 }
 
 namespace App.Profiles2
 {
-    public class ProfileEventArgs : EventArgs { public readonly global::SbTxjNyFnNgXYNOvqSu.ProfileSettings Payload; public ProfileEventArgs(global::SbTxjNyFnNgXYNOvqSu.ProfileSettings payload) { Payload = payload; } }
+    public class ProfileEventArgs : EventArgs { public readonly global::RouteMessages.ProfileSettings Payload; public ProfileEventArgs(global::RouteMessages.ProfileSettings payload) { Payload = payload; } }
 }
 
-namespace App.Requests
+namespace HealthEvents
 {
-    public class RequestEventArgs : EventArgs { public readonly global::VtyOQ2yvbnHQafMR5Em.HealthMessage Payload; public RequestEventArgs(global::VtyOQ2yvbnHQafMR5Em.HealthMessage payload) { Payload = payload; } }
+    public class HealthEventArgs : EventArgs { public readonly global::HealthMessages.HealthMessage Payload; public HealthEventArgs(global::HealthMessages.HealthMessage payload) { Payload = payload; } }
 }
 
 namespace App.Responses2
 {
-    public class ResponseEventArgs : EventArgs { public readonly global::uUtiSaybO5sLsI2Enrb.ProfileMessage Payload; public ResponseEventArgs(global::uUtiSaybO5sLsI2Enrb.ProfileMessage payload) { Payload = payload; } }
+    public class ResponseEventArgs : EventArgs { public readonly global::ProfileMessages.ProfileMessage Payload; public ResponseEventArgs(global::ProfileMessages.ProfileMessage payload) { Payload = payload; } }
 }
 
-namespace App.Segments
+namespace AssignedConfirmEvents
 {
-    public class SegmentEventArgs : EventArgs { public readonly global::py1RKiyPThHKwFrmZTu.AssignedConfirmMessage Payload; public SegmentEventArgs(global::py1RKiyPThHKwFrmZTu.AssignedConfirmMessage payload) { Payload = payload; } }
+    public class AssignedConfirmEventArgs : EventArgs { public readonly global::AssignedConfirmMessages.AssignedConfirmMessage Payload; public AssignedConfirmEventArgs(global::AssignedConfirmMessages.AssignedConfirmMessage payload) { Payload = payload; } }
 }
 
-namespace App.Sessions2
+namespace LevelEvents
 {
-    public class SessionEventArgs : EventArgs { public readonly global::gd.LevelMessage Payload; public SessionEventArgs(global::gd.LevelMessage payload) { Payload = payload; } }
+    public class LevelEventArgs : EventArgs { public readonly global::LevelMessages.LevelMessage Payload; public LevelEventArgs(global::LevelMessages.LevelMessage payload) { Payload = payload; } }
 }
 
-namespace App.Signals2
+namespace GroupRemoveEvents
 {
-    public class SignalEventArgs : EventArgs { public readonly global::ygFGL8yLobm4VrEw90i.GroupRemoveMessage Payload; public SignalEventArgs(global::ygFGL8yLobm4VrEw90i.GroupRemoveMessage payload) { Payload = payload; } }
+    public class GroupRemoveEventArgs : EventArgs { public readonly global::GroupRemoveMessages.GroupRemoveMessage Payload; public GroupRemoveEventArgs(global::GroupRemoveMessages.GroupRemoveMessage payload) { Payload = payload; } }
 }
 
-namespace App.Snapshots
+namespace StageEvents
 {
-    public class SnapshotEventArgs : EventArgs { public readonly global::b2a7wwyEHVNYorcTuTZ.SnapshotState Payload; public SnapshotEventArgs(global::b2a7wwyEHVNYorcTuTZ.SnapshotState payload) { Payload = payload; } }
+    public class StageEventArgs : EventArgs { public readonly global::StageMessages.SnapshotState Payload; public StageEventArgs(global::StageMessages.SnapshotState payload) { Payload = payload; } }
 }
 
-namespace App.Targets
+namespace BindRequestEvents
 {
-    public class TargetEventArgs : EventArgs { public readonly global::aj.BindRequestMessage Payload; public TargetEventArgs(global::aj.BindRequestMessage payload) { Payload = payload; } }
+    public class BindRequestEventArgs : EventArgs { public readonly global::BindRequestMessages.BindRequestMessage Payload; public BindRequestEventArgs(global::BindRequestMessages.BindRequestMessage payload) { Payload = payload; } }
 }
 
-namespace CCZ75SyKEcnaMqdtoAh
+namespace EndpointStatusMessages
 {
     public class EndpointStatusMessage
     {
-        public global::DEakDn9r9g9kqGeU61e.EndpointStatusCode Status;
+        public global::EndpointStatusCodes.EndpointStatusCode Status;
         public byte Endpoint;
     }
 }
 
-namespace Cs7lMS91swjkA7nIk93
+namespace GroupRemoveCodes
 {
     public enum GroupRemoveCode { }
 }
 
-namespace DEakDn9r9g9kqGeU61e
+namespace EndpointStatusCodes
 {
     public enum EndpointStatusCode { }
 }
 
-namespace F1RRmD9IIqemoGG1jfS
+namespace StageCodes
 {
     public enum StageCode { }
 }
 
-namespace SbTxjNyFnNgXYNOvqSu
+namespace RouteMessages
 {
-    public class ProfileSettings { public global::r1Jjvh9LsbCbV0AwkYe.RouteCode Status; }
+    public class ProfileSettings { public global::RouteCodes.RouteCode Status; }
 }
 
-namespace T8YdaIyI1GVuorSP3w5
+namespace ModeMessages
 {
-    public class MessageBody { public global::sAeORE9b6pXjhvpOJQ1.ModeCode Status; }
+    public class MessageBody { public global::ModeCodes.ModeCode Status; }
 }
 
-namespace VtyOQ2yvbnHQafMR5Em
+namespace HealthMessages
 {
-    public class HealthMessage { public global::nY4Jdh9yP6rsUUYt2G4.HealthCode Status; }
+    public class HealthMessage { public global::HealthCodes.HealthCode Status; }
 }
 
-namespace Wa3D9kyN5VJUQBefjL7
+namespace DeviceStatusMessages
 {
-    public class DeviceStatusMessage { public global::b3yjkU9c2h399RRRZyt.DeviceStatusCode Status; }
+    public class DeviceStatusMessage { public global::DeviceStatusMessageCodes.DeviceStatusCode Status; }
 }
 
-namespace aj
+namespace BindRequestMessages
 {
     public class BindRequestMessage
     {
-        public global::jo.BindRequestCode Status;
+        public global::BindRequestCodes.BindRequestCode Status;
         public ulong SrcAddr;
         public byte SrcEndpoint;
         public ushort ClusterId;
@@ -124,22 +124,22 @@ namespace aj
     }
 }
 
-namespace b2a7wwyEHVNYorcTuTZ
+namespace StageMessages
 {
-    public class SnapshotState { public global::F1RRmD9IIqemoGG1jfS.StageCode Status; }
+    public class SnapshotState { public global::StageCodes.StageCode Status; }
 }
 
-namespace b3yjkU9c2h399RRRZyt
+namespace DeviceStatusMessageCodes
 {
     public enum DeviceStatusCode { }
 }
 
-namespace ckU7lM9vjbI47EBMqpG
+namespace LevelCodes
 {
     public enum LevelCode { }
 }
 
-namespace dv
+namespace DataBlockMessages
 {
     public class DataBlockMessage
     {
@@ -150,11 +150,11 @@ namespace dv
     }
 }
 
-namespace dz
+namespace ApsDataIndicationMessages
 {
     public class ApsDataIndicationInfo
     {
-        public global::gD3ZKK93jOMGgAdy6qV.ApsStatus Status;
+        public global::ApsDataIndicationStatuses.ApsStatus Status;
         public ulong SrcAddr;
         public byte SrcEndpoint;
         public ushort ClusterId;
@@ -164,66 +164,66 @@ namespace dz
     }
 }
 
-namespace gd
+namespace LevelMessages
 {
-    public class LevelMessage { public global::ckU7lM9vjbI47EBMqpG.LevelCode Status; }
+    public class LevelMessage { public global::LevelCodes.LevelCode Status; }
 }
 
-namespace jo
+namespace BindRequestCodes
 {
     public enum BindRequestCode { }
 }
 
-namespace kKyVtFyQg04e2CVdiAM
+namespace GroupAddMessages
 {
     public class GroupAddMessage
     {
-        public global::sk4usj9Kn3AEFPR3QQX.GroupAddCode Status;
+        public global::GroupAddCodes.GroupAddCode Status;
         public ushort GroupId;
         public byte Endpoint;
     }
 }
 
-namespace nY4Jdh9yP6rsUUYt2G4
+namespace HealthCodes
 {
     public enum HealthCode { }
 }
 
-namespace py1RKiyPThHKwFrmZTu
+namespace AssignedConfirmMessages
 {
     public class AssignedConfirmMessage { public byte AssignedConfirmID; }
 }
 
-namespace qMeglO9FJ04eGqFw3Ta
+namespace ProfileCodes
 {
     public enum ProfileCode { }
 }
 
-namespace r1Jjvh9LsbCbV0AwkYe
+namespace RouteCodes
 {
     public enum RouteCode { }
 }
 
-namespace sAeORE9b6pXjhvpOJQ1
+namespace ModeCodes
 {
     public enum ModeCode { }
 }
 
-namespace sk4usj9Kn3AEFPR3QQX
+namespace GroupAddCodes
 {
     public enum GroupAddCode { }
 }
 
-namespace uUtiSaybO5sLsI2Enrb
+namespace ProfileMessages
 {
-    public class ProfileMessage { public global::qMeglO9FJ04eGqFw3Ta.ProfileCode Status; }
+    public class ProfileMessage { public global::ProfileCodes.ProfileCode Status; }
 }
 
-namespace ygFGL8yLobm4VrEw90i
+namespace GroupRemoveMessages
 {
     public class GroupRemoveMessage
     {
-        public global::Cs7lMS91swjkA7nIk93.GroupRemoveCode Status;
+        public global::GroupRemoveCodes.GroupRemoveCode Status;
         public ushort GroupId;
         public byte Endpoint;
     }

@@ -1,9 +1,9 @@
 // Payload, event-args and enum types ZtcEventBridge.DataRequests uses, with the members it reads and writes.
 using System;
 
-namespace Buffers2
+namespace ApsKeyPairSetConfirmedEvents
 {
-    public class BufferEventArgs : EventArgs { public readonly global::ZigBeeBridge.ApsKeyPairRequestData Payload; public BufferEventArgs(global::ZigBeeBridge.ApsKeyPairRequestData payload) { Payload = payload; } }
+    public class ApsKeyPairSetConfirmedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ApsKeyPairRequestData Payload; public ApsKeyPairSetConfirmedEventArgs(global::ZigBeeBridge.ApsKeyPairRequestData payload) { Payload = payload; } }
 }
 
 namespace Context
@@ -16,14 +16,14 @@ namespace Frames
     public class FrameEventArgs : EventArgs { public readonly global::ZigBeeBridge.DataRequestMessage Payload; public FrameEventArgs(global::ZigBeeBridge.DataRequestMessage payload) { Payload = payload; } }
 }
 
-namespace Handles2
+namespace MsgDataReceivedEvents
 {
-    public class HandleEventArgs : EventArgs { public readonly global::ZigBeeBridge.HandleData Payload; public HandleEventArgs(global::ZigBeeBridge.HandleData payload) { Payload = payload; } }
+    public class MsgDataReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.HandleData Payload; public MsgDataReceivedEventArgs(global::ZigBeeBridge.HandleData payload) { Payload = payload; } }
 }
 
-namespace Jobs
+namespace NetworkParamReceivedEvents
 {
-    public class JobEventArgs : EventArgs { public readonly global::ZigBeeBridge.JobData Payload; public JobEventArgs(global::ZigBeeBridge.JobData payload) { Payload = payload; } }
+    public class NetworkParamReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.JobData Payload; public NetworkParamReceivedEventArgs(global::ZigBeeBridge.JobData payload) { Payload = payload; } }
 }
 
 namespace Nodes
@@ -36,14 +36,14 @@ namespace Parameters
     public class ParameterEventArgs : EventArgs { }
 }
 
-namespace Schemas
+namespace NetworkAddressReceivedEvents
 {
-    public class SchemaEventArgs : EventArgs { public readonly global::ZigBeeBridge.NetworkAddressMessage Payload; public SchemaEventArgs(global::ZigBeeBridge.NetworkAddressMessage payload) { Payload = payload; } }
+    public class NetworkAddressReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.NetworkAddressMessage Payload; public NetworkAddressReceivedEventArgs(global::ZigBeeBridge.NetworkAddressMessage payload) { Payload = payload; } }
 }
 
-namespace Tasks
+namespace PacketTestReceivedEvents
 {
-    public class TaskEventArgs : EventArgs { public readonly global::ZigBeeBridge.PacketTestRequestMessage Payload; public TaskEventArgs(global::ZigBeeBridge.PacketTestRequestMessage payload) { Payload = payload; } }
+    public class PacketTestReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.PacketTestRequestMessage Payload; public PacketTestReceivedEventArgs(global::ZigBeeBridge.PacketTestRequestMessage payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge

@@ -1,7 +1,7 @@
 // Payload, event-args and enum types ZtcEventBridge.DescriptorRequests uses, with the members it reads and writes.
 using System;
 
-namespace A8w9Eox5FS02ysGPWkf
+namespace ZdpBindRequestMessages
 {
     public class BindRequestData
     {
@@ -17,7 +17,7 @@ namespace A8w9Eox5FS02ysGPWkf
     }
 }
 
-namespace AJQTXvxVhoXoSpMhRGb
+namespace IeeeAddressRequestMessages
 {
     public class IeeeAddressRequestData
     {
@@ -28,57 +28,57 @@ namespace AJQTXvxVhoXoSpMhRGb
     }
 }
 
-namespace App.CommandExecuted
+namespace ActiveEndpointsResponseReceivedEvents
 {
-    public class CommandExecutedArgs : EventArgs { public readonly global::ZigBeeBridge.ActiveEndpointsRequestData Payload; public CommandExecutedArgs(global::ZigBeeBridge.ActiveEndpointsRequestData payload) { Payload = payload; } }
+    public class ActiveEndpointsResponseReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ActiveEndpointsRequestData Payload; public ActiveEndpointsResponseReceivedEventArgs(global::ZigBeeBridge.ActiveEndpointsRequestData payload) { Payload = payload; } }
 }
 
-namespace App.CommandFailed
+namespace SimpleDescriptorResponseReceivedEvents
 {
-    public class CommandFailedArgs : EventArgs { public readonly global::fz.SimpleDescriptorRequestData Payload; public CommandFailedArgs(global::fz.SimpleDescriptorRequestData payload) { Payload = payload; } }
+    public class SimpleDescriptorResponseReceivedEventArgs : EventArgs { public readonly global::SimpleDescriptorRequestMessages.SimpleDescriptorRequestData Payload; public SimpleDescriptorResponseReceivedEventArgs(global::SimpleDescriptorRequestMessages.SimpleDescriptorRequestData payload) { Payload = payload; } }
 }
 
-namespace App.DataLoaded
+namespace FullNodeDescriptorReceivedEvents
 {
-    public class DataLoadedArgs : EventArgs { public readonly global::DbujqJxPleEsGENr0IA.FullNodeDescriptorData Payload; public DataLoadedArgs(global::DbujqJxPleEsGENr0IA.FullNodeDescriptorData payload) { Payload = payload; } }
+    public class FullNodeDescriptorReceivedEventArgs : EventArgs { public readonly global::FullNodeDescriptorMessages.FullNodeDescriptorData Payload; public FullNodeDescriptorReceivedEventArgs(global::FullNodeDescriptorMessages.FullNodeDescriptorData payload) { Payload = payload; } }
 }
 
-namespace App.DataSaved
+namespace PowerDescriptorResponseReceivedEvents
 {
-    public class DataSavedArgs : EventArgs { public readonly global::efJ2Ssx80xsaab39awS.PowerDescriptorRequestData Payload; public DataSavedArgs(global::efJ2Ssx80xsaab39awS.PowerDescriptorRequestData payload) { Payload = payload; } }
+    public class PowerDescriptorResponseReceivedEventArgs : EventArgs { public readonly global::PowerDescriptorRequestMessages.PowerDescriptorRequestData Payload; public PowerDescriptorResponseReceivedEventArgs(global::PowerDescriptorRequestMessages.PowerDescriptorRequestData payload) { Payload = payload; } }
 }
 
-namespace App.SizeChanged
+namespace AddressResponseReceivedEvents
 {
-    public class SizeChangedArgs : EventArgs { public readonly global::ZigBeeBridge.AddressRequestData Payload; public SizeChangedArgs(global::ZigBeeBridge.AddressRequestData payload) { Payload = payload; } }
+    public class AddressResponseReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.AddressRequestData Payload; public AddressResponseReceivedEventArgs(global::ZigBeeBridge.AddressRequestData payload) { Payload = payload; } }
 }
 
-namespace App.StateChanged
+namespace BindResponseReceivedEvents
 {
-    public class StateChangedArgs : EventArgs { public readonly global::A8w9Eox5FS02ysGPWkf.BindRequestData Payload; public StateChangedArgs(global::A8w9Eox5FS02ysGPWkf.BindRequestData payload) { Payload = payload; } }
+    public class BindResponseReceivedEventArgs : EventArgs { public readonly global::ZdpBindRequestMessages.BindRequestData Payload; public BindResponseReceivedEventArgs(global::ZdpBindRequestMessages.BindRequestData payload) { Payload = payload; } }
 }
 
-namespace App.TimerElapsed
+namespace IeeeAddressResponseReceivedEvents
 {
-    public class TimerElapsedArgs : EventArgs { public readonly global::AJQTXvxVhoXoSpMhRGb.IeeeAddressRequestData Payload; public TimerElapsedArgs(global::AJQTXvxVhoXoSpMhRGb.IeeeAddressRequestData payload) { Payload = payload; } }
+    public class IeeeAddressResponseReceivedEventArgs : EventArgs { public readonly global::IeeeAddressRequestMessages.IeeeAddressRequestData Payload; public IeeeAddressResponseReceivedEventArgs(global::IeeeAddressRequestMessages.IeeeAddressRequestData payload) { Payload = payload; } }
 }
 
-namespace App.UserSignedIn
+namespace ServerMaskResponseReceivedEvents
 {
-    public class UserSignedInArgs : EventArgs { public readonly global::iu.ServerMaskRequestData Payload; public UserSignedInArgs(global::iu.ServerMaskRequestData payload) { Payload = payload; } }
+    public class ServerMaskResponseReceivedEventArgs : EventArgs { public readonly global::ServerMaskRequestMessages.ServerMaskRequestData Payload; public ServerMaskResponseReceivedEventArgs(global::ServerMaskRequestMessages.ServerMaskRequestData payload) { Payload = payload; } }
 }
 
-namespace App.UserSignedOut
+namespace NodeDescriptorResponseReceivedEvents
 {
-    public class UserSignedOutArgs : EventArgs { public readonly global::TLiLY9xh0jmMjyHK3TF.NodeDescriptorRequestData Payload; public UserSignedOutArgs(global::TLiLY9xh0jmMjyHK3TF.NodeDescriptorRequestData payload) { Payload = payload; } }
+    public class NodeDescriptorResponseReceivedEventArgs : EventArgs { public readonly global::NodeDescriptorRequestMessages.NodeDescriptorRequestData Payload; public NodeDescriptorResponseReceivedEventArgs(global::NodeDescriptorRequestMessages.NodeDescriptorRequestData payload) { Payload = payload; } }
 }
 
-namespace App.ValueChanged
+namespace EndpointRequestReceivedEvents
 {
-    public class ValueChangedArgs : EventArgs { public readonly global::eH5XdfxnqNtLT0GXXNO.EndpointRequestData Payload; public ValueChangedArgs(global::eH5XdfxnqNtLT0GXXNO.EndpointRequestData payload) { Payload = payload; } }
+    public class EndpointRequestReceivedEventArgs : EventArgs { public readonly global::EndpointRequestMessages.EndpointRequestData Payload; public EndpointRequestReceivedEventArgs(global::EndpointRequestMessages.EndpointRequestData payload) { Payload = payload; } }
 }
 
-namespace DbujqJxPleEsGENr0IA
+namespace FullNodeDescriptorMessages
 {
     public class FullNodeDescriptorData
     {
@@ -97,7 +97,7 @@ namespace DbujqJxPleEsGENr0IA
     }
 }
 
-namespace TLiLY9xh0jmMjyHK3TF
+namespace NodeDescriptorRequestMessages
 {
     public class NodeDescriptorRequestData
     {
@@ -147,7 +147,7 @@ namespace ZigBeeBridge
     }
 }
 
-namespace eH5XdfxnqNtLT0GXXNO
+namespace EndpointRequestMessages
 {
     public class EndpointRequestData
     {
@@ -158,7 +158,7 @@ namespace eH5XdfxnqNtLT0GXXNO
     }
 }
 
-namespace efJ2Ssx80xsaab39awS
+namespace PowerDescriptorRequestMessages
 {
     public class PowerDescriptorRequestData
     {
@@ -169,7 +169,7 @@ namespace efJ2Ssx80xsaab39awS
     }
 }
 
-namespace fz
+namespace SimpleDescriptorRequestMessages
 {
     public class SimpleDescriptorRequestData
     {
@@ -188,7 +188,7 @@ namespace fz
     }
 }
 
-namespace iu
+namespace ServerMaskRequestMessages
 {
     public class ServerMaskRequestData
     {

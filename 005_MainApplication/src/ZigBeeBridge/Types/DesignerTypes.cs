@@ -22,12 +22,12 @@ namespace AuthorizedDevicesMessages
 
 namespace Carts3
 {
-    public class CartEventArgs : EventArgs { public readonly global::bbJCveMhxlrqybkktFi.DeviceStatusData Payload; public CartEventArgs(global::bbJCveMhxlrqybkktFi.DeviceStatusData payload) { Payload = payload; } }
+    public class CartEventArgs : EventArgs { public readonly global::DeviceStatusReportMessages.DeviceStatusData Payload; public CartEventArgs(global::DeviceStatusReportMessages.DeviceStatusData payload) { Payload = payload; } }
 }
 
-namespace Catalog2
+namespace EndPointDescriptionReceivedEvents
 {
-    public class CatalogEventArgs : EventArgs { public readonly global::EndPointMessages.EndPointDescriptionMessage Payload; public CatalogEventArgs(global::EndPointMessages.EndPointDescriptionMessage payload) { Payload = payload; } }
+    public class EndPointDescriptionReceivedEventArgs : EventArgs { public readonly global::EndPointMessages.EndPointDescriptionMessage Payload; public EndPointDescriptionReceivedEventArgs(global::EndPointMessages.EndPointDescriptionMessage payload) { Payload = payload; } }
 }
 
 namespace ChannelMessages
@@ -35,9 +35,9 @@ namespace ChannelMessages
     public class ChannelMessage { public byte Channel; }
 }
 
-namespace Customers
+namespace IeeeAddressReceivedEvents
 {
-    public class CustomersEventArgs : EventArgs { public readonly global::IeeeAddressMessages.IeeeAddressMessage Payload; public CustomersEventArgs(global::IeeeAddressMessages.IeeeAddressMessage payload) { Payload = payload; } }
+    public class IeeeAddressReceivedEventArgs : EventArgs { public readonly global::IeeeAddressMessages.IeeeAddressMessage Payload; public IeeeAddressReceivedEventArgs(global::IeeeAddressMessages.IeeeAddressMessage payload) { Payload = payload; } }
 }
 
 namespace DataSetMessages
@@ -70,9 +70,9 @@ namespace EndPointMessages
     }
 }
 
-namespace Exports
+namespace AuthorizedDevicesReceivedEvents
 {
-    public class ExportsEventArgs : EventArgs { public readonly global::AuthorizedDevicesMessages.AuthorizedDevicesMessage Payload; public ExportsEventArgs(global::AuthorizedDevicesMessages.AuthorizedDevicesMessage payload) { Payload = payload; } }
+    public class AuthorizedDevicesReceivedEventArgs : EventArgs { public readonly global::AuthorizedDevicesMessages.AuthorizedDevicesMessage Payload; public AuthorizedDevicesReceivedEventArgs(global::AuthorizedDevicesMessages.AuthorizedDevicesMessage payload) { Payload = payload; } }
 }
 
 namespace IeeeAddressMessages
@@ -80,24 +80,24 @@ namespace IeeeAddressMessages
     public class IeeeAddressMessage { public ulong IEEEAddress; }
 }
 
-namespace Imports2
+namespace DeviceRemovedEvents
 {
-    public class ImportsEventArgs : EventArgs { public readonly global::RemoveDeviceMessages.RemoveDeviceMessage Payload; public ImportsEventArgs(global::RemoveDeviceMessages.RemoveDeviceMessage payload) { Payload = payload; } }
+    public class DeviceRemovedEventArgs : EventArgs { public readonly global::RemoveDeviceMessages.RemoveDeviceMessage Payload; public DeviceRemovedEventArgs(global::RemoveDeviceMessages.RemoveDeviceMessage payload) { Payload = payload; } }
 }
 
-namespace Inventory
+namespace DataSetChangedEvents
 {
-    public class InventoryEventArgs : EventArgs { public readonly global::DataSetMessages.DataSetMessage Payload; public InventoryEventArgs(global::DataSetMessages.DataSetMessage payload) { Payload = payload; } }
+    public class DataSetChangedEventArgs : EventArgs { public readonly global::DataSetMessages.DataSetMessage Payload; public DataSetChangedEventArgs(global::DataSetMessages.DataSetMessage payload) { Payload = payload; } }
 }
 
-namespace Invoicing
+namespace StackStartedEvents
 {
-    public class InvoicingEventArgs : EventArgs { public readonly global::StackMessages.AuxiliaryInfo Payload; public InvoicingEventArgs(global::StackMessages.AuxiliaryInfo payload) { Payload = payload; } }
+    public class StackStartedEventArgs : EventArgs { public readonly global::StackMessages.AuxiliaryInfo Payload; public StackStartedEventArgs(global::StackMessages.AuxiliaryInfo payload) { Payload = payload; } }
 }
 
-namespace Messaging
+namespace ChannelChangedEvents
 {
-    public class MessagingEventArgs : EventArgs { public readonly global::ChannelMessages.ChannelMessage Payload; public MessagingEventArgs(global::ChannelMessages.ChannelMessage payload) { Payload = payload; } }
+    public class ChannelChangedEventArgs : EventArgs { public readonly global::ChannelMessages.ChannelMessage Payload; public ChannelChangedEventArgs(global::ChannelMessages.ChannelMessage payload) { Payload = payload; } }
 }
 
 namespace NeighborTableMessages
@@ -115,19 +115,19 @@ namespace NodeStatusMessages
     public class NodeStatusMessage { }
 }
 
-namespace Orders2
+namespace EndPointWindowChangedEvents
 {
-    public class OrdersEventArgs : EventArgs { public readonly global::WindowMessages.WindowSizeMessage Payload; public OrdersEventArgs(global::WindowMessages.WindowSizeMessage payload) { Payload = payload; } }
+    public class EndPointWindowChangedEventArgs : EventArgs { public readonly global::WindowMessages.WindowSizeMessage Payload; public EndPointWindowChangedEventArgs(global::WindowMessages.WindowSizeMessage payload) { Payload = payload; } }
 }
 
-namespace Payments3
+namespace ApsKeyReceivedEvents
 {
-    public class PaymentsEventArgs : EventArgs { public readonly global::ApsKeyMessages.ApsKeyMessage Payload; public PaymentsEventArgs(global::ApsKeyMessages.ApsKeyMessage payload) { Payload = payload; } }
+    public class ApsKeyReceivedEventArgs : EventArgs { public readonly global::ApsKeyMessages.ApsKeyMessage Payload; public ApsKeyReceivedEventArgs(global::ApsKeyMessages.ApsKeyMessage payload) { Payload = payload; } }
 }
 
-namespace Refunds3
+namespace DeviceAddressChangedEvents
 {
-    public class RefundEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceAddressData Payload; public RefundEventArgs(global::ZigBeeBridge.DeviceAddressData payload) { Payload = payload; } }
+    public class DeviceAddressChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceAddressData Payload; public DeviceAddressChangedEventArgs(global::ZigBeeBridge.DeviceAddressData payload) { Payload = payload; } }
 }
 
 namespace RejoinMessages
@@ -149,24 +149,24 @@ namespace Reports
     public class ReportsEventArgs : EventArgs { public readonly global::DeviceAddressMessages.DeviceAddressMessage Payload; public ReportsEventArgs(global::DeviceAddressMessages.DeviceAddressMessage payload) { Payload = payload; } }
 }
 
-namespace Returns2
+namespace HeadersReceivedEvents
 {
-    public class ReturnEventArgs : EventArgs { public readonly global::G5rj5VMknjbvSSC9wob.HeadersData Payload; public ReturnEventArgs(global::G5rj5VMknjbvSSC9wob.HeadersData payload) { Payload = payload; } }
+    public class HeadersReceivedEventArgs : EventArgs { public readonly global::HeadersMessages.HeadersData Payload; public HeadersReceivedEventArgs(global::HeadersMessages.HeadersData payload) { Payload = payload; } }
 }
 
-namespace Scheduling2
+namespace NeighborTableReceivedEvents
 {
-    public class SchedulingEventArgs : EventArgs { public readonly global::NeighborTableMessages.NeighborTableMessage Payload; public SchedulingEventArgs(global::NeighborTableMessages.NeighborTableMessage payload) { Payload = payload; } }
+    public class NeighborTableReceivedEventArgs : EventArgs { public readonly global::NeighborTableMessages.NeighborTableMessage Payload; public NeighborTableReceivedEventArgs(global::NeighborTableMessages.NeighborTableMessage payload) { Payload = payload; } }
 }
 
-namespace Sessions5
+namespace RejoinCompletedEvents
 {
-    public class SessionsEventArgs : EventArgs { public readonly global::RejoinMessages.RejoinMessage Payload; public SessionsEventArgs(global::RejoinMessages.RejoinMessage payload) { Payload = payload; } }
+    public class RejoinCompletedEventArgs : EventArgs { public readonly global::RejoinMessages.RejoinMessage Payload; public RejoinCompletedEventArgs(global::RejoinMessages.RejoinMessage payload) { Payload = payload; } }
 }
 
-namespace Tickets3
+namespace NodeStatusReceivedEvents
 {
-    public class TicketsEventArgs : EventArgs { public readonly global::NodeStatusMessages.NodeStatusMessage Payload; public TicketsEventArgs(global::NodeStatusMessages.NodeStatusMessage payload) { Payload = payload; } }
+    public class NodeStatusReceivedEventArgs : EventArgs { public readonly global::NodeStatusMessages.NodeStatusMessage Payload; public NodeStatusReceivedEventArgs(global::NodeStatusMessages.NodeStatusMessage payload) { Payload = payload; } }
 }
 
 namespace WindowMessages

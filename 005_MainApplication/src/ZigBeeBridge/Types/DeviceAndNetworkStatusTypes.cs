@@ -1,9 +1,9 @@
 // Payload, event-args and enum types ZtcEventBridge.DeviceAndNetworkStatus uses, with the members it reads and writes.
 using System;
 
-namespace Accounts
+namespace DeviceStateUpdatedEvents
 {
-    public class AccountEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceStateUpdateData Payload; public AccountEventArgs(global::ZigBeeBridge.DeviceStateUpdateData payload) { Payload = payload; } }
+    public class DeviceStateUpdatedEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceStateUpdateData Payload; public DeviceStateUpdatedEventArgs(global::ZigBeeBridge.DeviceStateUpdateData payload) { Payload = payload; } }
 }
 
 namespace Addresses
@@ -11,9 +11,9 @@ namespace Addresses
     public class AddressEventArgs : EventArgs { public readonly global::ZigBeeBridge.RebootStatusData Payload; public AddressEventArgs(global::ZigBeeBridge.RebootStatusData payload) { Payload = payload; } }
 }
 
-namespace Catalogs
+namespace BytesWrittenReceivedEvents
 {
-    public class CatalogEventArgs : EventArgs { public readonly global::ZigBeeBridge.BytesWrittenData Payload; public CatalogEventArgs(global::ZigBeeBridge.BytesWrittenData payload) { Payload = payload; } }
+    public class BytesWrittenReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.BytesWrittenData Payload; public BytesWrittenReceivedEventArgs(global::ZigBeeBridge.BytesWrittenData payload) { Payload = payload; } }
 }
 
 namespace Contracts
@@ -26,9 +26,9 @@ namespace Inventory2
     public class InventoryEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceStateRequest Payload; public InventoryEventArgs(global::ZigBeeBridge.DeviceStateRequest payload) { Payload = payload; } }
 }
 
-namespace Ledgers
+namespace DataReadReceivedEvents
 {
-    public class LedgerEventArgs : EventArgs { public readonly global::ZigBeeBridge.DataReadData Payload; public LedgerEventArgs(global::ZigBeeBridge.DataReadData payload) { Payload = payload; } }
+    public class DataReadReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.DataReadData Payload; public DataReadReceivedEventArgs(global::ZigBeeBridge.DataReadData payload) { Payload = payload; } }
 }
 
 namespace Notifications
@@ -36,9 +36,9 @@ namespace Notifications
     public class NotificationEventArgs : EventArgs { public readonly global::ZigBeeBridge.ChannelStatusData Payload; public NotificationEventArgs(global::ZigBeeBridge.ChannelStatusData payload) { Payload = payload; } }
 }
 
-namespace Quotes2
+namespace JoinStatusReceivedEvents
 {
-    public class QuoteEventArgs : EventArgs { public readonly global::ZigBeeBridge.JoinStatusData Payload; public QuoteEventArgs(global::ZigBeeBridge.JoinStatusData payload) { Payload = payload; } }
+    public class JoinStatusReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.JoinStatusData Payload; public JoinStatusReceivedEventArgs(global::ZigBeeBridge.JoinStatusData payload) { Payload = payload; } }
 }
 
 namespace Reports3
@@ -46,34 +46,34 @@ namespace Reports3
     public class ReportEventArgs : EventArgs { public readonly global::ZigBeeBridge.ChannelData Payload; public ReportEventArgs(global::ZigBeeBridge.ChannelData payload) { Payload = payload; } }
 }
 
-namespace Sales
+namespace AckStatusReceivedEvents
 {
-    public class SaleEventArgs : EventArgs { public readonly global::ZigBeeBridge.AckStatusData Payload; public SaleEventArgs(global::ZigBeeBridge.AckStatusData payload) { Payload = payload; } }
+    public class AckStatusReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.AckStatusData Payload; public AckStatusReceivedEventArgs(global::ZigBeeBridge.AckStatusData payload) { Payload = payload; } }
 }
 
-namespace Sessions3
+namespace NwkAddressListReceivedEvents
 {
-    public class SessionEventArgs : EventArgs { public readonly global::ZigBeeBridge.NwkAddressListData Payload; public SessionEventArgs(global::ZigBeeBridge.NwkAddressListData payload) { Payload = payload; } }
+    public class NwkAddressListReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.NwkAddressListData Payload; public NwkAddressListReceivedEventArgs(global::ZigBeeBridge.NwkAddressListData payload) { Payload = payload; } }
 }
 
-namespace Subscriptions3
+namespace ResetStatusReceivedEvents
 {
-    public class SubscriptionEventArgs : EventArgs { public readonly global::ZigBeeBridge.ResetStatusData Payload; public SubscriptionEventArgs(global::ZigBeeBridge.ResetStatusData payload) { Payload = payload; } }
+    public class ResetStatusReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ResetStatusData Payload; public ResetStatusReceivedEventArgs(global::ZigBeeBridge.ResetStatusData payload) { Payload = payload; } }
 }
 
-namespace Tasks2
+namespace EchoReceivedEvents
 {
-    public class TaskEventArgs : EventArgs { public readonly global::ZigBeeBridge.EchoData Payload; public TaskEventArgs(global::ZigBeeBridge.EchoData payload) { Payload = payload; } }
+    public class EchoReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.EchoData Payload; public EchoReceivedEventArgs(global::ZigBeeBridge.EchoData payload) { Payload = payload; } }
 }
 
-namespace Tickets
+namespace NetworkStateReceivedEvents
 {
-    public class TicketEventArgs : EventArgs { public readonly global::ZigBeeBridge.NetworkStateData Payload; public TicketEventArgs(global::ZigBeeBridge.NetworkStateData payload) { Payload = payload; } }
+    public class NetworkStateReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.NetworkStateData Payload; public NetworkStateReceivedEventArgs(global::ZigBeeBridge.NetworkStateData payload) { Payload = payload; } }
 }
 
-namespace Warehouses
+namespace StatusUpdatedEvents
 {
-    public class WarehouseEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceStateData Payload; public WarehouseEventArgs(global::ZigBeeBridge.DeviceStateData payload) { Payload = payload; } }
+    public class StatusUpdatedEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceStateData Payload; public StatusUpdatedEventArgs(global::ZigBeeBridge.DeviceStateData payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge

@@ -3,15 +3,15 @@ using System;
 
 namespace Coupons
 {
-    public class CouponEventArgs : EventArgs { public readonly global::GyNROsMuAjUW0l1NrNA.NodeStatusData Payload; public CouponEventArgs(global::GyNROsMuAjUW0l1NrNA.NodeStatusData payload) { Payload = payload; } }
+    public class CouponEventArgs : EventArgs { public readonly global::NodeStatusPayloads.NodeStatusData Payload; public CouponEventArgs(global::NodeStatusPayloads.NodeStatusData payload) { Payload = payload; } }
 }
 
-namespace Customers2
+namespace ActiveEndpointsChangedEvents
 {
-    public class CustomerEventArgs : EventArgs { public readonly global::ia.ActiveEndpointsData Payload; public CustomerEventArgs(global::ia.ActiveEndpointsData payload) { Payload = payload; } }
+    public class ActiveEndpointsChangedEventArgs : EventArgs { public readonly global::ActiveEndpointsMessages.ActiveEndpointsData Payload; public ActiveEndpointsChangedEventArgs(global::ActiveEndpointsMessages.ActiveEndpointsData payload) { Payload = payload; } }
 }
 
-namespace DYixEGM0HwgIB8YUrUl
+namespace SizeAndIdMessages
 {
     public class SizeAndIdData
     {
@@ -21,12 +21,12 @@ namespace DYixEGM0HwgIB8YUrUl
     }
 }
 
-namespace Discounts
+namespace ConfigAttribConfirmedEvents
 {
-    public class DiscountEventArgs : EventArgs { public readonly global::GbXZEZJJKASUmTPgTFy.ConfigAttribConfirmData Payload; public DiscountEventArgs(global::GbXZEZJJKASUmTPgTFy.ConfigAttribConfirmData payload) { Payload = payload; } }
+    public class ConfigAttribConfirmedEventArgs : EventArgs { public readonly global::ConfigAttribConfirmMessages.ConfigAttribConfirmData Payload; public ConfigAttribConfirmedEventArgs(global::ConfigAttribConfirmMessages.ConfigAttribConfirmData payload) { Payload = payload; } }
 }
 
-namespace G5rj5VMknjbvSSC9wob
+namespace HeadersMessages
 {
     public class HeadersData
     {
@@ -36,74 +36,74 @@ namespace G5rj5VMknjbvSSC9wob
     }
 }
 
-namespace GbXZEZJJKASUmTPgTFy
+namespace ConfigAttribConfirmMessages
 {
-    public class ConfigAttribConfirmData { public global::R2WHVcM8Un5GjJp7N2F.ConfigAttribStatus ConfigAttribConfirm; }
+    public class ConfigAttribConfirmData { public global::ConfigAttribStatuses.ConfigAttribStatus ConfigAttribConfirm; }
 }
 
-namespace GyNROsMuAjUW0l1NrNA
+namespace NodeStatusPayloads
 {
     public class NodeStatusData { public byte Status; }
 }
 
 namespace Invoices
 {
-    public class InvoiceEventArgs : EventArgs { public readonly global::dOUbcjM9R6EZPLuxWN7.ApsStatusData Payload; public InvoiceEventArgs(global::dOUbcjM9R6EZPLuxWN7.ApsStatusData payload) { Payload = payload; } }
+    public class InvoiceEventArgs : EventArgs { public readonly global::ApsStatusMessages.ApsStatusData Payload; public InvoiceEventArgs(global::ApsStatusMessages.ApsStatusData payload) { Payload = payload; } }
 }
 
-namespace LvYS6bMnR3O1snSM9wR
+namespace RoutingStatusMessages
 {
-    public class RoutingStatusData { public global::SIKxbTMdZhrKQRFaj2j.RoutingStatus Status; }
+    public class RoutingStatusData { public global::RoutingStatuses.RoutingStatus Status; }
 }
 
-namespace Mf2SFSMAlSuyeBXIRkE
+namespace ApsSetStatusCodes
 {
     public enum ApsSetStatusCode { }
 }
 
-namespace MmFIsmMVDhQ50fS79dI
+namespace ApsStatusCodes
 {
     public enum ApsStatusCode { }
 }
 
-namespace NJ8iAi4zY6dePpbRUOo
+namespace DescriptorStatuses
 {
     public enum DescriptorStatus { }
 }
 
-namespace NTCnepJAPcaVi5iSJCe
+namespace EndpointListStatuses
 {
     public enum EndpointListStatus { }
 }
 
-namespace OOXO4ghyeX3OkvjwnHA
+namespace EndpointDeviceStatusCodes
 {
     public enum DeviceStatusCode { }
 }
 
-namespace Payments2
+namespace SimpleDescriptorReceivedEvents
 {
-    public class PaymentEventArgs : EventArgs { public readonly global::qjiQCtMHxukkNbIBUhB.SimpleDescriptorData Payload; public PaymentEventArgs(global::qjiQCtMHxukkNbIBUhB.SimpleDescriptorData payload) { Payload = payload; } }
+    public class SimpleDescriptorReceivedEventArgs : EventArgs { public readonly global::SimpleDescriptorMessages.SimpleDescriptorData Payload; public SimpleDescriptorReceivedEventArgs(global::SimpleDescriptorMessages.SimpleDescriptorData payload) { Payload = payload; } }
 }
 
-namespace R2WHVcM8Un5GjJp7N2F
+namespace ConfigAttribStatuses
 {
     public enum ConfigAttribStatus { }
 }
 
-namespace SIKxbTMdZhrKQRFaj2j
+namespace RoutingStatuses
 {
     public enum RoutingStatus { }
 }
 
-namespace Shipments
+namespace WindowSizeChangedEvents
 {
-    public class ShipmentEventArgs : EventArgs { public readonly global::ktuF5Z438ES3qi5fuMA.WindowSizeData Payload; public ShipmentEventArgs(global::ktuF5Z438ES3qi5fuMA.WindowSizeData payload) { Payload = payload; } }
+    public class WindowSizeChangedEventArgs : EventArgs { public readonly global::WindowSizeMessages.WindowSizeData Payload; public WindowSizeChangedEventArgs(global::WindowSizeMessages.WindowSizeData payload) { Payload = payload; } }
 }
 
-namespace Vendors
+namespace StatusResponseReceivedEvents
 {
-    public class VendorEventArgs : EventArgs { public readonly global::LvYS6bMnR3O1snSM9wR.RoutingStatusData Payload; public VendorEventArgs(global::LvYS6bMnR3O1snSM9wR.RoutingStatusData payload) { Payload = payload; } }
+    public class StatusResponseReceivedEventArgs : EventArgs { public readonly global::RoutingStatusMessages.RoutingStatusData Payload; public StatusResponseReceivedEventArgs(global::RoutingStatusMessages.RoutingStatusData payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge
@@ -111,22 +111,22 @@ namespace ZigBeeBridge
     public class DeviceStateData { public DeviceStatus Status; }
 }
 
-namespace bbJCveMhxlrqybkktFi
+namespace DeviceStatusReportMessages
 {
-    public class DeviceStatusData { public global::OOXO4ghyeX3OkvjwnHA.DeviceStatusCode Status; }
+    public class DeviceStatusData { public global::EndpointDeviceStatusCodes.DeviceStatusCode Status; }
 }
 
-namespace be
+namespace EndpointListChangedEvents
 {
-    public class ProductEventArgs : EventArgs { public readonly global::t4GgOfM5OwYrUExoaww.EndpointListData Payload; public ProductEventArgs(global::t4GgOfM5OwYrUExoaww.EndpointListData payload) { Payload = payload; } }
+    public class EndpointListChangedEventArgs : EventArgs { public readonly global::EndpointListMessages.EndpointListData Payload; public EndpointListChangedEventArgs(global::EndpointListMessages.EndpointListData payload) { Payload = payload; } }
 }
 
-namespace dOUbcjM9R6EZPLuxWN7
+namespace ApsStatusMessages
 {
-    public class ApsStatusData { public global::MmFIsmMVDhQ50fS79dI.ApsStatusCode ApsSetStatus; }
+    public class ApsStatusData { public global::ApsStatusCodes.ApsStatusCode ApsSetStatus; }
 }
 
-namespace ia
+namespace ActiveEndpointsMessages
 {
     public class ActiveEndpointsData
     {
@@ -135,7 +135,7 @@ namespace ia
     }
 }
 
-namespace ktuF5Z438ES3qi5fuMA
+namespace WindowSizeMessages
 {
     public class WindowSizeData
     {
@@ -144,11 +144,11 @@ namespace ktuF5Z438ES3qi5fuMA
     }
 }
 
-namespace qjiQCtMHxukkNbIBUhB
+namespace SimpleDescriptorMessages
 {
     public class SimpleDescriptorData
     {
-        public global::NJ8iAi4zY6dePpbRUOo.DescriptorStatus Status;
+        public global::DescriptorStatuses.DescriptorStatus Status;
         public byte EndPoint;
         public ushort ApplicationProfileId;
         public ushort ApplicationDeviceId;
@@ -160,11 +160,11 @@ namespace qjiQCtMHxukkNbIBUhB
     }
 }
 
-namespace t4GgOfM5OwYrUExoaww
+namespace EndpointListMessages
 {
     public class EndpointListData
     {
-        public global::NTCnepJAPcaVi5iSJCe.EndpointListStatus Status;
+        public global::EndpointListStatuses.EndpointListStatus Status;
         public byte ListLength;
         public byte[] EndPointList;
     }

@@ -1,7 +1,7 @@
 // Payload, event-args and enum types ZtcEventBridge.FragmentsAndAttributes uses, with the members it reads and writes.
 using System;
 
-namespace AEt1B4eKGhlghdZerDi
+namespace FragmentInfoMessages
 {
     public class FragmentInfoData
     {
@@ -11,47 +11,47 @@ namespace AEt1B4eKGhlghdZerDi
     }
 }
 
-namespace CQb1Fae1tkgQY4j74RW
+namespace FragmentStatusMessages
 {
     public class FragmentStatusData
     {
         public byte NextFragmentPresent;
         public byte SrcEndPoint;
-        public global::fkKuMhGPRqKyWvdpRvT.FragmentStatusCode Status;
+        public global::FragmentStatusCodes.FragmentStatusCode Status;
     }
 }
 
-namespace Events.Budget
+namespace DataConfirmedEvents
 {
-    public class BudgetEventArgs : EventArgs { public readonly global::MNhYPNeFEp562JjeJGc.DataConfirmData Payload; public BudgetEventArgs(global::MNhYPNeFEp562JjeJGc.DataConfirmData payload) { Payload = payload; } }
+    public class DataConfirmedEventArgs : EventArgs { public readonly global::DataConfirmMessages.DataConfirmData Payload; public DataConfirmedEventArgs(global::DataConfirmMessages.DataConfirmData payload) { Payload = payload; } }
 }
 
-namespace Events.Invitation
+namespace FragmentInfoReceivedEvents
 {
-    public class InvitationEventArgs : EventArgs { public readonly global::AEt1B4eKGhlghdZerDi.FragmentInfoData Payload; public InvitationEventArgs(global::AEt1B4eKGhlghdZerDi.FragmentInfoData payload) { Payload = payload; } }
+    public class FragmentInfoReceivedEventArgs : EventArgs { public readonly global::FragmentInfoMessages.FragmentInfoData Payload; public FragmentInfoReceivedEventArgs(global::FragmentInfoMessages.FragmentInfoData payload) { Payload = payload; } }
 }
 
 namespace Events.Ledger
 {
-    public class LedgerEventArgs : EventArgs { public readonly global::XoKenteLpKQS2xRKXbx.ResponseData Payload; public LedgerEventArgs(global::XoKenteLpKQS2xRKXbx.ResponseData payload) { Payload = payload; } }
+    public class LedgerEventArgs : EventArgs { public readonly global::ResponseMessages.ResponseData Payload; public LedgerEventArgs(global::ResponseMessages.ResponseData payload) { Payload = payload; } }
 }
 
 namespace Events.Schedule
 {
-    public class ScheduleEventArgs : EventArgs { public readonly global::NDNsF0eQAkXQ3ljF4nB.DataIndicationData Payload; public ScheduleEventArgs(global::NDNsF0eQAkXQ3ljF4nB.DataIndicationData payload) { Payload = payload; } }
+    public class ScheduleEventArgs : EventArgs { public readonly global::DataIndicationMessages.DataIndicationData Payload; public ScheduleEventArgs(global::DataIndicationMessages.DataIndicationData payload) { Payload = payload; } }
 }
 
 namespace Events.Template
 {
-    public class TemplateEventArgs : EventArgs { public readonly global::vifkO4eyZw3k3nykygI.StatusRequestData Payload; public TemplateEventArgs(global::vifkO4eyZw3k3nykygI.StatusRequestData payload) { Payload = payload; } }
+    public class TemplateEventArgs : EventArgs { public readonly global::StatusRequestMessages.StatusRequestData Payload; public TemplateEventArgs(global::StatusRequestMessages.StatusRequestData payload) { Payload = payload; } }
 }
 
-namespace FDWYPhGnlQnQJbdELpZ
+namespace SrcAddressModes
 {
     public enum SrcAddressMode { }
 }
 
-namespace JU4H8Wezkqc4jaMRKX6
+namespace AttributeStatusMessages
 {
     public class AttributeStatusData
     {
@@ -59,11 +59,11 @@ namespace JU4H8Wezkqc4jaMRKX6
         public byte SrcEndPoint;
         public ushort ObjHandle;
         public ushort AttrType;
-        public global::f5LHIiGNqUujE6ZKSuU.mb Status;
+        public global::AttributeStatusCodes.mb Status;
     }
 }
 
-namespace MGhP3ULSFxdGRbwOQwi
+namespace AssociationMessages
 {
     public class AssociationData
     {
@@ -78,23 +78,23 @@ namespace MGhP3ULSFxdGRbwOQwi
     }
 }
 
-namespace MNhYPNeFEp562JjeJGc
+namespace DataConfirmMessages
 {
     public class DataConfirmData
     {
         public byte MsduHandle;
-        public global::VOEsG8GdxVYwnTXi0ab.DataConfirmStatus Status;
+        public global::DataConfirmStatuses.DataConfirmStatus Status;
     }
 }
 
-namespace NDNsF0eQAkXQ3ljF4nB
+namespace DataIndicationMessages
 {
     public class DataIndicationData
     {
-        public global::FDWYPhGnlQnQJbdELpZ.SrcAddressMode SrcAddrMode;
+        public global::SrcAddressModes.SrcAddressMode SrcAddrMode;
         public ushort SrcPanId;
         public ulong SrcAddress;
-        public global::msoVKEGuxJPoSoRHrEA.DstAddressMode DstAddrMode;
+        public global::DstAddressModes.DstAddressMode DstAddrMode;
         public ushort DstPanId;
         public ulong DstAddress;
         public ushort ProfileId;
@@ -105,7 +105,7 @@ namespace NDNsF0eQAkXQ3ljF4nB
     }
 }
 
-namespace NvMWw9e3h2j5rNZUBlP
+namespace AttributeValueMessages
 {
     public class AttributeValueData
     {
@@ -119,7 +119,7 @@ namespace NvMWw9e3h2j5rNZUBlP
     }
 }
 
-namespace TaUca2erUUxcyMUv3Ng
+namespace AttributeTypesMessages
 {
     public class AttributeTypesData
     {
@@ -131,37 +131,37 @@ namespace TaUca2erUUxcyMUv3Ng
     }
 }
 
-namespace UXn6G4YPofbFsfVGCPR
+namespace AttributeResultReceivedEvents
 {
-    public class AttributeResultReceivedEventArgs : EventArgs { public readonly global::cf.AttributeResultData Payload; public AttributeResultReceivedEventArgs(global::cf.AttributeResultData payload) { Payload = payload; } }
+    public class AttributeResultReceivedEventArgs : EventArgs { public readonly global::AttributeResultMessages.AttributeResultData Payload; public AttributeResultReceivedEventArgs(global::AttributeResultMessages.AttributeResultData payload) { Payload = payload; } }
 }
 
-namespace VOEsG8GdxVYwnTXi0ab
+namespace DataConfirmStatuses
 {
     public enum DataConfirmStatus { }
 }
 
-namespace Va2ZL4GEVBCxdZ9KRmP
+namespace AttributeResultStatuses
 {
     public enum AttributeResultStatus { }
 }
 
-namespace XoKenteLpKQS2xRKXbx
+namespace ResponseMessages
 {
     public class ResponseData { public byte Status; }
 }
 
-namespace YtPcEeYVG4eBth3fK8U
+namespace FragmentStatusReceivedEvents
 {
-    public class FragmentStatusReceivedEventArgs : EventArgs { public readonly global::CQb1Fae1tkgQY4j74RW.FragmentStatusData Payload; public FragmentStatusReceivedEventArgs(global::CQb1Fae1tkgQY4j74RW.FragmentStatusData payload) { Payload = payload; } }
+    public class FragmentStatusReceivedEventArgs : EventArgs { public readonly global::FragmentStatusMessages.FragmentStatusData Payload; public FragmentStatusReceivedEventArgs(global::FragmentStatusMessages.FragmentStatusData payload) { Payload = payload; } }
 }
 
-namespace bi
+namespace StatusReport175Messages
 {
     public class StatusMessage { public byte Status; }
 }
 
-namespace cf
+namespace AttributeResultMessages
 {
     public class AttributeResultData
     {
@@ -169,46 +169,46 @@ namespace cf
         public byte SrcEndPoint;
         public ushort ObjHandle;
         public ushort AttrType;
-        public global::Va2ZL4GEVBCxdZ9KRmP.AttributeResultStatus Status;
+        public global::AttributeResultStatuses.AttributeResultStatus Status;
     }
 }
 
-namespace dl
+namespace AttributeStatusReceivedEvents
 {
-    public class AttributeStatusReceivedEventArgs : EventArgs { public readonly global::JU4H8Wezkqc4jaMRKX6.AttributeStatusData Payload; public AttributeStatusReceivedEventArgs(global::JU4H8Wezkqc4jaMRKX6.AttributeStatusData payload) { Payload = payload; } }
+    public class AttributeStatusReceivedEventArgs : EventArgs { public readonly global::AttributeStatusMessages.AttributeStatusData Payload; public AttributeStatusReceivedEventArgs(global::AttributeStatusMessages.AttributeStatusData payload) { Payload = payload; } }
 }
 
-namespace ee
+namespace AssociationReceivedEvents
 {
-    public class AssociationReceivedEventArgs : EventArgs { public readonly global::MGhP3ULSFxdGRbwOQwi.AssociationData Payload; public AssociationReceivedEventArgs(global::MGhP3ULSFxdGRbwOQwi.AssociationData payload) { Payload = payload; } }
+    public class AssociationReceivedEventArgs : EventArgs { public readonly global::AssociationMessages.AssociationData Payload; public AssociationReceivedEventArgs(global::AssociationMessages.AssociationData payload) { Payload = payload; } }
 }
 
-namespace f5LHIiGNqUujE6ZKSuU
+namespace AttributeStatusCodes
 {
     public enum mb { }
 }
 
-namespace fkKuMhGPRqKyWvdpRvT
+namespace FragmentStatusCodes
 {
     public enum FragmentStatusCode { }
 }
 
-namespace lZZJWvYd8PqCjEEnsIw
+namespace AttributeTypesReceivedEvents
 {
-    public class AttributeTypesReceivedEventArgs : EventArgs { public readonly global::TaUca2erUUxcyMUv3Ng.AttributeTypesData Payload; public AttributeTypesReceivedEventArgs(global::TaUca2erUUxcyMUv3Ng.AttributeTypesData payload) { Payload = payload; } }
+    public class AttributeTypesReceivedEventArgs : EventArgs { public readonly global::AttributeTypesMessages.AttributeTypesData Payload; public AttributeTypesReceivedEventArgs(global::AttributeTypesMessages.AttributeTypesData payload) { Payload = payload; } }
 }
 
-namespace msoVKEGuxJPoSoRHrEA
+namespace DstAddressModes
 {
     public enum DstAddressMode { }
 }
 
-namespace pn1kYyYnUfC9agXCgV7
+namespace AttributeValueReceivedEvents
 {
-    public class AttributeValueReceivedEventArgs : EventArgs { public readonly global::NvMWw9e3h2j5rNZUBlP.AttributeValueData Payload; public AttributeValueReceivedEventArgs(global::NvMWw9e3h2j5rNZUBlP.AttributeValueData payload) { Payload = payload; } }
+    public class AttributeValueReceivedEventArgs : EventArgs { public readonly global::AttributeValueMessages.AttributeValueData Payload; public AttributeValueReceivedEventArgs(global::AttributeValueMessages.AttributeValueData payload) { Payload = payload; } }
 }
 
-namespace vifkO4eyZw3k3nykygI
+namespace StatusRequestMessages
 {
     public class StatusRequestData { public byte Status; }
 }

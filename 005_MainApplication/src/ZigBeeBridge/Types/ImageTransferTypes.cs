@@ -3,12 +3,12 @@ using System;
 
 namespace CommandStatusNotifications
 {
-    public class SessionEventArgs : EventArgs { public readonly global::ZigBeeBridge.CommandStatusPayload Payload; public SessionEventArgs(global::ZigBeeBridge.CommandStatusPayload payload) { Payload = payload; } }
+    public class CommandStatusReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.CommandStatusPayload Payload; public CommandStatusReceivedEventArgs(global::ZigBeeBridge.CommandStatusPayload payload) { Payload = payload; } }
 }
 
-namespace DeviceIdNotifications
+namespace DeviceIdReceivedEvents
 {
-    public class WishlistsEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceIdPayload Payload; public WishlistsEventArgs(global::ZigBeeBridge.DeviceIdPayload payload) { Payload = payload; } }
+    public class DeviceIdReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceIdPayload Payload; public DeviceIdReceivedEventArgs(global::ZigBeeBridge.DeviceIdPayload payload) { Payload = payload; } }
 }
 
 namespace ImageBlockNotifications
@@ -16,34 +16,34 @@ namespace ImageBlockNotifications
     public class ProgressEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageBlockPayload Payload; public ProgressEventArgs(global::ZigBeeBridge.ImageBlockPayload payload) { Payload = payload; } }
 }
 
-namespace ImageFileNotifications
+namespace ImageVersionReceivedEvents
 {
-    public class UpdateEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageVersionPayload Payload; public UpdateEventArgs(global::ZigBeeBridge.ImageVersionPayload payload) { Payload = payload; } }
+    public class ImageVersionReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageVersionPayload Payload; public ImageVersionReceivedEventArgs(global::ZigBeeBridge.ImageVersionPayload payload) { Payload = payload; } }
 }
 
-namespace ImageIdNotifications
+namespace ImageIdReceivedEvents
 {
-    public class ConnectionEventArgs : EventArgs { public readonly global::ZigBeeBridge.ConnectionData Payload; public ConnectionEventArgs(global::ZigBeeBridge.ConnectionData payload) { Payload = payload; } }
+    public class ImageIdReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ConnectionData Payload; public ImageIdReceivedEventArgs(global::ZigBeeBridge.ConnectionData payload) { Payload = payload; } }
 }
 
 namespace ImageInfoNotifications
 {
-    public class MessageEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageInfoPayload Payload; public MessageEventArgs(global::ZigBeeBridge.ImageInfoPayload payload) { Payload = payload; } }
+    public class ImageInfoReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageInfoPayload Payload; public ImageInfoReceivedEventArgs(global::ZigBeeBridge.ImageInfoPayload payload) { Payload = payload; } }
 }
 
 namespace ImageStatusNotifications
 {
-    public class RequestEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageStatusPayload Payload; public RequestEventArgs(global::ZigBeeBridge.ImageStatusPayload payload) { Payload = payload; } }
+    public class ImageStatusReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageStatusPayload Payload; public ImageStatusReceivedEventArgs(global::ZigBeeBridge.ImageStatusPayload payload) { Payload = payload; } }
 }
 
-namespace ImageVersionNotifications
+namespace CurrentImageReceivedEvents
 {
-    public class FailureEventArgs : EventArgs { public readonly global::ZigBeeBridge.CurrentImagePayload Payload; public FailureEventArgs(global::ZigBeeBridge.CurrentImagePayload payload) { Payload = payload; } }
+    public class CurrentImageReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.CurrentImagePayload Payload; public CurrentImageReceivedEventArgs(global::ZigBeeBridge.CurrentImagePayload payload) { Payload = payload; } }
 }
 
-namespace Ipv6Notifications
+namespace Ipv6AddressReceivedEvents
 {
-    public class ReviewsEventArgs : EventArgs { public readonly global::ZigBeeBridge.Ipv6Payload Payload; public ReviewsEventArgs(global::ZigBeeBridge.Ipv6Payload payload) { Payload = payload; } }
+    public class Ipv6AddressReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Ipv6Payload Payload; public Ipv6AddressReceivedEventArgs(global::ZigBeeBridge.Ipv6Payload payload) { Payload = payload; } }
 }
 
 namespace NetworkFormationNotifications
@@ -53,12 +53,12 @@ namespace NetworkFormationNotifications
 
 namespace SasNotifications
 {
-    public class PacketEventArgs : EventArgs { public readonly global::ZigBeeBridge.PacketData Payload; public PacketEventArgs(global::ZigBeeBridge.PacketData payload) { Payload = payload; } }
+    public class SasReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.PacketData Payload; public SasReceivedEventArgs(global::ZigBeeBridge.PacketData payload) { Payload = payload; } }
 }
 
 namespace SequenceDataNotifications
 {
-    public class ResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.ResponseData Payload; public ResponseEventArgs(global::ZigBeeBridge.ResponseData payload) { Payload = payload; } }
+    public class SequenceDataReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ResponseData Payload; public SequenceDataReceivedEventArgs(global::ZigBeeBridge.ResponseData payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge

@@ -1,27 +1,27 @@
 // Payload, event-args and enum types ZtcEventBridge.JoinAndKeyExchange uses, with the members it reads and writes.
 using System;
 
-namespace ALC85oAhQgK0ATN7Bpl
+namespace EstablishmentStatusMessages
 {
     public class EstablishmentStatus
     {
         public ulong Address;
-        public global::qGOJSuAuQeCsIUvqhSh.EstablishmentStatusCode Status;
+        public global::EstablishmentStatusCodes.EstablishmentStatusCode Status;
     }
 }
 
-namespace ASVLkaFn5TxZKuTTWuT
+namespace DeviceJoinedMessages
 {
     public class DeviceJoinedInfo
     {
         public ulong SrcAddress;
         public ulong DeviceAddress;
         public ushort DeviceShortAddress;
-        public global::u3r8CVFPexV7xsJM3fP.DeviceJoinedStatus Status;
+        public global::DeviceJoinedStatuses.DeviceJoinedStatus Status;
     }
 }
 
-namespace AoU6rsAPwkbw3uBZOAH
+namespace ChildAddressAssignedMessages
 {
     public class ChildAddressInfo
     {
@@ -30,49 +30,49 @@ namespace AoU6rsAPwkbw3uBZOAH
     }
 }
 
-namespace App.Events.Customer
+namespace TransmitCountersUpdatedEvents
 {
-    public class CustomerEventArgs : EventArgs { public readonly global::minuR3FykyPjEuyH4pF.Customer2 Payload; public CustomerEventArgs(global::minuR3FykyPjEuyH4pF.Customer2 payload) { Payload = payload; } }
+    public class TransmitCountersUpdatedEventArgs : EventArgs { public readonly global::TransmitCountersMessages.Customer2 Payload; public TransmitCountersUpdatedEventArgs(global::TransmitCountersMessages.Customer2 payload) { Payload = payload; } }
 }
 
 namespace App.Events.Invoice
 {
-    public class InvoiceEventArgs : EventArgs { public readonly global::ka56WDFuBGJnZIADPPv.ChallengeInfo Payload; public InvoiceEventArgs(global::ka56WDFuBGJnZIADPPv.ChallengeInfo payload) { Payload = payload; } }
+    public class InvoiceEventArgs : EventArgs { public readonly global::ChallengeMessages.ChallengeInfo Payload; public InvoiceEventArgs(global::ChallengeMessages.ChallengeInfo payload) { Payload = payload; } }
 }
 
-namespace App.Events.Order
+namespace NotificationRequestedEvents
 {
-    public class OrderEventArgs : EventArgs { public readonly global::nEvGL9FvmipLLF9YN3A.NotificationInfo Payload; public OrderEventArgs(global::nEvGL9FvmipLLF9YN3A.NotificationInfo payload) { Payload = payload; } }
+    public class NotificationRequestedEventArgs : EventArgs { public readonly global::NotificationRequestMessages.NotificationInfo Payload; public NotificationRequestedEventArgs(global::NotificationRequestMessages.NotificationInfo payload) { Payload = payload; } }
 }
 
-namespace Events.Group29
+namespace EstablishmentRequestEvents
 {
-    public class Payload29EventArgs : EventArgs { public readonly global::NPv7UWFbr1Y0DSokvA6.EstablishmentRequest Payload; public Payload29EventArgs(global::NPv7UWFbr1Y0DSokvA6.EstablishmentRequest payload) { Payload = payload; } }
+    public class EstablishmentRequestEventArgs : EventArgs { public readonly global::EstablishmentRequestMessages.EstablishmentRequest Payload; public EstablishmentRequestEventArgs(global::EstablishmentRequestMessages.EstablishmentRequest payload) { Payload = payload; } }
 }
 
-namespace Events.Group30
+namespace EstablishmentStatusChangedEvents
 {
-    public class Payload30EventArgs : EventArgs { public readonly global::ALC85oAhQgK0ATN7Bpl.EstablishmentStatus Payload; public Payload30EventArgs(global::ALC85oAhQgK0ATN7Bpl.EstablishmentStatus payload) { Payload = payload; } }
+    public class EstablishmentStatusChangedEventArgs : EventArgs { public readonly global::EstablishmentStatusMessages.EstablishmentStatus Payload; public EstablishmentStatusChangedEventArgs(global::EstablishmentStatusMessages.EstablishmentStatus payload) { Payload = payload; } }
 }
 
-namespace Events.Group31
+namespace DeviceJoinedEvents
 {
-    public class Payload31EventArgs : EventArgs { public readonly global::ASVLkaFn5TxZKuTTWuT.DeviceJoinedInfo Payload; public Payload31EventArgs(global::ASVLkaFn5TxZKuTTWuT.DeviceJoinedInfo payload) { Payload = payload; } }
+    public class DeviceJoinedEventArgs : EventArgs { public readonly global::DeviceJoinedMessages.DeviceJoinedInfo Payload; public DeviceJoinedEventArgs(global::DeviceJoinedMessages.DeviceJoinedInfo payload) { Payload = payload; } }
 }
 
-namespace Events.Group32
+namespace ChildAddressAssignedEvents
 {
-    public class Payload32EventArgs : EventArgs { public readonly global::AoU6rsAPwkbw3uBZOAH.ChildAddressInfo Payload; public Payload32EventArgs(global::AoU6rsAPwkbw3uBZOAH.ChildAddressInfo payload) { Payload = payload; } }
+    public class ChildAddressAssignedEventArgs : EventArgs { public readonly global::ChildAddressAssignedMessages.ChildAddressInfo Payload; public ChildAddressAssignedEventArgs(global::ChildAddressAssignedMessages.ChildAddressInfo payload) { Payload = payload; } }
 }
 
-namespace Events.Group33
+namespace PartnerKeyRequestedEvents
 {
-    public class Payload33EventArgs : EventArgs { public readonly global::bt.Model33 Payload; public Payload33EventArgs(global::bt.Model33 payload) { Payload = payload; } }
+    public class PartnerKeyRequestedEventArgs : EventArgs { public readonly global::PartnerKeyRequestMessages.Model33 Payload; public PartnerKeyRequestedEventArgs(global::PartnerKeyRequestMessages.Model33 payload) { Payload = payload; } }
 }
 
-namespace Events.Group34
+namespace KeySequenceNumberReceivedEvents
 {
-    public class Payload34EventArgs : EventArgs { public readonly global::icF0Y1FIJH9mxVdXSIL.KeySequenceInfo Payload; public Payload34EventArgs(global::icF0Y1FIJH9mxVdXSIL.KeySequenceInfo payload) { Payload = payload; } }
+    public class KeySequenceNumberReceivedEventArgs : EventArgs { public readonly global::KeySequenceNumberMessages.KeySequenceInfo Payload; public KeySequenceNumberReceivedEventArgs(global::KeySequenceNumberMessages.KeySequenceInfo payload) { Payload = payload; } }
 }
 
 namespace Events.Group35
@@ -85,7 +85,7 @@ namespace Galmevan.ZigBee.Apl
     public class Model35
     {
         public ulong SrcAddress;
-        public global::WpuPutnA040ibSKcwiY.TransportKeyType KeyType;
+        public global::TransportKeyTypes.TransportKeyType KeyType;
         public KeyDataPart KeyData = new KeyDataPart();
         public class KeyDataPart
         {
@@ -116,36 +116,36 @@ namespace Galmevan.ZigBee.Apl
     }
 }
 
-namespace MuWSknAV4px61RChge0
+namespace DeviceStatusChangedEvents
 {
-    public class ShipmentEventArgs : EventArgs { public readonly global::medFoPAdHCE4TCcXLcu.DeviceStatusInfo Payload; public ShipmentEventArgs(global::medFoPAdHCE4TCcXLcu.DeviceStatusInfo payload) { Payload = payload; } }
+    public class DeviceStatusChangedEventArgs : EventArgs { public readonly global::DeviceStatusInfoMessages.DeviceStatusInfo Payload; public DeviceStatusChangedEventArgs(global::DeviceStatusInfoMessages.DeviceStatusInfo payload) { Payload = payload; } }
 }
 
-namespace NPv7UWFbr1Y0DSokvA6
+namespace EstablishmentRequestMessages
 {
     public class EstablishmentRequest
     {
         public ulong AInitiatorAddress;
-        public global::pqSLk5FNXpwpJUGM2PY.EstablishmentMethod KeyEstablishmentMethod;
+        public global::EstablishmentMethods.EstablishmentMethod KeyEstablishmentMethod;
     }
 }
 
-namespace WpuPutnA040ibSKcwiY
+namespace TransportKeyTypes
 {
     public enum TransportKeyType { }
 }
 
-namespace bt
+namespace PartnerKeyRequestMessages
 {
     public class Model33
     {
         public ulong SrcAddress;
-        public global::uh9yXFAnIKE4HiJepYM.PartnerKeyType KeyType;
+        public global::PartnerKeyTypes.PartnerKeyType KeyType;
         public ulong PartnerAddress;
     }
 }
 
-namespace icF0Y1FIJH9mxVdXSIL
+namespace KeySequenceNumberMessages
 {
     public class KeySequenceInfo
     {
@@ -154,7 +154,7 @@ namespace icF0Y1FIJH9mxVdXSIL
     }
 }
 
-namespace ka56WDFuBGJnZIADPPv
+namespace ChallengeMessages
 {
     public class ChallengeInfo
     {
@@ -163,16 +163,16 @@ namespace ka56WDFuBGJnZIADPPv
     }
 }
 
-namespace medFoPAdHCE4TCcXLcu
+namespace DeviceStatusInfoMessages
 {
     public class DeviceStatusInfo
     {
         public ulong Address;
-        public global::xpphRZFddlLsvo2Wqv1.DeviceStatusCode Status;
+        public global::DeviceStatusInfoCodes.DeviceStatusCode Status;
     }
 }
 
-namespace minuR3FykyPjEuyH4pF
+namespace TransmitCountersMessages
 {
     public class Customer2
     {
@@ -181,32 +181,32 @@ namespace minuR3FykyPjEuyH4pF
     }
 }
 
-namespace nEvGL9FvmipLLF9YN3A
+namespace NotificationRequestMessages
 {
     public class NotificationInfo { }
 }
 
-namespace pqSLk5FNXpwpJUGM2PY
+namespace EstablishmentMethods
 {
     public enum EstablishmentMethod { }
 }
 
-namespace qGOJSuAuQeCsIUvqhSh
+namespace EstablishmentStatusCodes
 {
     public enum EstablishmentStatusCode { }
 }
 
-namespace u3r8CVFPexV7xsJM3fP
+namespace DeviceJoinedStatuses
 {
     public enum DeviceJoinedStatus { }
 }
 
-namespace uh9yXFAnIKE4HiJepYM
+namespace PartnerKeyTypes
 {
     public enum PartnerKeyType { }
 }
 
-namespace xpphRZFddlLsvo2Wqv1
+namespace DeviceStatusInfoCodes
 {
     public enum DeviceStatusCode { }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace AsduEvents
 {
-    public class ScheduleEventArgs : EventArgs { public readonly global::AsduMessages.Appointment Payload; public ScheduleEventArgs(global::AsduMessages.Appointment payload) { Payload = payload; } }
+    public class AsduReceivedEventArgs : EventArgs { public readonly global::AsduMessages.Appointment Payload; public AsduReceivedEventArgs(global::AsduMessages.Appointment payload) { Payload = payload; } }
 }
 
 namespace AsduMessages
@@ -23,7 +23,7 @@ namespace AsduMessages
 
 namespace EphemeralDataEvents
 {
-    public class LedgerEventArgs : EventArgs { public readonly global::EphemeralDataMessages.EphemeralDataGeneratedCommand Payload; public LedgerEventArgs(global::EphemeralDataMessages.EphemeralDataGeneratedCommand payload) { Payload = payload; } }
+    public class EphemeralDataGeneratedReceivedEventArgs : EventArgs { public readonly global::EphemeralDataMessages.EphemeralDataGeneratedCommand Payload; public EphemeralDataGeneratedReceivedEventArgs(global::EphemeralDataMessages.EphemeralDataGeneratedCommand payload) { Payload = payload; } }
 }
 
 namespace EphemeralDataMessages
@@ -47,7 +47,7 @@ namespace EphemeralDataMessages
 
 namespace EphemeralDataResponseEvents
 {
-    public class MessageEventArgs : EventArgs { public readonly global::EphemeralDataResponseMessages.EphemeralDataResponseCommand Payload; public MessageEventArgs(global::EphemeralDataResponseMessages.EphemeralDataResponseCommand payload) { Payload = payload; } }
+    public class EphemeralDataResponseReceivedEventArgs : EventArgs { public readonly global::EphemeralDataResponseMessages.EphemeralDataResponseCommand Payload; public EphemeralDataResponseReceivedEventArgs(global::EphemeralDataResponseMessages.EphemeralDataResponseCommand payload) { Payload = payload; } }
 }
 
 namespace EphemeralDataResponseMessages
@@ -78,7 +78,7 @@ namespace IeeeAddressMessages2
 
 namespace InstallCodeEvents
 {
-    public class PaymentEventArgs : EventArgs { public readonly global::InstallCodeMessages.InstallCodeCommand Payload; public PaymentEventArgs(global::InstallCodeMessages.InstallCodeCommand payload) { Payload = payload; } }
+    public class InstallCodeReceivedEventArgs : EventArgs { public readonly global::InstallCodeMessages.InstallCodeCommand Payload; public InstallCodeReceivedEventArgs(global::InstallCodeMessages.InstallCodeCommand payload) { Payload = payload; } }
 }
 
 namespace InstallCodeMessages
@@ -91,14 +91,14 @@ namespace InstallCodeMessages
     }
 }
 
-namespace Journal
+namespace KeyEstablishmentCommandReceivedEvents
 {
-    public class JournalEventArgs : EventArgs { public readonly global::KeyEstablishmentMessages.JournalEntry Payload; public JournalEventArgs(global::KeyEstablishmentMessages.JournalEntry payload) { Payload = payload; } }
+    public class KeyEstablishmentCommandReceivedEventArgs : EventArgs { public readonly global::KeyEstablishmentMessages.JournalEntry Payload; public KeyEstablishmentCommandReceivedEventArgs(global::KeyEstablishmentMessages.JournalEntry payload) { Payload = payload; } }
 }
 
 namespace KeyConfirmEvents
 {
-    public class OrderEventArgs : EventArgs { public readonly global::KeyConfirmMessages.KeyConfirmCommand Payload; public OrderEventArgs(global::KeyConfirmMessages.KeyConfirmCommand payload) { Payload = payload; } }
+    public class KeyEstablishmentConfirmReceivedEventArgs : EventArgs { public readonly global::KeyConfirmMessages.KeyConfirmCommand Payload; public KeyEstablishmentConfirmReceivedEventArgs(global::KeyConfirmMessages.KeyConfirmCommand payload) { Payload = payload; } }
 }
 
 namespace KeyConfirmMessages
@@ -142,9 +142,9 @@ namespace Notify
     public class NotifyEventArgs : EventArgs { public readonly global::SecureAuthCodeMessages.Notification Payload; public NotifyEventArgs(global::SecureAuthCodeMessages.Notification payload) { Payload = payload; } }
 }
 
-namespace Reports5
+namespace TimeUpdateReceivedEvents
 {
-    public class ReportEventArgs : EventArgs { public readonly global::TimeUpdateMessages.Report2 Payload; public ReportEventArgs(global::TimeUpdateMessages.Report2 payload) { Payload = payload; } }
+    public class TimeUpdateReceivedEventArgs : EventArgs { public readonly global::TimeUpdateMessages.Report2 Payload; public TimeUpdateReceivedEventArgs(global::TimeUpdateMessages.Report2 payload) { Payload = payload; } }
 }
 
 namespace SecureAuthCodeMessages

@@ -1,9 +1,9 @@
 // Payload, event-args and enum types ZtcEventBridge.KeyTransport uses, with the members it reads and writes.
 using System;
 
-namespace App.Buffers
+namespace ChildAddressReceivedEvents
 {
-    public class BufferEventArgs : EventArgs { public readonly global::XHNZ2xO9AwnGD8ZJlnb.BufferChunk Payload; public BufferEventArgs(global::XHNZ2xO9AwnGD8ZJlnb.BufferChunk payload) { Payload = payload; } }
+    public class ChildAddressReceivedEventArgs : EventArgs { public readonly global::ChildAddressMessages.BufferChunk Payload; public ChildAddressReceivedEventArgs(global::ChildAddressMessages.BufferChunk payload) { Payload = payload; } }
 }
 
 namespace App.Channels2
@@ -11,78 +11,78 @@ namespace App.Channels2
     public class ChannelEventArgs : EventArgs { public readonly global::App.Stores.BlockDataInfo Payload; public ChannelEventArgs(global::App.Stores.BlockDataInfo payload) { Payload = payload; } }
 }
 
-namespace App.Cursors
+namespace TableResponseReceivedEvents
 {
-    public class CursorEventArgs : EventArgs { public readonly global::R3MWYYyrZgjTX3grwL8.CursorPosition Payload; public CursorEventArgs(global::R3MWYYyrZgjTX3grwL8.CursorPosition payload) { Payload = payload; } }
+    public class TableResponseReceivedEventArgs : EventArgs { public readonly global::TableResponseMessages.CursorPosition Payload; public TableResponseReceivedEventArgs(global::TableResponseMessages.CursorPosition payload) { Payload = payload; } }
 }
 
 namespace App.Entries
 {
-    public class EntryEventArgs : EventArgs { public readonly global::H21H7jy3HfD8ntVAUTa.EntryDetails Payload; public EntryEventArgs(global::H21H7jy3HfD8ntVAUTa.EntryDetails payload) { Payload = payload; } }
+    public class EntryEventArgs : EventArgs { public readonly global::StatusCodeRequestMessages.EntryDetails Payload; public EntryEventArgs(global::StatusCodeRequestMessages.EntryDetails payload) { Payload = payload; } }
 }
 
 namespace App.Gauges
 {
-    public class GaugeEventArgs : EventArgs { public readonly global::ZpajxLOk8DUT0P9pFrT.GaugeReading Payload; public GaugeEventArgs(global::ZpajxLOk8DUT0P9pFrT.GaugeReading payload) { Payload = payload; } }
+    public class GaugeEventArgs : EventArgs { public readonly global::TransportKeyMessages.GaugeReading Payload; public GaugeEventArgs(global::TransportKeyMessages.GaugeReading payload) { Payload = payload; } }
 }
 
 namespace App.Keys
 {
-    public class KeyEventArgs2 : EventArgs { public readonly global::c6BWi9OAMOTyRA9QSBJ.KeyBinding Payload; public KeyEventArgs2(global::c6BWi9OAMOTyRA9QSBJ.KeyBinding payload) { Payload = payload; } }
+    public class KeyEventArgs2 : EventArgs { public readonly global::KeyRequestReceivedMessages.KeyBinding Payload; public KeyEventArgs2(global::KeyRequestReceivedMessages.KeyBinding payload) { Payload = payload; } }
 }
 
-namespace App.Labels
+namespace KeyEstablishmentInitiatedEvents
 {
-    public class LabelEventArgs : EventArgs { public readonly global::byLdGkOSTgDwmoj5GQa.KeyEstablishmentInfo Payload; public LabelEventArgs(global::byLdGkOSTgDwmoj5GQa.KeyEstablishmentInfo payload) { Payload = payload; } }
+    public class KeyEstablishmentInitiatedEventArgs : EventArgs { public readonly global::KeyEstablishmentInitiatedMessages.KeyEstablishmentInfo Payload; public KeyEstablishmentInitiatedEventArgs(global::KeyEstablishmentInitiatedMessages.KeyEstablishmentInfo payload) { Payload = payload; } }
 }
 
-namespace App.Layers
+namespace KeySeqNumberReceivedEvents
 {
-    public class LayerEventArgs : EventArgs { public readonly global::VIROQOO03D8JoTRGSmY.KeySeqInfo Payload; public LayerEventArgs(global::VIROQOO03D8JoTRGSmY.KeySeqInfo payload) { Payload = payload; } }
+    public class KeySeqNumberReceivedEventArgs : EventArgs { public readonly global::KeySeqNumberMessages.KeySeqInfo Payload; public KeySeqNumberReceivedEventArgs(global::KeySeqNumberMessages.KeySeqInfo payload) { Payload = payload; } }
 }
 
-namespace App.Nodes
+namespace AddressConfirmReceivedEvents
 {
-    public class NodeEventArgs : EventArgs { public readonly global::fi.AddressConfirmInfo Payload; public NodeEventArgs(global::fi.AddressConfirmInfo payload) { Payload = payload; } }
+    public class AddressConfirmReceivedEventArgs : EventArgs { public readonly global::AddressConfirmMessages.AddressConfirmInfo Payload; public AddressConfirmReceivedEventArgs(global::AddressConfirmMessages.AddressConfirmInfo payload) { Payload = payload; } }
 }
 
-namespace App.Queues
+namespace DeviceAnnounceReceivedEvents
 {
-    public class QueueEventArgs : EventArgs { public readonly global::EfCVYfOJHUkH776wKPL.DeviceAnnounceInfo Payload; public QueueEventArgs(global::EfCVYfOJHUkH776wKPL.DeviceAnnounceInfo payload) { Payload = payload; } }
+    public class DeviceAnnounceReceivedEventArgs : EventArgs { public readonly global::DeviceAnnounceInfoMessages.DeviceAnnounceInfo Payload; public DeviceAnnounceReceivedEventArgs(global::DeviceAnnounceInfoMessages.DeviceAnnounceInfo payload) { Payload = payload; } }
 }
 
-namespace App.Resources2
+namespace AddressStatusReceivedEvents
 {
-    public class ResourceEventArgs : EventArgs { public readonly global::wAXIlFyzECK4NQg0b08.AddressStatusInfo Payload; public ResourceEventArgs(global::wAXIlFyzECK4NQg0b08.AddressStatusInfo payload) { Payload = payload; } }
+    public class AddressStatusReceivedEventArgs : EventArgs { public readonly global::AddressStatusMessages.AddressStatusInfo Payload; public AddressStatusReceivedEventArgs(global::AddressStatusMessages.AddressStatusInfo payload) { Payload = payload; } }
 }
 
-namespace App.Tickets
+namespace ApsDataIndicatedEvents
 {
-    public class TicketEventArgs : EventArgs { public readonly global::dz.ApsDataIndicationInfo Payload; public TicketEventArgs(global::dz.ApsDataIndicationInfo payload) { Payload = payload; } }
+    public class ApsDataIndicatedEventArgs : EventArgs { public readonly global::ApsDataIndicationMessages.ApsDataIndicationInfo Payload; public ApsDataIndicatedEventArgs(global::ApsDataIndicationMessages.ApsDataIndicationInfo payload) { Payload = payload; } }
 }
 
-namespace AxueWntJtqeSj8aPmhd
+namespace AddressStatusCodes
 {
     public enum AddressStatusCode { }
 }
 
-namespace EfCVYfOJHUkH776wKPL
+namespace DeviceAnnounceInfoMessages
 {
     public class DeviceAnnounceInfo
     {
         public ulong SrcAddress;
         public ulong DeviceAddress;
         public ushort DeviceShortAddress;
-        public global::hx.DeviceAnnounceStatus Status;
+        public global::DeviceAnnounceStatuses.DeviceAnnounceStatus Status;
     }
 }
 
-namespace H21H7jy3HfD8ntVAUTa
+namespace StatusCodeRequestMessages
 {
-    public class EntryDetails { public global::ft.StatusCode Status; }
+    public class EntryDetails { public global::StatusRequestCodes.StatusCode Status; }
 }
 
-namespace NrAauNOHHjX2hpltFot
+namespace ImageBlockMessages
 {
     public class BlockDataInfo
     {
@@ -93,12 +93,12 @@ namespace NrAauNOHHjX2hpltFot
     }
 }
 
-namespace R3MWYYyrZgjTX3grwL8
+namespace TableResponseMessages
 {
     public class CursorPosition
     {
-        public global::gq.TableStatus Status;
-        public global::o9ZiT8taPHySni5icDu.TableId IId;
+        public global::TableResponseStatuses.TableStatus Status;
+        public global::TableIds.TableId IId;
         public byte Index;
         public byte Entries;
         public byte EntrySize;
@@ -107,7 +107,7 @@ namespace R3MWYYyrZgjTX3grwL8
     }
 }
 
-namespace VIROQOO03D8JoTRGSmY
+namespace KeySeqNumberMessages
 {
     public class KeySeqInfo
     {
@@ -116,7 +116,7 @@ namespace VIROQOO03D8JoTRGSmY
     }
 }
 
-namespace XHNZ2xO9AwnGD8ZJlnb
+namespace ChildAddressMessages
 {
     public class BufferChunk
     {
@@ -125,12 +125,12 @@ namespace XHNZ2xO9AwnGD8ZJlnb
     }
 }
 
-namespace ZpajxLOk8DUT0P9pFrT
+namespace TransportKeyMessages
 {
     public class GaugeReading
     {
         public ulong SrcAddress;
-        public global::odbtqqtHNhOjEY0GC3n.TransportKeyType KeyType;
+        public global::KeyTransportKeyTypes.TransportKeyType KeyType;
         public KeyDataPart KeyData = new KeyDataPart();
         public class KeyDataPart
         {
@@ -161,84 +161,84 @@ namespace ZpajxLOk8DUT0P9pFrT
     }
 }
 
-namespace byLdGkOSTgDwmoj5GQa
+namespace KeyEstablishmentInitiatedMessages
 {
     public class KeyEstablishmentInfo
     {
         public ulong InitiatorAddress;
-        public global::cj.KeyEstablishmentMethod KeyEstablishmentMethod;
+        public global::KeyEstablishmentInitiatedMethods.KeyEstablishmentMethod KeyEstablishmentMethod;
     }
 }
 
-namespace c6BWi9OAMOTyRA9QSBJ
+namespace KeyRequestReceivedMessages
 {
     public class KeyBinding
     {
         public ulong SrcAddress;
-        public global::lk1D36tkwvF05phQTh2.KeyType KeyType;
+        public global::RequestedKeyTypes.KeyType KeyType;
         public ulong PartnerAddress;
     }
 }
 
-namespace cj
+namespace KeyEstablishmentInitiatedMethods
 {
     public enum KeyEstablishmentMethod { }
 }
 
-namespace fi
+namespace AddressConfirmMessages
 {
     public class AddressConfirmInfo
     {
         public ulong Address;
-        public global::qkqywDt9l5qETEMMHmQ.AddressConfirmCode Status;
+        public global::AddressConfirmCodes.AddressConfirmCode Status;
     }
 }
 
-namespace ft
+namespace StatusRequestCodes
 {
     public enum StatusCode { }
 }
 
-namespace gD3ZKK93jOMGgAdy6qV
+namespace ApsDataIndicationStatuses
 {
     public enum ApsStatus { }
 }
 
-namespace gq
+namespace TableResponseStatuses
 {
     public enum TableStatus { }
 }
 
-namespace hx
+namespace DeviceAnnounceStatuses
 {
     public enum DeviceAnnounceStatus { }
 }
 
-namespace lk1D36tkwvF05phQTh2
+namespace RequestedKeyTypes
 {
     public enum KeyType { }
 }
 
-namespace o9ZiT8taPHySni5icDu
+namespace TableIds
 {
     public enum TableId { }
 }
 
-namespace odbtqqtHNhOjEY0GC3n
+namespace KeyTransportKeyTypes
 {
     public enum TransportKeyType { }
 }
 
-namespace qkqywDt9l5qETEMMHmQ
+namespace AddressConfirmCodes
 {
     public enum AddressConfirmCode { }
 }
 
-namespace wAXIlFyzECK4NQg0b08
+namespace AddressStatusMessages
 {
     public class AddressStatusInfo
     {
         public ulong Address;
-        public global::AxueWntJtqeSj8aPmhd.AddressStatusCode Status;
+        public global::AddressStatusCodes.AddressStatusCode Status;
     }
 }

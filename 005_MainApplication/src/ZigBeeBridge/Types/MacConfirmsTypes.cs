@@ -11,14 +11,14 @@ namespace App.Channels
     public class ChannelEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.ChannelValue Payload; public ChannelEventArgs(global::Galmevan.ZigBee.Remote.ChannelValue payload) { Payload = payload; } }
 }
 
-namespace App.Contexts
+namespace StatusIndicatedEvents
 {
-    public class ContextEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.ContextValue Payload; public ContextEventArgs(global::Galmevan.ZigBee.Remote.ContextValue payload) { Payload = payload; } }
+    public class StatusIndicatedEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.ContextValue Payload; public StatusIndicatedEventArgs(global::Galmevan.ZigBee.Remote.ContextValue payload) { Payload = payload; } }
 }
 
-namespace App.Errors
+namespace ScanConfirmedEvents
 {
-    public class ErrorEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.ErrorValue Payload; public ErrorEventArgs(global::Galmevan.ZigBee.Remote.ErrorValue payload) { Payload = payload; } }
+    public class ScanConfirmedEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.ErrorValue Payload; public ScanConfirmedEventArgs(global::Galmevan.ZigBee.Remote.ErrorValue payload) { Payload = payload; } }
 }
 
 namespace App.Frames3
@@ -26,39 +26,39 @@ namespace App.Frames3
     public class FrameEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.FrameValue Payload; public FrameEventArgs(global::Galmevan.ZigBee.Remote.FrameValue payload) { Payload = payload; } }
 }
 
-namespace App.Messages2
+namespace AddressingInfoReceivedEvents
 {
-    public class MessageEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.AddressingInfo Payload; public MessageEventArgs(global::Galmevan.ZigBee.Remote.AddressingInfo payload) { Payload = payload; } }
+    public class AddressingInfoReceivedEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.AddressingInfo Payload; public AddressingInfoReceivedEventArgs(global::Galmevan.ZigBee.Remote.AddressingInfo payload) { Payload = payload; } }
 }
 
-namespace App.Modules
+namespace SourceAddressingReceivedEvents
 {
-    public class ModuleEventArgs : EventArgs { public readonly global::AjoM0hbyC4g2bOueNmM.ModuleValue Payload; public ModuleEventArgs(global::AjoM0hbyC4g2bOueNmM.ModuleValue payload) { Payload = payload; } }
+    public class SourceAddressingReceivedEventArgs : EventArgs { public readonly global::SourceAddressInfoMessages.ModuleValue Payload; public SourceAddressingReceivedEventArgs(global::SourceAddressInfoMessages.ModuleValue payload) { Payload = payload; } }
 }
 
-namespace App.Profiles
+namespace PibAttributeReceivedEvents
 {
-    public class ProfileEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.PibAttribute Payload; public ProfileEventArgs(global::Galmevan.ZigBee.Remote.PibAttribute payload) { Payload = payload; } }
+    public class PibAttributeReceivedEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.PibAttribute Payload; public PibAttributeReceivedEventArgs(global::Galmevan.ZigBee.Remote.PibAttribute payload) { Payload = payload; } }
 }
 
-namespace App.Queues2
+namespace ErrorReceivedEvents
 {
-    public class QueueEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.ErrorReport Payload; public QueueEventArgs(global::Galmevan.ZigBee.Remote.ErrorReport payload) { Payload = payload; } }
+    public class ErrorReceivedEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.ErrorReport Payload; public ErrorReceivedEventArgs(global::Galmevan.ZigBee.Remote.ErrorReport payload) { Payload = payload; } }
 }
 
-namespace App.Signals
+namespace PurgeConfirmedEvents
 {
-    public class SignalEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.PurgeConfirm Payload; public SignalEventArgs(global::Galmevan.ZigBee.Remote.PurgeConfirm payload) { Payload = payload; } }
+    public class PurgeConfirmedEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.PurgeConfirm Payload; public PurgeConfirmedEventArgs(global::Galmevan.ZigBee.Remote.PurgeConfirm payload) { Payload = payload; } }
 }
 
-namespace App.Tasks
+namespace DataReceivedEvents
 {
-    public class TaskEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.LinkQualityData Payload; public TaskEventArgs(global::Galmevan.ZigBee.Remote.LinkQualityData payload) { Payload = payload; } }
+    public class DataReceivedEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.LinkQualityData Payload; public DataReceivedEventArgs(global::Galmevan.ZigBee.Remote.LinkQualityData payload) { Payload = payload; } }
 }
 
-namespace App.Tokens
+namespace LossReasonReceivedEvents
 {
-    public class TokenEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.LossReason Payload; public TokenEventArgs(global::Galmevan.ZigBee.Remote.LossReason payload) { Payload = payload; } }
+    public class LossReasonReceivedEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.LossReason Payload; public LossReasonReceivedEventArgs(global::Galmevan.ZigBee.Remote.LossReason payload) { Payload = payload; } }
 }
 
 namespace Galmevan.ZigBee.Remote

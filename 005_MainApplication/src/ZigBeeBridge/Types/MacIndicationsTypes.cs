@@ -1,47 +1,47 @@
 // Payload, event-args and enum types ZtcEventBridge.MacIndications uses, with the members it reads and writes.
 using System;
 
-namespace App.Configuration
+namespace GtsIndicationEvents
 {
-    public class ConfigEventArgs : EventArgs { public readonly global::TWJpCfbkdRGL4eljxdO.ConfigValue Payload; public ConfigEventArgs(global::TWJpCfbkdRGL4eljxdO.ConfigValue payload) { Payload = payload; } }
+    public class GtsIndicationEventArgs : EventArgs { public readonly global::GtsIndicationMessages.ConfigValue Payload; public GtsIndicationEventArgs(global::GtsIndicationMessages.ConfigValue payload) { Payload = payload; } }
 }
 
-namespace App.Responses
+namespace PollConfirmEvents
 {
-    public class ResponseEventArgs : EventArgs { public readonly global::SToL9pb8LblCfUH1TmA.PollConfirmArgs Payload; public ResponseEventArgs(global::SToL9pb8LblCfUH1TmA.PollConfirmArgs payload) { Payload = payload; } }
+    public class PollConfirmEventArgs : EventArgs { public readonly global::PollConfirmMessages.PollConfirmArgs Payload; public PollConfirmEventArgs(global::PollConfirmMessages.PollConfirmArgs payload) { Payload = payload; } }
 }
 
-namespace App.Results
+namespace PibAttributeConfirmEvents
 {
-    public class ResultEventArgs : EventArgs { public readonly global::WgXfG4b0o8MU3vr5InW.PibAttributeArgs Payload; public ResultEventArgs(global::WgXfG4b0o8MU3vr5InW.PibAttributeArgs payload) { Payload = payload; } }
+    public class PibAttributeConfirmEventArgs : EventArgs { public readonly global::PibAttributeConfirmMessages.PibAttributeArgs Payload; public PibAttributeConfirmEventArgs(global::PibAttributeConfirmMessages.PibAttributeArgs payload) { Payload = payload; } }
 }
 
-namespace App.Sessions
+namespace GtsConfirmEvents
 {
-    public class SessionEventArgs : EventArgs { public readonly global::yTkmbEbHcPBqumF3qii.GtsConfirmArgs Payload; public SessionEventArgs(global::yTkmbEbHcPBqumF3qii.GtsConfirmArgs payload) { Payload = payload; } }
+    public class GtsConfirmEventArgs : EventArgs { public readonly global::GtsConfirmMessages.GtsConfirmArgs Payload; public GtsConfirmEventArgs(global::GtsConfirmMessages.GtsConfirmArgs payload) { Payload = payload; } }
 }
 
-namespace App.Statuses
+namespace RxEnableConfirmEvents
 {
-    public class StatusEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.RxEnableArgs Payload; public StatusEventArgs(global::Galmevan.ZigBee.Remote.RxEnableArgs payload) { Payload = payload; } }
+    public class RxEnableConfirmEventArgs : EventArgs { public readonly global::Galmevan.ZigBee.Remote.RxEnableArgs Payload; public RxEnableConfirmEventArgs(global::Galmevan.ZigBee.Remote.RxEnableArgs payload) { Payload = payload; } }
 }
 
-namespace BWTQgOJnssyhACPg98G
+namespace ConfirmStatuses
 {
     public enum ConfirmStatus { }
 }
 
-namespace Bundles
+namespace SyncLossIndicationEvents
 {
-    public class BundleEventArgs : EventArgs { public readonly global::RbPfGMb9gkl6tBJyDlv.SyncLossArgs Payload; public BundleEventArgs(global::RbPfGMb9gkl6tBJyDlv.SyncLossArgs payload) { Payload = payload; } }
+    public class SyncLossIndicationEventArgs : EventArgs { public readonly global::SyncLossIndicationMessages.SyncLossArgs Payload; public SyncLossIndicationEventArgs(global::SyncLossIndicationMessages.SyncLossArgs payload) { Payload = payload; } }
 }
 
-namespace EFITVPJEtSyLBoCjawO
+namespace PibStatuses
 {
     public enum PibStatus { }
 }
 
-namespace JPfl5ab55XupyXrdyGC
+namespace OrphanIndicationMessages
 {
     public class OrphanArgs
     {
@@ -53,40 +53,40 @@ namespace JPfl5ab55XupyXrdyGC
 
 namespace Messages2
 {
-    public class MessageEventArgs : EventArgs { public readonly global::gE60rMMzPMZFK5enYNH.ValueArgs Payload; public MessageEventArgs(global::gE60rMMzPMZFK5enYNH.ValueArgs payload) { Payload = payload; } }
+    public class MessageEventArgs : EventArgs { public readonly global::ValueMessages.ValueArgs Payload; public MessageEventArgs(global::ValueMessages.ValueArgs payload) { Payload = payload; } }
 }
 
-namespace NaGu3dbhIUUus7Kmj2p
+namespace RxEnableConfirmMessages
 {
     public class RxEnableArgs { public byte Status; }
 }
 
-namespace RbPfGMb9gkl6tBJyDlv
+namespace SyncLossIndicationMessages
 {
-    public class SyncLossArgs { public global::hfO4p7JP9yjW7Wcoykn.SyncLossReason Status; }
+    public class SyncLossArgs { public global::SyncLossReasons.SyncLossReason Status; }
 }
 
-namespace Receipts
+namespace BeaconNotifyIndicationEvents
 {
-    public class ReceiptEventArgs : EventArgs { public readonly global::iz.BeaconNotifyArgs Payload; public ReceiptEventArgs(global::iz.BeaconNotifyArgs payload) { Payload = payload; } }
+    public class BeaconNotifyIndicationEventArgs : EventArgs { public readonly global::BeaconNotifyIndicationMessages.BeaconNotifyArgs Payload; public BeaconNotifyIndicationEventArgs(global::BeaconNotifyIndicationMessages.BeaconNotifyArgs payload) { Payload = payload; } }
 }
 
-namespace Rewards
+namespace AssociateConfirmEvents
 {
-    public class RewardEventArgs : EventArgs { public readonly global::w8PiLkbSIeUjL54ytfr.AssociateConfirmArgs Payload; public RewardEventArgs(global::w8PiLkbSIeUjL54ytfr.AssociateConfirmArgs payload) { Payload = payload; } }
+    public class AssociateConfirmEventArgs : EventArgs { public readonly global::AssociateConfirmMessages.AssociateConfirmArgs Payload; public AssociateConfirmEventArgs(global::AssociateConfirmMessages.AssociateConfirmArgs payload) { Payload = payload; } }
 }
 
-namespace SToL9pb8LblCfUH1TmA
+namespace PollConfirmMessages
 {
-    public class PollConfirmArgs { public global::df.PollStatus Status; }
+    public class PollConfirmArgs { public global::PollStatuses.PollStatus Status; }
 }
 
 namespace Shifts
 {
-    public class ShiftEventArgs : EventArgs { public readonly global::gfB2CSbJ2eJV33Lhr9M.DisassociateArgs Payload; public ShiftEventArgs(global::gfB2CSbJ2eJV33Lhr9M.DisassociateArgs payload) { Payload = payload; } }
+    public class ShiftEventArgs : EventArgs { public readonly global::DisassociateIndicationMessages.DisassociateArgs Payload; public ShiftEventArgs(global::DisassociateIndicationMessages.DisassociateArgs payload) { Payload = payload; } }
 }
 
-namespace TWJpCfbkdRGL4eljxdO
+namespace GtsIndicationMessages
 {
     public class ConfigValue
     {
@@ -97,54 +97,54 @@ namespace TWJpCfbkdRGL4eljxdO
     }
 }
 
-namespace Tariffs
+namespace AssociateIndicationEvents
 {
-    public class TariffEventArgs : EventArgs { public readonly global::u4ISDGbas2cT7RHJ5ak.AssociateArgs Payload; public TariffEventArgs(global::u4ISDGbas2cT7RHJ5ak.AssociateArgs payload) { Payload = payload; } }
+    public class AssociateIndicationEventArgs : EventArgs { public readonly global::AssociateIndicationMessages.AssociateArgs Payload; public AssociateIndicationEventArgs(global::AssociateIndicationMessages.AssociateArgs payload) { Payload = payload; } }
 }
 
-namespace WgXfG4b0o8MU3vr5InW
+namespace PibAttributeConfirmMessages
 {
     public class PibAttributeArgs
     {
-        public global::EFITVPJEtSyLBoCjawO.PibStatus Status;
-        public global::v1FQBNJc6HBUKcINX8L.PibAttributeId PIBAttribute;
+        public global::PibStatuses.PibStatus Status;
+        public global::PibAttributeIds.PibAttributeId PIBAttribute;
         public ushort DataLength;
         public byte[] PIBAttributeValue;
     }
 }
 
-namespace Zkqq8uRFnh9fIembP9T
+namespace OrphanIndicationEvents
 {
-    public class RequestEventArgs : EventArgs { public readonly global::JPfl5ab55XupyXrdyGC.OrphanArgs Payload; public RequestEventArgs(global::JPfl5ab55XupyXrdyGC.OrphanArgs payload) { Payload = payload; } }
+    public class OrphanIndicationEventArgs : EventArgs { public readonly global::OrphanIndicationMessages.OrphanArgs Payload; public OrphanIndicationEventArgs(global::OrphanIndicationMessages.OrphanArgs payload) { Payload = payload; } }
 }
 
-namespace df
+namespace PollStatuses
 {
     public enum PollStatus { }
 }
 
-namespace gE60rMMzPMZFK5enYNH
+namespace ValueMessages
 {
     public class ValueArgs { public ushort Value; }
 }
 
-namespace gfB2CSbJ2eJV33Lhr9M
+namespace DisassociateIndicationMessages
 {
     public class DisassociateArgs
     {
         public ulong DeviceAddress;
         public byte SecurityUse;
         public byte ACLEntry;
-        public global::uyUImfJuxpdKyyRJoJ0.DisassociateReason DisassociateReason;
+        public global::DisassociateReasons.DisassociateReason DisassociateReason;
     }
 }
 
-namespace hfO4p7JP9yjW7Wcoykn
+namespace SyncLossReasons
 {
     public enum SyncLossReason { }
 }
 
-namespace iz
+namespace BeaconNotifyIndicationMessages
 {
     public class BeaconNotifyArgs
     {
@@ -159,7 +159,7 @@ namespace iz
         {
             public ulong CoordAddress;
             public ushort CoordPANId;
-            public global::yaJcw6JNySi9AuyCLu2.AddressMode CoordAddrMode;
+            public global::BeaconAddressModes.AddressMode CoordAddrMode;
             public byte LogicalChannel;
             public byte SecurityUse;
             public byte ACLEntry;
@@ -172,12 +172,12 @@ namespace iz
     }
 }
 
-namespace tEgOqHJIWiJGLHyMu6K
+namespace GtsStatuses
 {
     public enum GtsStatus { }
 }
 
-namespace u4ISDGbas2cT7RHJ5ak
+namespace AssociateIndicationMessages
 {
     public class AssociateArgs
     {
@@ -188,35 +188,35 @@ namespace u4ISDGbas2cT7RHJ5ak
     }
 }
 
-namespace uyUImfJuxpdKyyRJoJ0
+namespace DisassociateReasons
 {
     public enum DisassociateReason { }
 }
 
-namespace v1FQBNJc6HBUKcINX8L
+namespace PibAttributeIds
 {
     public enum PibAttributeId { }
 }
 
-namespace w8PiLkbSIeUjL54ytfr
+namespace AssociateConfirmMessages
 {
     public class AssociateConfirmArgs
     {
         public ushort AssocShortAddress;
-        public global::BWTQgOJnssyhACPg98G.ConfirmStatus Status;
+        public global::ConfirmStatuses.ConfirmStatus Status;
     }
 }
 
-namespace yTkmbEbHcPBqumF3qii
+namespace GtsConfirmMessages
 {
     public class GtsConfirmArgs
     {
-        public global::tEgOqHJIWiJGLHyMu6K.GtsStatus Status;
+        public global::GtsStatuses.GtsStatus Status;
         public byte GTSCharacteristics;
     }
 }
 
-namespace yaJcw6JNySi9AuyCLu2
+namespace BeaconAddressModes
 {
     public enum AddressMode { }
 }

@@ -11,9 +11,9 @@ namespace Deliveries
     public class DeliveriesEventArgs : EventArgs { public readonly global::ZigBeeBridge.MacDataRequestArgs Payload; public DeliveriesEventArgs(global::ZigBeeBridge.MacDataRequestArgs payload) { Payload = payload; } }
 }
 
-namespace Options2
+namespace SetDefaultPibConfirmedEvents
 {
-    public class OptionArgs : EventArgs { public readonly global::ZigBeeBridge.OptionSet Payload; public OptionArgs(global::ZigBeeBridge.OptionSet payload) { Payload = payload; } }
+    public class SetDefaultPibConfirmedEventArgs : EventArgs { public readonly global::ZigBeeBridge.OptionSet Payload; public SetDefaultPibConfirmedEventArgs(global::ZigBeeBridge.OptionSet payload) { Payload = payload; } }
 }
 
 namespace Profiles
@@ -21,9 +21,9 @@ namespace Profiles
     public class ProfileArgs : EventArgs { public readonly global::ZigBeeBridge.ProfileData Payload; public ProfileArgs(global::ZigBeeBridge.ProfileData payload) { Payload = payload; } }
 }
 
-namespace Quotes
+namespace AssociateIndicatedEvents
 {
-    public class QuotesEventArgs : EventArgs { public readonly global::ZigBeeBridge.AssociateArgs Payload; public QuotesEventArgs(global::ZigBeeBridge.AssociateArgs payload) { Payload = payload; } }
+    public class AssociateIndicatedEventArgs : EventArgs { public readonly global::ZigBeeBridge.AssociateArgs Payload; public AssociateIndicatedEventArgs(global::ZigBeeBridge.AssociateArgs payload) { Payload = payload; } }
 }
 
 namespace Results
@@ -36,19 +36,19 @@ namespace Returns
     public class ReturnsEventArgs : EventArgs { public readonly global::ZigBeeBridge.PurgeArgs Payload; public ReturnsEventArgs(global::ZigBeeBridge.PurgeArgs payload) { Payload = payload; } }
 }
 
-namespace Sessions2
+namespace StartConfirmedEvents
 {
-    public class SessionArgs : EventArgs { public readonly global::ZigBeeBridge.SessionToken Payload; public SessionArgs(global::ZigBeeBridge.SessionToken payload) { Payload = payload; } }
+    public class StartConfirmedEventArgs : EventArgs { public readonly global::ZigBeeBridge.SessionToken Payload; public StartConfirmedEventArgs(global::ZigBeeBridge.SessionToken payload) { Payload = payload; } }
 }
 
-namespace Sourcing
+namespace DisassociateIndicatedEvents
 {
-    public class SourceArgs : EventArgs { public readonly global::ZigBeeBridge.SourceDescriptor Payload; public SourceArgs(global::ZigBeeBridge.SourceDescriptor payload) { Payload = payload; } }
+    public class DisassociateIndicatedEventArgs : EventArgs { public readonly global::ZigBeeBridge.SourceDescriptor Payload; public DisassociateIndicatedEventArgs(global::ZigBeeBridge.SourceDescriptor payload) { Payload = payload; } }
 }
 
-namespace Targeting
+namespace CommStatusIndicatedEvents
 {
-    public class TargetArgs : EventArgs { public readonly global::ZigBeeBridge.TargetDescriptor Payload; public TargetArgs(global::ZigBeeBridge.TargetDescriptor payload) { Payload = payload; } }
+    public class CommStatusIndicatedEventArgs : EventArgs { public readonly global::ZigBeeBridge.TargetDescriptor Payload; public CommStatusIndicatedEventArgs(global::ZigBeeBridge.TargetDescriptor payload) { Payload = payload; } }
 }
 
 namespace Values

@@ -8,7 +8,7 @@ namespace Channels2
 
 namespace Events
 {
-    public class UserEventArgs : EventArgs { public readonly global::hl.ScanRequestData Payload; public UserEventArgs(global::hl.ScanRequestData payload) { Payload = payload; } }
+    public class UserEventArgs : EventArgs { public readonly global::ScanRequestMessages.ScanRequestData Payload; public UserEventArgs(global::ScanRequestMessages.ScanRequestData payload) { Payload = payload; } }
 }
 
 namespace Files
@@ -16,7 +16,7 @@ namespace Files
     public class FileEventArgs : EventArgs { public readonly global::ZigBeeBridge.FileData Payload; public FileEventArgs(global::ZigBeeBridge.FileData payload) { Payload = payload; } }
 }
 
-namespace Hx8fyic0HCihSV9wHxY
+namespace UserDescriptorMessages
 {
     public class StreamData
     {
@@ -27,17 +27,17 @@ namespace Hx8fyic0HCihSV9wHxY
     }
 }
 
-namespace JL60JOcaPR9fDRqgTqi
+namespace TrackStatusReceivedEvents
 {
-    public class NotificationEventArgs : EventArgs { public readonly global::XH5S93cHhdTrm9RuAah.EventData Payload; public NotificationEventArgs(global::XH5S93cHhdTrm9RuAah.EventData payload) { Payload = payload; } }
+    public class TrackStatusReceivedEventArgs : EventArgs { public readonly global::TrackStatusMessages.EventData Payload; public TrackStatusReceivedEventArgs(global::TrackStatusMessages.EventData payload) { Payload = payload; } }
 }
 
 namespace Messages
 {
-    public class MessageEventArgs : EventArgs { public readonly global::NPIrI7ckdTkopbEgk5f.MessageData Payload; public MessageEventArgs(global::NPIrI7ckdTkopbEgk5f.MessageData payload) { Payload = payload; } }
+    public class MessageEventArgs : EventArgs { public readonly global::NeighborListMessages.MessageData Payload; public MessageEventArgs(global::NeighborListMessages.MessageData payload) { Payload = payload; } }
 }
 
-namespace NPIrI7ckdTkopbEgk5f
+namespace NeighborListMessages
 {
     public class MessageData
     {
@@ -51,29 +51,29 @@ namespace Packets
     public class PacketEventArgs : EventArgs { public readonly global::ZigBeeBridge.PacketData Payload; public PacketEventArgs(global::ZigBeeBridge.PacketData payload) { Payload = payload; } }
 }
 
-namespace Profiles3
+namespace JoinResponseReceivedEvents
 {
-    public class ProfileEventArgs : EventArgs { public readonly global::Users.JoinRequestData Payload; public ProfileEventArgs(global::Users.JoinRequestData payload) { Payload = payload; } }
+    public class JoinResponseReceivedEventArgs : EventArgs { public readonly global::Users.JoinRequestData Payload; public JoinResponseReceivedEventArgs(global::Users.JoinRequestData payload) { Payload = payload; } }
 }
 
-namespace Queries
+namespace NetworkUpdateReceivedEvents
 {
-    public class QueryEventArgs : EventArgs { public readonly global::u3lVuWcJxGhgtedkrEM.NetworkUpdateRequestData Payload; public QueryEventArgs(global::u3lVuWcJxGhgtedkrEM.NetworkUpdateRequestData payload) { Payload = payload; } }
+    public class NetworkUpdateReceivedEventArgs : EventArgs { public readonly global::NetworkUpdateRequestMessages.NetworkUpdateRequestData Payload; public NetworkUpdateReceivedEventArgs(global::NetworkUpdateRequestMessages.NetworkUpdateRequestData payload) { Payload = payload; } }
 }
 
 namespace Records
 {
-    public class RecordEventArgs : EventArgs { public readonly global::WvHletcSmA2obDnBdwS.DeviceAddressRequestData Payload; public RecordEventArgs(global::WvHletcSmA2obDnBdwS.DeviceAddressRequestData payload) { Payload = payload; } }
+    public class RecordEventArgs : EventArgs { public readonly global::DeviceAddressRequestMessages.DeviceAddressRequestData Payload; public RecordEventArgs(global::DeviceAddressRequestMessages.DeviceAddressRequestData payload) { Payload = payload; } }
 }
 
-namespace Results2
+namespace EnergyScanReceivedEvents
 {
-    public class ResultEventArgs : EventArgs { public readonly global::We207ic9B95miw6UKCU.EnergyScanResultData Payload; public ResultEventArgs(global::We207ic9B95miw6UKCU.EnergyScanResultData payload) { Payload = payload; } }
+    public class EnergyScanReceivedEventArgs : EventArgs { public readonly global::EnergyScanMessages.EnergyScanResultData Payload; public EnergyScanReceivedEventArgs(global::EnergyScanMessages.EnergyScanResultData payload) { Payload = payload; } }
 }
 
-namespace Streams
+namespace UserDescriptorReceivedEvents
 {
-    public class StreamEventArgs : EventArgs { public readonly global::Hx8fyic0HCihSV9wHxY.StreamData Payload; public StreamEventArgs(global::Hx8fyic0HCihSV9wHxY.StreamData payload) { Payload = payload; } }
+    public class UserDescriptorReceivedEventArgs : EventArgs { public readonly global::UserDescriptorMessages.StreamData Payload; public UserDescriptorReceivedEventArgs(global::UserDescriptorMessages.StreamData payload) { Payload = payload; } }
 }
 
 namespace Users
@@ -86,12 +86,12 @@ namespace Users
     }
 }
 
-namespace We207ic9B95miw6UKCU
+namespace EnergyScanMessages
 {
     public class EnergyScanResultData
     {
         public ushort DestAddress;
-        public global::jM7JxVc5gJmOnKqaqPm.ScanStatus Status;
+        public global::EnergyScanStatuses.ScanStatus Status;
         public uint ScannedChannels;
         public ushort TotalTransmissions;
         public ushort TransmissionFailures;
@@ -100,7 +100,7 @@ namespace We207ic9B95miw6UKCU
     }
 }
 
-namespace WvHletcSmA2obDnBdwS
+namespace DeviceAddressRequestMessages
 {
     public class DeviceAddressRequestData
     {
@@ -110,7 +110,7 @@ namespace WvHletcSmA2obDnBdwS
     }
 }
 
-namespace XH5S93cHhdTrm9RuAah
+namespace TrackStatusMessages
 {
     public class EventData
     {
@@ -172,7 +172,7 @@ namespace ZigBeeBridge
     }
 }
 
-namespace hl
+namespace ScanRequestMessages
 {
     public class ScanRequestData
     {
@@ -183,19 +183,19 @@ namespace hl
     }
 }
 
-namespace jM7JxVc5gJmOnKqaqPm
+namespace EnergyScanStatuses
 {
     public enum ScanStatus { }
 }
 
-namespace u3lVuWcJxGhgtedkrEM
+namespace NetworkUpdateRequestMessages
 {
     public class NetworkUpdateRequestData
     {
         public ushort DestAddress;
         public uint ScanChannels;
         public byte ScanDuration;
-        public global::yQQo2nSPqXm1uNOtS2M.AdditionalParameterType AddParameter;
+        public global::AdditionalParameterTypes.AdditionalParameterType AddParameter;
         public AddedParametersPart AddedParameters = new AddedParametersPart();
         public class AddedParametersPart
         {
@@ -211,7 +211,7 @@ namespace u3lVuWcJxGhgtedkrEM
     }
 }
 
-namespace yQQo2nSPqXm1uNOtS2M
+namespace AdditionalParameterTypes
 {
     public enum AdditionalParameterType { }
 }

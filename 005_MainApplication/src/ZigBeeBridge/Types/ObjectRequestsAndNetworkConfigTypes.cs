@@ -1,49 +1,49 @@
 // Payload, event-args and enum types ZtcEventBridge.ObjectRequestsAndNetworkConfig uses, with the members it reads and writes.
 using System;
 
-namespace App.Events.ItemAdded
+namespace DeviceStatusReceivedEvents
 {
-    public class ItemAddedEventArgs : EventArgs { public readonly global::ZigBeeBridge.AddedItemData Payload; public ItemAddedEventArgs(global::ZigBeeBridge.AddedItemData payload) { Payload = payload; } }
+    public class DeviceStatusReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.AddedItemData Payload; public DeviceStatusReceivedEventArgs(global::ZigBeeBridge.AddedItemData payload) { Payload = payload; } }
 }
 
-namespace App.Events.ItemRemoved
+namespace SeedReceivedEvents
 {
-    public class ItemRemovedEventArgs : EventArgs { public readonly global::ZigBeeBridge.IRemovedItem Payload; public ItemRemovedEventArgs(global::ZigBeeBridge.IRemovedItem payload) { Payload = payload; } }
+    public class SeedReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.IRemovedItem Payload; public SeedReceivedEventArgs(global::ZigBeeBridge.IRemovedItem payload) { Payload = payload; } }
 }
 
-namespace App.Events.ItemUpdated
+namespace ResultStatusReceivedEvents
 {
-    public class ItemUpdatedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ResultStatusData Payload; public ItemUpdatedEventArgs(global::ZigBeeBridge.ResultStatusData payload) { Payload = payload; } }
+    public class ResultStatusReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ResultStatusData Payload; public ResultStatusReceivedEventArgs(global::ZigBeeBridge.ResultStatusData payload) { Payload = payload; } }
 }
 
-namespace App.Events.SessionEnded
+namespace StatusUpdateReceivedEvents
 {
-    public class SessionEndedEventArgs : EventArgs { public readonly global::UbluTI7ksjcvHLxjP3D.ImageInfoData Payload; public SessionEndedEventArgs(global::UbluTI7ksjcvHLxjP3D.ImageInfoData payload) { Payload = payload; } }
+    public class StatusUpdateReceivedEventArgs : EventArgs { public readonly global::ImageInfoMessages.ImageInfoData Payload; public StatusUpdateReceivedEventArgs(global::ImageInfoMessages.ImageInfoData payload) { Payload = payload; } }
 }
 
-namespace App.Events.SessionStarted
+namespace ChannelStatusReceivedEvents
 {
-    public class SessionStartedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ChannelStatusData Payload; public SessionStartedEventArgs(global::ZigBeeBridge.ChannelStatusData payload) { Payload = payload; } }
+    public class ChannelStatusReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ChannelStatusData Payload; public ChannelStatusReceivedEventArgs(global::ZigBeeBridge.ChannelStatusData payload) { Payload = payload; } }
 }
 
-namespace Profile2
+namespace ScanReportReceivedEvents
 {
-    public class ProfileEventArgs : EventArgs { public readonly global::ZigBeeBridge.ScanReportData Payload; public ProfileEventArgs(global::ZigBeeBridge.ScanReportData payload) { Payload = payload; } }
+    public class ScanReportReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ScanReportData Payload; public ScanReportReceivedEventArgs(global::ZigBeeBridge.ScanReportData payload) { Payload = payload; } }
 }
 
-namespace Session2
+namespace DeviceAddressReceivedEvents
 {
-    public class SessionEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceAddressData Payload; public SessionEventArgs(global::ZigBeeBridge.DeviceAddressData payload) { Payload = payload; } }
+    public class DeviceAddressReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceAddressData Payload; public DeviceAddressReceivedEventArgs(global::ZigBeeBridge.DeviceAddressData payload) { Payload = payload; } }
 }
 
-namespace Telemetry
+namespace NetworkConfigurationRequestedEvents
 {
-    public class TelemetryEventArgs : EventArgs { public readonly global::ZigBeeBridge.Metric Payload; public TelemetryEventArgs(global::ZigBeeBridge.Metric payload) { Payload = payload; } }
+    public class NetworkConfigurationRequestedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Metric Payload; public NetworkConfigurationRequestedEventArgs(global::ZigBeeBridge.Metric payload) { Payload = payload; } }
 }
 
-namespace Timeline
+namespace NetworkStatusReceivedEvents
 {
-    public class TimelineEventArgs : EventArgs { public readonly global::ZigBeeBridge.NetworkStatusData Payload; public TimelineEventArgs(global::ZigBeeBridge.NetworkStatusData payload) { Payload = payload; } }
+    public class NetworkStatusReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.NetworkStatusData Payload; public NetworkStatusReceivedEventArgs(global::ZigBeeBridge.NetworkStatusData payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge
@@ -115,7 +115,7 @@ namespace ZigBeeBridge
     public class ReceivedMessage
     {
         public byte HqHa8GLHR;
-        public global::SMXX5r45AsJF6TEXYbA.UpgradeStatus Status;
+        public global::UpgradeStatuses.UpgradeStatus Status;
     }
     public enum ResultCode { }
     public class ResultStatusData { public ResultCode Status; }

@@ -1,24 +1,24 @@
 // Payload, event-args and enum types ZtcEventBridge.OtaUpgradeAndScenes uses, with the members it reads and writes.
 using System;
 
-namespace BulletinEvents
+namespace EnhancedViewSceneEvents
 {
-    public class BulletinEventArgs : EventArgs { public readonly global::ZigBeeBridge.BulletinData Payload; public BulletinEventArgs(global::ZigBeeBridge.BulletinData payload) { Payload = payload; } }
+    public class EnhancedViewSceneEventArgs : EventArgs { public readonly global::ZigBeeBridge.BulletinData Payload; public EnhancedViewSceneEventArgs(global::ZigBeeBridge.BulletinData payload) { Payload = payload; } }
 }
 
-namespace CatalogEvents
+namespace EnhancedAddSceneEvents
 {
-    public class CatalogEventArgs : EventArgs { public readonly global::ZigBeeBridge.CatalogData Payload; public CatalogEventArgs(global::ZigBeeBridge.CatalogData payload) { Payload = payload; } }
+    public class EnhancedAddSceneEventArgs : EventArgs { public readonly global::ZigBeeBridge.CatalogData Payload; public EnhancedAddSceneEventArgs(global::ZigBeeBridge.CatalogData payload) { Payload = payload; } }
 }
 
-namespace ContactEvents
+namespace UpgradeEndRequestEvents
 {
-    public class ContactEventArgs : EventArgs { public readonly global::ZigBeeBridge.ContactData Payload; public ContactEventArgs(global::ZigBeeBridge.ContactData payload) { Payload = payload; } }
+    public class UpgradeEndRequestEventArgs : EventArgs { public readonly global::ZigBeeBridge.ContactData Payload; public UpgradeEndRequestEventArgs(global::ZigBeeBridge.ContactData payload) { Payload = payload; } }
 }
 
-namespace DeviceEvents
+namespace ImageBlockRequestEvents
 {
-    public class DeviceEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceData Payload; public DeviceEventArgs(global::ZigBeeBridge.DeviceData payload) { Payload = payload; } }
+    public class ImageBlockRequestEventArgs : EventArgs { public readonly global::ZigBeeBridge.DeviceData Payload; public ImageBlockRequestEventArgs(global::ZigBeeBridge.DeviceData payload) { Payload = payload; } }
 }
 
 namespace Events.Slot01
@@ -26,29 +26,29 @@ namespace Events.Slot01
     public class PayloadEventArgs01 : EventArgs { public readonly global::ZigBeeBridge.PayloadModel01 Payload; public PayloadEventArgs01(global::ZigBeeBridge.PayloadModel01 payload) { Payload = payload; } }
 }
 
-namespace FeedbackEvents
+namespace QueryNextImageRequestEvents
 {
-    public class FeedbackEventArgs : EventArgs { public readonly global::ZigBeeBridge.FeedbackData Payload; public FeedbackEventArgs(global::ZigBeeBridge.FeedbackData payload) { Payload = payload; } }
+    public class QueryNextImageRequestEventArgs : EventArgs { public readonly global::ZigBeeBridge.FeedbackData Payload; public QueryNextImageRequestEventArgs(global::ZigBeeBridge.FeedbackData payload) { Payload = payload; } }
 }
 
-namespace InventoryEvents
+namespace ImageNotifyEvents
 {
-    public class InventoryEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageNotifyPayload Payload; public InventoryEventArgs(global::ZigBeeBridge.ImageNotifyPayload payload) { Payload = payload; } }
+    public class ImageNotifyEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageNotifyPayload Payload; public ImageNotifyEventArgs(global::ZigBeeBridge.ImageNotifyPayload payload) { Payload = payload; } }
 }
 
-namespace LedgerEvents
+namespace StoreSceneEvents
 {
-    public class LedgerEventArgs : EventArgs { public readonly global::ZigBeeBridge.LedgerData Payload; public LedgerEventArgs(global::ZigBeeBridge.LedgerData payload) { Payload = payload; } }
+    public class StoreSceneEventArgs : EventArgs { public readonly global::ZigBeeBridge.LedgerData Payload; public StoreSceneEventArgs(global::ZigBeeBridge.LedgerData payload) { Payload = payload; } }
 }
 
-namespace LocationEvents
+namespace ImageBlockResponseEvents
 {
-    public class LocationEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageBlockResponsePayload Payload; public LocationEventArgs(global::ZigBeeBridge.ImageBlockResponsePayload payload) { Payload = payload; } }
+    public class ImageBlockResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.ImageBlockResponsePayload Payload; public ImageBlockResponseEventArgs(global::ZigBeeBridge.ImageBlockResponsePayload payload) { Payload = payload; } }
 }
 
-namespace PreferenceEvents
+namespace UpgradeEndResponseEvents
 {
-    public class PreferenceEventArgs : EventArgs { public readonly global::ZigBeeBridge.PreferenceData Payload; public PreferenceEventArgs(global::ZigBeeBridge.PreferenceData payload) { Payload = payload; } }
+    public class UpgradeEndResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.PreferenceData Payload; public UpgradeEndResponseEventArgs(global::ZigBeeBridge.PreferenceData payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge

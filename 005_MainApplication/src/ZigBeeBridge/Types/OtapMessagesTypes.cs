@@ -3,129 +3,129 @@ using System;
 
 namespace App.Events.ConnectionClosed
 {
-    public class ConnectionClosedEventArgs : EventArgs { public readonly global::iv.ConnectionCloseInfo Payload; public ConnectionClosedEventArgs(global::iv.ConnectionCloseInfo payload) { Payload = payload; } }
+    public class ConnectionClosedEventArgs : EventArgs { public readonly global::ImageStatusMessages.ConnectionCloseInfo Payload; public ConnectionClosedEventArgs(global::ImageStatusMessages.ConnectionCloseInfo payload) { Payload = payload; } }
 }
 
-namespace App.Events.ConnectionOpened
+namespace StatusReportedEvents
 {
-    public class ConnectionOpenedEventArgs : EventArgs { public readonly global::RMAyuOvNBP3w7wrV0iT.ConnectionOpenInfo Payload; public ConnectionOpenedEventArgs(global::RMAyuOvNBP3w7wrV0iT.ConnectionOpenInfo payload) { Payload = payload; } }
+    public class StatusReportedEventArgs : EventArgs { public readonly global::StatusReportedMessages.ConnectionOpenInfo Payload; public StatusReportedEventArgs(global::StatusReportedMessages.ConnectionOpenInfo payload) { Payload = payload; } }
 }
 
-namespace App.Events.FileDeleted
+namespace MaxPayloadQueriedEvents
 {
-    public class FileDeletedEventArgs : EventArgs { public readonly global::UGCLq4vchTyd9eEPiyG.DeviceCapabilitiesData Payload; public FileDeletedEventArgs(global::UGCLq4vchTyd9eEPiyG.DeviceCapabilitiesData payload) { Payload = payload; } }
+    public class MaxPayloadQueriedEventArgs : EventArgs { public readonly global::DeviceCapabilitiesMessages.DeviceCapabilitiesData Payload; public MaxPayloadQueriedEventArgs(global::DeviceCapabilitiesMessages.DeviceCapabilitiesData payload) { Payload = payload; } }
 }
 
-namespace App.Events.FileOpened
+namespace DeviceCapabilitiesReceivedEvents
 {
-    public class FileOpenedEventArgs : EventArgs { public readonly global::UGCLq4vchTyd9eEPiyG.DeviceCapabilitiesData Payload; public FileOpenedEventArgs(global::UGCLq4vchTyd9eEPiyG.DeviceCapabilitiesData payload) { Payload = payload; } }
+    public class DeviceCapabilitiesReceivedEventArgs : EventArgs { public readonly global::DeviceCapabilitiesMessages.DeviceCapabilitiesData Payload; public DeviceCapabilitiesReceivedEventArgs(global::DeviceCapabilitiesMessages.DeviceCapabilitiesData payload) { Payload = payload; } }
 }
 
-namespace App.Events.FileRenamed
+namespace MaxPayloadConfirmedEvents
 {
-    public class FileRenamedEventArgs : EventArgs { public readonly global::UGCLq4vchTyd9eEPiyG.DeviceCapabilitiesData Payload; public FileRenamedEventArgs(global::UGCLq4vchTyd9eEPiyG.DeviceCapabilitiesData payload) { Payload = payload; } }
+    public class MaxPayloadConfirmedEventArgs : EventArgs { public readonly global::DeviceCapabilitiesMessages.DeviceCapabilitiesData Payload; public MaxPayloadConfirmedEventArgs(global::DeviceCapabilitiesMessages.DeviceCapabilitiesData payload) { Payload = payload; } }
 }
 
-namespace App.Events.FileSaved
+namespace MaxPayloadNotifiedEvents
 {
-    public class FileSavedEventArgs : EventArgs { public readonly global::UGCLq4vchTyd9eEPiyG.DeviceCapabilitiesData Payload; public FileSavedEventArgs(global::UGCLq4vchTyd9eEPiyG.DeviceCapabilitiesData payload) { Payload = payload; } }
+    public class MaxPayloadNotifiedEventArgs : EventArgs { public readonly global::DeviceCapabilitiesMessages.DeviceCapabilitiesData Payload; public MaxPayloadNotifiedEventArgs(global::DeviceCapabilitiesMessages.DeviceCapabilitiesData payload) { Payload = payload; } }
 }
 
-namespace App.Events.MessageReceived
+namespace UpgradeEndReceivedEvents
 {
-    public class MessageReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ReceivedMessage Payload; public MessageReceivedEventArgs(global::ZigBeeBridge.ReceivedMessage payload) { Payload = payload; } }
+    public class UpgradeEndReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ReceivedMessage Payload; public UpgradeEndReceivedEventArgs(global::ZigBeeBridge.ReceivedMessage payload) { Payload = payload; } }
 }
 
 namespace App.Events.MessageSent
 {
-    public class MessageSentEventArgs : EventArgs { public readonly global::q8gDd8vVbsikNM3CPIq.ImageBlockRequestData Payload; public MessageSentEventArgs(global::q8gDd8vVbsikNM3CPIq.ImageBlockRequestData payload) { Payload = payload; } }
+    public class MessageSentEventArgs : EventArgs { public readonly global::ImageBlockRequestMessages.ImageBlockRequestData Payload; public MessageSentEventArgs(global::ImageBlockRequestMessages.ImageBlockRequestData payload) { Payload = payload; } }
 }
 
-namespace App.Events.ModeChanged
+namespace StatusReportChangedEvents
 {
-    public class ModeChangedEventArgs : EventArgs { public readonly global::App.Events.ResponseReceived.ModeInfo Payload; public ModeChangedEventArgs(global::App.Events.ResponseReceived.ModeInfo payload) { Payload = payload; } }
+    public class StatusReportChangedEventArgs : EventArgs { public readonly global::App.Events.ResponseReceived.ModeInfo Payload; public StatusReportChangedEventArgs(global::App.Events.ResponseReceived.ModeInfo payload) { Payload = payload; } }
 }
 
-namespace App.Events.Progress
+namespace StatusConfirmedEvents
 {
-    public class ProgressChangedEventArgs : EventArgs { public readonly global::s5BsIpvIAE2UVDaivBr.ProgressInfo Payload; public ProgressChangedEventArgs(global::s5BsIpvIAE2UVDaivBr.ProgressInfo payload) { Payload = payload; } }
+    public class StatusConfirmedEventArgs : EventArgs { public readonly global::StatusConfirmedMessages.ProgressInfo Payload; public StatusConfirmedEventArgs(global::StatusConfirmedMessages.ProgressInfo payload) { Payload = payload; } }
 }
 
 namespace App.Events.RequestCompleted
 {
-    public class RequestCompletedEventArgs : EventArgs { public readonly global::qj6mB5vngdy1wilRpg1.BufferSizesData Payload; public RequestCompletedEventArgs(global::qj6mB5vngdy1wilRpg1.BufferSizesData payload) { Payload = payload; } }
+    public class RequestCompletedEventArgs : EventArgs { public readonly global::BufferSizesMessages.BufferSizesData Payload; public RequestCompletedEventArgs(global::BufferSizesMessages.BufferSizesData payload) { Payload = payload; } }
 }
 
-namespace App.Events.RequestStarted
+namespace ImageRequestReceivedEvents
 {
-    public class RequestStartedEventArgs : EventArgs { public readonly global::rAAho1vdFesM7CE6Ata.ImageRequestData Payload; public RequestStartedEventArgs(global::rAAho1vdFesM7CE6Ata.ImageRequestData payload) { Payload = payload; } }
+    public class ImageRequestReceivedEventArgs : EventArgs { public readonly global::ImageRequestMessages.ImageRequestData Payload; public ImageRequestReceivedEventArgs(global::ImageRequestMessages.ImageRequestData payload) { Payload = payload; } }
 }
 
 namespace App.Events.ResponseReceived
 {
-    public class ModeInfo { public global::R6ynEJoaf4g2nS3hK6N.ReportStatus Status; }
+    public class ModeInfo { public global::ReportStatuses.ReportStatus Status; }
 }
 
-namespace App.Events.StateChanged
+namespace NetworkConfigChangedEvents
 {
-    public class StateChangedEventArgs : EventArgs { public readonly global::Nqc6IBvulhV7RgkwAak.NetworkConfigData Payload; public StateChangedEventArgs(global::Nqc6IBvulhV7RgkwAak.NetworkConfigData payload) { Payload = payload; } }
+    public class NetworkConfigChangedEventArgs : EventArgs { public readonly global::NetworkConfigMessages.NetworkConfigData Payload; public NetworkConfigChangedEventArgs(global::NetworkConfigMessages.NetworkConfigData payload) { Payload = payload; } }
 }
 
-namespace App.Events.Timer
+namespace StatusQueriedEvents
 {
-    public class TimerElapsedEventArgs : EventArgs { public readonly global::RABFgKvEvNyvEKoXJyv.StatusQueryData Payload; public TimerElapsedEventArgs(global::RABFgKvEvNyvEKoXJyv.StatusQueryData payload) { Payload = payload; } }
+    public class StatusQueriedEventArgs : EventArgs { public readonly global::StatusQueryMessages.StatusQueryData Payload; public StatusQueriedEventArgs(global::StatusQueryMessages.StatusQueryData payload) { Payload = payload; } }
 }
 
-namespace App.Events.Warning2
+namespace LinkStatusChangedEvents
 {
-    public class WarningRaisedEventArgs : EventArgs { public readonly global::KOBuV74hvOQ0BjgynFY.LinkStatusData Payload; public WarningRaisedEventArgs(global::KOBuV74hvOQ0BjgynFY.LinkStatusData payload) { Payload = payload; } }
+    public class LinkStatusChangedEventArgs : EventArgs { public readonly global::LinkStatusMessages.LinkStatusData Payload; public LinkStatusChangedEventArgs(global::LinkStatusMessages.LinkStatusData payload) { Payload = payload; } }
 }
 
-namespace KOBuV74hvOQ0BjgynFY
+namespace LinkStatusMessages
 {
     public class LinkStatusData { public byte Status; }
 }
 
-namespace Nqc6IBvulhV7RgkwAak
+namespace NetworkConfigMessages
 {
     public class NetworkConfigData
     {
-        public global::dwGNT8vv8Uk0ydFMB3j.NetworkStatus Status;
+        public global::NetworkStatuses.NetworkStatus Status;
         public ushort PanId;
     }
 }
 
-namespace R6ynEJoaf4g2nS3hK6N
+namespace ReportStatuses
 {
     public enum ReportStatus { }
 }
 
-namespace RABFgKvEvNyvEKoXJyv
+namespace StatusQueryMessages
 {
     public class StatusQueryData { public byte Status; }
 }
 
-namespace RMAyuOvNBP3w7wrV0iT
+namespace StatusReportedMessages
 {
     public class ConnectionOpenInfo { public byte Status; }
 }
 
-namespace SMXX5r45AsJF6TEXYbA
+namespace UpgradeStatuses
 {
     public enum UpgradeStatus { }
 }
 
-namespace UGCLq4vchTyd9eEPiyG
+namespace DeviceCapabilitiesMessages
 {
     public class DeviceCapabilitiesData
     {
-        public global::bf.MaxPayloadKind Status;
+        public global::MaxPayloadKinds.MaxPayloadKind Status;
         public byte Version;
         public bool ExternalMemorySupported;
     }
 }
 
-namespace UbluTI7ksjcvHLxjP3D
+namespace ImageInfoMessages
 {
     public class ImageInfoData
     {
@@ -138,7 +138,7 @@ namespace UbluTI7ksjcvHLxjP3D
     }
 }
 
-namespace XZqGyv3Mbx2WiCN6ByG
+namespace MaxPayloadMessages
 {
     public class MaxPayloadData { public byte MaxPayload; }
 }
@@ -148,32 +148,32 @@ namespace ZigBeeBridge
     public class ResponseReceivedEventArgs : EventArgs
     {
         public readonly object Payload;
-        public ResponseReceivedEventArgs(global::XZqGyv3Mbx2WiCN6ByG.MaxPayloadData payload) { Payload = payload; }
+        public ResponseReceivedEventArgs(global::MaxPayloadMessages.MaxPayloadData payload) { Payload = payload; }
         public ResponseReceivedEventArgs(ResponseMessage payload) { Payload = payload; }
     }
 }
 
-namespace bf
+namespace MaxPayloadKinds
 {
     public enum MaxPayloadKind { }
 }
 
-namespace dwGNT8vv8Uk0ydFMB3j
+namespace NetworkStatuses
 {
     public enum NetworkStatus { }
 }
 
-namespace iv
+namespace ImageStatusMessages
 {
     public class ConnectionCloseInfo { public byte ImageStatus; }
 }
 
-namespace q8gDd8vVbsikNM3CPIq
+namespace ImageBlockRequestMessages
 {
     public class ImageBlockRequestData { }
 }
 
-namespace qj6mB5vngdy1wilRpg1
+namespace BufferSizesMessages
 {
     public class BufferSizesData
     {
@@ -182,12 +182,12 @@ namespace qj6mB5vngdy1wilRpg1
     }
 }
 
-namespace rAAho1vdFesM7CE6Ata
+namespace ImageRequestMessages
 {
     public class ImageRequestData { }
 }
 
-namespace s5BsIpvIAE2UVDaivBr
+namespace StatusConfirmedMessages
 {
     public class ProgressInfo { public byte Status; }
 }

@@ -18,24 +18,24 @@ namespace AddressedMessages
     }
 }
 
-namespace AddressedRequests
+namespace SecureMsgAuthCodeReceivedEvents
 {
-    public class ImportEventArgs : EventArgs { public readonly global::AddressedMessages.AddressedDataRequest Payload; public ImportEventArgs(global::AddressedMessages.AddressedDataRequest payload) { Payload = payload; } }
+    public class SecureMsgAuthCodeReceivedEventArgs : EventArgs { public readonly global::AddressedMessages.AddressedDataRequest Payload; public SecureMsgAuthCodeReceivedEventArgs(global::AddressedMessages.AddressedDataRequest payload) { Payload = payload; } }
 }
 
-namespace Backup
+namespace PublishPriceReceivedEvents
 {
-    public class BackupEventArgs : EventArgs { public readonly global::ZigBeeBridge.BackupJob Payload; public BackupEventArgs(global::ZigBeeBridge.BackupJob payload) { Payload = payload; } }
+    public class PublishPriceReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.BackupJob Payload; public PublishPriceReceivedEventArgs(global::ZigBeeBridge.BackupJob payload) { Payload = payload; } }
 }
 
-namespace Billing3
+namespace PriceUpdateReceivedEvents
 {
-    public class BillingEventArgs : EventArgs { public readonly global::ZigBeeBridge.Invoice2 Payload; public BillingEventArgs(global::ZigBeeBridge.Invoice2 payload) { Payload = payload; } }
+    public class PriceUpdateReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Invoice2 Payload; public PriceUpdateReceivedEventArgs(global::ZigBeeBridge.Invoice2 payload) { Payload = payload; } }
 }
 
-namespace Catalog3
+namespace ApsCommandReceivedEvents
 {
-    public class CatalogEventArgs : EventArgs { public readonly global::ZigBeeBridge.ApsCommandArgs Payload; public CatalogEventArgs(global::ZigBeeBridge.ApsCommandArgs payload) { Payload = payload; } }
+    public class ApsCommandReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.ApsCommandArgs Payload; public ApsCommandReceivedEventArgs(global::ZigBeeBridge.ApsCommandArgs payload) { Payload = payload; } }
 }
 
 namespace Delivery
@@ -48,9 +48,9 @@ namespace Export
     public class ExportEventArgs : EventArgs { public readonly global::ZigBeeBridge.ExportJob Payload; public ExportEventArgs(global::ZigBeeBridge.ExportJob payload) { Payload = payload; } }
 }
 
-namespace Feed
+namespace InitiateKeyEstablishmentReceivedEvents
 {
-    public class FeedEventArgs : EventArgs { public readonly global::ZigBeeBridge.KeyEstablishmentRequest Payload; public FeedEventArgs(global::ZigBeeBridge.KeyEstablishmentRequest payload) { Payload = payload; } }
+    public class InitiateKeyEstablishmentReceivedEventArgs : EventArgs { public readonly global::ZigBeeBridge.KeyEstablishmentRequest Payload; public InitiateKeyEstablishmentReceivedEventArgs(global::ZigBeeBridge.KeyEstablishmentRequest payload) { Payload = payload; } }
 }
 
 namespace Gateway

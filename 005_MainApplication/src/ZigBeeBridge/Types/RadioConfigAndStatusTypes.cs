@@ -1,240 +1,240 @@
 // Payload, event-args and enum types ZtcEventBridge.RadioConfigAndStatus uses, with the members it reads and writes.
 using System;
 
-namespace App.Events.CommandExecuted
+namespace PowerChangedEvents
 {
-    public class CommandExecutedEventArgs : EventArgs { public readonly global::SMHJTOv3YKJrgthjps2.CommandInfo Payload; public CommandExecutedEventArgs(global::SMHJTOv3YKJrgthjps2.CommandInfo payload) { Payload = payload; } }
+    public class PowerChangedEventArgs : EventArgs { public readonly global::PowerMessages.CommandInfo Payload; public PowerChangedEventArgs(global::PowerMessages.CommandInfo payload) { Payload = payload; } }
 }
 
 namespace App.Events.ConfigLoaded
 {
-    public class ConfigLoadedEventArgs : EventArgs { public readonly global::Mdx8H3vbDvWN0Pnmb8g.ConfigLoadInfo Payload; public ConfigLoadedEventArgs(global::Mdx8H3vbDvWN0Pnmb8g.ConfigLoadInfo payload) { Payload = payload; } }
+    public class ConfigLoadedEventArgs : EventArgs { public readonly global::StatusAckMessages.ConfigLoadInfo Payload; public ConfigLoadedEventArgs(global::StatusAckMessages.ConfigLoadInfo payload) { Payload = payload; } }
 }
 
-namespace App.Events.ConfigSaved
+namespace DataIndicationReceivedEvents
 {
-    public class ConfigSavedEventArgs : EventArgs { public readonly global::vZCJPJvyafYuKJmp5lf.ConfigSaveInfo Payload; public ConfigSavedEventArgs(global::vZCJPJvyafYuKJmp5lf.ConfigSaveInfo payload) { Payload = payload; } }
+    public class DataIndicationReceivedEventArgs : EventArgs { public readonly global::DataRequestMessages.ConfigSaveInfo Payload; public DataIndicationReceivedEventArgs(global::DataRequestMessages.ConfigSaveInfo payload) { Payload = payload; } }
 }
 
-namespace App.Events.DeviceAttached
+namespace SapIdChangedEvents
 {
-    public class DeviceAttachedEventArgs : EventArgs { public readonly global::QsPovMvL8mfZB4Ifxqn.DeviceAttachInfo Payload; public DeviceAttachedEventArgs(global::QsPovMvL8mfZB4Ifxqn.DeviceAttachInfo payload) { Payload = payload; } }
+    public class SapIdChangedEventArgs : EventArgs { public readonly global::SapIdMessages.DeviceAttachInfo Payload; public SapIdChangedEventArgs(global::SapIdMessages.DeviceAttachInfo payload) { Payload = payload; } }
 }
 
-namespace App.Events.DeviceDetached
+namespace StackStatusChangedEvents
 {
-    public class DeviceDetachedEventArgs : EventArgs { public readonly global::dPJP1svKoGMZYraXQq6.DeviceDetachInfo Payload; public DeviceDetachedEventArgs(global::dPJP1svKoGMZYraXQq6.DeviceDetachInfo payload) { Payload = payload; } }
+    public class StackStatusChangedEventArgs : EventArgs { public readonly global::StackStatusMessages.DeviceDetachInfo Payload; public StackStatusChangedEventArgs(global::StackStatusMessages.DeviceDetachInfo payload) { Payload = payload; } }
 }
 
-namespace App.Events.LayoutChanged
+namespace ApsKeyChangedEvents
 {
-    public class LayoutChangedEventArgs : EventArgs { public readonly global::emwyYmMSPmptAuZjgBS.ApsKeyPayload Payload; public LayoutChangedEventArgs(global::emwyYmMSPmptAuZjgBS.ApsKeyPayload payload) { Payload = payload; } }
+    public class ApsKeyChangedEventArgs : EventArgs { public readonly global::ApsKeyPayloads.ApsKeyPayload Payload; public ApsKeyChangedEventArgs(global::ApsKeyPayloads.ApsKeyPayload payload) { Payload = payload; } }
 }
 
-namespace App.Events.RecordDeleted
+namespace ApsLinkChangedEvents
 {
-    public class RecordDeletedEventArgs : EventArgs { public readonly global::mp5mTsMaLSWKtnEsZYX.ApsLinkPayload Payload; public RecordDeletedEventArgs(global::mp5mTsMaLSWKtnEsZYX.ApsLinkPayload payload) { Payload = payload; } }
+    public class ApsLinkChangedEventArgs : EventArgs { public readonly global::ApsLinkMessages.ApsLinkPayload Payload; public ApsLinkChangedEventArgs(global::ApsLinkMessages.ApsLinkPayload payload) { Payload = payload; } }
 }
 
-namespace App.Events.RecordLoaded
+namespace PermitJoinChangedEvents
 {
-    public class RecordLoadedEventArgs : EventArgs { public readonly global::KyBM6XvznEm7Rtxs6TS.PermitJoinPayload Payload; public RecordLoadedEventArgs(global::KyBM6XvznEm7Rtxs6TS.PermitJoinPayload payload) { Payload = payload; } }
+    public class PermitJoinChangedEventArgs : EventArgs { public readonly global::PermitJoinMessages.PermitJoinPayload Payload; public PermitJoinChangedEventArgs(global::PermitJoinMessages.PermitJoinPayload payload) { Payload = payload; } }
 }
 
-namespace App.Events.TaskFinished
+namespace NodeInfoChangedEvents
 {
-    public class TaskFinishedEventArgs : EventArgs { public readonly global::L7bIonvrXGixxkn19Nk.FinishedTask Payload; public TaskFinishedEventArgs(global::L7bIonvrXGixxkn19Nk.FinishedTask payload) { Payload = payload; } }
+    public class NodeInfoChangedEventArgs : EventArgs { public readonly global::NodeInfoMessages.FinishedTask Payload; public NodeInfoChangedEventArgs(global::NodeInfoMessages.FinishedTask payload) { Payload = payload; } }
 }
 
-namespace App.Events.TaskQueued
+namespace NetworkStateChangedEvents
 {
-    public class TaskQueuedEventArgs : EventArgs { public readonly global::lV65Qnv1aphO74cGwbF.NetworkStatePayload Payload; public TaskQueuedEventArgs(global::lV65Qnv1aphO74cGwbF.NetworkStatePayload payload) { Payload = payload; } }
+    public class NetworkStateChangedEventArgs : EventArgs { public readonly global::NetworkStateMessages.NetworkStatePayload Payload; public NetworkStateChangedEventArgs(global::NetworkStateMessages.NetworkStatePayload payload) { Payload = payload; } }
 }
 
 namespace App.Events.UserLoggedIn
 {
-    public class UserLoggedInEventArgs : EventArgs { public readonly global::BFcag7vF2Ttakur7YWg.LoginInfo Payload; public UserLoggedInEventArgs(global::BFcag7vF2Ttakur7YWg.LoginInfo payload) { Payload = payload; } }
+    public class UserLoggedInEventArgs : EventArgs { public readonly global::ModeChangedMessages.LoginInfo Payload; public UserLoggedInEventArgs(global::ModeChangedMessages.LoginInfo payload) { Payload = payload; } }
 }
 
-namespace App.Events.UserLoggedOut
+namespace RadioConfigChangedEvents
 {
-    public class UserLoggedOutEventArgs : EventArgs { public readonly global::RHOFRNvQ7p6s1R18yKg.LogoutInfo Payload; public UserLoggedOutEventArgs(global::RHOFRNvQ7p6s1R18yKg.LogoutInfo payload) { Payload = payload; } }
+    public class RadioConfigChangedEventArgs : EventArgs { public readonly global::RadioConfigMessages.LogoutInfo Payload; public RadioConfigChangedEventArgs(global::RadioConfigMessages.LogoutInfo payload) { Payload = payload; } }
 }
 
-namespace BFcag7vF2Ttakur7YWg
+namespace ModeChangedMessages
 {
-    public class LoginInfo { public global::XAnm1q4dTC7CrsnHFCo.DeviceMode Status; }
+    public class LoginInfo { public global::DeviceModes.DeviceMode Status; }
 }
 
-namespace CHViRi4K1pbZyBreNkv
+namespace SapStatuses
 {
     public enum SapStatus { }
 }
 
-namespace KyBM6XvznEm7Rtxs6TS
+namespace PermitJoinMessages
 {
     public class PermitJoinPayload { public byte Status; }
 }
 
-namespace L7bIonvrXGixxkn19Nk
+namespace NodeInfoMessages
 {
     public class FinishedTask { public byte Status; }
 }
 
-namespace Mdx8H3vbDvWN0Pnmb8g
+namespace StatusAckMessages
 {
     public class ConfigLoadInfo
     {
         public byte Status;
-        public global::hjJXcE4Viw2fVPUFkjL.DeviceStatus dhk;
+        public global::StatusAckDeviceStatuses.DeviceStatus dhk;
     }
 }
 
-namespace Mm0QXG4cTPgXn9OJMIc
+namespace AspHandlerModes
 {
     public enum AspHandlerMode { }
 }
 
-namespace Orders3
+namespace ApsSetStatusChangedEvents
 {
-    public class OrderEventArgs : EventArgs { public readonly global::XyuymIMJwT9hvMlh0KW.ApsSetStatusData Payload; public OrderEventArgs(global::XyuymIMJwT9hvMlh0KW.ApsSetStatusData payload) { Payload = payload; } }
+    public class ApsSetStatusChangedEventArgs : EventArgs { public readonly global::ApsSetStatusMessages.ApsSetStatusData Payload; public ApsSetStatusChangedEventArgs(global::ApsSetStatusMessages.ApsSetStatusData payload) { Payload = payload; } }
 }
 
-namespace Q5dvGd41kxIsOQ4Icrl
+namespace SapIds
 {
     public enum SapId { }
 }
 
-namespace QsPovMvL8mfZB4Ifxqn
+namespace SapIdMessages
 {
     public class DeviceAttachInfo
     {
-        public global::CHViRi4K1pbZyBreNkv.SapStatus Status;
-        public global::Q5dvGd41kxIsOQ4Icrl.SapId SapID;
+        public global::SapStatuses.SapStatus Status;
+        public global::SapIds.SapId SapID;
     }
 }
 
-namespace RHOFRNvQ7p6s1R18yKg
+namespace RadioConfigMessages
 {
     public class LogoutInfo
     {
-        public global::duf5j24ndx3DN6qpGMG.RadioStatus Status;
+        public global::RadioStatuses.RadioStatus Status;
         public byte UARTTxBlocking;
         public SAPHandlerModesPart SAPHandlerModes = new SAPHandlerModesPart();
         public class SAPHandlerModesPart
         {
-            public global::wuPJUp4N9Q85PPB0wCa.McpsHandlerMode MCPS;
-            public global::dc.MlmeHandlerMode MLME;
-            public global::Mm0QXG4cTPgXn9OJMIc.AspHandlerMode ASP;
-            public global::bm.NldeHandlerMode NLDE;
-            public global::cwVPNc4vH4ilFqrkI50.NlmeHandlerMode NLME;
-            public global::T2abQI4bbtXAoV7yRd8.ApsdeHandlerMode APSDE;
-            public global::binSb14yVkv0VoVcUBN.ApsmeHandlerMode APSME;
-            public global::bz.AfdeHandlerMode AFDE;
-            public global::dbKVaO4QTuqvb03AnFS.ZdpHandlerMode ZDP;
-            public global::qVPlko4LXfPlg9IBUnb.HealthcareHandlerMode Healthcare;
+            public global::McpsHandlerModes.McpsHandlerMode MCPS;
+            public global::MlmeHandlerModes.MlmeHandlerMode MLME;
+            public global::AspHandlerModes.AspHandlerMode ASP;
+            public global::NldeHandlerModes.NldeHandlerMode NLDE;
+            public global::NlmeHandlerModes.NlmeHandlerMode NLME;
+            public global::ApsdeHandlerModes.ApsdeHandlerMode APSDE;
+            public global::ApsmeHandlerModes.ApsmeHandlerMode APSME;
+            public global::AfdeHandlerModes.AfdeHandlerMode AFDE;
+            public global::ZdpHandlerModes.ZdpHandlerMode ZDP;
+            public global::HealthcareHandlerModes.HealthcareHandlerMode Healthcare;
         }
     }
 }
 
-namespace SMHJTOv3YKJrgthjps2
+namespace PowerMessages
 {
     public class CommandInfo { public byte Status; }
 }
 
-namespace T2abQI4bbtXAoV7yRd8
+namespace ApsdeHandlerModes
 {
     public enum ApsdeHandlerMode { }
 }
 
-namespace XAnm1q4dTC7CrsnHFCo
+namespace DeviceModes
 {
     public enum DeviceMode { }
 }
 
-namespace XyuymIMJwT9hvMlh0KW
+namespace ApsSetStatusMessages
 {
-    public class ApsSetStatusData { public global::Mf2SFSMAlSuyeBXIRkE.ApsSetStatusCode ApsSetStatus; }
+    public class ApsSetStatusData { public global::ApsSetStatusCodes.ApsSetStatusCode ApsSetStatus; }
 }
 
-namespace binSb14yVkv0VoVcUBN
+namespace ApsmeHandlerModes
 {
     public enum ApsmeHandlerMode { }
 }
 
-namespace bm
+namespace NldeHandlerModes
 {
     public enum NldeHandlerMode { }
 }
 
-namespace bz
+namespace AfdeHandlerModes
 {
     public enum AfdeHandlerMode { }
 }
 
-namespace cwVPNc4vH4ilFqrkI50
+namespace NlmeHandlerModes
 {
     public enum NlmeHandlerMode { }
 }
 
-namespace dPJP1svKoGMZYraXQq6
+namespace StackStatusMessages
 {
     public class DeviceDetachInfo { public byte Status; }
 }
 
-namespace dbKVaO4QTuqvb03AnFS
+namespace ZdpHandlerModes
 {
     public enum ZdpHandlerMode { }
 }
 
-namespace dc
+namespace MlmeHandlerModes
 {
     public enum MlmeHandlerMode { }
 }
 
-namespace duf5j24ndx3DN6qpGMG
+namespace RadioStatuses
 {
     public enum RadioStatus { }
 }
 
-namespace emwyYmMSPmptAuZjgBS
+namespace ApsKeyPayloads
 {
     public class ApsKeyPayload
     {
         public ulong DeviceIEEEAddress;
-        public global::ic.ApsKeyType ApsKeyType;
+        public global::ApsKeyTypes.ApsKeyType ApsKeyType;
         public uint IncomingFrameCounter;
         public uint OutgoingFrameCounter;
         public byte[] ApsDeviceKey;
     }
 }
 
-namespace hjJXcE4Viw2fVPUFkjL
+namespace StatusAckDeviceStatuses
 {
     public enum DeviceStatus { }
 }
 
-namespace ic
+namespace ApsKeyTypes
 {
     public enum ApsKeyType { }
 }
 
-namespace lV65Qnv1aphO74cGwbF
+namespace NetworkStateMessages
 {
     public class NetworkStatePayload { public byte Status; }
 }
 
-namespace mp5mTsMaLSWKtnEsZYX
+namespace ApsLinkMessages
 {
     public class ApsLinkPayload { public byte Status; }
 }
 
-namespace qVPlko4LXfPlg9IBUnb
+namespace HealthcareHandlerModes
 {
     public enum HealthcareHandlerMode { }
 }
 
-namespace vZCJPJvyafYuKJmp5lf
+namespace DataRequestMessages
 {
     public class ConfigSaveInfo
     {
@@ -246,7 +246,7 @@ namespace vZCJPJvyafYuKJmp5lf
     }
 }
 
-namespace wuPJUp4N9Q85PPB0wCa
+namespace McpsHandlerModes
 {
     public enum McpsHandlerMode { }
 }

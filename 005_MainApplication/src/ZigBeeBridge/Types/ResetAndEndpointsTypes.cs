@@ -1,84 +1,84 @@
 // Payload, event-args and enum types ZtcEventBridge.ResetAndEndpoints uses, with the members it reads and writes.
 using System;
 
-namespace BeE6mJlu1GlNcxDjVhq
+namespace ApsmeModes
 {
     public enum ApsmeMode { }
 }
 
-namespace Billing
+namespace StackConfiguredEvents
 {
-    public class BillingEventArgs : EventArgs { public readonly global::VsLQ4boP4rOYR7Gh6hv.StackConfig Payload; public BillingEventArgs(global::VsLQ4boP4rOYR7Gh6hv.StackConfig payload) { Payload = payload; } }
+    public class StackConfiguredEventArgs : EventArgs { public readonly global::StackConfigMessages.StackConfig Payload; public StackConfiguredEventArgs(global::StackConfigMessages.StackConfig payload) { Payload = payload; } }
 }
 
-namespace DxZEqXouCY8xr2RNdiS
+namespace CounterMessages
 {
     public class CounterInfo { }
 }
 
-namespace GHM5tOok0TrZX703Sgt
+namespace EndPointConfigMessages
 {
     public class DeviceData { public byte EPNumber; }
 }
 
-namespace HPvYLxoVLXC1FrtCVAG
+namespace ConfigurationMessages
 {
     public class ConfigurationInfo { }
 }
 
-namespace IBRFE60cqh14YWrcWfK
+namespace ValueReceivedEvents
 {
-    public class CursorEventArgs : EventArgs { public readonly global::VmQOtModhItvLPCZQ1F.CursorData Payload; public CursorEventArgs(global::VmQOtModhItvLPCZQ1F.CursorData payload) { Payload = payload; } }
+    public class ValueReceivedEventArgs : EventArgs { public readonly global::ValueRequestMessages.CursorData Payload; public ValueReceivedEventArgs(global::ValueRequestMessages.CursorData payload) { Payload = payload; } }
 }
 
-namespace It4hA90hj49BbX3EK78
+namespace ResetReceivedEvents
 {
-    public class CommandEventArgs : EventArgs { public readonly global::l.ResetRequest Payload; public CommandEventArgs(global::l.ResetRequest payload) { Payload = payload; } }
+    public class ResetReceivedEventArgs : EventArgs { public readonly global::ResetRequestMessages.ResetRequest Payload; public ResetReceivedEventArgs(global::ResetRequestMessages.ResetRequest payload) { Payload = payload; } }
 }
 
-namespace JhsRnclnnPel5qn5rco
+namespace AfdeModes
 {
     public enum AfdeMode { }
 }
 
-namespace K5LxdJlkniDtxUunAEC
+namespace ResetTypeCodes
 {
     public enum ResetTypeCode { }
 }
 
-namespace KJOwnflNON5a13Twr4o
+namespace HealthCareModes
 {
     public enum HealthCareMode { }
 }
 
-namespace PObYb5oHipCJvDogIKR
+namespace EndPointRemovedMessages
 {
     public class EndPointRemoveInfo { public byte EPNumber; }
 }
 
-namespace PT5fMpl5AU39iIvDN5e
+namespace MlmeModes
 {
     public enum MlmeMode { }
 }
 
-namespace RLidTkohoY86EUecEfD
+namespace NodeListMessages
 {
     public class HandlerData { }
 }
 
-namespace Reviews
+namespace SizeAndIdChangedEvents
 {
-    public class ReviewEventArgs : EventArgs { public readonly global::DYixEGM0HwgIB8YUrUl.SizeAndIdData Payload; public ReviewEventArgs(global::DYixEGM0HwgIB8YUrUl.SizeAndIdData payload) { Payload = payload; } }
+    public class SizeAndIdChangedEventArgs : EventArgs { public readonly global::SizeAndIdMessages.SizeAndIdData Payload; public SizeAndIdChangedEventArgs(global::SizeAndIdMessages.SizeAndIdData payload) { Payload = payload; } }
 }
 
-namespace RjLaLq0IwuYJ1xdcuM5
+namespace StateReceivedEvents
 {
-    public class ClientEventArgs : EventArgs { public readonly global::nU9ySfonpbhMZg3PakM.ClientData Payload; public ClientEventArgs(global::nU9ySfonpbhMZg3PakM.ClientData payload) { Payload = payload; } }
+    public class StateReceivedEventArgs : EventArgs { public readonly global::StateMessages.ClientData Payload; public StateReceivedEventArgs(global::StateMessages.ClientData payload) { Payload = payload; } }
 }
 
-namespace Shipping
+namespace DiagnosticsReceivedEvents
 {
-    public class ShippingEventArgs : EventArgs { public readonly global::yxmDCioNwDXpy7dldj1.DiagnosticsInfo Payload; public ShippingEventArgs(global::yxmDCioNwDXpy7dldj1.DiagnosticsInfo payload) { Payload = payload; } }
+    public class DiagnosticsReceivedEventArgs : EventArgs { public readonly global::DiagnosticsMessages.DiagnosticsInfo Payload; public DiagnosticsReceivedEventArgs(global::DiagnosticsMessages.DiagnosticsInfo payload) { Payload = payload; } }
 }
 
 namespace StackMessages
@@ -86,135 +86,135 @@ namespace StackMessages
     public class AuxiliaryInfo { }
 }
 
-namespace VmQOtModhItvLPCZQ1F
+namespace ValueRequestMessages
 {
     public class CursorData { }
 }
 
-namespace VsLQ4boP4rOYR7Gh6hv
+namespace StackConfigMessages
 {
     public class StackConfig
     {
         public byte UARTTxBlocking;
-        public global::y5f48WlHf3xby1o22qM.McpsMode MCPS;
-        public global::PT5fMpl5AU39iIvDN5e.MlmeMode MLME;
-        public global::gx.AspMode ASP;
-        public global::ibB0uHlhrUaiibIkLM4.NldeMode NLDE;
-        public global::xTsusjlV3RwPUS9sTSH.NlmeMode NLME;
-        public global::llsx8sldnfi0VredwRD.ApsdeMode APSDE;
-        public global::JhsRnclnnPel5qn5rco.AfdeMode AFDE;
-        public global::BeE6mJlu1GlNcxDjVhq.ApsmeMode APSME;
-        public global::qKNNNUlPToQVmCg4fJ3.ZdpMode ZDP;
-        public global::KJOwnflNON5a13Twr4o.HealthCareMode HealthCare;
+        public global::McpsModes.McpsMode MCPS;
+        public global::MlmeModes.MlmeMode MLME;
+        public global::AspModes.AspMode ASP;
+        public global::NldeModes.NldeMode NLDE;
+        public global::NlmeModes.NlmeMode NLME;
+        public global::ApsdeModes.ApsdeMode APSDE;
+        public global::AfdeModes.AfdeMode AFDE;
+        public global::ApsmeModes.ApsmeMode APSME;
+        public global::ZdpModes.ZdpMode ZDP;
+        public global::HealthCareModes.HealthCareMode HealthCare;
     }
 }
 
-namespace bIRMNR0NtLMuhLjrolo
+namespace NodeListReceivedEvents
 {
-    public class HandlerEventArgs : EventArgs { public readonly global::RLidTkohoY86EUecEfD.HandlerData Payload; public HandlerEventArgs(global::RLidTkohoY86EUecEfD.HandlerData payload) { Payload = payload; } }
+    public class NodeListReceivedEventArgs : EventArgs { public readonly global::NodeListMessages.HandlerData Payload; public NodeListReceivedEventArgs(global::NodeListMessages.HandlerData payload) { Payload = payload; } }
 }
 
-namespace fl
+namespace DeviceResetMessages
 {
     public class DeviceResetInfo { }
 }
 
-namespace gx
+namespace AspModes
 {
     public enum AspMode { }
 }
 
-namespace hd
+namespace StatusReceivedEvents
 {
-    public class UserEventArgs : EventArgs { public readonly global::n7bum0o5Q1yC3YW9Ohn.StatusInfo Payload; public UserEventArgs(global::n7bum0o5Q1yC3YW9Ohn.StatusInfo payload) { Payload = payload; } }
+    public class StatusReceivedEventArgs : EventArgs { public readonly global::StatusReceivedMessages.StatusInfo Payload; public StatusReceivedEventArgs(global::StatusReceivedMessages.StatusInfo payload) { Payload = payload; } }
 }
 
-namespace hm
+namespace StartupEvents
 {
-    public class ResultEventArgs : EventArgs { public readonly global::uS7mlWo9cKyd1EHXQQK.StartupResult Payload; public ResultEventArgs(global::uS7mlWo9cKyd1EHXQQK.StartupResult payload) { Payload = payload; } }
+    public class StartupEventArgs : EventArgs { public readonly global::StartupMessages.StartupResult Payload; public StartupEventArgs(global::StartupMessages.StartupResult payload) { Payload = payload; } }
 }
 
-namespace iHRFFso8dGQ1Sba94yo
+namespace ActiveEndPointMessages
 {
     public class ActiveEndPointInfo { public byte EndPoint; }
 }
 
-namespace ibB0uHlhrUaiibIkLM4
+namespace NldeModes
 {
     public enum NldeMode { }
 }
 
-namespace j1KKDQ0nEFSFTaKXlN7
+namespace EndPointRemovedEvents
 {
-    public class LayerEventArgs : EventArgs { public readonly global::PObYb5oHipCJvDogIKR.EndPointRemoveInfo Payload; public LayerEventArgs(global::PObYb5oHipCJvDogIKR.EndPointRemoveInfo payload) { Payload = payload; } }
+    public class EndPointRemovedEventArgs : EventArgs { public readonly global::EndPointRemovedMessages.EndPointRemoveInfo Payload; public EndPointRemovedEventArgs(global::EndPointRemovedMessages.EndPointRemoveInfo payload) { Payload = payload; } }
 }
 
-namespace l
+namespace ResetRequestMessages
 {
-    public class ResetRequest { public global::K5LxdJlkniDtxUunAEC.ResetTypeCode ResetType; }
+    public class ResetRequest { public global::ResetTypeCodes.ResetTypeCode ResetType; }
 }
 
-namespace llsx8sldnfi0VredwRD
+namespace ApsdeModes
 {
     public enum ApsdeMode { }
 }
 
-namespace n7bum0o5Q1yC3YW9Ohn
+namespace StatusReceivedMessages
 {
     public class StatusInfo { }
 }
 
-namespace nU9ySfonpbhMZg3PakM
+namespace StateMessages
 {
     public class ClientData { }
 }
 
-namespace qKNNNUlPToQVmCg4fJ3
+namespace ZdpModes
 {
     public enum ZdpMode { }
 }
 
-namespace qPjxjj0VenicX2PEP9G
+namespace DeviceResetEvents
 {
-    public class RouteEventArgs : EventArgs { public readonly global::fl.DeviceResetInfo Payload; public RouteEventArgs(global::fl.DeviceResetInfo payload) { Payload = payload; } }
+    public class DeviceResetEventArgs : EventArgs { public readonly global::DeviceResetMessages.DeviceResetInfo Payload; public DeviceResetEventArgs(global::DeviceResetMessages.DeviceResetInfo payload) { Payload = payload; } }
 }
 
-namespace r99TbC0v4uMxmL1pDri
+namespace CounterReceivedEvents
 {
-    public class ServerEventArgs : EventArgs { public readonly global::DxZEqXouCY8xr2RNdiS.CounterInfo Payload; public ServerEventArgs(global::DxZEqXouCY8xr2RNdiS.CounterInfo payload) { Payload = payload; } }
+    public class CounterReceivedEventArgs : EventArgs { public readonly global::CounterMessages.CounterInfo Payload; public CounterReceivedEventArgs(global::CounterMessages.CounterInfo payload) { Payload = payload; } }
 }
 
-namespace uS7mlWo9cKyd1EHXQQK
+namespace StartupMessages
 {
     public class StartupResult { }
 }
 
-namespace wtMN6g0PBfPt5srNOoE
+namespace ActiveEndPointChangedEvents
 {
-    public class SensorEventArgs : EventArgs { public readonly global::iHRFFso8dGQ1Sba94yo.ActiveEndPointInfo Payload; public SensorEventArgs(global::iHRFFso8dGQ1Sba94yo.ActiveEndPointInfo payload) { Payload = payload; } }
+    public class ActiveEndPointChangedEventArgs : EventArgs { public readonly global::ActiveEndPointMessages.ActiveEndPointInfo Payload; public ActiveEndPointChangedEventArgs(global::ActiveEndPointMessages.ActiveEndPointInfo payload) { Payload = payload; } }
 }
 
-namespace xTsusjlV3RwPUS9sTSH
+namespace NlmeModes
 {
     public enum NlmeMode { }
 }
 
-namespace y5f48WlHf3xby1o22qM
+namespace McpsModes
 {
     public enum McpsMode { }
 }
 
-namespace yEm2VF0E7npR662ED3a
+namespace ConfigurationReceivedEvents
 {
-    public class ScreenEventArgs : EventArgs { public readonly global::HPvYLxoVLXC1FrtCVAG.ConfigurationInfo Payload; public ScreenEventArgs(global::HPvYLxoVLXC1FrtCVAG.ConfigurationInfo payload) { Payload = payload; } }
+    public class ConfigurationReceivedEventArgs : EventArgs { public readonly global::ConfigurationMessages.ConfigurationInfo Payload; public ConfigurationReceivedEventArgs(global::ConfigurationMessages.ConfigurationInfo payload) { Payload = payload; } }
 }
 
-namespace yQ3iJr0dYuY7oq3Mv7Y
+namespace EndPointConfiguredEvents
 {
-    public class DeviceEventArgs : EventArgs { public readonly global::GHM5tOok0TrZX703Sgt.DeviceData Payload; public DeviceEventArgs(global::GHM5tOok0TrZX703Sgt.DeviceData payload) { Payload = payload; } }
+    public class EndPointConfiguredEventArgs : EventArgs { public readonly global::EndPointConfigMessages.DeviceData Payload; public EndPointConfiguredEventArgs(global::EndPointConfigMessages.DeviceData payload) { Payload = payload; } }
 }
 
-namespace yxmDCioNwDXpy7dldj1
+namespace DiagnosticsMessages
 {
     public class DiagnosticsInfo { }
 }

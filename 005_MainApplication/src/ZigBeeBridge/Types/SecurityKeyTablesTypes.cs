@@ -3,81 +3,81 @@ using System;
 
 namespace App.Events.Group30
 {
-    public class PayloadEventArgs30 : EventArgs { public readonly global::cKHXl3EEnYtECB5u4fS.ParentChildAddresses Payload; public PayloadEventArgs30(global::cKHXl3EEnYtECB5u4fS.ParentChildAddresses payload) { Payload = payload; } }
+    public class PayloadEventArgs30 : EventArgs { public readonly global::ParentChildMessages.ParentChildAddresses Payload; public PayloadEventArgs30(global::ParentChildMessages.ParentChildAddresses payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group31
 {
-    public class PayloadEventArgs31 : EventArgs { public readonly global::ZvIwTDEcGErbSSaLXgq.ChallengeRequest Payload; public PayloadEventArgs31(global::ZvIwTDEcGErbSSaLXgq.ChallengeRequest payload) { Payload = payload; } }
+    public class PayloadEventArgs31 : EventArgs { public readonly global::ChallengeRequestMessages.ChallengeRequest Payload; public PayloadEventArgs31(global::ChallengeRequestMessages.ChallengeRequest payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group32
 {
-    public class PayloadEventArgs32 : EventArgs { public readonly global::LubwxLEIuNXJH8EQZyx.KeyRequestInfo Payload; public PayloadEventArgs32(global::LubwxLEIuNXJH8EQZyx.KeyRequestInfo payload) { Payload = payload; } }
+    public class PayloadEventArgs32 : EventArgs { public readonly global::KeyRequestMessages.KeyRequestInfo Payload; public PayloadEventArgs32(global::KeyRequestMessages.KeyRequestInfo payload) { Payload = payload; } }
 }
 
 namespace App.Events.Group33
 {
-    public class PayloadEventArgs33 : EventArgs { public readonly global::cp.KeySequenceInfo Payload; public PayloadEventArgs33(global::cp.KeySequenceInfo payload) { Payload = payload; } }
+    public class PayloadEventArgs33 : EventArgs { public readonly global::KeySequenceMessages.KeySequenceInfo Payload; public PayloadEventArgs33(global::KeySequenceMessages.KeySequenceInfo payload) { Payload = payload; } }
 }
 
-namespace App.ItemAdded
+namespace TableEntryPageReceivedEvents
 {
-    public class ItemAddedArgs : EventArgs { public readonly global::JvHHlhEyh2CaeR8INq3.TableEntryPageInfo Payload; public ItemAddedArgs(global::JvHHlhEyh2CaeR8INq3.TableEntryPageInfo payload) { Payload = payload; } }
+    public class TableEntryPageReceivedEventArgs : EventArgs { public readonly global::TableEntryPageMessages.TableEntryPageInfo Payload; public TableEntryPageReceivedEventArgs(global::TableEntryPageMessages.TableEntryPageInfo payload) { Payload = payload; } }
 }
 
-namespace App.ItemChanged
+namespace AcceptanceReceivedEvents
 {
-    public class ItemChangedArgs : EventArgs { public readonly global::RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo Payload; public ItemChangedArgs(global::RYVdXnEbqLn2ZmoVW6V.AcceptanceInfo payload) { Payload = payload; } }
+    public class AcceptanceReceivedEventArgs : EventArgs { public readonly global::AcceptanceMessages.AcceptanceInfo Payload; public AcceptanceReceivedEventArgs(global::AcceptanceMessages.AcceptanceInfo payload) { Payload = payload; } }
 }
 
-namespace App.ItemRemoved
+namespace SecurityTableReceivedEvents
 {
-    public class ItemRemovedArgs : EventArgs { public readonly global::UQW3bIEFJApljgUn9e1.SecurityTableInfo Payload; public ItemRemovedArgs(global::UQW3bIEFJApljgUn9e1.SecurityTableInfo payload) { Payload = payload; } }
+    public class SecurityTableReceivedEventArgs : EventArgs { public readonly global::SecurityTableMessages.SecurityTableInfo Payload; public SecurityTableReceivedEventArgs(global::SecurityTableMessages.SecurityTableInfo payload) { Payload = payload; } }
 }
 
-namespace App.ProgressUpdated
+namespace PlainRequestReceivedEvents
 {
-    public class ProgressUpdatedArgs : EventArgs { public readonly global::wNdcppELt4hj5KHsBjN.PlainRequestInfo Payload; public ProgressUpdatedArgs(global::wNdcppELt4hj5KHsBjN.PlainRequestInfo payload) { Payload = payload; } }
+    public class PlainRequestReceivedEventArgs : EventArgs { public readonly global::PlainRequestMessages.PlainRequestInfo Payload; public PlainRequestReceivedEventArgs(global::PlainRequestMessages.PlainRequestInfo payload) { Payload = payload; } }
 }
 
-namespace App.StatusChanged
+namespace ResetRequestedEvents
 {
-    public class StatusChangedArgs : EventArgs { public readonly global::v0skkvEQOWD1qJjMTA3.ResetInfo Payload; public StatusChangedArgs(global::v0skkvEQOWD1qJjMTA3.ResetInfo payload) { Payload = payload; } }
+    public class ResetRequestedEventArgs : EventArgs { public readonly global::ResetMessages.ResetInfo Payload; public ResetRequestedEventArgs(global::ResetMessages.ResetInfo payload) { Payload = payload; } }
 }
 
-namespace E1QR3rSuhiNAhUnT5kW
+namespace ResetTypes
 {
     public enum ResetType { }
 }
 
-namespace JvHHlhEyh2CaeR8INq3
+namespace TableEntryPageMessages
 {
     public class TableEntryPageInfo
     {
-        public global::ytXOmXSV6lMrs8Rm3El.TableEntryIdType IId;
+        public global::TableEntryIdTypes.TableEntryIdType IId;
         public byte Index;
         public byte Entries;
         public byte EntrySize;
     }
 }
 
-namespace LubwxLEIuNXJH8EQZyx
+namespace KeyRequestMessages
 {
     public class KeyRequestInfo
     {
         public ulong DestAddress;
-        public global::k.KeyRequestType KeyType;
+        public global::KeyRequestTypes.KeyRequestType KeyType;
         public ulong PartnerAddress;
     }
 }
 
-namespace OIuT1HS5rXfoE0nDfYh
+namespace SecurityKeyTypes
 {
     public enum SecurityKeyType { }
 }
 
-namespace RYVdXnEbqLn2ZmoVW6V
+namespace AcceptanceMessages
 {
     public class AcceptanceInfo
     {
@@ -86,11 +86,11 @@ namespace RYVdXnEbqLn2ZmoVW6V
     }
 }
 
-namespace UQW3bIEFJApljgUn9e1
+namespace SecurityTableMessages
 {
     public class SecurityTableInfo
     {
-        public global::Wn93rFSdyI9lYspQteq.SecurityTableId IId;
+        public global::SecurityTableIds.SecurityTableId IId;
         public byte Index;
         public byte Entries;
         public byte EntrySize;
@@ -116,7 +116,7 @@ namespace UQW3bIEFJApljgUn9e1
             {
                 public byte DeviceAddressIndex;
                 public byte[] Key;
-                public global::s1LqGuSn0WPU2iul7cM.DeviceKeyType KeyType;
+                public global::DeviceKeyTypes.DeviceKeyType KeyType;
                 public uint OutgoingFrameCounter;
                 public uint IncomingFrameCounter;
             }
@@ -142,22 +142,22 @@ namespace UQW3bIEFJApljgUn9e1
     }
 }
 
-namespace Wn93rFSdyI9lYspQteq
+namespace SecurityTableIds
 {
     public enum SecurityTableId { }
 }
 
-namespace ZvIwTDEcGErbSSaLXgq
+namespace ChallengeRequestMessages
 {
     public class ChallengeRequest
     {
         public ulong ParnerAddress;
-        public global::hoX38TS83agmGbyuQMI.ChallengeAction Action;
+        public global::ChallengeActions.ChallengeAction Action;
         public byte[] RandomChallenge;
     }
 }
 
-namespace cKHXl3EEnYtECB5u4fS
+namespace ParentChildMessages
 {
     public class ParentChildAddresses
     {
@@ -166,7 +166,7 @@ namespace cKHXl3EEnYtECB5u4fS
     }
 }
 
-namespace cp
+namespace KeySequenceMessages
 {
     public class KeySequenceInfo
     {
@@ -175,32 +175,32 @@ namespace cp
     }
 }
 
-namespace hoX38TS83agmGbyuQMI
+namespace ChallengeActions
 {
     public enum ChallengeAction { }
 }
 
-namespace k
+namespace KeyRequestTypes
 {
     public enum KeyRequestType { }
 }
 
-namespace s1LqGuSn0WPU2iul7cM
+namespace DeviceKeyTypes
 {
     public enum DeviceKeyType { }
 }
 
-namespace v0skkvEQOWD1qJjMTA3
+namespace ResetMessages
 {
-    public class ResetInfo { public global::E1QR3rSuhiNAhUnT5kW.ResetType ResetType; }
+    public class ResetInfo { public global::ResetTypes.ResetType ResetType; }
 }
 
-namespace wNdcppELt4hj5KHsBjN
+namespace PlainRequestMessages
 {
     public class PlainRequestInfo { }
 }
 
-namespace ytXOmXSV6lMrs8Rm3El
+namespace TableEntryIdTypes
 {
     public enum TableEntryIdType { }
 }

@@ -1,202 +1,202 @@
 // Payload, event-args and enum types ZtcEventBridge.StateChanges uses, with the members it reads and writes.
 using System;
 
-namespace Alerts2
+namespace LevelValueChangedEvents
 {
-    public class AlertArgs : EventArgs { public readonly global::lUU6UV65cmqUwW7HQrx.AlertRecord Payload; public AlertArgs(global::lUU6UV65cmqUwW7HQrx.AlertRecord payload) { Payload = payload; } }
+    public class LevelValueChangedEventArgs : EventArgs { public readonly global::LevelValueMessages.AlertRecord Payload; public LevelValueChangedEventArgs(global::LevelValueMessages.AlertRecord payload) { Payload = payload; } }
 }
 
-namespace App.Links
+namespace PowerStateChangedEvents
 {
-    public class LinkEventArgs : EventArgs { public readonly global::kXXZmL6kZF2PAuvHhD8.LinkValue Payload; public LinkEventArgs(global::kXXZmL6kZF2PAuvHhD8.LinkValue payload) { Payload = payload; } }
+    public class PowerStateChangedEventArgs : EventArgs { public readonly global::PowerStateMessages.LinkValue Payload; public PowerStateChangedEventArgs(global::PowerStateMessages.LinkValue payload) { Payload = payload; } }
 }
 
-namespace App.Routes
+namespace ScanStateChangedEvents
 {
-    public class RouteEventArgs : EventArgs { public readonly global::rWvY446H8RHx7iqgkGJ.RouteValue Payload; public RouteEventArgs(global::rWvY446H8RHx7iqgkGJ.RouteValue payload) { Payload = payload; } }
+    public class ScanStateChangedEventArgs : EventArgs { public readonly global::ScanStateMessages.RouteValue Payload; public ScanStateChangedEventArgs(global::ScanStateMessages.RouteValue payload) { Payload = payload; } }
 }
 
-namespace Billing2
+namespace JoinStateChangedEvents
 {
-    public class BillingArgs : EventArgs { public readonly global::PsBAZs68enXUFdw2kFr.BillingRecord Payload; public BillingArgs(global::PsBAZs68enXUFdw2kFr.BillingRecord payload) { Payload = payload; } }
+    public class JoinStateChangedEventArgs : EventArgs { public readonly global::JoinStateMessages.BillingRecord Payload; public JoinStateChangedEventArgs(global::JoinStateMessages.BillingRecord payload) { Payload = payload; } }
 }
 
-namespace Catalog
+namespace LeaveStateChangedEvents
 {
-    public class CatalogArgs : EventArgs { public readonly global::RR2vZ96hHoEe3Ihr8yD.CatalogRecord Payload; public CatalogArgs(global::RR2vZ96hHoEe3Ihr8yD.CatalogRecord payload) { Payload = payload; } }
+    public class LeaveStateChangedEventArgs : EventArgs { public readonly global::LeaveStateMessages.CatalogRecord Payload; public LeaveStateChangedEventArgs(global::LeaveStateMessages.CatalogRecord payload) { Payload = payload; } }
 }
 
-namespace CjspBi6unlSbiYgVqfa
+namespace ConnectionHandleMessages
 {
     public class ConnectionHandlePayload { public byte Value; }
 }
 
-namespace EwtF4HCy68vunpbCJhR
+namespace LeaveStateCodes
 {
     public enum LeaveStateCode { }
 }
 
-namespace HC312oCI5GWZcf0W3ST
+namespace PowerStateCodes
 {
     public enum PowerStateCode { }
 }
 
-namespace ITIrbbCv8Xf4JcZA6SA
+namespace ScanStateCodes
 {
     public enum ScanStateCode { }
 }
 
-namespace Inventory3
+namespace PairingStateChangedEvents
 {
-    public class InventoryArgs : EventArgs { public readonly global::hrjajJ6cKJ1WLBByM9h.InventoryRecord Payload; public InventoryArgs(global::hrjajJ6cKJ1WLBByM9h.InventoryRecord payload) { Payload = payload; } }
+    public class PairingStateChangedEventArgs : EventArgs { public readonly global::PairingStateMessages.InventoryRecord Payload; public PairingStateChangedEventArgs(global::PairingStateMessages.InventoryRecord payload) { Payload = payload; } }
 }
 
-namespace Invoices2
+namespace CountdownPeriodChangedEvents
 {
-    public class InvoiceArgs : EventArgs { public readonly global::q7mX826ndvShQoxPPMh.CountdownPeriodPayload Payload; public InvoiceArgs(global::q7mX826ndvShQoxPPMh.CountdownPeriodPayload payload) { Payload = payload; } }
+    public class CountdownPeriodChangedEventArgs : EventArgs { public readonly global::CountdownPeriodMessages.CountdownPeriodPayload Payload; public CountdownPeriodChangedEventArgs(global::CountdownPeriodMessages.CountdownPeriodPayload payload) { Payload = payload; } }
 }
 
-namespace JUepjACc29s5GDKy7tE
+namespace DeviceStatusCodes
 {
     public enum DeviceStatusCode { }
 }
 
-namespace Notifications2
+namespace ConnectionStateChangedEvents
 {
-    public class NotificationArgs : EventArgs { public readonly global::fp.ConnectionStatePayload Payload; public NotificationArgs(global::fp.ConnectionStatePayload payload) { Payload = payload; } }
+    public class ConnectionStateChangedEventArgs : EventArgs { public readonly global::ConnectionStateMessages.ConnectionStatePayload Payload; public ConnectionStateChangedEventArgs(global::ConnectionStateMessages.ConnectionStatePayload payload) { Payload = payload; } }
 }
 
-namespace Orders
+namespace NetworkDirectoryChangedEvents
 {
-    public class OrderArgs : EventArgs { public readonly global::yByyd86ETN8v6sDIg93.NetworkDirectoryPayload Payload; public OrderArgs(global::yByyd86ETN8v6sDIg93.NetworkDirectoryPayload payload) { Payload = payload; } }
+    public class NetworkDirectoryChangedEventArgs : EventArgs { public readonly global::NetworkDirectoryMessages.NetworkDirectoryPayload Payload; public NetworkDirectoryChangedEventArgs(global::NetworkDirectoryMessages.NetworkDirectoryPayload payload) { Payload = payload; } }
 }
 
-namespace Payments
+namespace BindingStateChangedEvents
 {
-    public class PaymentArgs : EventArgs { public readonly global::cw.BindingStatePayload Payload; public PaymentArgs(global::cw.BindingStatePayload payload) { Payload = payload; } }
+    public class BindingStateChangedEventArgs : EventArgs { public readonly global::BindingStateMessages.BindingStatePayload Payload; public BindingStateChangedEventArgs(global::BindingStateMessages.BindingStatePayload payload) { Payload = payload; } }
 }
 
-namespace Profiles2
+namespace BrightnessLevelChangedEvents
 {
-    public class ProfileArgs : EventArgs { public readonly global::hc.BrightnessLevelPayload Payload; public ProfileArgs(global::hc.BrightnessLevelPayload payload) { Payload = payload; } }
+    public class BrightnessLevelChangedEventArgs : EventArgs { public readonly global::BrightnessLevelMessages.BrightnessLevelPayload Payload; public BrightnessLevelChangedEventArgs(global::BrightnessLevelMessages.BrightnessLevelPayload payload) { Payload = payload; } }
 }
 
-namespace PsBAZs68enXUFdw2kFr
+namespace JoinStateMessages
 {
-    public class BillingRecord { public global::ez.JoinStateCode Value; }
+    public class BillingRecord { public global::JoinStateCodes.JoinStateCode Value; }
 }
 
-namespace RR2vZ96hHoEe3Ihr8yD
+namespace LeaveStateMessages
 {
-    public class CatalogRecord { public global::EwtF4HCy68vunpbCJhR.LeaveStateCode Value; }
+    public class CatalogRecord { public global::LeaveStateCodes.LeaveStateCode Value; }
 }
 
-namespace Reports2
+namespace ConnectionHandleChangedEvents
 {
-    public class ReportArgs : EventArgs { public readonly global::CjspBi6unlSbiYgVqfa.ConnectionHandlePayload Payload; public ReportArgs(global::CjspBi6unlSbiYgVqfa.ConnectionHandlePayload payload) { Payload = payload; } }
+    public class ConnectionHandleChangedEventArgs : EventArgs { public readonly global::ConnectionHandleMessages.ConnectionHandlePayload Payload; public ConnectionHandleChangedEventArgs(global::ConnectionHandleMessages.ConnectionHandlePayload payload) { Payload = payload; } }
 }
 
 namespace Sessions
 {
-    public class SessionArgs : EventArgs { public readonly global::sPG1TH6V1UhAnuEQhvH.ResetStatePayload Payload; public SessionArgs(global::sPG1TH6V1UhAnuEQhvH.ResetStatePayload payload) { Payload = payload; } }
+    public class SessionArgs : EventArgs { public readonly global::ResetStateMessages.ResetStatePayload Payload; public SessionArgs(global::ResetStateMessages.ResetStatePayload payload) { Payload = payload; } }
 }
 
-namespace Shipping2
+namespace CountdownTimerChangedEvents
 {
-    public class ShippingArgs : EventArgs { public readonly global::fbN4Pe6dukiy3QW8UDJ.CountdownTimerPayload Payload; public ShippingArgs(global::fbN4Pe6dukiy3QW8UDJ.CountdownTimerPayload payload) { Payload = payload; } }
+    public class CountdownTimerChangedEventArgs : EventArgs { public readonly global::CountdownTimerMessages.CountdownTimerPayload Payload; public CountdownTimerChangedEventArgs(global::CountdownTimerMessages.CountdownTimerPayload payload) { Payload = payload; } }
 }
 
-namespace Zs4BQK6vmunAJ7ckvxX
+namespace ResetRequestPayloads
 {
     public class RefundRecord { public byte Status; }
 }
 
-namespace ce
+namespace ConnectionStateCodes
 {
     public enum ConnectionStateCode { }
 }
 
-namespace cw
+namespace BindingStateMessages
 {
-    public class BindingStatePayload { public global::n556n2C1MNUJqUwFrwp.BindingStateCode Status; }
+    public class BindingStatePayload { public global::BindingStateCodes.BindingStateCode Status; }
 }
 
-namespace ek
+namespace PairingStateCodes
 {
     public enum PairingStateCode { }
 }
 
-namespace ez
+namespace JoinStateCodes
 {
     public enum JoinStateCode { }
 }
 
-namespace fbN4Pe6dukiy3QW8UDJ
+namespace CountdownTimerMessages
 {
     public class CountdownTimerPayload { public byte[] Value; }
 }
 
-namespace fp
+namespace ConnectionStateMessages
 {
-    public class ConnectionStatePayload { public global::ce.ConnectionStateCode Value; }
+    public class ConnectionStatePayload { public global::ConnectionStateCodes.ConnectionStateCode Value; }
 }
 
-namespace hc
+namespace BrightnessLevelMessages
 {
     public class BrightnessLevelPayload { public byte Value; }
 }
 
-namespace hrjajJ6cKJ1WLBByM9h
+namespace PairingStateMessages
 {
-    public class InventoryRecord { public global::ek.PairingStateCode Status; }
+    public class InventoryRecord { public global::PairingStateCodes.PairingStateCode Status; }
 }
 
-namespace kXXZmL6kZF2PAuvHhD8
+namespace PowerStateMessages
 {
-    public class LinkValue { public global::HC312oCI5GWZcf0W3ST.PowerStateCode Value; }
+    public class LinkValue { public global::PowerStateCodes.PowerStateCode Value; }
 }
 
-namespace lO3iLNCFF3gW2w7fKqv
+namespace ResetStateCodes
 {
     public enum ResetStateCode { }
 }
 
-namespace lUU6UV65cmqUwW7HQrx
+namespace LevelValueMessages
 {
     public class AlertRecord { public byte Value; }
 }
 
-namespace n556n2C1MNUJqUwFrwp
+namespace BindingStateCodes
 {
     public enum BindingStateCode { }
 }
 
-namespace q7mX826ndvShQoxPPMh
+namespace CountdownPeriodMessages
 {
     public class CountdownPeriodPayload { public byte[] Value; }
 }
 
-namespace rWvY446H8RHx7iqgkGJ
+namespace ScanStateMessages
 {
-    public class RouteValue { public global::ITIrbbCv8Xf4JcZA6SA.ScanStateCode Value; }
+    public class RouteValue { public global::ScanStateCodes.ScanStateCode Value; }
 }
 
-namespace sPG1TH6V1UhAnuEQhvH
+namespace ResetStateMessages
 {
-    public class ResetStatePayload { public global::lO3iLNCFF3gW2w7fKqv.ResetStateCode Value; }
+    public class ResetStatePayload { public global::ResetStateCodes.ResetStateCode Value; }
 }
 
-namespace w8jXP9CLQHG0yPdS2o3
+namespace NetworkDirectoryCodes
 {
     public enum NetworkDirectoryCode { }
 }
 
-namespace yByyd86ETN8v6sDIg93
+namespace NetworkDirectoryMessages
 {
     public class NetworkDirectoryPayload
     {
         public byte Value;
         public byte[][] Descriptors;
-        public global::w8jXP9CLQHG0yPdS2o3.NetworkDirectoryCode Status;
+        public global::NetworkDirectoryCodes.NetworkDirectoryCode Status;
     }
 }

@@ -1,79 +1,79 @@
 // Payload, event-args and enum types ZtcEventBridge.StatusReports uses, with the members it reads and writes.
 using System;
 
-namespace Events.Address
+namespace StatusReport148Events
 {
-    public class AddressEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport148Info Payload; public AddressEventArgs(global::ZigBeeBridge.StatusReport148Info payload) { Payload = payload; } }
+    public class StatusReport148EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport148Info Payload; public StatusReport148EventArgs(global::ZigBeeBridge.StatusReport148Info payload) { Payload = payload; } }
 }
 
-namespace Events.Alert
+namespace StatusReport143Events
 {
-    public class AlertEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport143Info Payload; public AlertEventArgs(global::ZigBeeBridge.StatusReport143Info payload) { Payload = payload; } }
+    public class StatusReport143EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport143Info Payload; public StatusReport143EventArgs(global::ZigBeeBridge.StatusReport143Info payload) { Payload = payload; } }
 }
 
-namespace Events.Contract
+namespace StatusReport149Events
 {
-    public class ContractEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport149Info Payload; public ContractEventArgs(global::ZigBeeBridge.StatusReport149Info payload) { Payload = payload; } }
+    public class StatusReport149EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport149Info Payload; public StatusReport149EventArgs(global::ZigBeeBridge.StatusReport149Info payload) { Payload = payload; } }
 }
 
-namespace Events.Dataset
+namespace StatusReport175Events
 {
-    public class DatasetEventArgs : EventArgs { public readonly global::bi.StatusMessage Payload; public DatasetEventArgs(global::bi.StatusMessage payload) { Payload = payload; } }
+    public class StatusReport175EventArgs : EventArgs { public readonly global::StatusReport175Messages.StatusMessage Payload; public StatusReport175EventArgs(global::StatusReport175Messages.StatusMessage payload) { Payload = payload; } }
 }
 
-namespace Events.Job
+namespace StatusReport142Events
 {
-    public class JobEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport142Info Payload; public JobEventArgs(global::ZigBeeBridge.StatusReport142Info payload) { Payload = payload; } }
+    public class StatusReport142EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport142Info Payload; public StatusReport142EventArgs(global::ZigBeeBridge.StatusReport142Info payload) { Payload = payload; } }
 }
 
-namespace Events.Notice
+namespace StatusReport144Events
 {
-    public class NoticeEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport144Info Payload; public NoticeEventArgs(global::ZigBeeBridge.StatusReport144Info payload) { Payload = payload; } }
+    public class StatusReport144EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport144Info Payload; public StatusReport144EventArgs(global::ZigBeeBridge.StatusReport144Info payload) { Payload = payload; } }
 }
 
-namespace Events.Payment
+namespace StatusReport146Events
 {
-    public class PaymentEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport146Info Payload; public PaymentEventArgs(global::ZigBeeBridge.StatusReport146Info payload) { Payload = payload; } }
+    public class StatusReport146EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport146Info Payload; public StatusReport146EventArgs(global::ZigBeeBridge.StatusReport146Info payload) { Payload = payload; } }
 }
 
-namespace Events.Reading
+namespace StatusReport169Events
 {
-    public class ReadingEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport169Info Payload; public ReadingEventArgs(global::ZigBeeBridge.StatusReport169Info payload) { Payload = payload; } }
+    public class StatusReport169EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport169Info Payload; public StatusReport169EventArgs(global::ZigBeeBridge.StatusReport169Info payload) { Payload = payload; } }
 }
 
-namespace Events.Refund
+namespace StatusReport147Events
 {
-    public class RefundEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport147Info Payload; public RefundEventArgs(global::ZigBeeBridge.StatusReport147Info payload) { Payload = payload; } }
+    public class StatusReport147EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport147Info Payload; public StatusReport147EventArgs(global::ZigBeeBridge.StatusReport147Info payload) { Payload = payload; } }
 }
 
-namespace Events.Sensor
+namespace StatusReport170Events
 {
-    public class SensorEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport170Info Payload; public SensorEventArgs(global::ZigBeeBridge.StatusReport170Info payload) { Payload = payload; } }
+    public class StatusReport170EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport170Info Payload; public StatusReport170EventArgs(global::ZigBeeBridge.StatusReport170Info payload) { Payload = payload; } }
 }
 
-namespace Events.Shipment
+namespace StatusReport172Events
 {
-    public class ShipmentEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport172Info Payload; public ShipmentEventArgs(global::ZigBeeBridge.StatusReport172Info payload) { Payload = payload; } }
+    public class StatusReport172EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport172Info Payload; public StatusReport172EventArgs(global::ZigBeeBridge.StatusReport172Info payload) { Payload = payload; } }
 }
 
-namespace Events.Subscription
+namespace StatusReport145Events
 {
-    public class SubscriptionEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport145Info Payload; public SubscriptionEventArgs(global::ZigBeeBridge.StatusReport145Info payload) { Payload = payload; } }
+    public class StatusReport145EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport145Info Payload; public StatusReport145EventArgs(global::ZigBeeBridge.StatusReport145Info payload) { Payload = payload; } }
 }
 
-namespace Events.Ticket
+namespace StatusReport173Events
 {
-    public class TicketEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport173Info Payload; public TicketEventArgs(global::ZigBeeBridge.StatusReport173Info payload) { Payload = payload; } }
+    public class StatusReport173EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport173Info Payload; public StatusReport173EventArgs(global::ZigBeeBridge.StatusReport173Info payload) { Payload = payload; } }
 }
 
-namespace Events.Transaction
+namespace StatusReport171Events
 {
-    public class TransactionEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport171Info Payload; public TransactionEventArgs(global::ZigBeeBridge.StatusReport171Info payload) { Payload = payload; } }
+    public class StatusReport171EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport171Info Payload; public StatusReport171EventArgs(global::ZigBeeBridge.StatusReport171Info payload) { Payload = payload; } }
 }
 
-namespace Events.Workspace
+namespace StatusReport174Events
 {
-    public class WorkspaceEventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport174Info Payload; public WorkspaceEventArgs(global::ZigBeeBridge.StatusReport174Info payload) { Payload = payload; } }
+    public class StatusReport174EventArgs : EventArgs { public readonly global::ZigBeeBridge.StatusReport174Info Payload; public StatusReport174EventArgs(global::ZigBeeBridge.StatusReport174Info payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge

@@ -1,29 +1,29 @@
 // Payload, event-args and enum types ZtcEventBridge.StatusRequests uses, with the members it reads and writes.
 using System;
 
-namespace Cm9ntkuE0eijDh30UXP
+namespace Status138Events
 {
     public class Status138EventArgs : EventArgs { public readonly global::ZigBeeBridge.Status138Payload Payload; public Status138EventArgs(global::ZigBeeBridge.Status138Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Account
+namespace Status133ChangedEvents
 {
-    public class AccountEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status133Payload Payload; public AccountEventArgs(global::ZigBeeBridge.Status133Payload payload) { Payload = payload; } }
+    public class Status133ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status133Payload Payload; public Status133ChangedEventArgs(global::ZigBeeBridge.Status133Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Customer
+namespace Status136ChangedEvents
 {
-    public class CustomerEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status136Payload Payload; public CustomerEventArgs(global::ZigBeeBridge.Status136Payload payload) { Payload = payload; } }
+    public class Status136ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status136Payload Payload; public Status136ChangedEventArgs(global::ZigBeeBridge.Status136Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Device
+namespace Status168ChangedEvents
 {
-    public class DeviceEventArgs : EventArgs { public readonly global::ZigBeeBridge.LegacyStatusInfo Payload; public DeviceEventArgs(global::ZigBeeBridge.LegacyStatusInfo payload) { Payload = payload; } }
+    public class Status168ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.LegacyStatusInfo Payload; public Status168ChangedEventArgs(global::ZigBeeBridge.LegacyStatusInfo payload) { Payload = payload; } }
 }
 
-namespace Events.Document
+namespace Status139ChangedEvents
 {
-    public class DocumentEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status139Payload Payload; public DocumentEventArgs(global::ZigBeeBridge.Status139Payload payload) { Payload = payload; } }
+    public class Status139ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status139Payload Payload; public Status139ChangedEventArgs(global::ZigBeeBridge.Status139Payload payload) { Payload = payload; } }
 }
 
 namespace Events.Invoice
@@ -31,39 +31,39 @@ namespace Events.Invoice
     public class InvoiceEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status135Payload Payload; public InvoiceEventArgs(global::ZigBeeBridge.Status135Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Order
+namespace Status134ChangedEvents
 {
-    public class OrderEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status134Payload Payload; public OrderEventArgs(global::ZigBeeBridge.Status134Payload payload) { Payload = payload; } }
+    public class Status134ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status134Payload Payload; public Status134ChangedEventArgs(global::ZigBeeBridge.Status134Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Product
+namespace Status137ChangedEvents
 {
-    public class ProductEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status137Payload Payload; public ProductEventArgs(global::ZigBeeBridge.Status137Payload payload) { Payload = payload; } }
+    public class Status137ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status137Payload Payload; public Status137ChangedEventArgs(global::ZigBeeBridge.Status137Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Profile
+namespace Status141ChangedEvents
 {
-    public class ProfileEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status141Payload Payload; public ProfileEventArgs(global::ZigBeeBridge.Status141Payload payload) { Payload = payload; } }
+    public class Status141ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status141Payload Payload; public Status141ChangedEventArgs(global::ZigBeeBridge.Status141Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Report
+namespace Status140ChangedEvents
 {
-    public class ReportEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status140Payload Payload; public ReportEventArgs(global::ZigBeeBridge.Status140Payload payload) { Payload = payload; } }
+    public class Status140ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status140Payload Payload; public Status140ChangedEventArgs(global::ZigBeeBridge.Status140Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Request
+namespace Status162ChangedEvents
 {
-    public class RequestEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status162Payload Payload; public RequestEventArgs(global::ZigBeeBridge.Status162Payload payload) { Payload = payload; } }
+    public class Status162ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status162Payload Payload; public Status162ChangedEventArgs(global::ZigBeeBridge.Status162Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Response
+namespace Status163ChangedEvents
 {
-    public class ResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status163Payload Payload; public ResponseEventArgs(global::ZigBeeBridge.Status163Payload payload) { Payload = payload; } }
+    public class Status163ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status163Payload Payload; public Status163ChangedEventArgs(global::ZigBeeBridge.Status163Payload payload) { Payload = payload; } }
 }
 
-namespace Events.Session
+namespace Status164ChangedEvents
 {
-    public class SessionEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status164Payload Payload; public SessionEventArgs(global::ZigBeeBridge.Status164Payload payload) { Payload = payload; } }
+    public class Status164ChangedEventArgs : EventArgs { public readonly global::ZigBeeBridge.Status164Payload Payload; public Status164ChangedEventArgs(global::ZigBeeBridge.Status164Payload payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge

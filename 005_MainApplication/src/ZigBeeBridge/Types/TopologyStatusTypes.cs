@@ -1,164 +1,164 @@
 // Payload, event-args and enum types ZtcEventBridge.TopologyStatus uses, with the members it reads and writes.
 using System;
 
-namespace AjoM0hbyC4g2bOueNmM
+namespace SourceAddressInfoMessages
 {
     public class ModuleValue
     {
-        public global::LxJaldCkqu7Z377XBRB.AddressMode SrcAddrMode;
+        public global::SourceAddressModes.AddressMode SrcAddrMode;
         public ulong SrcAddr;
         public ushort PanId;
     }
 }
 
-namespace App.Actions
+namespace ChannelStatusEvents
 {
-    public class ActionEventArgs : EventArgs { public readonly global::W8DrTk69cd3upfm10Mf.ActionValue Payload; public ActionEventArgs(global::W8DrTk69cd3upfm10Mf.ActionValue payload) { Payload = payload; } }
+    public class ChannelStatusEventArgs : EventArgs { public readonly global::ChannelStatusMessages.ActionValue Payload; public ChannelStatusEventArgs(global::ChannelStatusMessages.ActionValue payload) { Payload = payload; } }
 }
 
-namespace App.Changes
+namespace NeighborStatusEvents
 {
-    public class ChangeEventArgs : EventArgs { public readonly global::x0TJsTbzNZBOgtIxo18.ChangeValue Payload; public ChangeEventArgs(global::x0TJsTbzNZBOgtIxo18.ChangeValue payload) { Payload = payload; } }
+    public class NeighborStatusEventArgs : EventArgs { public readonly global::NeighborStatusMessages.ChangeValue Payload; public NeighborStatusEventArgs(global::NeighborStatusMessages.ChangeValue payload) { Payload = payload; } }
 }
 
-namespace App.Cursors2
+namespace ChildStatusEvents
 {
-    public class CursorEventArgs : EventArgs { public readonly global::iBS6MmbrDIL1HpIErHZ.ChildStatusData Payload; public CursorEventArgs(global::iBS6MmbrDIL1HpIErHZ.ChildStatusData payload) { Payload = payload; } }
+    public class ChildStatusEventArgs : EventArgs { public readonly global::ChildStatusMessages.ChildStatusData Payload; public ChildStatusEventArgs(global::ChildStatusMessages.ChildStatusData payload) { Payload = payload; } }
 }
 
-namespace App.EventPayloads
+namespace ScanStatusEvents
 {
-    public class PayloadEventArgs : EventArgs { public readonly global::mwwto66AGRKNFmRcV9X.PayloadValue Payload; public PayloadEventArgs(global::mwwto66AGRKNFmRcV9X.PayloadValue payload) { Payload = payload; } }
+    public class ScanStatusEventArgs : EventArgs { public readonly global::ScanStatusMessages.PayloadValue Payload; public ScanStatusEventArgs(global::ScanStatusMessages.PayloadValue payload) { Payload = payload; } }
 }
 
-namespace App.Loggers
+namespace PowerStatusEvents
 {
-    public class LoggerEventArgs : EventArgs { public readonly global::y4r62cb1sHlx2ilsq4v.LoggerValue Payload; public LoggerEventArgs(global::y4r62cb1sHlx2ilsq4v.LoggerValue payload) { Payload = payload; } }
+    public class PowerStatusEventArgs : EventArgs { public readonly global::PowerStatusMessages.LoggerValue Payload; public PowerStatusEventArgs(global::PowerStatusMessages.LoggerValue payload) { Payload = payload; } }
 }
 
-namespace App.Metrics
+namespace SimpleStatusEvents
 {
-    public class MetricEventArgs : EventArgs { public readonly global::p4Vp6vbLhd8SXxVPUyQ.MetricValue Payload; public MetricEventArgs(global::p4Vp6vbLhd8SXxVPUyQ.MetricValue payload) { Payload = payload; } }
+    public class SimpleStatusEventArgs : EventArgs { public readonly global::SimpleStatusMessages.MetricValue Payload; public SimpleStatusEventArgs(global::SimpleStatusMessages.MetricValue payload) { Payload = payload; } }
 }
 
-namespace App.Notices
+namespace RouteStatusEvents
 {
-    public class NoticeEventArgs : EventArgs { public readonly global::r8l5BS6aAWur78dHlZU.NoticeValue Payload; public NoticeEventArgs(global::r8l5BS6aAWur78dHlZU.NoticeValue payload) { Payload = payload; } }
+    public class RouteStatusEventArgs : EventArgs { public readonly global::RouteStatusMessages.NoticeValue Payload; public RouteStatusEventArgs(global::RouteStatusMessages.NoticeValue payload) { Payload = payload; } }
 }
 
-namespace App.Packets
+namespace BindingStatusEvents
 {
-    public class PacketEventArgs : EventArgs { public readonly global::gLnJkd6SoUqYA8w6D08.BindingStatusData Payload; public PacketEventArgs(global::gLnJkd6SoUqYA8w6D08.BindingStatusData payload) { Payload = payload; } }
+    public class BindingStatusEventArgs : EventArgs { public readonly global::BindingStatusMessages.BindingStatusData Payload; public BindingStatusEventArgs(global::BindingStatusMessages.BindingStatusData payload) { Payload = payload; } }
 }
 
-namespace App.Parsers
+namespace DozeDurationEvents
 {
-    public class ParserEventArgs : EventArgs { public readonly global::mdlyFsbKkfgxsFtnRUb.DozeDurationData Payload; public ParserEventArgs(global::mdlyFsbKkfgxsFtnRUb.DozeDurationData payload) { Payload = payload; } }
+    public class DozeDurationEventArgs : EventArgs { public readonly global::DozeDurationMessages.DozeDurationData Payload; public DozeDurationEventArgs(global::DozeDurationMessages.DozeDurationData payload) { Payload = payload; } }
 }
 
-namespace App.Policies
+namespace NetworkStatusEvents
 {
-    public class PolicyEventArgs : EventArgs { public readonly global::LVq3jA60LoVqmew2gNC.DeviceStatusPayload Payload; public PolicyEventArgs(global::LVq3jA60LoVqmew2gNC.DeviceStatusPayload payload) { Payload = payload; } }
+    public class NetworkStatusEventArgs : EventArgs { public readonly global::DeviceStatusPayloads.DeviceStatusPayload Payload; public NetworkStatusEventArgs(global::DeviceStatusPayloads.DeviceStatusPayload payload) { Payload = payload; } }
 }
 
-namespace App.Receipts
+namespace ParentStatusEvents
 {
-    public class ReceiptEventArgs : EventArgs { public readonly global::JDYHDSb3YXcEGGY7NXq.ParentStatusData Payload; public ReceiptEventArgs(global::JDYHDSb3YXcEGGY7NXq.ParentStatusData payload) { Payload = payload; } }
+    public class ParentStatusEventArgs : EventArgs { public readonly global::ParentStatusMessages.ParentStatusData Payload; public ParentStatusEventArgs(global::ParentStatusMessages.ParentStatusData payload) { Payload = payload; } }
 }
 
-namespace App.Records
+namespace PortStatusEvents
 {
-    public class RecordEventArgs : EventArgs { public readonly global::fh.PortStatusData Payload; public RecordEventArgs(global::fh.PortStatusData payload) { Payload = payload; } }
+    public class PortStatusEventArgs : EventArgs { public readonly global::PortStatusMessages.PortStatusData Payload; public PortStatusEventArgs(global::PortStatusMessages.PortStatusData payload) { Payload = payload; } }
 }
 
-namespace App.Reports
+namespace ScheduledStatusTimeEvents
 {
-    public class ReportEventArgs : EventArgs { public readonly global::Us8KYRbQCDJWfvjE5XD.ReportValue Payload; public ReportEventArgs(global::Us8KYRbQCDJWfvjE5XD.ReportValue payload) { Payload = payload; } }
+    public class ScheduledStatusTimeEventArgs : EventArgs { public readonly global::ScheduledStatusTimeMessages.ReportValue Payload; public ScheduledStatusTimeEventArgs(global::ScheduledStatusTimeMessages.ReportValue payload) { Payload = payload; } }
 }
 
-namespace App.Schemas
+namespace DeviceStatusTimeEvents
 {
-    public class SchemaEventArgs : EventArgs { public readonly global::gg.DeviceStatusTimeData Payload; public SchemaEventArgs(global::gg.DeviceStatusTimeData payload) { Payload = payload; } }
+    public class DeviceStatusTimeEventArgs : EventArgs { public readonly global::DeviceStatusTimeMessages.DeviceStatusTimeData Payload; public DeviceStatusTimeEventArgs(global::DeviceStatusTimeMessages.DeviceStatusTimeData payload) { Payload = payload; } }
 }
 
-namespace D8qtPRCnTgH0wMFRL3y
+namespace RouteStates
 {
     public enum RouteState { }
 }
 
-namespace JDYHDSb3YXcEGGY7NXq
+namespace ParentStatusMessages
 {
-    public class ParentStatusData { public global::KG5iryCV3PBi2UVoXKp.ParentState Status; }
+    public class ParentStatusData { public global::ParentStates.ParentState Status; }
 }
 
-namespace KG5iryCV3PBi2UVoXKp
+namespace ParentStates
 {
     public enum ParentState { }
 }
 
-namespace LVq3jA60LoVqmew2gNC
+namespace DeviceStatusPayloads
 {
     public class DeviceStatusPayload
     {
         public int Status;
-        public global::JUepjACc29s5GDKy7tE.DeviceStatusCode Value;
+        public global::DeviceStatusCodes.DeviceStatusCode Value;
     }
 }
 
-namespace LxJaldCkqu7Z377XBRB
+namespace SourceAddressModes
 {
     public enum AddressMode { }
 }
 
-namespace RuHNVDCE34wmqSvkhFH
+namespace ScanStatusStates
 {
     public enum ScanState { }
 }
 
-namespace Us8KYRbQCDJWfvjE5XD
+namespace ScheduledStatusTimeMessages
 {
     public class ReportValue
     {
-        public global::jh3TXeCHpMbhlxLFb6r.ScheduledStatusCode Status;
+        public global::ScheduledStatusCodes.ScheduledStatusCode Status;
         public byte[] Time;
     }
 }
 
-namespace VT3AQYCP08DPERBp255
+namespace PortStates
 {
     public enum PortState { }
 }
 
-namespace W8DrTk69cd3upfm10Mf
+namespace ChannelStatusMessages
 {
-    public class ActionValue { public global::owmVQwCNjRXABERf6CO.ChannelState Status; }
+    public class ActionValue { public global::ChannelStates.ChannelState Status; }
 }
 
-namespace dp9Xr3ChP8Fs34ndwln
+namespace ChildStates
 {
     public enum ChildState { }
 }
 
-namespace ds4t8LCuWFqsiDGLZLS
+namespace BindingStates
 {
     public enum BindingState { }
 }
 
-namespace fh
+namespace PortStatusMessages
 {
     public class PortStatusData
     {
-        public global::VT3AQYCP08DPERBp255.PortState Status;
+        public global::PortStates.PortState Status;
         public byte PortResult;
     }
 }
 
-namespace gLnJkd6SoUqYA8w6D08
+namespace BindingStatusMessages
 {
-    public class BindingStatusData { public global::ds4t8LCuWFqsiDGLZLS.BindingState Status; }
+    public class BindingStatusData { public global::BindingStates.BindingState Status; }
 }
 
-namespace gg
+namespace DeviceStatusTimeMessages
 {
     public class DeviceStatusTimeData
     {
@@ -167,66 +167,66 @@ namespace gg
     }
 }
 
-namespace iBS6MmbrDIL1HpIErHZ
+namespace ChildStatusMessages
 {
-    public class ChildStatusData { public global::dp9Xr3ChP8Fs34ndwln.ChildState Status; }
+    public class ChildStatusData { public global::ChildStates.ChildState Status; }
 }
 
-namespace ip
+namespace DozeStatuses
 {
     public enum DozeStatus { }
 }
 
-namespace jh3TXeCHpMbhlxLFb6r
+namespace ScheduledStatusCodes
 {
     public enum ScheduledStatusCode { }
 }
 
-namespace mdlyFsbKkfgxsFtnRUb
+namespace DozeDurationMessages
 {
     public class DozeDurationData
     {
-        public global::ip.DozeStatus Status;
+        public global::DozeStatuses.DozeStatus Status;
         public byte[] DozeDuration;
     }
 }
 
-namespace mwwto66AGRKNFmRcV9X
+namespace ScanStatusMessages
 {
-    public class PayloadValue { public global::RuHNVDCE34wmqSvkhFH.ScanState Status; }
+    public class PayloadValue { public global::ScanStatusStates.ScanState Status; }
 }
 
-namespace owmVQwCNjRXABERf6CO
+namespace ChannelStates
 {
     public enum ChannelState { }
 }
 
-namespace p4Vp6vbLhd8SXxVPUyQ
+namespace SimpleStatusMessages
 {
     public class MetricValue { public byte Status; }
 }
 
-namespace pL3A50C8cP05hYXaUro
+namespace PowerStatusStates
 {
     public enum PowerState { }
 }
 
-namespace r8l5BS6aAWur78dHlZU
+namespace RouteStatusMessages
 {
-    public class NoticeValue { public global::D8qtPRCnTgH0wMFRL3y.RouteState Status; }
+    public class NoticeValue { public global::RouteStates.RouteState Status; }
 }
 
-namespace tnxmLNCd1Q6kEUCZ50q
+namespace NeighborStates
 {
     public enum NeighborState { }
 }
 
-namespace x0TJsTbzNZBOgtIxo18
+namespace NeighborStatusMessages
 {
-    public class ChangeValue { public global::tnxmLNCd1Q6kEUCZ50q.NeighborState Status; }
+    public class ChangeValue { public global::NeighborStates.NeighborState Status; }
 }
 
-namespace y4r62cb1sHlx2ilsq4v
+namespace PowerStatusMessages
 {
-    public class LoggerValue { public global::pL3A50C8cP05hYXaUro.PowerState Status; }
+    public class LoggerValue { public global::PowerStatusStates.PowerState Status; }
 }

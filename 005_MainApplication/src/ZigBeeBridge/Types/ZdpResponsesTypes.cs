@@ -6,54 +6,54 @@ namespace Events.Group04
     public class Payload04EventArgs : EventArgs { public readonly global::ZigBeeBridge.AssociatedDevicesInfo Payload; public Payload04EventArgs(global::ZigBeeBridge.AssociatedDevicesInfo payload) { Payload = payload; } }
 }
 
-namespace Events.Group05
+namespace IeeeAddrResponseEvents
 {
-    public class Payload05EventArgs : EventArgs { public readonly global::ZigBeeBridge.Model05 Payload; public Payload05EventArgs(global::ZigBeeBridge.Model05 payload) { Payload = payload; } }
+    public class IeeeAddrResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.Model05 Payload; public IeeeAddrResponseEventArgs(global::ZigBeeBridge.Model05 payload) { Payload = payload; } }
 }
 
-namespace Events.Group06
+namespace StatusResponseEvents
 {
-    public class Payload06EventArgs : EventArgs { public readonly global::ZigBeeBridge.Model06 Payload; public Payload06EventArgs(global::ZigBeeBridge.Model06 payload) { Payload = payload; } }
+    public class StatusResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.Model06 Payload; public StatusResponseEventArgs(global::ZigBeeBridge.Model06 payload) { Payload = payload; } }
 }
 
-namespace Events.Group07
+namespace UserDescriptorResponseEvents
 {
-    public class Payload07EventArgs : EventArgs { public readonly global::ZigBeeBridge.Model07 Payload; public Payload07EventArgs(global::ZigBeeBridge.Model07 payload) { Payload = payload; } }
+    public class UserDescriptorResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.Model07 Payload; public UserDescriptorResponseEventArgs(global::ZigBeeBridge.Model07 payload) { Payload = payload; } }
 }
 
-namespace Events.Group08
+namespace NodeOfInterestResponseEvents
 {
-    public class Payload08EventArgs : EventArgs { public readonly global::ZigBeeBridge.Model08 Payload; public Payload08EventArgs(global::ZigBeeBridge.Model08 payload) { Payload = payload; } }
+    public class NodeOfInterestResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.Model08 Payload; public NodeOfInterestResponseEventArgs(global::ZigBeeBridge.Model08 payload) { Payload = payload; } }
 }
 
-namespace Events.Group09
+namespace ActiveEndpointsResponseEvents
 {
-    public class Payload09EventArgs : EventArgs { public readonly global::ZigBeeBridge.ActiveEndpointsRequestData Payload; public Payload09EventArgs(global::ZigBeeBridge.ActiveEndpointsRequestData payload) { Payload = payload; } }
+    public class ActiveEndpointsResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.ActiveEndpointsRequestData Payload; public ActiveEndpointsResponseEventArgs(global::ZigBeeBridge.ActiveEndpointsRequestData payload) { Payload = payload; } }
 }
 
-namespace Events.Group10
+namespace SimpleDescriptorResponseEvents
 {
-    public class Payload10EventArgs : EventArgs { public readonly global::ZigBeeBridge.Model10 Payload; public Payload10EventArgs(global::ZigBeeBridge.Model10 payload) { Payload = payload; } }
+    public class SimpleDescriptorResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.Model10 Payload; public SimpleDescriptorResponseEventArgs(global::ZigBeeBridge.Model10 payload) { Payload = payload; } }
 }
 
-namespace Events.Group11
+namespace ComplexDescriptorResponseEvents
 {
-    public class Payload11EventArgs : EventArgs { public readonly global::ZigBeeBridge.ComplexDescriptorRequestData Payload; public Payload11EventArgs(global::ZigBeeBridge.ComplexDescriptorRequestData payload) { Payload = payload; } }
+    public class ComplexDescriptorResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.ComplexDescriptorRequestData Payload; public ComplexDescriptorResponseEventArgs(global::ZigBeeBridge.ComplexDescriptorRequestData payload) { Payload = payload; } }
 }
 
-namespace Events.Group12
+namespace MatchDescriptorResponseEvents
 {
-    public class Payload12EventArgs : EventArgs { public readonly global::ZigBeeBridge.MatchDescriptorRequestData Payload; public Payload12EventArgs(global::ZigBeeBridge.MatchDescriptorRequestData payload) { Payload = payload; } }
+    public class MatchDescriptorResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.MatchDescriptorRequestData Payload; public MatchDescriptorResponseEventArgs(global::ZigBeeBridge.MatchDescriptorRequestData payload) { Payload = payload; } }
 }
 
-namespace Events.Group13
+namespace NetworkListResponseEvents
 {
-    public class Payload13EventArgs : EventArgs { public readonly global::ZigBeeBridge.Model13 Payload; public Payload13EventArgs(global::ZigBeeBridge.Model13 payload) { Payload = payload; } }
+    public class NetworkListResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.Model13 Payload; public NetworkListResponseEventArgs(global::ZigBeeBridge.Model13 payload) { Payload = payload; } }
 }
 
-namespace Events.Group15
+namespace RoutingTableResponseEvents
 {
-    public class Payload15EventArgs : EventArgs { public readonly global::ZigBeeBridge.Model15 Payload; public Payload15EventArgs(global::ZigBeeBridge.Model15 payload) { Payload = payload; } }
+    public class RoutingTableResponseEventArgs : EventArgs { public readonly global::ZigBeeBridge.Model15 Payload; public RoutingTableResponseEventArgs(global::ZigBeeBridge.Model15 payload) { Payload = payload; } }
 }
 
 namespace ZigBeeBridge
