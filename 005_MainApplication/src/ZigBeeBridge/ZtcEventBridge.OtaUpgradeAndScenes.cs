@@ -50,7 +50,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendImageBlockResponse(ImageBlockResponsePayload sendData)
         {
-            var OTAData=FrameSpecs.FrameCatalog.zigbeeCore().sapHandler.GetNewZtcPacket();
+            var OTAData=FrameSpecs.FrameCatalog.GetInstance().sapHandler.GetNewZtcPacket();
             OTAData.SetParamValueAsUInt16("Address",sendData.Address);
             OTAData.SetParamValueAsByte("EndPoint",sendData.EndPoint);
             OTAData.SetParamValueAsByte("Status",sendData.Status);
@@ -109,7 +109,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendUpgradeEndRequest(ContactData sendData)
         {
-            var OTAData=FrameSpecs.FrameCatalog.zigbeeCore().ota.GetNewZtcPacket();
+            var OTAData=FrameSpecs.FrameCatalog.GetInstance().ota.GetNewZtcPacket();
             OTAData.SetParamValueAsUInt16("Address",sendData.Address);
             OTAData.SetParamValueAsByte("EndPoint",sendData.EndPoint);
             OTAData.SetParamValueAsByte("Status",sendData.Status);
@@ -147,7 +147,7 @@ namespace ZigBeeBridge
 
         internal void SendUpgradeEndResponse(PreferenceData sendData)
         {
-            var OTAData=FrameSpecs.FrameCatalog.zigbeeCore().OperateEd.GetNewZtcPacket();
+            var OTAData=FrameSpecs.FrameCatalog.GetInstance().OperateEd.GetNewZtcPacket();
             OTAData.SetParamValueAsUInt16("Address",sendData.Address);
             OTAData.SetParamValueAsByte("EndPoint",sendData.EndPoint);
             OTAData.SetParamValueAsUInt16("ManufacturerCode",sendData.ManufacturerCode);
@@ -188,7 +188,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendQueryNextImageResponse(FeedbackData pSendData)
         {
-            var OTAData=FrameSpecs.FrameCatalog.zigbeeCore().qryImgReq.GetNewZtcPacket();
+            var OTAData=FrameSpecs.FrameCatalog.GetInstance().qryImgReq.GetNewZtcPacket();
             OTAData.SetParamValueAsUInt16("ManufacturerCode",pSendData.ManufacturerCode);
             OTAData.SetParamValueAsUInt16("ImageType",pSendData.ImageType);
             // The current and downloaded file versions are separate 32-bit fields. Neither is
@@ -255,7 +255,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendEnhancedAddScene(CatalogData pSendData)
         {
-            var ZigbeeData=FrameSpecs.FrameCatalog.zigbeeCore().ScnAdd.GetNewZtcPacket();
+            var ZigbeeData=FrameSpecs.FrameCatalog.GetInstance().ScnAdd.GetNewZtcPacket();
             ZigbeeData.SetParamValueAsByte("DestAddressMode",pSendData.DestAddressMode);
             // DestAddress is always written as 64 bits. DestAddressMode, set just above, is what
             // tells the receiver how to interpret it.
@@ -330,7 +330,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendEnhancedViewScene(BulletinData pSendData)
         {
-            var ZigbeeData=FrameSpecs.FrameCatalog.zigbeeCore().ScnView.GetNewZtcPacket();
+            var ZigbeeData=FrameSpecs.FrameCatalog.GetInstance().ScnView.GetNewZtcPacket();
             ZigbeeData.SetParamValueAsByte("DestAddressMode",pSendData.DestAddressMode);
             ZigbeeData.SetParamValueAsUInt64("DestAddress",pSendData.DestAddress);
             ZigbeeData.SetParamValueAsByte("DestEndPoint",pSendData.DestEndPoint);
@@ -373,7 +373,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendStoreScene(LedgerData pSendData)
         {
-            var ZigbeeData=FrameSpecs.FrameCatalog.zigbeeCore().ScnStore.GetNewZtcPacket();
+            var ZigbeeData=FrameSpecs.FrameCatalog.GetInstance().ScnStore.GetNewZtcPacket();
             ZigbeeData.SetParamValueAsByte("DestAddressMode",pSendData.DestAddressMode);
             ZigbeeData.SetParamValueAsUInt64("DestAddress",pSendData.DestAddress);
             ZigbeeData.SetParamValueAsByte("DestEndPoint",pSendData.DestEndPoint);
@@ -415,7 +415,7 @@ namespace ZigBeeBridge
         /// </summary>
         internal void SendRecallScene(PayloadModel01 pSendData)
         {
-            var ZigbeeData=FrameSpecs.FrameCatalog.zigbeeCore().ScnRecall.GetNewZtcPacket();
+            var ZigbeeData=FrameSpecs.FrameCatalog.GetInstance().ScnRecall.GetNewZtcPacket();
             ZigbeeData.SetParamValueAsByte("DestAddressMode",pSendData.DestAddressMode);
             ZigbeeData.SetParamValueAsUInt64("DestAddress",pSendData.DestAddress);
             ZigbeeData.SetParamValueAsByte("DestEndPoint",pSendData.DestEndPoint);

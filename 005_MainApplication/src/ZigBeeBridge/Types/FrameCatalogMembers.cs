@@ -10,7 +10,6 @@ namespace FrameSpecs
                 Instance = new FrameCatalog();
             return Instance;
         }
-        internal static FrameCatalog zigbeeCore() { return GetInstance(); }
         // The constructor's targets: every layout it builds goes into the spec.
         private ZtcFrameDescription activeEndpointsFrame { set => Add(value); }
         private ZtcFrameDescription addressStatusFrame { set => Add(value); }
