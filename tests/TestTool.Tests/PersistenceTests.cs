@@ -53,6 +53,46 @@ namespace TestTool.Tests
         }
 
         [Fact]
+        public void CachedReadGivesWhatIsStored()
+        {
+            string folder = StaticManagers.ApplicationEnvironmentFolder;
+            StaticManagers.ApplicationEnvironmentFolder = Path.Combine(Path.GetTempPath(), "TestToolOptions" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                PersistenceManager manager = (PersistenceManager)Activator.CreateInstance(typeof(PersistenceManager), true);
+                manager.Init();
+                manager.PersistData("ListManager_3", "0\u001eRX: 02 A4 00 00 A4\u001f");
+                Assert.Equal("0\u001eRX: 02 A4 00 00 A4\u001f", manager.GetPersistedData("ListManager_3", true));
+
+                string longValue = new string('y', 5000);
+                manager.PersistData("Short", "x");
+                manager.PersistData("Short", longValue);
+                Assert.Equal(longValue, manager.GetPersistedData("Short", true));
+
+                manager.PersistData("Gone", "1");
+                manager.DeletePersistedData("Gone");
+                Assert.Null(manager.GetPersistedData("Gone", true));
+
+                // A write that fails stores nothing, so a cached read does not give it either.
+                using (SQLiteConnection cnn = new SQLiteConnection("Data Source=" + Path.Combine(StaticManagers.ApplicationEnvironmentFolder, "TestTool.s3db")))
+                using (SQLiteCommand cmnd = new SQLiteCommand("DROP TABLE TestToolOptions", cnn))
+                {
+                    cnn.Open();
+                    cmnd.ExecuteNonQuery();
+                }
+                manager.PersistData("Lost", "1");
+                Assert.Throws<SQLiteException>(() => manager.GetPersistedData("Lost", true));
+            }
+            finally
+            {
+                string used = StaticManagers.ApplicationEnvironmentFolder;
+                StaticManagers.ApplicationEnvironmentFolder = folder;
+                SQLiteConnection.ClearAllPools();
+                Directory.Delete(used, true);
+            }
+        }
+
+        [Fact]
         public void FeatureListBesideTheProgramMatchesWholeLinesOnly()
         {
             string path = Path.Combine(EVDERIAFeatureSet.GetApplicationFolder(), "fslf.txt");

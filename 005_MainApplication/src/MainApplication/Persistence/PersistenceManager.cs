@@ -10,7 +10,7 @@ namespace MainApplication.Persistence
 {
     /// <summary>
     /// Named options are stored as name/value rows in TestToolOptions. Values up to 4094 characters
-    /// are cached in memory, and subscribers are notified after each write.
+    /// are cached in memory, and subscribers are notified after each write that is stored.
     /// </summary>
     public class PersistenceManager
     {
@@ -104,6 +104,7 @@ namespace MainApplication.Persistence
                         tran.Commit();
                     }
                 }
+                cache.Remove(name);
             }
         }
 
@@ -156,6 +157,9 @@ namespace MainApplication.Persistence
                         tran.Commit();
                     }
                 }
+                foreach (String key in new List<String>(cache.Keys))
+                    if (key.StartsWith(name, StringComparison.OrdinalIgnoreCase))
+                        cache.Remove(key);
             }
         }
 
@@ -275,15 +279,16 @@ RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
             lock (syncRoot)
             {
 
-                // ListManager_ values are stored compressed. The cache also holds the compressed
-                // form, and GetPersistedData returns the unzipped one.
+                // ListManager_ values are stored compressed. The cache holds the unzipped form, as
+                // GetPersistedData returns it.
+                String storedValue = value;
                 if (name != null && name.StartsWith("ListManager_"))
                 {
-                    value = CustomControls.CompressorHandler.Zip(value);
+                    storedValue = CustomControls.CompressorHandler.Zip(value);
                 }
 
-                // Only values shorter than 4095 characters are cached. A larger value leaves any
-                // older cache entry unchanged, so a stale cached copy can remain.
+                // Only values shorter than 4095 characters are cached. A larger value drops any
+                // older cache entry, so the next cached read goes to the database.
                 if (name != null && value != null && value.Length < 4095)
                 {
                     if (cache.ContainsKey(name))
@@ -308,6 +313,10 @@ RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                     {
                         cache.Add(name, new StringBuilder(value));
                     }
+                }
+                else if (name != null)
+                {
+                    cache.Remove(name);
                 }
 
                 try
@@ -339,7 +348,7 @@ RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                                 using (SQLiteCommand cmnd = new SQLiteCommand(cnn))
                                 {
                                     SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)name);
-                                    SQLiteParameter param2 = new SQLiteParameter(System.Data.DbType.String, (object)value);
+                                    SQLiteParameter param2 = new SQLiteParameter(System.Data.DbType.String, (object)storedValue);
 
                                     cmnd.CommandText = "INSERT INTO TestToolOptions VALUES(?, ?)";
                                     cmnd.Parameters.Add(param1);
@@ -352,7 +361,7 @@ RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                             {
                                 using (SQLiteCommand cmnd = new SQLiteCommand(cnn))
                                 {
-                                    SQLiteParameter param2 = new SQLiteParameter(System.Data.DbType.String, (object)value);
+                                    SQLiteParameter param2 = new SQLiteParameter(System.Data.DbType.String, (object)storedValue);
                                     SQLiteParameter param1 = new SQLiteParameter(System.Data.DbType.String, (object)name);
 
                                     cmnd.CommandText = "UPDATE TestToolOptions SET value=? WHERE name = ?";
@@ -369,27 +378,41 @@ RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                 catch (System.Data.SQLite.SQLiteException error)
                 {
                     // SQLite error 13 is SQLITE_FULL. After the user is warned, the write is
-                    // retried recursively, so it repeats for as long as the disk stays full. Other
-                    // SQLite errors are ignored.
+                    // retried recursively, so it repeats for as long as the disk stays full. On
+                    // other SQLite errors nothing is stored: the cache entry is dropped and
+                    // subscribers are not told.
                     if (error.ErrorCode == 13)
                     {
                         MainApplication.FlashLoader.GUI.Warning warning = new MainApplication.FlashLoader.GUI.Warning();
                         warning.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 
                         // The dialog must run on the UI thread because this method may be called
-                        // from a thread pool worker.
+                        // from a thread pool worker. The lock is let go meanwhile, so a UI thread
+                        // waiting for it can show the dialog; the retry takes it again and tells
+                        // the subscribers.
                         System.Windows.Forms.MethodInvoker method = new System.Windows.Forms.MethodInvoker(delegate { warning.ShowDialog(EmbeddedResources.HostServices.MainForm); });
-                        if (EmbeddedResources.HostServices.MainForm.InvokeRequired)
+                        Monitor.Exit(syncRoot);
+                        try
                         {
-                            EmbeddedResources.HostServices.MainForm.Invoke(method);
-                        }
-                        else
-                        {
-                            method();
-                        }
+                            if (EmbeddedResources.HostServices.MainForm.InvokeRequired)
+                            {
+                                EmbeddedResources.HostServices.MainForm.Invoke(method);
+                            }
+                            else
+                            {
+                                method();
+                            }
 
-                        PersistData(name, value);
+                            PersistData(name, value);
+                        }
+                        finally
+                        {
+                            Monitor.Enter(syncRoot);
+                        }
+                        return;
                     }
+                    cache.Remove(name);
+                    return;
                 }
 
 
@@ -409,15 +432,18 @@ RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
         }
         public String GetPersistedData(String name, bool useCash)
         {
-            // The cache is read without the lock. An empty cached string falls through to the
-            // database.
+            // The cache is read under the lock, as writes on pool threads change it. An empty
+            // cached string falls through to the database.
             if (useCash)
             {
-                if (cache.ContainsKey(name))
+                lock (syncRoot)
                 {
-                    String value = cache[name].ToString();
-                    if (value != null && value != "")
-                        return value;
+                    if (cache.ContainsKey(name))
+                    {
+                        String value = cache[name].ToString();
+                        if (value != null && value != "")
+                            return value;
+                    }
                 }
             }
 
@@ -450,15 +476,18 @@ RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
             }
             if (result != null && result.Length < 4095)
             {
-                if (cache.ContainsKey(name))
+                lock (syncRoot)
                 {
-                    cache[name].Length = 0;
-                    cache[name].Capacity = 0;
-                    cache[name].Append(result);
-                }
-                else
-                {
-                    cache.Add(name, new StringBuilder(result));
+                    if (cache.ContainsKey(name))
+                    {
+                        cache[name].Length = 0;
+                        cache[name].Capacity = 0;
+                        cache[name].Append(result);
+                    }
+                    else
+                    {
+                        cache.Add(name, new StringBuilder(result));
+                    }
                 }
             }
 
@@ -489,6 +518,7 @@ RunScripts.StaticManagers.ApplicationEnvironmentFolder + "\\TestTool.s3db";
                         tran.Commit();
                     }
                 }
+                cache.Remove(name);
             }
         }
 
