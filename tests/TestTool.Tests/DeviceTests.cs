@@ -241,6 +241,74 @@ namespace TestTool.Tests
         }
 
         [Fact]
+        public void TcpServerGivesEachClientEveryFrameOnceAndKeepsThePortWhileOneStays()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            SerialComDevice serial = new SerialComDevice(new SerialComDeviceConfiguration("COM7", "COM7", 115200, ZTCLengthSetting.Auto, port, BoardTypeFromDriverDeduction.Unknown));
+            Assert.True(serial.Open());
+            Assert.True(SpinWait.SpinUntil(() => serial.Configuration.LengthSettingValue == 2, 6000));
+            TCPServer server = new TCPServer(serial);
+            TCPIPDevice first = new TCPIPDevice(new TCPIPDeviceConfiguration("First", "127.0.0.1", port));
+            TCPIPDevice second = new TCPIPDevice(new TCPIPDeviceConfiguration("Second", "127.0.0.1", port));
+            try
+            {
+                Assert.True(SpinWait.SpinUntil(() => first.Open(), 5000));
+                Thread.Sleep(300);
+                Assert.True(second.Open());
+                Thread.Sleep(300);
+                int replies = 0;
+                ZtcFramer watch = new ZtcFramer(second);
+                watch.ZtcFrameEvent += (s, e) => { if (e.Frame.Direction == DataDirection.RX && e.Frame.OpGroup == 0xA4) Interlocked.Increment(ref replies); };
+                Exchange(first);
+                Thread.Sleep(500);
+                watch.Cleanup();
+                Assert.Equal(1, replies);
+
+                first.Close();
+                Thread.Sleep(500);
+                Assert.Equal((ushort)0x0C, Exchange(second).OpCode);
+            }
+            finally
+            {
+                second.Close();
+                server.closeServer();
+                serial.Close();
+            }
+        }
+
+        [Fact]
+        public void FrameInTheChunkOfTheLengthSettingIsKept()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            TCPIPDevice device = new TCPIPDevice(new TCPIPDeviceConfiguration("Chunk", "127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port));
+            ZtcFrame reply = null;
+            ZtcFramer framer = new ZtcFramer(device);
+            framer.ZtcFrameEvent += (s, e) => reply = e.Frame;
+            Assert.True(device.Open());
+            try
+            {
+                using (TcpClient board = listener.AcceptTcpClient())
+                {
+                    // The length setting 2, then A4 0C with 3 data bytes, in one write.
+                    byte[] chunk = new byte[] { 2 }.Concat(TCPIPDevice.buildTCPIPPacket(3, new byte[] { 0xA4, 0x0C, 0x03, 0x00, 0x00, 0x01, 0x02 })).ToArray();
+                    board.GetStream().Write(chunk, 0, chunk.Length);
+                    Assert.True(SpinWait.SpinUntil(() => reply != null, 5000));
+                }
+                Assert.Equal(new object[] { (ushort)0x0C, new byte[] { 0x00, 0x01, 0x02 } }, new object[] { reply.OpCode, reply.Data });
+            }
+            finally
+            {
+                framer.Cleanup();
+                device.Close();
+                listener.Stop();
+            }
+        }
+
+        [Fact]
         public void RefusedTcpConnectionFailsTheOpen()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);

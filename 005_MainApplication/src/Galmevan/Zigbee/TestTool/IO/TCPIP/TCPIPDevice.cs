@@ -252,8 +252,9 @@ namespace Galmevan.ZigBee.TestTool.IO.TCPIP
                             }
                             this.configuration.LengthSettingValue = data[0];
                             this.lengthSettingReceived = true;
-                            // Any other bytes in that first chunk are discarded.
-                            return;
+                            // Any other bytes in that first chunk are the start of the frame data.
+                            count--;
+                            Buffer.BlockCopy(data, 1, data, 0, count);
                         }
                         this.EnsureReceiveCapacity(this.receivedCount + count);
                         Buffer.BlockCopy(data, 0, this.receiveBuffer, this.receivedCount, count);

@@ -157,9 +157,13 @@ namespace Galmevan.ZigBee.TestTool.IO.TCPIP
         NetworkStream stream = null;
         lock(syncRoot)
         {
-          framer = new ZtcFramer((IRawDataServer)serialPort);
-          framer.Port = serialPort.Name;
-          framer.ZtcFrameEvent += new EventHandler<ZtcFrameReceivedEventArgs>(OnZtcFrameReceived);
+          // One framer serves every client: it writes each frame to all their streams.
+          if(framer == null)
+          {
+            framer = new ZtcFramer((IRawDataServer)serialPort);
+            framer.Port = serialPort.Name;
+            framer.ZtcFrameEvent += new EventHandler<ZtcFrameReceivedEventArgs>(OnZtcFrameReceived);
+          }
           stream = client.GetStream();
           streams.Add(stream);
           lengthSettingBuffer[0] = serialPort.Configuration.LengthSettingValue;
@@ -224,11 +228,24 @@ namespace Galmevan.ZigBee.TestTool.IO.TCPIP
           while(received != 0);
         }
         while(! (closeRequested));
-        framer.ZtcFrameEvent -= new EventHandler<ZtcFrameReceivedEventArgs>(OnZtcFrameReceived);
-        framer.Cleanup();
-        serialPort.Close();
+        ZtcFramer lastFramer = null;
+        lock(syncRoot)
+        {
+          streams.Remove(stream);
+          // The framer and the port stay for as long as another client is connected.
+          if(streams.Count == 0)
+          {
+            lastFramer = framer;
+            framer = null;
+          }
+        }
+        if(lastFramer != null)
+        {
+          lastFramer.ZtcFrameEvent -= new EventHandler<ZtcFrameReceivedEventArgs>(OnZtcFrameReceived);
+          lastFramer.Cleanup();
+          serialPort.Close();
+        }
         client.Close();
-        streams.Remove(stream);
         stream.Close();
       }
       catch
