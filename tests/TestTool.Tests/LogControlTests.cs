@@ -84,6 +84,7 @@ namespace TestTool.Tests
                 tree.Children.Add(new ZtcStringTree("Channel", "11", 1));
                 grid.AddItemWithTree("TX: Ping", null, DateTime.Now, "COM1");
                 grid.AddItemWithTree("RX: Beacon", tree, DateTime.Now, "COM1");
+                grid.AddItemWithTree("RX: Channel change", null, DateTime.Now, "COM1");
                 Thread.Sleep(150);
                 Application.DoEvents();
 
@@ -91,7 +92,32 @@ namespace TestTool.Tests
                 Assert.Equal(ExpansionState.Expanded, grid.GetItemListCache().ExpandState(1));
                 Assert.Equal(3, grid.SelectedRows[0].Index);
                 Assert.Equal("Channel: 11", grid.GetVisibleItem(3).GetValue());
+                // The same search again goes on to the next match, then round to the first.
+                Assert.True(grid.SearchForText("channel"));
+                Assert.Equal(4, grid.SelectedRows[0].Index);
+                Assert.True(grid.SearchForText("channel"));
+                Assert.Equal(3, grid.SelectedRows[0].Index);
                 Assert.False(grid.SearchForText("nowhere"));
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void ValueAskedForPastTheListLeavesTheLayoutOn()
+        {
+            Ui.Run(() =>
+            {
+                ExpandableDataGridView grid = new ExpandableDataGridView(new ExpandableList());
+                Form form = new Form();
+                form.Controls.Add(grid);
+                form.Show();
+                // Mono's count of SuspendLayout calls not yet resumed.
+                System.Reflection.FieldInfo suspended = typeof(Control).GetField("layout_suspended", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                int before = (int)suspended.GetValue(grid);
+                // The grid asks for a row the list does not hold yet.
+                typeof(ExpandableDataGridView).GetMethod("OnCellValueNeeded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellValueEventArgs(0, 5) });
+                Assert.Equal(before, (int)suspended.GetValue(grid));
                 form.Close();
             });
         }

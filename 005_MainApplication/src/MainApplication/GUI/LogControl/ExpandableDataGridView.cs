@@ -217,12 +217,13 @@ namespace MainApplication.GUI.LogControl
             if (search.Length > 0)
             {
                 search = search.ToLower();
-                // Starts at the current position itself, so repeating the same search without
-                // moving the selection finds the same row again.
-                CountStringInvalidator(search, out childIndex, out firstVisible, currentStringSearchPos, -1);
+                // Starts after the selected row (the last match, or one picked by hand), so
+                // repeating the same search finds the next match and comes back to it last.
+                int start = SelectedRows.Count > 0 ? currentStringSearchPos + 1 : currentStringSearchPos;
+                CountStringInvalidator(search, out childIndex, out firstVisible, start, -1);
                 if (firstVisible == -1)
                 {
-                    CountStringInvalidator(search, out childIndex, out firstVisible, 0, currentStringSearchPos);
+                    CountStringInvalidator(search, out childIndex, out firstVisible, 0, start);
                 }
 
                 if (firstVisible != -1 || childIndex != -1)
@@ -558,8 +559,10 @@ namespace MainApplication.GUI.LogControl
             catch (Exception ex)
             {
             }
-
-            this.ResumeLayout();
+            finally
+            {
+                this.ResumeLayout();
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
