@@ -288,8 +288,7 @@ namespace PrivaLio.app
       {
         foreach (SnifferListChangedListener element in snifferListChangedListeners)
         {
-          // This also calls StartSnifferDetection, the same as the start handler.
-          element.StartSnifferDetection();
+          element.StopSnifferDetection();
         }
       }
       catch (System.InvalidOperationException)

@@ -31,6 +31,9 @@ namespace MainApplication.IO.Sniffer
 
         void StartSnifferDetection();
 
+        void StopSnifferDetection();
+
+
         void SuspendLayout();
 
         void ResumeLayout();

@@ -86,6 +86,11 @@ namespace PrivaLio.app.controls
             grid.StartSnifferDetection();
         }
 
+        public void StopSnifferDetection()
+        {
+            grid.StopSnifferDetection();
+        }
+
         /// <summary>
         /// Starts the first listed sniffer that is not capturing on the channel and takes it into
         /// the analyzer's sniffers; false when there is none or it does not start. Blocks until the
