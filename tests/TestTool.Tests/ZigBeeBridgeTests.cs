@@ -81,6 +81,30 @@ namespace TestTool.Tests
         }
 
         [Fact]
+        public void KeysAndIdsWiderThanAByteComeBackWhole()
+        {
+            ZtcFramerTests.MemoryRawDataServer server = new ZtcFramerTests.MemoryRawDataServer();
+            ZtcEventBridge bridge = new ZtcEventBridge(new ZtcFramer(server));
+            Galmevan.ZigBee.Apl.Model35 key = null;
+            Carts2.ImageInfo image = null;
+            DeviceIdPayload device = null;
+            bridge.TransportKeyReceived2 += (s, e) => key = e.Payload;
+            bridge.ImageInfoReceived += (s, e) => image = e.Payload;
+            bridge.DeviceIdReceived2 += (s, e) => device = e.Payload;
+            byte[] networkKey = Enumerable.Range(1, 16).Select(i => (byte)i).ToArray();
+            Galmevan.ZigBee.Apl.Model35 sent = new Galmevan.ZigBee.Apl.Model35();
+            sent.KeyData.NetworkKey.NetKey = networkKey;
+            bridge.SendTransportKey(sent);
+            bridge.SendImageInfoUpdate(new NetworkFormationNotifications.ImageInfoUpdate { DeviceId = 0x1234, Manufacturer = 0x1037, ImageType = 0x0102, FileVersion = 0x01020304 });
+            bridge.SendDeviceId(new DeviceIdPayload { DeviceId = 0x0456 });
+            // The board sends the same frames back.
+            server.Receive(server.Sent.SelectMany(frame => frame).ToArray());
+            Assert.Equal(networkKey, key.KeyData.NetworkKey.NetKey);
+            Assert.Equal(new object[] { (ushort)0x1234, (ushort)0x1037, (ushort)0x0102, 0x01020304u }, new object[] { image.DeviceId, image.Manufacturer, image.ImageType, image.FileVersion });
+            Assert.Equal((ushort)0x0456, device.DeviceId);
+        }
+
+        [Fact]
         public void ReceivedConfirmRaisesItsEventAndAnUnknownOpCodeIsPassedOver()
         {
             ZtcFramerTests.MemoryRawDataServer server = new ZtcFramerTests.MemoryRawDataServer();

@@ -76,7 +76,7 @@ namespace ZigBeeBridge
         protected void HandleDeviceId2(ZtcDataPacket packet)
         {
             DeviceIdPayload payload = new DeviceIdPayload();
-            payload.DeviceId = packet.GetParamValueAsByte("DeviceID");
+            payload.DeviceId = packet.GetParamValueAsUInt16("DeviceID");
             OnDeviceIdReceived(new DeviceIdReceivedEvents.DeviceIdReceivedEventArgs(payload));
         }
 

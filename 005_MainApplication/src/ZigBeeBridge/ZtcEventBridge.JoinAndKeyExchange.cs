@@ -280,10 +280,8 @@ namespace ZigBeeBridge
 			// Every key variant is written whatever KeyType says. ParseTransportKey reads the same
 			// names back, so the two lists must stay in step.
 			packet.SetParamValueAsByte("TrustcentermasterkeytcMasterKey", key.KeyData.TrustCenterMasterKey.TcMasterKey);
-			// Unlike the high-security key on line 261, this network key value is written as a
-			// single byte, so both ends carry only one byte for it.
 			packet.SetParamValueAsByte("NetworkKeykeySeqNum", key.KeyData.NetworkKey.KeySeqNum);
-			packet.SetParamValueAsByte("NetworkKeyaNetKey", key.KeyData.NetworkKey.NetKey);
+			packet.SetParamValueAsByteArray("NetworkKeyaNetKey", key.KeyData.NetworkKey.NetKey);
 			packet.SetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr", key.KeyData.ApplicationMasterOrLinkKey.PartnerAddr);
 			packet.SetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator", key.KeyData.ApplicationMasterOrLinkKey.Initiator);
 			// The key bytes are passed as the array; its length is whatever the caller built, with
@@ -324,7 +322,7 @@ namespace ZigBeeBridge
             // create them itself.
             fpargs.KeyData.TrustCenterMasterKey.TcMasterKey = ncpacket.GetParamValueAsByte("TrustcentermasterkeytcMasterKey");
             fpargs.KeyData.NetworkKey.KeySeqNum = ncpacket.GetParamValueAsByte("NetworkKeykeySeqNum");
-            fpargs.KeyData.NetworkKey.NetKey = ncpacket.GetParamValueAsByte("NetworkKeyaNetKey");
+            fpargs.KeyData.NetworkKey.NetKey = ncpacket.GetParamValueAsByteArray("NetworkKeyaNetKey");
             fpargs.KeyData.ApplicationMasterOrLinkKey.PartnerAddr = ncpacket.GetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr");
             fpargs.KeyData.ApplicationMasterOrLinkKey.Initiator = ncpacket.GetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator");
             fpargs.KeyData.ApplicationMasterOrLinkKey.Key = ncpacket.GetParamValueAsByteArray("ApplicationMasterOrLinkKeyaKey");

@@ -313,7 +313,7 @@ namespace ZigBeeBridge
             // finds each named parameter. The handler below reads them back under the same names.
             b.SetParamValueAsByte("TrustcentermasterkeytcMasterKey", a.KeyData.TrustCenterMasterKey.TcMasterKey);
             b.SetParamValueAsByte("NetworkKeykeySeqNum", a.KeyData.NetworkKey.KeySeqNum);
-            b.SetParamValueAsByte("NetworkKeyaNetKey", a.KeyData.NetworkKey.NetKey);
+            b.SetParamValueAsByteArray("NetworkKeyaNetKey", a.KeyData.NetworkKey.NetKey);
             b.SetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr", a.KeyData.ApplicationMasterOrLinkKey.PartnerAddr);
             b.SetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator", a.KeyData.ApplicationMasterOrLinkKey.Initiator);
             b.SetParamValueAsByteArray("ApplicationMasterOrLinkKeyaKey", a.KeyData.ApplicationMasterOrLinkKey.Key);
@@ -342,14 +342,13 @@ namespace ZigBeeBridge
             // key on one side only makes that field go missing on the other.
             b.KeyData.TrustCenterMasterKey.TcMasterKey = a.GetParamValueAsByte("TrustcentermasterkeytcMasterKey");
             b.KeyData.NetworkKey.KeySeqNum = a.GetParamValueAsByte("NetworkKeykeySeqNum");
-            b.KeyData.NetworkKey.NetKey = a.GetParamValueAsByte("NetworkKeyaNetKey");
+            b.KeyData.NetworkKey.NetKey = a.GetParamValueAsByteArray("NetworkKeyaNetKey");
             b.KeyData.ApplicationMasterOrLinkKey.PartnerAddr = a.GetParamValueAsUInt64("ApplicationMasterOrLinkKeyaPartnerAddr");
             b.KeyData.ApplicationMasterOrLinkKey.Initiator = a.GetParamValueAsByte("ApplicationMasterOrLinkKeyinitiator");
             b.KeyData.ApplicationMasterOrLinkKey.Key = a.GetParamValueAsByteArray("ApplicationMasterOrLinkKeyaKey");
             b.KeyData.HighSecurityNetworkKey.KeySeqNum = a.GetParamValueAsByte("HighSecurityNetworkKeykeySeqNum");
-            // HighSecurityNetworkKeyaNetKey is read as a byte array, while the plain
-            // NetworkKeyaNetKey above is a single byte. Each getter has to match the parameter's
-            // declared width.
+            // HighSecurityNetworkKeyaNetKey is read as a byte array, as the plain
+            // NetworkKeyaNetKey above is. Each getter has to match the parameter's declared width.
             b.KeyData.HighSecurityNetworkKey.NetKey = a.GetParamValueAsByteArray("HighSecurityNetworkKeyaNetKey");
             b.KeyData.HighSecurityNetworkKey.UseParent = a.GetParamValueAsByte("HighSecurityNetworkKeyuseParent");
             b.KeyData.HighSecurityNetworkKey.ParentAddr = a.GetParamValueAsUInt64("HighSecurityNetworkKeyaParentAddr");

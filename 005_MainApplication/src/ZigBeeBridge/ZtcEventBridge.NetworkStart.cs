@@ -355,16 +355,16 @@ namespace ZigBeeBridge
         }
 
         /// <summary>
-        /// Reads each of the four fields as a single byte under the parameter names shown,
-        /// including "DeviceID" in upper case.
+        /// Reads the four fields as wide as SendImageInfoRequest writes them, under the parameter
+        /// names shown, including "DeviceID" in upper case.
         /// </summary>
         protected void HandleImageInfo(ElteTec.Ztc.ZtcDataPacket z)
         {
             ImageInfo data = new ImageInfo();
-            data.DeviceId = z.GetParamValueAsByte("DeviceID");
-            data.FileVersion = z.GetParamValueAsByte("FileVersion");
-            data.ImageType = z.GetParamValueAsByte("ImageType");
-            data.Manufacturer = z.GetParamValueAsByte("Manufacturer");
+            data.DeviceId = z.GetParamValueAsUInt16("DeviceID");
+            data.FileVersion = z.GetParamValueAsUInt32("FileVersion");
+            data.ImageType = z.GetParamValueAsUInt16("ImageType");
+            data.Manufacturer = z.GetParamValueAsUInt16("Manufacturer");
             this.OnImageInfoReceived(new CartsEventArgs(data));
         }
 

@@ -74,7 +74,7 @@ namespace ZigBeeBridge
         public ushort ImageId;
         public ulong ImageVersion;
     }
-    public class DeviceIdPayload { public byte DeviceId; }
+    public class DeviceIdPayload { public ushort DeviceId; }
     public class ImageBlockPayload
     {
         public ushort ImageId;

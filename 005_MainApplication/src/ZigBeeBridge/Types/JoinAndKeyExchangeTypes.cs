@@ -97,7 +97,7 @@ namespace Galmevan.ZigBee.Apl
             public class NetworkKeyPart
             {
                 public byte KeySeqNum;
-                public byte NetKey;
+                public byte[] NetKey;
             }
             public class ApplicationMasterOrLinkKeyPart
             {

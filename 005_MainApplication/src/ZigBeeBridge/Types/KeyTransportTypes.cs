@@ -142,7 +142,7 @@ namespace TransportKeyMessages
             public class NetworkKeyPart
             {
                 public byte KeySeqNum;
-                public byte NetKey;
+                public byte[] NetKey;
             }
             public class ApplicationMasterOrLinkKeyPart
             {

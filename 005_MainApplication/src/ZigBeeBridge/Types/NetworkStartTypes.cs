@@ -27,10 +27,10 @@ namespace Carts2
     public class DocumentEventArgs : EventArgs { public readonly DeviceId Payload; public DocumentEventArgs(DeviceId payload) { Payload = payload; } }
     public class ImageInfo
     {
-        public byte DeviceId;
-        public byte FileVersion;
-        public byte ImageType;
-        public byte Manufacturer;
+        public ushort DeviceId;
+        public uint FileVersion;
+        public ushort ImageType;
+        public ushort Manufacturer;
     }
     public class ImageVersion2
     {
