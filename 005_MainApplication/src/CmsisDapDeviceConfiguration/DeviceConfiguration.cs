@@ -97,12 +97,11 @@ namespace CmsisDapDeviceConfiguration
         }
 
         /// <summary>
-        /// Returns this same instance rather than a copy, so any change made through the clone also
-        /// changes the original.
+        /// Returns a copy, so a change made through the clone leaves the original as it is.
         /// </summary>
         public Galmevan.ZigBee.TestTool.IO.General.IDeviceConfiguration Clone()
         {
-            return this;
+            return (Galmevan.ZigBee.TestTool.IO.General.IDeviceConfiguration)MemberwiseClone();
         }
 
 

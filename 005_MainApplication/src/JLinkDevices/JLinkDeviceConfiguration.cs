@@ -36,7 +36,7 @@ namespace JLinkDevices
 
         public IDeviceConfiguration Clone()
         {
-            return this;
+            return (IDeviceConfiguration)MemberwiseClone();
         }
     }
 }

@@ -95,11 +95,11 @@ namespace OpenSda.Configuration
             return "";
         }
         /// <summary>
-        /// Returns this same object, so changes made to the result also change the original.
+        /// Returns a copy, so changes made to the result leave the original as it is.
         /// </summary>
         public IDeviceConfiguration Clone()
         {
-            return this;
+            return (IDeviceConfiguration)MemberwiseClone();
         }
         #endregion
         #endregion

@@ -43,7 +43,7 @@ namespace MainApplication.IO.OSBDM
 
         public IDeviceConfiguration Clone()
         {
-            return this;
+            return (IDeviceConfiguration)MemberwiseClone();
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Galmevan.ZigBee.TestTool.IO.BDM
 
         public IDeviceConfiguration Clone()
         {
-            return this;
+            return (IDeviceConfiguration)MemberwiseClone();
         }
     }
 }

@@ -40,7 +40,7 @@ namespace Galmevan.ZigBee.TestTool.IO.TCPIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Galmevan.ZigBee.TestTool.IO.General.IDeviceConfiguration Clone()
         {
-            return this;
+            return (Galmevan.ZigBee.TestTool.IO.General.IDeviceConfiguration)MemberwiseClone();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
